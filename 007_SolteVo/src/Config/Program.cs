@@ -1,0 +1,141 @@
+using System;
+using System.Xml;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.Win32;
+
+using SolteVo.Net.Sockets.SSL;
+using SolteVo.Web.Http.Server;
+using SolteVo.Net;
+
+using SolteVo.Core;
+using SolteVo.Config;
+using SolteVo.Runtime;
+
+namespace SolteVo.Config
+{
+    [Serializable]
+    public class Program
+    {
+        public SolteVo.Web.Http.Server.Config WebServer;
+        private string m_Language = "en";
+        private int m_TcpPort = -1;
+
+        public Program()
+        {
+            WebServer = new Web.Http.Server.Config();
+            WebServer.Bindings[0].Port = 20604;
+            WebServer.Bindings[0].SslProtocols = SecurityOptions.Protocols.Ssl3 | SecurityOptions.Protocols.Tls1;
+        }
+
+        public static SolteVo.Config.Program Load()
+        {
+            SolteVo.Config.Program c = new Program();
+            string fileName = GetConfigFile();
+
+            try
+            {
+                if (!File.Exists(fileName))
+                {
+                    c.Save();
+                    return c;
+                }
+
+                string contents = File.ReadAllText(fileName);
+                if (contents.Contains("<Addresses>"))
+                {
+                    c.Save();
+                    return c;
+                }
+                c = (Program)Serialization.LoadFromXml(GetConfigFile(), typeof(Program));
+            }
+            catch (Exception ex)
+            {
+                Error.Display(Error.Severity.Error, ex);
+            }
+            return c;
+        }
+
+        public bool Save()
+        {
+            try
+            {
+                RegistryKey lkKey = SolteVo.Runtime.Registry.OpenKey();
+                if (lkKey == null)
+                    return false;
+
+                lkKey.SetValue("FdNet Configuration", GetConfigFile());
+
+                bool result = Serialization.SaveAsXml(this, GetConfigFile());
+
+                return result;
+            }
+            catch (Exception ex)
+            {
+                Error.Display(Error.Severity.Error, ex);
+            }
+            return false;
+        }
+
+        private static string GetConfigFile()
+        {
+            RegistryKey CosmicServer = SolteVo.Runtime.Registry.OpenKey();
+            if (CosmicServer == null)
+                return null;
+
+            return CosmicServer.GetValue("Fdnet Configuration", SolteVo.Runtime.Registry.InstallationDir + "\\Fdnet.Config.xml") as string;
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public static string TempPath
+        {
+            get
+            {
+                string strPath = ApplicationData + "Temp\\";
+
+                if (!Directory.Exists(strPath))
+                    Directory.CreateDirectory(strPath);
+
+                return strPath;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public static string ApplicationData
+        {
+            get
+            {
+                string strPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\" + Application.ProductName + "\\";
+
+                if (!Directory.Exists(strPath))
+                    Directory.CreateDirectory(strPath);
+
+                return strPath;
+            }
+        }
+
+        public int TcpPort
+        {
+            get
+            {
+                return m_TcpPort;
+            }
+            set
+            {
+                m_TcpPort = value;
+            }
+        }
+
+        public string Language
+        {
+            get
+            {
+                return m_Language;
+            }
+            set
+            {
+                m_Language = value;
+            }
+        }
+    }
+}

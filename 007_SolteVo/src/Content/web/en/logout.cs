@@ -1,0 +1,6 @@
+namespace SolteVo.Content.web.en
+{
+    public class logout : SolteVo.Code.logout
+    {
+    }
+}

@@ -1,0 +1,231 @@
+using System;
+using System.Xml.Serialization;
+
+using Ordered = System.Xml.Serialization.XmlElementAttribute;
+using Unordered = System.Xml.Serialization.XmlAttributeAttribute;
+
+using BaseType = SolteVo.Core.Licensing.Object;
+
+namespace SolteVo.Management
+{
+	namespace Platform
+	{
+		namespace Independent
+		{
+			/// <summary>
+			/// Abstract record for one PC-card controller, exchanged as XML or SOAP under the same
+			/// namespace as the other records. Its fields match the IDE controller record one for
+			/// one, so a change to one usually needs the same change to the other.
+			/// </summary>
+			[Serializable]
+			[XmlType	(Namespace="urn:Platform.Independent")]
+			[SoapType	(Namespace="urn:Platform.Independent")]
+			public abstract class PCMCIAController : BaseType
+			{
+				#region Private state
+				ushort m_Availability;
+				string m_Caption;
+				uint m_ConfigManagerErrorCode;
+				bool m_ConfigManagerUserConfig;
+				string m_CreationClassName;
+				string m_Description;
+				string m_DeviceID;
+				bool m_ErrorCleared;
+				string m_ErrorDescription;
+				/// <summary>
+				/// DateTime fields default to DateTime.MinValue when never set, and that value is
+				/// serialized as is, so an unset date cannot be told apart from a real one.
+				/// </summary>
+				DateTime m_InstallDate;
+				uint m_LastErrorCode;
+				string m_Manufacturer;
+				uint m_MaxNumberControlled;
+				string m_Name;
+				string m_PNPDeviceID;
+				/// <summary>
+				/// The array may be null when never assigned; readers must check before indexing.
+				/// </summary>
+				ushort[] m_PowerManagementCapabilities;
+				bool m_PowerManagementSupported;
+				ushort m_ProtocolSupported;
+				string m_Status;
+				ushort m_StatusInfo;
+				string m_SystemCreationClassName;
+				string m_SystemName;
+				DateTime m_TimeOfLastReset;
+				#endregion
+				#region Nested state references
+				public	ushort		_Availability
+	{
+		get { return m_Availability; }
+		set { m_Availability = value; }
+	}
+				public	string		_Caption
+	{
+		get { return m_Caption; }
+		set { m_Caption = value; }
+	}
+				public	uint		_ConfigManagerErrorCode
+	{
+		get { return m_ConfigManagerErrorCode; }
+		set { m_ConfigManagerErrorCode = value; }
+	}
+				public	bool		_ConfigManagerUserConfig
+	{
+		get { return m_ConfigManagerUserConfig; }
+		set { m_ConfigManagerUserConfig = value; }
+	}
+				public	string		_CreationClassName
+	{
+		get { return m_CreationClassName; }
+		set { m_CreationClassName = value; }
+	}
+				public	string		_Description
+	{
+		get { return m_Description; }
+		set { m_Description = value; }
+	}
+				public	string		_DeviceID
+	{
+		get { return m_DeviceID; }
+		set { m_DeviceID = value; }
+	}
+				public	bool		_ErrorCleared
+	{
+		get { return m_ErrorCleared; }
+		set { m_ErrorCleared = value; }
+	}
+				public	string		_ErrorDescription
+	{
+		get { return m_ErrorDescription; }
+		set { m_ErrorDescription = value; }
+	}
+				public	DateTime		_InstallDate
+	{
+		get { return m_InstallDate; }
+		set { m_InstallDate = value; }
+	}
+				public	uint		_LastErrorCode
+	{
+		get { return m_LastErrorCode; }
+		set { m_LastErrorCode = value; }
+	}
+				public	string		_Manufacturer
+	{
+		get { return m_Manufacturer; }
+		set { m_Manufacturer = value; }
+	}
+				public	uint		_MaxNumberControlled
+	{
+		get { return m_MaxNumberControlled; }
+		set { m_MaxNumberControlled = value; }
+	}
+				public	string		_Name
+	{
+		get { return m_Name; }
+		set { m_Name = value; }
+	}
+				public	string		_PNPDeviceID
+	{
+		get { return m_PNPDeviceID; }
+		set { m_PNPDeviceID = value; }
+	}
+				public	ushort[]		_PowerManagementCapabilities
+	{
+		get { return m_PowerManagementCapabilities; }
+		set { m_PowerManagementCapabilities = value; }
+	}
+				public	bool		_PowerManagementSupported
+	{
+		get { return m_PowerManagementSupported; }
+		set { m_PowerManagementSupported = value; }
+	}
+				public	ushort		_ProtocolSupported
+	{
+		get { return m_ProtocolSupported; }
+		set { m_ProtocolSupported = value; }
+	}
+				public	string		_Status
+	{
+		get { return m_Status; }
+		set { m_Status = value; }
+	}
+				public	ushort		_StatusInfo
+	{
+		get { return m_StatusInfo; }
+		set { m_StatusInfo = value; }
+	}
+				public	string		_SystemCreationClassName
+	{
+		get { return m_SystemCreationClassName; }
+		set { m_SystemCreationClassName = value; }
+	}
+				public	string		_SystemName
+	{
+		get { return m_SystemName; }
+		set { m_SystemName = value; }
+	}
+				public	DateTime		_TimeOfLastReset
+	{
+		get { return m_TimeOfLastReset; }
+		set { m_TimeOfLastReset = value; }
+	}
+				#endregion
+				#region Constructor and destructor
+				public PCMCIAController()
+				{
+				}
+				/// <summary>
+				/// Copies every field from another record. The power-management array is copied by
+				/// reference, so both records share one array and changing an element through
+				/// either one changes both. Null input throws.
+				/// </summary>
+				public PCMCIAController(PCMCIAController value)
+				{
+	_Availability = value._Availability;
+	_Caption = value._Caption;
+	_ConfigManagerErrorCode = value._ConfigManagerErrorCode;
+	_ConfigManagerUserConfig = value._ConfigManagerUserConfig;
+	_CreationClassName = value._CreationClassName;
+	_Description = value._Description;
+	_DeviceID = value._DeviceID;
+	_ErrorCleared = value._ErrorCleared;
+	_ErrorDescription = value._ErrorDescription;
+	_InstallDate = value._InstallDate;
+	_LastErrorCode = value._LastErrorCode;
+	_Manufacturer = value._Manufacturer;
+	_MaxNumberControlled = value._MaxNumberControlled;
+	_Name = value._Name;
+	_PNPDeviceID = value._PNPDeviceID;
+	_PowerManagementCapabilities = value._PowerManagementCapabilities;
+	_PowerManagementSupported = value._PowerManagementSupported;
+	_ProtocolSupported = value._ProtocolSupported;
+	_Status = value._Status;
+	_StatusInfo = value._StatusInfo;
+	_SystemCreationClassName = value._SystemCreationClassName;
+	_SystemName = value._SystemName;
+	_TimeOfLastReset = value._TimeOfLastReset;
+				}
+				/// <summary>
+				/// Clears only the string references; the shared capabilities array and the value
+				/// fields are not touched. None of this has any effect the collector relies on.
+				/// </summary>
+				~PCMCIAController()
+				{
+					_Caption = null;
+					_CreationClassName = null;
+					_Description = null;
+					_DeviceID = null;
+					_ErrorDescription = null;
+					_Manufacturer = null;
+					_Name = null;
+					_PNPDeviceID = null;
+					_Status = null;
+					_SystemCreationClassName = null;
+					_SystemName = null;
+				}
+				#endregion
+			}
+		}
+	}
+}

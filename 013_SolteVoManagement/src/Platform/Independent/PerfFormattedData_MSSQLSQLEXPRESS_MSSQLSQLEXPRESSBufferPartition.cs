@@ -1,0 +1,208 @@
+using System;
+using System.Management;
+using System.Xml.Serialization;
+
+using SolteVo.Core.Licensing;
+
+namespace SolteVo.Management.Platform.Independent
+{
+	/// <summary>
+	/// Abstract record of per-partition buffer counters. The XML and SOAP attributes fix its
+	/// namespace, so renaming members breaks readers of existing documents.
+	/// </summary>
+	[XmlType( Namespace = "urn:Platform.Independent" ) ]
+	[SoapType( Namespace = "urn:Platform.Independent" ) ]
+	[Serializable()]
+	public abstract class PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition : SolteVo.Core.Licensing.Object
+	{
+		private string m_Caption;
+		private string m_Description;
+		/// <summary>
+		/// All counters are ulong. The free list rates and the free page count share the same
+		/// width.
+		/// </summary>
+		private ulong m_FreelistemptyPersec;
+		private ulong m_FreelistrequestsPersec;
+		private ulong m_Freepages;
+		private ulong m_Frequency_Object;
+		private ulong m_Frequency_PerfTime;
+		private ulong m_Frequency_Sys100NS;
+		private string m_Name;
+		private ulong m_Timestamp_Object;
+		private ulong m_Timestamp_PerfTime;
+		private ulong m_Timestamp_Sys100NS;
+		/// <summary>
+		/// These are simple accessors over the m_ fields. The setters accept null and any numeric
+		/// value unchanged.
+		/// </summary>
+		public string _Caption
+		{
+			get
+			{
+				return m_Caption;
+			}
+			set
+			{
+				m_Caption = value;
+			}
+		}
+		public string _Description
+		{
+			get
+			{
+				return m_Description;
+			}
+			set
+			{
+				m_Description = value;
+			}
+		}
+		public ulong _FreelistemptyPersec
+		{
+			get
+			{
+				return m_FreelistemptyPersec;
+			}
+			set
+			{
+				m_FreelistemptyPersec = value;
+			}
+		}
+		public ulong _FreelistrequestsPersec
+		{
+			get
+			{
+				return m_FreelistrequestsPersec;
+			}
+			set
+			{
+				m_FreelistrequestsPersec = value;
+			}
+		}
+		public ulong _Freepages
+		{
+			get
+			{
+				return m_Freepages;
+			}
+			set
+			{
+				m_Freepages = value;
+			}
+		}
+		public ulong _Frequency_Object
+		{
+			get
+			{
+				return m_Frequency_Object;
+			}
+			set
+			{
+				m_Frequency_Object = value;
+			}
+		}
+		public ulong _Frequency_PerfTime
+		{
+			get
+			{
+				return m_Frequency_PerfTime;
+			}
+			set
+			{
+				m_Frequency_PerfTime = value;
+			}
+		}
+		public ulong _Frequency_Sys100NS
+		{
+			get
+			{
+				return m_Frequency_Sys100NS;
+			}
+			set
+			{
+				m_Frequency_Sys100NS = value;
+			}
+		}
+		public string _Name
+		{
+			get
+			{
+				return m_Name;
+			}
+			set
+			{
+				m_Name = value;
+			}
+		}
+		public ulong _Timestamp_Object
+		{
+			get
+			{
+				return m_Timestamp_Object;
+			}
+			set
+			{
+				m_Timestamp_Object = value;
+			}
+		}
+		public ulong _Timestamp_PerfTime
+		{
+			get
+			{
+				return m_Timestamp_PerfTime;
+			}
+			set
+			{
+				m_Timestamp_PerfTime = value;
+			}
+		}
+		public ulong _Timestamp_Sys100NS
+		{
+			get
+			{
+				return m_Timestamp_Sys100NS;
+			}
+			set
+			{
+				m_Timestamp_Sys100NS = value;
+			}
+		}
+		#region XML Serialization Constructors
+		/// <summary>
+		/// XmlSerializer requires this parameterless constructor in order to build instances of
+		/// derived types.
+		/// </summary>
+		public PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition( )
+		{
+		}
+		/// <summary>
+		/// This copies all twelve fields. Adding a property without adding it here makes copies
+		/// lose that value, and a null source throws NullReferenceException.
+		/// </summary>
+		public PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition( PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition value )
+		{
+			_Caption = value._Caption;
+			_Description = value._Description;
+			_FreelistemptyPersec = value._FreelistemptyPersec;
+			_FreelistrequestsPersec = value._FreelistrequestsPersec;
+			_Freepages = value._Freepages;
+			_Frequency_Object = value._Frequency_Object;
+			_Frequency_PerfTime = value._Frequency_PerfTime;
+			_Frequency_Sys100NS = value._Frequency_Sys100NS;
+			_Name = value._Name;
+			_Timestamp_Object = value._Timestamp_Object;
+			_Timestamp_PerfTime = value._Timestamp_PerfTime;
+			_Timestamp_Sys100NS = value._Timestamp_Sys100NS;
+		}
+		/// <summary>
+		/// The finalizer releases the three string references only.
+		/// </summary>
+		~PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition( )
+		{
+			_Caption = null;
+			_Description = null;
+			_Name = null;
+		}
+		#endregion
+	}
+}

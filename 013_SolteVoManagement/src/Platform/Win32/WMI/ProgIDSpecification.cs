@@ -1,0 +1,363 @@
+namespace SolteVo.Management.Platform.Win32.WMI {
+    using System;
+    using System.ComponentModel;
+    using System.Management;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Plain data holder for one Win32_ProgIDSpecification instance. The bound ManagementObject is
+    /// kept so that Invoke targets that same instance.
+    /// </summary>
+    [Serializable()]
+    public class ProgIDSpecification
+    {
+        private string m_Caption = default(string);
+        private string m_CheckID = default(string);
+        private bool m_CheckMode = default(bool);
+        private string m_Description = default(string);
+        private string m_Name = default(string);
+        private string m_Parent = default(string);
+        private string m_ProgID = default(string);
+        private string m_SoftwareElementID = default(string);
+        private ushort m_SoftwareElementState = default(ushort);
+        private ushort m_TargetOperatingSystem = default(ushort);
+        private string m_Version = default(string);
+
+        /// <summary>
+        /// Set by the internal constructor or by PopulateMembers. When it is null, the getter
+        /// builds it lazily from m_CheckID.
+        /// </summary>
+        private ManagementObject m_classInstance = null;
+
+        public string _Caption
+        {
+            get { return m_Caption; }
+            set { m_Caption = value; }
+        }
+
+        public string _CheckID
+        {
+            get { return m_CheckID; }
+            set { m_CheckID = value; }
+        }
+
+        public bool _CheckMode
+        {
+            get { return m_CheckMode; }
+            set { m_CheckMode = value; }
+        }
+
+        public string _Description
+        {
+            get { return m_Description; }
+            set { m_Description = value; }
+        }
+
+        public string _Name
+        {
+            get { return m_Name; }
+            set { m_Name = value; }
+        }
+
+        public string _Parent
+        {
+            get { return m_Parent; }
+            set { m_Parent = value; }
+        }
+
+        public string _ProgID
+        {
+            get { return m_ProgID; }
+            set { m_ProgID = value; }
+        }
+
+        public string _SoftwareElementID
+        {
+            get { return m_SoftwareElementID; }
+            set { m_SoftwareElementID = value; }
+        }
+
+        public ushort _SoftwareElementState
+        {
+            get { return m_SoftwareElementState; }
+            set { m_SoftwareElementState = value; }
+        }
+
+        public ushort _TargetOperatingSystem
+        {
+            get { return m_TargetOperatingSystem; }
+            set { m_TargetOperatingSystem = value; }
+        }
+
+        public string _Version
+        {
+            get { return m_Version; }
+            set { m_Version = value; }
+        }
+
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        public ProgIDSpecification()
+        {
+        }
+
+        /// <summary>
+        /// ComVisible Constructor
+        /// </summary>
+        /// <param name="Scope">System.Management.ManagementScope together with Query determine the object to bind to</param>
+        /// <param name="Query">System.Management.ManagementScope together with Query determine the object to bind to</param>
+        internal ProgIDSpecification(System.Management.ManagementScope Scope, string Query) {
+            // The search is case-insensitive because it runs on an upper-cased copy. The text
+            // after "CIMV2:" is split at the first dot into class and WHERE clause, and a path
+            // with no dot throws.
+            int iL = Query.ToUpper().IndexOf("CIMV2:");
+            if (iL!=-1)
+            {
+                Query=Query.Substring(iL+6);
+                Query="SELECT * FROM "+ Query.Substring(0,Query.IndexOf('.')) + " WHERE "+Query.Substring(Query.IndexOf('.')+1) ;
+            }
+            m_classInstance=new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
+        }
+
+        /// <summary>
+        /// Destructor to almost garauantee proper GC
+        /// </summary>
+        ~ProgIDSpecification()
+        {
+            // Only the field is cleared. The setter never builds a new binding.
+            classInstance=null;
+            _Caption=null;
+            _CheckID=null;
+            _Description=null;
+            _Name=null;
+            _Parent=null;
+            _ProgID=null;
+            _SoftwareElementID=null;
+            _Version=null;
+        }
+
+        /// <summary>
+        /// Constructor populating object fields from its input argument
+        /// </summary>
+        /// <param name="value">Object to copy from</param>
+        public ProgIDSpecification(ProgIDSpecification value)
+        {
+
+            // The bound ManagementObject is not copied, so the copy rebinds lazily by _CheckID.
+            _Caption=value._Caption;
+            _CheckID=value._CheckID;
+            _CheckMode=value._CheckMode;
+            _Description=value._Description;
+            _Name=value._Name;
+            _Parent=value._Parent;
+            _ProgID=value._ProgID;
+            _SoftwareElementID=value._SoftwareElementID;
+            _SoftwareElementState=value._SoftwareElementState;
+            _TargetOperatingSystem=value._TargetOperatingSystem;
+            _Version=value._Version;
+
+        }
+
+        /// <summary>
+        /// Obtains the WMI data
+        /// </summary>
+        /// <returns>An array of ProgIDSpecification objects</returns>
+        public static ProgIDSpecification[] GetData()
+        {
+            return GetData(null);
+
+        }
+
+        /// <summary>
+        /// Obtains the WMI data
+        /// </summary>
+        /// <param name="Machine">Computer name of the machine to obtain the data from</param>
+        /// <returns>An array of ProgIDSpecification objects</returns>
+        public static ProgIDSpecification[] GetData(string Machine)
+        {
+            return GetData(Machine, null, null);
+
+        }
+
+        /// <summary>
+        /// Obtains the WMI data
+        /// </summary>
+        /// <param name="Machine">Computer name of the machine to obtain the data from</param>
+        /// <param name="Username">Username used to connect to remote machine</param><param name="Password">Password used for remote connection</param>
+        /// <returns>An array of ProgIDSpecification objects</returns>
+        public static ProgIDSpecification[] GetData(string Machine, string Username, string Password)
+        {
+            return GetData(Machine, Username, Password, null);
+        }
+
+        /// <summary>
+        /// Obtains the WMI data
+        /// </summary>
+        /// <param name="Machine">Computer name of the machine to obtain the data from</param><param name="Username">Username used to connect to remote machine</param><param name="Password">Password used for remote connection</param><param name="Query">Non-default query to obtain the instances</param>
+        /// <returns>An array of ProgIDSpecification objects</returns>
+        public static ProgIDSpecification[] GetData(string Machine, string Username, string Password, string Query)
+        {
+            return GetData("Win32_ProgIDSpecification", Machine, Username, Password, Query);
+        }
+
+
+        /// <summary>
+        /// Obtains the WMI data
+        /// </summary>
+        /// <param name="ClassName">WMI class name to query</param><param name="Machine">Computer name of the machine to obtain the data from</param><param name="Username">Username used to connect to remote machine</param><param name="Password">Password used for remote connection</param><param name="Filter">Non-default query to obtain the instances</param>
+        /// <returns>An array of ProgIDSpecification objects</returns>
+        protected static ProgIDSpecification[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
+        {
+            System.Management.ConnectionOptions con = new System.Management.ConnectionOptions();
+            con.Username=Username;
+            con.Password=Password;
+
+            System.Management.ManagementScope m = new System.Management.ManagementScope(@"\\" + ((Machine != null) ? Machine : "127.0.0.1") + @"\root\cimv2", con);
+            // Filter is appended as raw WQL after one space and must carry its own WHERE keyword.
+            System.Management.ObjectQuery q = new System.Management.ObjectQuery("Select * from " + ClassName + ((Filter != null) ? " " + Filter : ""));
+            System.Management.ManagementObjectSearcher s = new System.Management.ManagementObjectSearcher(m, q);
+
+            // Every exception is logged to standard error and reported as an empty array, the same
+            // result as a query with no matches.
+            try {
+
+                ManagementObjectCollection moc = s.Get();
+                ProgIDSpecification[] ret = new ProgIDSpecification[moc.Count];
+
+                int counter=0;
+                foreach (ManagementObject o in moc)
+                {
+                    ProgIDSpecification instance = new ProgIDSpecification();
+                    instance.PopulateMembers(o);
+                    ret[counter++]=instance;
+                }
+
+                return ret;
+
+            }
+            catch (Exception e) {
+                System.Console.Error.WriteLine(e.ToString());
+            }
+
+            return new ProgIDSpecification[0];
+        }
+
+        protected object InvokeMethod(string strMethod, object[] inParams) 
+        {
+             return classInstance.InvokeMethod(strMethod, inParams);
+        }
+
+        private void PopulateMember(ref object target, object value)
+        {
+            if (value != null)
+            {
+                target=value;
+            }
+        }
+
+        /// <summary>
+        /// The enumerated object is bound first so that Invoke reaches that exact instance. A null
+        /// property value leaves its field at the default.
+        /// </summary>
+        private void PopulateMembers(ManagementObject classInstance)
+        {
+            object o=null;
+
+            this.classInstance=classInstance;
+
+            o = classInstance["Caption"];
+            if (o != null)
+            {
+                _Caption = (String)o;
+            }
+            o = classInstance["CheckID"];
+            if (o != null)
+            {
+                _CheckID = (String)o;
+            }
+            o = classInstance["CheckMode"];
+            if (o != null)
+            {
+                _CheckMode = (Boolean)o;
+            }
+            o = classInstance["Description"];
+            if (o != null)
+            {
+                _Description = (String)o;
+            }
+            o = classInstance["Name"];
+            if (o != null)
+            {
+                _Name = (String)o;
+            }
+            o = classInstance["Parent"];
+            if (o != null)
+            {
+                _Parent = (String)o;
+            }
+            o = classInstance["ProgID"];
+            if (o != null)
+            {
+                _ProgID = (String)o;
+            }
+            o = classInstance["SoftwareElementID"];
+            if (o != null)
+            {
+                _SoftwareElementID = (String)o;
+            }
+            o = classInstance["SoftwareElementState"];
+            if (o != null)
+            {
+                _SoftwareElementState = (UInt16)o;
+            }
+            o = classInstance["TargetOperatingSystem"];
+            if (o != null)
+            {
+                _TargetOperatingSystem = (UInt16)o;
+            }
+            o = classInstance["Version"];
+            if (o != null)
+            {
+                _Version = (String)o;
+            }
+
+        }
+
+
+        [XmlIgnore()]
+        [SoapIgnore()]
+        protected ManagementObject classInstance
+        {
+            get
+            {
+                if (m_classInstance == null)
+                {
+                    // Backslashes are doubled before quotes are escaped, so that escaping is not
+                    // doubled again. A null CheckID queries for an empty CheckID, and this path is
+                    // always local root\CIMV2.
+                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ProgIDSpecification WHERE ( CheckID = \"" + (m_CheckID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+                }
+
+                return m_classInstance;
+            }
+            set
+            {
+                m_classInstance = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Evaluates the ProgID check.
+        /// </summary>
+        /// <returns>Code = “0” for success. An error code is returned if the method was not successful</returns>
+        public uint Invoke()
+        {
+            ManagementBaseObject inParams = null;
+            ManagementBaseObject outParams = classInstance.InvokeMethod("Invoke", inParams, null);
+            // Invoke takes no arguments. The ReturnValue unboxing expects a UInt32.
+            return (uint)(outParams.Properties["ReturnValue"].Value);
+        }
+    }
+}

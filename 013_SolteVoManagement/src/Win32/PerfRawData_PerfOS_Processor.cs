@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Serialization;
+using System.Security;
+using System.Security.Permissions;
+
+namespace SolteVo.Management.Win32
+{
+    #region Interface
+    /// <summary>
+    /// Class that represents the <i>Win32_PerfRawData_PerfOS_Processor</i> CIM class on Windows systems
+    /// </summary>
+    [Serializable]
+    [XmlType(TypeName = "Win32." + "PerfRawData_PerfOS_Processor")]
+    [SoapType(TypeName = "Win32." + "PerfRawData_PerfOS_Processor")]
+    public class PerfRawData_PerfOS_Processor : SolteVo.Management.Abstract.PerfRawData_PerfOS_Processor
+    {
+        #region Constructors
+        /// <summary>
+        /// Win32 constructor.
+        /// </summary>
+        public PerfRawData_PerfOS_Processor() : base(new SolteVo.Management.Platform.Win32.PerfRawData_PerfOS_Processor())
+        {
+        }
+        /// <summary>
+        /// The new wrapper shares the data object of value, so changes made through either one show
+        /// in both.
+        /// </summary>
+        public PerfRawData_PerfOS_Processor(SolteVo.Management.Abstract.PerfRawData_PerfOS_Processor value)
+            : base(value)
+        {
+        }
+        /// <summary>
+        /// This wraps one platform result directly. GetData uses it for every item it returns.
+        /// </summary>
+        public PerfRawData_PerfOS_Processor(SolteVo.Management.Platform.Independent.PerfRawData_PerfOS_Processor value)
+            : base(value)
+        {
+        }
+        #endregion Constructors
+
+        #region Methods
+        /// <summary>
+        /// Win32 specific method to retrieve a copy of all data for this class from the local machine.
+        /// </summary>
+        public static SolteVo.Management.Abstract.PerfRawData_PerfOS_Processor[] GetData()
+        {
+            // A null machine name means the local machine, as the overload below describes.
+            return GetData(null);
+        }
+        
+        /// <summary>
+        /// Win32 specific method to retrieve a copy of all data for this class from a remote machine.<br/>
+        /// This method connects to 'root\CIMV2' name space which requires one or more of the following roles:<br/>
+        /// Administrator or Built-in Administrators group<br/>
+        /// Account Operators group<br/>
+        /// Server Operators group<br/>
+        /// Print Operators group<br/>
+        /// Backup Operators group<br/>
+        /// Within the definition of the Remote Access Permissions (ACL) in the registry, the remote client computer's user account must have Execute permissions on the DCOM objects.
+        /// </summary>
+        /// <param name="Machine">If null, the local machine is used.</param>
+        public static SolteVo.Management.Abstract.PerfRawData_PerfOS_Processor[] GetData(string Machine)
+        {
+            // Null credentials mean the current user's credentials are used.
+            return GetData(Machine, null, null);
+        }
+        
+        /// <summary>
+        /// Win32 specific method to retrieve a copy of all data for this class from a remote machine.<br/>
+        /// This method connects to 'root\CIMV2' name space which requires one or more of the following roles:<br/>
+        /// Administrator or Built-in Administrators group<br/>
+        /// Account Operators group<br/>
+        /// Server Operators group<br/>
+        /// Print Operators group<br/>
+        /// Backup Operators group<br/>
+        /// Within the definition of the Remote Access Permissions (ACL) in the registry, the remote client computer's user account must have Execute permissions on the DCOM objects.
+        /// </summary>
+        /// <param name="Machine">If null, the local machine is used.</param>
+        /// <param name="Username">If null, current user credentials are used. See WMI ConnectServer method for details on use of Username and Password parameters.</param>
+        /// <param name="Password">If null, current user credentials are used. See WMI ConnectServer method for details on use of Username and Password parameters.</param>
+        public static SolteVo.Management.Abstract.PerfRawData_PerfOS_Processor[] GetData(string Machine, string Username, string Password)
+        {
+            // The list starts empty, so a null or empty platform result gives back an empty array
+            // and never null.
+            List<SolteVo.Management.Abstract.PerfRawData_PerfOS_Processor> outList = new List<SolteVo.Management.Abstract.PerfRawData_PerfOS_Processor>();
+            // Connection, permission and query errors from the platform call are not caught here,
+            // so they reach the caller.
+            SolteVo.Management.Platform.Independent.PerfRawData_PerfOS_Processor[] GetDataRetVal = SolteVo.Management.Platform.Win32.PerfRawData_PerfOS_Processor.GetData(Machine, Username, Password);
+            // A null platform result is treated the same as an empty one.
+            if (GetDataRetVal != null)
+            {
+                foreach(SolteVo.Management.Platform.Independent.PerfRawData_PerfOS_Processor item in GetDataRetVal)
+                {
+                    // Each item is wrapped as the Win32 subtype, which is the type that the
+                    // XmlInclude and SoapInclude attributes on the base class let the serializers
+                    // write.
+                    outList.Add(new SolteVo.Management.Win32.PerfRawData_PerfOS_Processor(item));
+                }
+            }
+            // This is a new array each time, so callers may change it freely.
+            return outList.ToArray();
+        }
+
+        #endregion Methods
+    }
+    #endregion Interface
+}
