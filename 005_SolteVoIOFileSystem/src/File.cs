@@ -2,7 +2,6 @@ namespace SolteVo.IO.FileSystem
 {
 	using System.IO;
 	using System.Runtime.InteropServices;
-	using SolteVo.Platform.Win32;
 	using SolteVo.Core;
 	
 	public class File
