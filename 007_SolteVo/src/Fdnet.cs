@@ -20,7 +20,7 @@ using SolteVo.Runtime.Admin;
 using SolteVo.Runtime.Licensing;
 using SolteVo.Runtime.Components.Abstract;
 
-using SolteVo.Core.Licensing.Provider;
+using static SolteVo.Core.Licensing.Provider;
 
 namespace SolteVo
 {

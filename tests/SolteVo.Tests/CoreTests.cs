@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -13,6 +14,107 @@ using Xunit;
 
 namespace SolteVo.Tests
 {
+    public class CoreSample
+    {
+        public string Name;
+        public int Count;
+    }
+
+    public class CoreSampleCopy
+    {
+        private string Name;
+        public int Count;
+        public string Extra = "kept";
+        public string GetName() { return Name; }
+    }
+
+    public class CoreTests
+    {
+        [Fact]
+        public void TraceLogWritesALineToTheListeners()
+        {
+            var Lines = new StringWriter();
+            var Listener = new TextWriterTraceListener(Lines);
+            System.Diagnostics.Trace.Listeners.Add(Listener);
+            try
+            {
+                SolteVo.Core.Diagnostics.Trace.Log(TraceLevel.Warning, "disk low 7f3a");
+                Listener.Flush();
+            }
+            finally
+            {
+                System.Diagnostics.Trace.Listeners.Remove(Listener);
+            }
+            Assert.Contains("[Warning] disk low 7f3a", Lines.ToString());
+        }
+
+        [Fact]
+        public void ObjectSavedAndLoadedAsXmlByFileAndByStream()
+        {
+            string File = Path.GetTempFileName();
+            Assert.True(SolteVo.Core.Serialization.SaveAsXml(new CoreSample { Name = "svc", Count = 3 }, File));
+            var FromFile = (CoreSample)SolteVo.Core.Serialization.LoadFromXml(File, typeof(CoreSample));
+            Assert.Equal("svc", FromFile.Name);
+            Assert.Equal(3, FromFile.Count);
+
+            var Stream = new MemoryStream();
+            Assert.True(SolteVo.Core.Serialization.SaveAsXml(FromFile, Stream));
+            Stream.Position = 0;
+            Assert.Equal("svc", ((CoreSample)SolteVo.Core.Serialization.LoadFromXml(Stream, typeof(CoreSample))).Name);
+        }
+
+        [Fact]
+        public void ShallowCopyBetweenTwoTypesByMemberName()
+        {
+            var To = new CoreSampleCopy();
+            SolteVo.Core.Reflection.ShallowCopy(new CoreSample { Name = "a", Count = 5 }, To);
+            Assert.Equal("a", To.GetName());
+            Assert.Equal(5, To.Count);
+            Assert.Equal("kept", To.Extra);
+        }
+
+        [Fact]
+        public void LocalAndNonLocalAddresses()
+        {
+            Assert.True(SolteVo.Net.Dns.IsLocalAddress("."));
+            Assert.True(SolteVo.Net.Dns.IsLocalAddress("localhost"));
+            Assert.True(SolteVo.Net.Dns.IsLocalAddress(Environment.MachineName));
+            Assert.True(SolteVo.Net.Dns.IsLocalAddress("127.0.0.1"));
+            Assert.False(SolteVo.Net.Dns.IsLocalAddress("192.0.2.1"));
+        }
+
+        [Fact]
+        public void ResourceFoundByNameThroughTheNeutralPack()
+        {
+            var Pack = new global::Resources.neutral.Resources();
+            using (Stream S = Pack.GetResource(typeof(FactAttribute).Assembly, "Resources/xunit.core.rd.xml"))
+                Assert.StartsWith("<", new StreamReader(S).ReadToEnd().TrimStart());
+            Assert.Null(Pack.GetResource(typeof(FactAttribute).Assembly, "nothing.xml"));
+        }
+
+        [Fact]
+        public void CommandLineSplitAsWindowsDoes()
+        {
+            Assert.Equal(new[] { @"C:\Program Files\app.exe", "-a", "b c", "d\"e", @"f\", "g h", @"x\\y", "q\"r" },
+                SolteVo.Core.Application.CommandLine.Utilities.ParseCommandLine(
+                    @"  ""C:\Program Files\app.exe"" -a ""b c""  d\""e ""f\\"" g"" h"" x\\y ""q""""r"" "));
+            Assert.Empty(SolteVo.Core.Application.CommandLine.Utilities.ParseCommandLine("   "));
+        }
+
+        [Fact]
+        public void EveryLicenceFileIsRefused()
+        {
+            string Unsigned = Path.GetTempFileName(), Signed = Path.GetTempFileName();
+            File.WriteAllText(Unsigned, "<License><Attribute Name=\"MaxServices\" Value=\"100\"/></License>");
+            File.WriteAllText(Signed, "<License><Attribute Name=\"MaxServices\" Value=\"100\"/>"
+                + "<Signature xmlns=\"http://www.w3.org/2000/09/xmldsig#\"><SignatureValue>AAAA</SignatureValue></Signature></License>");
+            Assert.Throws<SolteVo.Core.Licensing.Provider.InvalidSignatureException>(() => SolteVo.Core.Licensing.Provider.RegisterLicenseFile(Unsigned));
+            Assert.Throws<SolteVo.Core.Licensing.Provider.InvalidSignatureException>(() => SolteVo.Core.Licensing.Provider.RegisterLicenseFile(Signed));
+            Assert.Throws<LicenseException>(() => SolteVo.Core.Licensing.Provider.RegisterLicenseFile(Unsigned + ".missing"));
+            Assert.Throws<LicenseException>(() => SolteVo.Core.Licensing.Provider.CurrentLicense);
+        }
+    }
+
     public class SecureTcpListenerTests
     {
         /// <summary>
