@@ -24,7 +24,7 @@ using static SolteVo.Core.Licensing.Provider;
 
 namespace SolteVo
 {
-    public class Fdnet : WebServer
+    public class Fdnet : WebServer, IWebServerFactory
     {
         private static SolteVo.Runtime.Admin.Monitor Monitor = new SolteVo.Runtime.Admin.Monitor();
         private static SolteVo.Runtime.Components.Abstract.Service[] m_Services;
@@ -112,6 +112,14 @@ namespace SolteVo
             }
         }
 
+        /// <summary>
+        /// The server that WebServer.Run runs: Fdnet's pages on the configured bindings.
+        /// </summary>
+        SolteVo.Web.Http.Server.Server IWebServerFactory.CreateServer()
+        {
+            return new SolteVo.Server(Config.WebServer, false);
+        }
+
         private static void UpdateServices()
         {
             if (m_Services == null)
@@ -154,7 +162,7 @@ namespace SolteVo
 
             if (Context.Request.Authentication != null && Context.Request.Authentication.Data == null)
                 Context.Request.Authentication.Data = Authentication.FindUser(Context.Request.Authentication.User);
-            if (Context.Request.Authentication.Data == null)
+            if (Context.Request.Authentication == null || Context.Request.Authentication.Data == null)
                 return new SolteVo.Runtime.Components.Abstract.Service[] { };
             if (Context.Request.Authentication.Data != null && (Context.Request.Authentication.Data as SolteVo.Runtime.User).Services != null)
                 services = (Context.Request.Authentication.Data as SolteVo.Runtime.User).Services;
@@ -188,7 +196,7 @@ namespace SolteVo
 
             if (Context.Request.Authentication != null && Context.Request.Authentication.Data == null)
                 Context.Request.Authentication.Data = Authentication.FindUser(Context.Request.Authentication.User);
-            if (Context.Request.Authentication.Data == null)
+            if (Context.Request.Authentication == null || Context.Request.Authentication.Data == null)
                 return new SolteVo.Runtime.Components.Abstract.Event[] { };
             if (Context.Request.Authentication.Data != null && (Context.Request.Authentication.Data as SolteVo.Runtime.User).Services != null)
                 services = (Context.Request.Authentication.Data as SolteVo.Runtime.User).Services;

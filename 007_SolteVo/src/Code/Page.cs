@@ -173,7 +173,7 @@ namespace SolteVo.Code
 				switch( eventTarget )
 				{
 					case "ibtnSvcList":
-						if ( string.Compare( Context.Request.Host + Context.Request.Resource, SiteRoot + "/index.htmlx", true ) != 0 )
+						if ( string.Compare( string.Concat( Context.Request.Protocol, "://", Context.Request.Host, Context.Request.Resource ), SiteRoot + "/index.htmlx", true ) != 0 )
 						{
 							Context.Response.Redirect(SiteRoot + "/index.htmlx");
 							return;

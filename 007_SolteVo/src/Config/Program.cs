@@ -18,6 +18,7 @@ namespace SolteVo.Config
     public class Program
     {
         public SolteVo.Web.Http.Server.Config WebServer;
+        public SolteVo.Runtime.User[] Users = new SolteVo.Runtime.User[0];
         private string m_Language = "en";
         private int m_TcpPort = -1;
 
@@ -64,7 +65,7 @@ namespace SolteVo.Config
                 if (lkKey == null)
                     return false;
 
-                lkKey.SetValue("FdNet Configuration", GetConfigFile());
+                lkKey.SetValue("Fdnet Configuration", GetConfigFile());
 
                 bool result = Serialization.SaveAsXml(this, GetConfigFile());
 

@@ -14,7 +14,9 @@ namespace SolteVo.Content.soap
                 "soap/installer.soap",
                 "soap/monitor.soap",
                 "soap/controller.soap",
-                "soap/inputoutput.soap"
+                "soap/inputoutput.soap",
+                "soap/management.soap",
+                "soap/administrator.soap"
             };
         }
     }

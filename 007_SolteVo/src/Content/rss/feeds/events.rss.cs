@@ -21,7 +21,7 @@ namespace SolteVo.Content.rss.feeds
 		
 		public override string Publish()
 		{
-			SolteVo.Net.Http.Rss rss = new SolteVo.Net.Http.Rss();
+			SolteVo.Web.Http.Rss.Rss rss = new SolteVo.Web.Http.Rss.Rss();
 			rss.channel[0].title = "Events on '" + System.Environment.MachineName + "'";
 			rss.channel[0].description = "This is a list of current events which have occured on '" + System.Environment.MachineName + "'";
 			rss.channel[0].link = SiteRoot + "/";
@@ -31,16 +31,16 @@ namespace SolteVo.Content.rss.feeds
 			SolteVo.Runtime.Components.Abstract.Event[] evts = Fdnet.GetFilteredEvents( Context );
 			if ( evts.Length == 0 )
 			{
-				rss.channel[0].item = new Net.Http.Rss.Channel.Item[1];
-				rss.channel[0].item[0] = new Net.Http.Rss.Channel.Item();
+				rss.channel[0].item = new Rss.Channel.Item[1];
+				rss.channel[0].item[0] = new Rss.Channel.Item();
 				rss.channel[0].item[0].title = "No new events";
 				rss.channel[0].item[0].description = "There have been no recorded events to date";
 				rss.channel[0].item[0].pubDate = System.DateTime.UtcNow.ToString( "ddd, dd MMM yyyy HH:mm:ss" ) + " GMT";
 			} else {
-				rss.channel[0].item = new Net.Http.Rss.Channel.Item[evts.Length];
+				rss.channel[0].item = new Rss.Channel.Item[evts.Length];
 				for ( int i = 0; i < evts.Length; ++i )
 				{
-					rss.channel[0].item[i] = new Net.Http.Rss.Channel.Item();
+					rss.channel[0].item[i] = new Rss.Channel.Item();
 					rss.channel[0].item[i].title = evts[i].EntryType.ToString() + " - " + evts[i].Source;
 					rss.channel[0].item[i].link = string.Compare( evts[i].Source, "SolteVo", true ) == 0 ? "" : SiteRoot + "/view.htmlx?Service.Name=" + evts[i].Source;
 					rss.channel[0].item[i].description = evts[i].Message;

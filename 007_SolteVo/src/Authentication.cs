@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+
+using SolteVo.Runtime;
+
+namespace SolteVo
+{
+	/// <summary>
+	/// Basic login for Fdnet. Each user's password is kept hashed in the server's access list under
+	/// "/", so every page asks for it; the rest of the user (e-mail, admin, services) is kept in
+	/// Fdnet's configuration (Config.Program.Users).
+	/// </summary>
+	[Serializable]
+	public class Authentication : SolteVo.Web.Http.Server.Auth.Basic
+	{
+		private const string Resource = "/";
+		private static object usersLock = new object();
+
+		public Authentication(string Authorization) : base(Authorization) { }
+
+		public static User[] Users
+		{
+			get
+			{
+				lock (usersLock)
+					return Fdnet.Config.Users == null ? new User[0] : (User[])Fdnet.Config.Users.Clone();
+			}
+		}
+
+		public static User FindUser(string Name)
+		{
+			foreach (User user in Users)
+				if (string.CompareOrdinal(user.Name, Name) == 0)
+					return user;
+			return null;
+		}
+
+		public static void AddUser(string Name, string Password, User User)
+		{
+			lock (usersLock)
+			{
+				new Authentication(null).AddUserAccess(Resource, Name, Password);
+
+				List<User> users = new List<User>(Users);
+				users.Add(User);
+				Fdnet.Config.Users = users.ToArray();
+				Fdnet.Config.Save();
+			}
+		}
+
+		public static void DeleteUser(string Name)
+		{
+			lock (usersLock)
+			{
+				new Authentication(null).RemoveUserAccess(Resource, Name);
+
+				List<User> users = new List<User>(Users);
+				users.RemoveAll(delegate(User user) { return string.CompareOrdinal(user.Name, Name) == 0; });
+				Fdnet.Config.Users = users.ToArray();
+				Fdnet.Config.Save();
+			}
+		}
+	}
+}

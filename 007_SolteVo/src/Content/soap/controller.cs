@@ -1,0 +1,16 @@
+using System;
+
+using SolteVo.Runtime.Admin;
+
+namespace SolteVo.Content.soap
+{
+	public class controller : SolteVo.Web.Http.Soap.ObjectProxy
+	{
+		public override Type SoapClassType
+		{
+			get {
+				return typeof( Controller );
+			}
+		}
+	}
+}
