@@ -11,7 +11,7 @@ using SolteVo.Runtime.Components.Abstract;
 namespace SolteVo
 {
     [Serializable, WebService(Namespace = ""), PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-    public class Administrator
+    public class Administrator : SolteVo.Management.Object
     {
         [WebMethod]
         public SolteVo.Runtime.User[] GetUsers()

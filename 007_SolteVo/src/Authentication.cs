@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using SolteVo.Runtime;
-
 namespace SolteVo
 {
 	/// <summary>
@@ -18,30 +16,30 @@ namespace SolteVo
 
 		public Authentication(string Authorization) : base(Authorization) { }
 
-		public static User[] Users
+		public static SolteVo.Runtime.User[] Users
 		{
 			get
 			{
 				lock (usersLock)
-					return Fdnet.Config.Users == null ? new User[0] : (User[])Fdnet.Config.Users.Clone();
+					return Fdnet.Config.Users == null ? new SolteVo.Runtime.User[0] : (SolteVo.Runtime.User[])Fdnet.Config.Users.Clone();
 			}
 		}
 
-		public static User FindUser(string Name)
+		public static SolteVo.Runtime.User FindUser(string Name)
 		{
-			foreach (User user in Users)
+			foreach (SolteVo.Runtime.User user in Users)
 				if (string.CompareOrdinal(user.Name, Name) == 0)
 					return user;
 			return null;
 		}
 
-		public static void AddUser(string Name, string Password, User User)
+		public static void AddUser(string Name, string Password, SolteVo.Runtime.User User)
 		{
 			lock (usersLock)
 			{
 				new Authentication(null).AddUserAccess(Resource, Name, Password);
 
-				List<User> users = new List<User>(Users);
+				List<SolteVo.Runtime.User> users = new List<SolteVo.Runtime.User>(Users);
 				users.Add(User);
 				Fdnet.Config.Users = users.ToArray();
 				Fdnet.Config.Save();
@@ -54,8 +52,8 @@ namespace SolteVo
 			{
 				new Authentication(null).RemoveUserAccess(Resource, Name);
 
-				List<User> users = new List<User>(Users);
-				users.RemoveAll(delegate(User user) { return string.CompareOrdinal(user.Name, Name) == 0; });
+				List<SolteVo.Runtime.User> users = new List<SolteVo.Runtime.User>(Users);
+				users.RemoveAll(delegate(SolteVo.Runtime.User user) { return string.CompareOrdinal(user.Name, Name) == 0; });
 				Fdnet.Config.Users = users.ToArray();
 				Fdnet.Config.Save();
 			}
