@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management;
 using System.Xml.Serialization;
-using Conversions = SolteVo.Conversions;
 
 namespace SolteVo.Management
 {

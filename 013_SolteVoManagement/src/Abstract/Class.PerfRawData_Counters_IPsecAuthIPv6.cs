@@ -1,5 +1,4 @@
 using SolteVo.Management.Platform;
-using SolteVo.Operating_System;
 using System;
 using System.Management;
 using System.Security.Permissions;

@@ -4,7 +4,6 @@ using System.Security.Permissions;
 using System.Xml.Serialization;
 
 using SolteVo.Core;
-using SolteVo.Core.Platform;
 using SolteVo.Management.Platform.Independent;
 
 namespace SolteVo.Management.Abstract

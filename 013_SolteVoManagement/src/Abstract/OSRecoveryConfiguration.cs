@@ -1,6 +1,5 @@
 using System;
 using SolteVo.Management;
-using SolteVo.Management.WindowsServices;
 using SolteVo.Management.Platform;
 
 namespace SolteVo.Management.Abstract

@@ -2,7 +2,6 @@ using System;
 using System.Management;
 using System.Xml.Serialization;
 using SolteVo.Core;
-using SolteVo.Core.Extensions;
 using SolteVo.Management.Platform.Independent;
 
 namespace SolteVo.Management.Abstract {

@@ -4,7 +4,6 @@ using System.Security.Permissions;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using SolteVo.Management.Check.Platform;
 using SolteVo.Management.Platform.Independent;
 
 namespace SolteVo.Management.Abstract

@@ -1,7 +1,6 @@
 using System.Linq;
 using System;
 using SolteVo.Management;
-using SolteVo.Management.WindowsServices;
 using SolteVo.Management.Platform;
 
 namespace SolteVo.Management.Win32

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 
 using System.Collections.Generic;
-using SolteVo.Management.Check.Platform;
 using SolteVo.Management.Platform.Independent;
 using SolteVo.Management.Abstract;
 

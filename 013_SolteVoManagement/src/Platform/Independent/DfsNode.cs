@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using SolteVo.Core.Interfaces;
-using SolteVo.Core.IO.Xml;
 namespace SolteVo.Management.Platform.Independent
 {
 	/// <summary>

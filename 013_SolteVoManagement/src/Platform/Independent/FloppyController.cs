@@ -1,6 +1,5 @@
 using System;
 using System.ServiceProcess;
-using SolteVo.Core.Win32;
 
 namespace SolteVo.Management.Platform.Independent
 {

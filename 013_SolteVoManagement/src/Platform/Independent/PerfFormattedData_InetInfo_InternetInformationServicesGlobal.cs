@@ -1,12 +1,7 @@
 using System;
 using SolteVo.Core;
-using SolteVo.Core.Data;
-using SolteVo.Core.Data.ADO;
-using SolteVo.Core.Data.Xml;
 using System.Xml.Serialization;
-using SolteVo.Core.Xml;
 using SolteVo.Core.Licensing;
-using SolteVo.Core.Management;
 
 
 namespace SolteVo.Management.Platform.Independent

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 using SolteVo.Core;
 using SolteVo.Core.Licensing;
-using SolteVo.Core.Win32;
 
 namespace SolteVo.Management.Platform.Independent
 {

@@ -8,7 +8,7 @@ namespace SolteVo.Management.Platform.Independent {
 	/// </summary>
 	[Serializable]
 	[XmlType(Namespace = "urn:Platform.Independent"), SoapType(Namespace = "urn:Platform.Independent")]
-	public abstract class PerfRawData_Counters_GenericIKEandAuthIP : Licensing.Object {
+	public abstract class PerfRawData_Counters_GenericIKEandAuthIP : Core.Licensing.Object {
 		/// <summary>Holds the PerfRawData_Counters_GenericIKEandAuthIP.AuthIPMainModeNegotiationTime value.</summary>
 		private uint m_AuthIPMainModeNegotiationTime;
 		/// <summary>

@@ -1,6 +1,5 @@
 using System;
 
-using SolteVo.Management.Platform.Independent.WMI;
 using SolteVo.Management.Platform.Win32.WMI;
 using SolteVo.Core.Licensing;
 

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 
 using SolteVo.Core.Licensing;
-using SolteVo.Core.Environment;
 using SolteVo.Management;
 
 namespace SolteVo.Management.Platform.Independent

@@ -2,8 +2,6 @@ using System;
 using System.Management;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using SolteVo.Core.Library;
-using SolteVo.Core.IO;
 
 #pragma warning disable 1591
 

@@ -1,4 +1,3 @@
-using Enum=SolteVo.Core.Enum;
 namespace SolteVo.Management.Platform.Independent {
 	/// <summary>
 	/// Abstract holder for one logical disk's raw counter sample. Values are stored as read and

@@ -1,10 +1,6 @@
 namespace SolteVo.Management.Platform.Independent {
     using System;
     using System.Management;
-    using SolteVo.Core.Management;
-    using SolteVo.Core.Management.Serialization;
-    using SolteVo.Core.Management.Serialization.Contract;
-    using SolteVo.Core.Management.Exceptions;
     using SolteVo.Management.Platform.Win32;
     using SolteVo.Management.Platform.Win32.WMI;
 

@@ -2,11 +2,6 @@ using System;
 using System.Xml.Serialization;
 using SolteVo.Core;
 using SolteVo.Core.Licensing;
-using SolteVo.Core.ProjectData;
-using SolteVo.Core.IO.FileAccessControl;
-using SolteVo.Core.Executable;
-using SolteVo.UI.Core;
-using SolteVo.Core.PlatformNTServiceFramework;
 
 namespace SolteVo.Management.Platform.Independent
 {

@@ -2,9 +2,7 @@ namespace SolteVo.Management.Platform.Independent
 {
 using System;
 using SolteVo.Core;
-using SolteVo.Core.Xml;
 using SolteVo.Core.Collections;
-using SolteVo.Core.Files;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Soap;
 

@@ -1,4 +1,3 @@
-using Enum=SolteVo.Core.Enum;
 namespace SolteVo.Management.Platform.Independent {
 	/// <summary>
 	/// Abstract holder for a shared folder's properties. It is serializable with the same XML/SOAP

@@ -2,7 +2,6 @@ using System;
 
 using SolteVo.Core;
 using SolteVo.Core.Licensing;
-using SolteVo.Management.Platform.Specific;
 
 using System.Management;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using SolteVo.Core.Licensing;
-using SolteVo.Management.Exceptions;
 
 namespace SolteVo.Management.Platform.Independent
 {

@@ -1,4 +1,3 @@
-using Enum=SolteVo.Core.Enum;
 namespace SolteVo.Management.Platform.Independent {
 	/// <summary>
 	/// Abstract, so only derived types are created. The type is marked [Serializable] and carries

@@ -9,7 +9,6 @@ namespace SolteVo.Management.Platform.Win32
 	using System.Management;
 	using System.Xml.Serialization;
 	using Core;
-	using WMI = SolteVo.Management.Platform.Win32.WMI;
 
 	#region	Platform.Win32.CreateFolderAction
 	/// <summary>

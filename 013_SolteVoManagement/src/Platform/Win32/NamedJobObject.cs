@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using SolteVo.Management.Platform.Win32.WMI;
-using SolteVo.Management.Platform.Win32.NativeMethods;
 namespace SolteVo.Management.Platform.Win32
 {
 	/// <summary>

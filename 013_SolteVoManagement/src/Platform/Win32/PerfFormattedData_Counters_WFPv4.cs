@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SolteVo.Management.Exceptions;
 
 namespace SolteVo.Management.Platform.Win32
 {

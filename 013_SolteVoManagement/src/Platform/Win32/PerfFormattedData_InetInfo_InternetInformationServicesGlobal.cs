@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using SolteVo.Core;
-using SolteVo.Core.Data;
-using SolteVo.Core.Data.ADO;
-using SolteVo.Core.Data.Xml;
 using System.Xml.Serialization;
-using SolteVo.Core.Xml;
 using SolteVo.Core.Licensing;
 using SolteVo.Management;
 using SolteVo.Management.Platform.Independent;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceProcess;
-using SolteVo.Core.Win32;
 
 namespace SolteVo.Management.Platform.Win32
 {

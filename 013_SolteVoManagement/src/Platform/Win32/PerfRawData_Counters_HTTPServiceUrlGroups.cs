@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Management;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using SolteVo.Core.Library;
-using SolteVo.Core.IO;
 
 #pragma warning disable 1591
 

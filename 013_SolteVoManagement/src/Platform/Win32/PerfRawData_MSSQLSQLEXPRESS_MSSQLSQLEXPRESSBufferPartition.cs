@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 
 using SolteVo.Core.Licensing;
-using SolteVo.Core.Environment;
 using SolteVo.Management;
 
 namespace SolteVo.Management.Platform.Win32

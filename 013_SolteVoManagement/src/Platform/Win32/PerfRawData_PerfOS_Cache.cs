@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Management;
 using System.Xml.Serialization;
 using SolteVo.Management.Platform.Win32.WMI;
-using SolteVo.Utility;
 
 namespace SolteVo.Management.Platform.Win32
 {

@@ -2,10 +2,6 @@ namespace SolteVo.Management.Platform.Win32 {
     using System;
     using System.Collections.Generic;
     using System.Management;
-    using SolteVo.Core.Management;
-    using SolteVo.Core.Management.Serialization;
-    using SolteVo.Core.Management.Serialization.Contract;
-    using SolteVo.Core.Management.Exceptions;
     using SolteVo.Management.Platform.Win32.WMI;
     
     /// <summary>

@@ -3,9 +3,7 @@ namespace SolteVo.Management.Platform.Win32
 using System;
 using SolteVo.Core;
 using System.Collections.Generic;
-using SolteVo.Core.Xml;
 using SolteVo.Core.Collections;
-using SolteVo.Core.Files;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Soap;
 using SolteVo.Management.Platform.Independent;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management;
-using SolteVo.Core.Events;
 using SolteVo.Core.Licensing;
 
 namespace SolteVo.Management.Platform.Win32

@@ -1,7 +1,6 @@
 namespace SolteVo.Management.Platform.Win32 {
     using System.Collections.Generic;
 
-    using WMI = SolteVo.Management.Platform.Win32.WMI;
 
     /// <summary>
     /// Win32 snapshot of one instance of this counter class. Serializable is not inherited, so this

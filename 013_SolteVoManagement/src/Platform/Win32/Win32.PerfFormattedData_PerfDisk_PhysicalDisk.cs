@@ -3,7 +3,6 @@ namespace SolteVo.Management.Platform.Win32 {
     using System.Collections.Generic;
     using System.Management;
 
-    using WMI = SolteVo.Management.Platform.Win32.WMI;
 
     /// <summary>
     /// Win32 snapshot of one physical disk instance. Serializable is not inherited, so this class

@@ -1,7 +1,6 @@
 namespace SolteVo.Management.Platform.Win32 {
     using System.Collections.Generic;
 
-    using WMI = SolteVo.Management.Platform.Win32.WMI;
 
     /// <summary>
     /// Serializable snapshot of one terminal services session's formatted counters, filled from the

@@ -5,7 +5,6 @@ using SolteVo.Core;
 using System.Management;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using SolteVo.Core.Xml;
 using System.Runtime.Serialization.Formatters.Soap;
 using System.IO;
 

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Management;
 using SolteVo.Core.Exceptions;
-using SolteVo.Management.Exceptions;
 
 namespace SolteVo.Management.Platform.Win32.WMI
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Management;
 using SolteVo.Core.Exceptions;
 using SolteVo.Core.Licensing;
-using SolteVo.Management.Exceptions;
 
 namespace SolteVo.Management.Platform.Win32.WMI
 {

@@ -1134,7 +1134,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{
-            Object val = null;
+            object val = null;
 
 			// The WMI object is stored before any property is read. Even if a later cast throws,
 			// this instance still points at the queried object.

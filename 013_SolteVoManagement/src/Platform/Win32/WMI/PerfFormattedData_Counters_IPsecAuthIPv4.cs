@@ -496,7 +496,7 @@ public class PerfFormattedData_Counters_IPsecAuthIPv4
 	/// </summary>
 	void PopulateMembers(ManagementObject classInstance)
 	{
-		Object obj = null;
+		object obj = null;
 
 		obj = classInstance["ActiveExtendedModeSAs"];
 		// Counters that are absent or null in the instance stay at 0 instead of throwing.

@@ -4,7 +4,6 @@
  
 namespace SolteVo.Management.Platform.Win32.WMI {
 	using System;
-	using SolteVo.Core.Serialization;
 	using System.ComponentModel;
 	using System.Management;
 	using System.Xml.Serialization;

@@ -401,7 +401,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// Missing properties leave members at their defaults, 0 or null, indistinguishable
 			// from real zeros.
-			Object obj = null;
+			object obj = null;
 			obj = classInstance["Activecursors"];
 			if (obj != null )
 			{

@@ -403,7 +403,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// Each property is read by its WMI name. A null leaves the member at its default, 0
 			// for counters and null for strings, so a missing counter cannot be told from a zero.
-			Object obj = null;
+			object obj = null;
 			obj = classInstance["AutoParamAttemptsPersec"];
 			if (obj != null )
 			{

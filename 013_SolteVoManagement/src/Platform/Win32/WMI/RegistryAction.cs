@@ -3,7 +3,6 @@ using System.Data.SqlTypes;
 using System.Management;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using SolteVo.Core.WMI.Server;
 
 namespace SolteVo.Management.Platform.Win32.WMI
 {

@@ -336,7 +336,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			return new PCMCIAController[0];
 		}
 		//provide hidden access to undocumented methods
-		protected Object InvokeMethod(string strMethod , Object [] inParams)
+		protected object InvokeMethod(string strMethod , object [] inParams)
 		{
 			// Going through the property creates the lazy instance if none was set.
 			return classInstance.InvokeMethod(strMethod, inParams);
@@ -673,7 +673,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			return new OSRecoveryConfiguration[0];
 		}
 		//provide hidden access to undocumented methods
-		protected Object InvokeMethod(string strMethod , Object [] inParams)
+		protected object InvokeMethod(string strMethod , object [] inParams)
 		{
 			return classInstance.InvokeMethod(strMethod, inParams);
 		}
@@ -891,7 +891,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			return new LoadOrderGroup[0];
 		}
 		//provide hidden access to undocumented methods
-		protected Object InvokeMethod(string strMethod , Object [] inParams)
+		protected object InvokeMethod(string strMethod , object [] inParams)
 		{
 			return classInstance.InvokeMethod(strMethod, inParams);
 		}

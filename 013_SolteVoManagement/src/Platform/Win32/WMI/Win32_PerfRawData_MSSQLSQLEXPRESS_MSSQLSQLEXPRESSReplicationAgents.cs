@@ -199,15 +199,15 @@ ConnectionOptions options = new ConnectionOptions();
         }
     }
 
-		protected Object InvokeMethod (string strMethod, Object[] inParams)
+		protected object InvokeMethod (string strMethod, object[] inParams)
 		{
-			Object result;
+			object result;
 			result = classInstance.InvokeMethod(strMethod, inParams);
 			return result;
 		}
 
 
-        private void PopulateMember(ref object target, Object value)
+        private void PopulateMember(ref object target, object value)
         {
             if (value != null)
             {
@@ -217,7 +217,7 @@ ConnectionOptions options = new ConnectionOptions();
         private void PopulateMembers(ManagementObject classInstance)
         {
 
-            Object property;
+            object property;
             property = classInstance["Caption"];
             if (property != null)
             {

@@ -356,6 +356,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			set { m_IsLinear = value; }
 		}
 
+		public uint _LastErrorCode
+		{
+			get { return m_LastErrorCode; }
+			set { m_LastErrorCode = value; }
+		}
+
 		/// <remarks>
 		/// <para>Qualifiers for this property are:</para>
 		///	<para>Units("Hundredths of Degrees C")</para>
@@ -754,7 +760,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			_ErrorDescription = value._ErrorDescription;
 			_InstallDate = value._InstallDate;
 			_IsLinear = value._IsLinear;
-			// LastErrorCode has no wrapper property, so it is copied through the field directly.
 			m_LastErrorCode = value.m_LastErrorCode;
 			_LowerThresholdCritical = value._LowerThresholdCritical;
 			_LowerThresholdFatal = value._LowerThresholdFatal;

@@ -1,0 +1,12 @@
+using System;
+
+namespace SolteVo.Management.Abstract
+{
+    /// <summary>
+    /// The base that some abstract classes name; it is SolteVo.Management.Object.
+    /// </summary>
+    [Serializable]
+    public class Object : SolteVo.Management.Object
+    {
+    }
+}
