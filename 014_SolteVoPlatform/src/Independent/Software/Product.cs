@@ -152,6 +152,46 @@ namespace SolteVo.Platform.Independent.Software
 		}
 
 		/// <summary>
+		/// The product's properties by name, as text; "Name" is the display name.
+		/// </summary>
+		[XmlIgnore]
+		[SoapIgnore]
+		public System.Collections.Specialized.StringDictionary StringProperties
+		{
+			get
+			{
+				System.Collections.Specialized.StringDictionary Properties = new System.Collections.Specialized.StringDictionary();
+				foreach (System.Reflection.PropertyInfo Property in GetType().GetProperties())
+				{
+					if (Property.GetIndexParameters().Length > 0 || Property.Name == "StringProperties")
+						continue;
+					object Value = Property.GetValue(this, null);
+					Properties[Property.Name] = (Value == null) ? null : Value.ToString();
+				}
+				Properties["Name"] = DisplayName;
+				return Properties;
+			}
+		}
+
+		public string GetPropertyString(string PropertyName)
+		{
+			return StringProperties[PropertyName];
+		}
+
+		/// <summary>
+		/// The value of the named property, or null when the product has none of that name.
+		/// </summary>
+		public object GetPropertyValue(string PropertyName)
+		{
+			if (PropertyName == "Name")
+				return DisplayName;
+			System.Reflection.PropertyInfo Property = GetType().GetProperty(PropertyName);
+			if (Property == null || Property.GetIndexParameters().Length > 0)
+				return null;
+			return Property.GetValue(this, null);
+		}
+
+		/// <summary>
 		/// Only the reference fields are nulled. The integer fields keep their values.
 		/// </summary>
 		~Product()

@@ -38,10 +38,10 @@ namespace SolteVo.Platform.Win32.FileSystem {
 		public static File[] GetFiles(string Machine, string Path) {
             // The list is created outside the try, so the method always returns an array, possibly
             // empty, and never null.
-            System.Collections.Generic.List<File> FileList = new System.Collections.Generic.List<File>();
+            global::System.Collections.Generic.List<File> FileList = new global::System.Collections.Generic.List<File>();
 			try {
-				string DriveLetter = System.IO.Path.GetPathRoot(Path); 
-				if ((DriveLetter != null) && DriveLetter.Length>0 && DriveLetter[DriveLetter.Length-1] == System.IO.Path.DirectorySeparatorChar) {
+				string DriveLetter = global::System.IO.Path.GetPathRoot(Path); 
+				if ((DriveLetter != null) && DriveLetter.Length>0 && DriveLetter[DriveLetter.Length-1] == global::System.IO.Path.DirectorySeparatorChar) {
 					DriveLetter.Remove(DriveLetter.Length - 1);
 				}
 				// Drops the root so Path is relative to the drive. For "C:\Temp" the root is

@@ -37,6 +37,19 @@ namespace SolteVo.Platform.Win32.WMI
 			} else return "";
 		}
 
+		/// <summary>
+		/// Backslashes are doubled before quotes are escaped. In the other order, the backslash
+		/// added before a quote would be doubled as well. For example, C:\x becomes C:\\x. Null
+		/// returns null, which leaves nothing between the quotes once it is concatenated.
+		/// </summary>
+		protected static string EscapeWql(string Value)
+		{
+			if (Value==null)
+				return null;
+
+			return Value.Replace("\\","\\\\").Replace("'","\\'");
+		}
+
 		protected static ManagementScope GetManagementScope(string ClassName, string Machine, string Username, string Password) {
 			ConnectionOptions Options = new ConnectionOptions();
 			Options.Username = Username;

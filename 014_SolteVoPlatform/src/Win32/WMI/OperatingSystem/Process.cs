@@ -335,6 +335,18 @@ namespace SolteVo.Platform.Win32.WMI.OperatingSystem
 
 		#endregion
 
+		#region Methods
+
+		/// <summary>
+		/// Ends the process with the given exit code and returns the method's result code.
+		/// </summary>
+		public uint Terminate(uint Reason)
+		{
+			return (uint)InvokeMethod("Terminate",new object[]{Reason});
+		}
+
+		#endregion
+
 		#region Constructors
 
 		public Process()
@@ -380,19 +392,6 @@ namespace SolteVo.Platform.Win32.WMI.OperatingSystem
 		public static Process[] GetProcesses(string Machine,string Username,string Password,string Field,string Filter)
 		{
 			return ((Process[])(Class.Load("Win32_Process",Machine,Username,Password,typeof(Process),"Where "+Field+" = '"+EscapeWql(Filter)+"'")));
-		}
-
-		/// <summary>
-		/// Backslashes are doubled before quotes are escaped. In the other order, the backslash
-		/// added before a quote would be doubled as well. For example, C:\x becomes C:\\x. Null
-		/// returns null, which leaves nothing between the quotes once it is concatenated.
-		/// </summary>
-		private static string EscapeWql(string Value)
-		{
-			if (Value==null)
-				return null;
-
-			return Value.Replace("\\","\\\\").Replace("'","\\'");
 		}
 
 		#endregion

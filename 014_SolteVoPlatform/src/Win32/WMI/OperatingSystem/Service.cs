@@ -455,6 +455,14 @@ namespace SolteVo.Platform.Win32.WMI.OperatingSystem
 			return ((Service[])(Class.Load("Win32_Service",Machine,Username,Password,typeof(Service))));
 		}
 
+		/// <summary>
+		/// The service of the given name; an empty array when there is none.
+		/// </summary>
+		public static Service[] GetServices(string Machine,string Username,string Password,string Name)
+		{
+			return ((Service[])(Class.Load("Win32_Service",Machine,Username,Password,typeof(Service),"Where Name = '"+EscapeWql(Name)+"'")));
+		}
+
 		#endregion
 	}
 }
