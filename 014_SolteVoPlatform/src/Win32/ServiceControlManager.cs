@@ -87,7 +87,7 @@ namespace SolteVo.Platform.Win32
 					throw new Win32Exception(Kernel.GetLastError());
 
 				// Enumerate over the block of memory as ENUM_SERVICE_STATUS structures
-				int v = pMemory.ToInt32();
+				long v = pMemory.ToInt64();
 				Trace.Log(TraceLevel.Info, "SCM Reports " + count + " services");
 				Service[] services = new Service[count];
 				for (int i = 0; i < count; ++i)
