@@ -29,7 +29,7 @@ namespace LanroBex.Classes
 		/// </summary>
 		public Attachment(string Name, string Source)
 		{
-			this.Data = LanroBex.Library.FileSystem.File.ReadBinary(Source);
+			this.Data = SolteVo.IO.FileSystem.File.ReadBinary(Source);
 			this.Size = Data.Length;
 			this.Source = Name;
             this.Type = "application/octet-stream";

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using System.Diagnostics;
 using LanroBex.Library;
-using LanroBex.Library.FileSystem;
+using SolteVo.IO.FileSystem;
 using System.Windows.Forms;
 
 namespace LanroBex.Classes
@@ -20,7 +20,7 @@ namespace LanroBex.Classes
 	{
 		#region Private Variables
 		// Private Variables
-		private LanroBex.Library.FileSystem.Watcher FileSysWatcher;
+		private SolteVo.IO.FileSystem.Watcher FileSysWatcher;
 		/// <summary>
 		/// These defaults are taken from the current directory when the object is constructed. They
 		/// are the values written to a newly created file.
@@ -35,7 +35,7 @@ namespace LanroBex.Classes
 		/// <summary>
 		/// This resolves the local host name through DNS every time a Configuration is constructed.
 		/// </summary>
-		private string m_PostOffice = Dns.GetHostByName( Dns.GetHostName()).HostName;
+		private string m_PostOffice = System.Net.Dns.GetHostByName( System.Net.Dns.GetHostName()).HostName;
 		private string m_RelayPostOffice = "";
 		private int m_RetryDelay = 5;
 		private int m_RetryTimeout = 5;
@@ -92,50 +92,50 @@ namespace LanroBex.Classes
 		// Set/Retrieve the Base Directory
 		public string BasePath
 		{
-			get	{ return LanroBex.Library.FileSystem.Directory.TranslatePathGet( m_BasePath ); }
-			set	{ m_BasePath = LanroBex.Library.FileSystem.Directory.TranslatePathSet( value ); }
+			get	{ return SolteVo.IO.FileSystem.Directory.TranslatePathGet( m_BasePath ); }
+			set	{ m_BasePath = SolteVo.IO.FileSystem.Directory.TranslatePathSet( value ); }
 		}
 
 		// Set/Retrieve the PostBox directory
 		public string PostBox
 		{
-			get	{ return LanroBex.Library.FileSystem.Directory.TranslatePathGet( m_PostBox ); }
-			set	{ m_PostBox = LanroBex.Library.FileSystem.Directory.TranslatePathSet( value ); }
+			get	{ return SolteVo.IO.FileSystem.Directory.TranslatePathGet( m_PostBox ); }
+			set	{ m_PostBox = SolteVo.IO.FileSystem.Directory.TranslatePathSet( value ); }
 		}
 
 		// Set/Retrieve the BadMail directory
 		public string BadMail
 		{
-			get	{ return LanroBex.Library.FileSystem.Directory.TranslatePathGet( m_BadMail ); }
-			set	{ m_BadMail = LanroBex.Library.FileSystem.Directory.TranslatePathSet( value ); }
+			get	{ return SolteVo.IO.FileSystem.Directory.TranslatePathGet( m_BadMail ); }
+			set	{ m_BadMail = SolteVo.IO.FileSystem.Directory.TranslatePathSet( value ); }
 		}
 
 		// Set/Retrieve the Dispatch directory
 		public string Dispatch
 		{
-			get	{ return LanroBex.Library.FileSystem.Directory.TranslatePathGet( m_Dispatch ); }
-			set	{ m_Dispatch = LanroBex.Library.FileSystem.Directory.TranslatePathSet( value ); }
+			get	{ return SolteVo.IO.FileSystem.Directory.TranslatePathGet( m_Dispatch ); }
+			set	{ m_Dispatch = SolteVo.IO.FileSystem.Directory.TranslatePathSet( value ); }
 		}
 
 		// Set/Retrieve the Mailboxes directory
 		public string Mailboxes
 		{
-			get	{ return LanroBex.Library.FileSystem.Directory.TranslatePathGet( m_Mailboxes ); }
-			set	{ m_Mailboxes = LanroBex.Library.FileSystem.Directory.TranslatePathSet( value ); }
+			get	{ return SolteVo.IO.FileSystem.Directory.TranslatePathGet( m_Mailboxes ); }
+			set	{ m_Mailboxes = SolteVo.IO.FileSystem.Directory.TranslatePathSet( value ); }
 		}
 
 		// Set/Retrieve the LogFiles directory
 		public string LogFiles
 		{
-			get	{ return LanroBex.Library.FileSystem.Directory.TranslatePathGet( m_LogFiles ); }
-			set	{ m_LogFiles = LanroBex.Library.FileSystem.Directory.TranslatePathSet( value ); }
+			get	{ return SolteVo.IO.FileSystem.Directory.TranslatePathGet( m_LogFiles ); }
+			set	{ m_LogFiles = SolteVo.IO.FileSystem.Directory.TranslatePathSet( value ); }
 		}
 
 		// Set/Retrieve the ClientCertificate
 		public string ClientCertificate
 		{
-			get	{ return LanroBex.Library.FileSystem.Directory.TranslatePathGet( m_ClientCert ); }
-			set	{ m_ClientCert = LanroBex.Library.FileSystem.Directory.TranslatePathSet( value ); }
+			get	{ return SolteVo.IO.FileSystem.Directory.TranslatePathGet( m_ClientCert ); }
+			set	{ m_ClientCert = SolteVo.IO.FileSystem.Directory.TranslatePathSet( value ); }
 		}
 
 		// Set/Retrieve the PostOffice information
@@ -223,7 +223,7 @@ namespace LanroBex.Classes
 			if ( ConfigFile == null ) return null;
 
 			// Attempt to grab the configuration file
-			if ( !File.Exists( ConfigFile ) )
+			if ( !System.IO.File.Exists( ConfigFile ) )
 			{	// If we should create it
 				if ( !Create ) return null;
 
@@ -268,7 +268,7 @@ namespace LanroBex.Classes
 		{	// Check if the watcher is null
 			if ( FileSysWatcher == null )
 			{	// Create a new watcher
-				FileSysWatcher = new LanroBex.Library.FileSystem.Watcher( GetFile() );
+				FileSysWatcher = new SolteVo.IO.FileSystem.Watcher( GetFile() );
 
 				// Verify the configuration file path has components
 				string[] Parts = GetFile().Split( System.IO.Path.DirectorySeparatorChar );
@@ -276,7 +276,7 @@ namespace LanroBex.Classes
 			}
 
 			// Register for changes to the file
-			FileSysWatcher.Changed.Add( new LanroBex.Library.FileSystem.Watcher.WatcherEvent( OnChange ) );
+			FileSysWatcher.Changed.Add( new SolteVo.IO.FileSystem.Watcher.WatcherEvent( OnChange ) );
 
 			// Start the watcher
 			FileSysWatcher.Start();

@@ -195,7 +195,7 @@ namespace LanroBex.Classes
 					// The reply is rendered in full and uncapped into memory, including its own
 					// ResponseTo.
 					ResponseTo.WriteToStream(stream);
-					Attachment ResponseAttachment = new Attachment(ResponseTo.Header.MessageId.ToString() + ".eml", "message/rfc822", stream.GetBuffer());
+					Attachment ResponseAttachment = new Attachment(ResponseTo.Header.MessageId.ToString() + ".eml", "message/rfc822", stream.ToArray());
 					ResponseAttachment.WriteToStream(writer);
 					writer.Write("\r\n");
 				}

@@ -133,13 +133,14 @@ namespace LanroBex.Library
 
         /// <summary>
         /// Submits the request through the Certificate Services COM object bound late by ProgID, so
-        /// no interop assembly is referenced.
+        /// no interop assembly is referenced. CreateObject finds the ProgID as COM on Windows and
+        /// among the loaded classes under Mono, whose Type.GetTypeFromProgID is not implemented.
         /// </summary>
         public static byte[] RequestCertificate(string CertServer, string RequestPKCS10)
         {
-            Type T = Type.GetTypeFromProgID("CertificateAuthority.Request");
+            Object X = Microsoft.VisualBasic.Interaction.CreateObject("CertificateAuthority.Request", "");
 
-            Object X = Activator.CreateInstance(T);
+            Type T = X.GetType();
 
             // The flags combine CR_IN_PKCS10 and CR_IN_BASE64: the request must be a base64 PKCS
             // #10 without header lines. CertServer is the CA configuration string.
@@ -154,14 +155,17 @@ namespace LanroBex.Library
                     System.Reflection.BindingFlags.InvokeMethod, null, X, new object[] { CR_OUT_BASE64 });
 
                 // The certificate is asked for as base64, so it is decoded here into DER bytes.
-                return (Convert.FromBase64String(b64Cert));
+                return (System.Convert.FromBase64String(b64Cert));
             }
             else
             {
                 // Any other disposition, including pending or denied, throws with the CA's message
-                // text and the disposition as Code.
+                // text for the request's status (an HRESULT) and the disposition as Code.
+                int Status = (int)T.InvokeMember("GetLastStatus",
+                    System.Reflection.BindingFlags.InvokeMethod, null, X, null);
+
                 string ErrorMessageText = (string)T.InvokeMember("GetErrorMessageText",
-                    System.Reflection.BindingFlags.InvokeMethod, null, X, new object[] { CR, 0 });
+                    System.Reflection.BindingFlags.InvokeMethod, null, X, new object[] { Status, 0 });
 
                 throw new RequestException(CR, ErrorMessageText);
             }

@@ -53,7 +53,7 @@ namespace LanroBex.Library
             [MarshalAs(UnmanagedType.U2)] ushort wType,
             [MarshalAs(UnmanagedType.U4)] uint fOptions,
             [MarshalAs(UnmanagedType.U4)] uint t1,
-            ref uint prr,
+            ref IntPtr prr,
             [MarshalAs(UnmanagedType.U4)] uint t3
         );
         #endregion
@@ -99,20 +99,20 @@ namespace LanroBex.Library
         {
             DNS_RECORD current;
             DNS_WRAPPER tmp;
-            uint ret = 0;
+            IntPtr ret = IntPtr.Zero;
             object dnsdata = new object();
             ArrayList dd = new ArrayList();
             try
             {
                 if (DnsQuery(strDomain, dnstype, querytype, 0, ref ret, 0) == 0)
                 {
-                    IntPtr ptr = new IntPtr(ret);
+                    IntPtr ptr = ret;
                     do
                     {
                         current = (DNS_RECORD)System.Runtime.InteropServices.Marshal.PtrToStructure(ptr, typeof(DNS_RECORD));
                         // GetData always assigns dnsdata, to null for unhandled types, so no value
                         // carries over from the previous record.
-                        GetData(ptr.ToInt32(), ref current, ref dnsdata);
+                        GetData(ptr, ref current, ref dnsdata);
 
                         tmp = new DNS_WRAPPER();
                         tmp.dnsType = current.wType;
@@ -122,17 +122,17 @@ namespace LanroBex.Library
                         // A zero pNext marks the last record.
                         ptr = current.pNext;
                     }
-                    while (ptr.ToInt32() != 0);
+                    while (ptr != IntPtr.Zero);
                 }
             }
             catch { }
             return dd;
         }
-        private void GetData(int ptr, ref DNS_RECORD dnsrec, ref object Data)
+        private void GetData(IntPtr record, ref DNS_RECORD dnsrec, ref object Data)
         // ==========================
         {
             // Skip the fixed header to reach the record's data.
-            ptr += Marshal.SizeOf(dnsrec);
+            long ptr = record.ToInt64() + Marshal.SizeOf(dnsrec);
             switch (dnsrec.wType)
             {
                 case 1: // A

@@ -199,16 +199,23 @@ namespace LanroBex.Classes.Config
 
         /// <summary>
         /// The name match ignores case and the first match wins; aliases are followed to their
-        /// target, and a missing target gives null.
+        /// target, and a missing target, or an alias that leads back to itself, gives null.
         /// </summary>
         public User FindUser(string Username)
+        {
+            return FindUser(Username, Count);
+        }
+
+        // A chain of more aliases than there are users must go round in a circle.
+        private User FindUser(string Username, int Hops)
         {
             foreach (User U in this)
             {
                 if (String.Compare(U.Name, Username, true) == 0)
                 {
                     // Resolve to actual mailbox
-                    return ((U.UserType == User.Type.Alias)? FindUser(U.Alias) : U);
+                    if (U.UserType != User.Type.Alias) return U;
+                    return (Hops > 0 ? FindUser(U.Alias, Hops - 1) : null);
                 }
             }
 

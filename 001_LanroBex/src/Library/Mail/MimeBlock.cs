@@ -62,9 +62,9 @@ namespace LanroBex.Library.Mail
                 {
                     if (Body.GetType() != typeof(ByteBuffer)) return (null);
 
-                    // When no Content-Type exists a 7bit Content-Transfer-Encoding field is added
-                    // here and the charset defaults to iso-8859-1.
-                    F = new MimeField("Content-Transfer-Encoding", "7bit", '\0');
+                    // When no Content-Type exists the text/plain default is added, as ContentType
+                    // does, and the charset defaults to iso-8859-1.
+                    F = new MimeField("Content-Type", "text/plain; charset=iso-8859-1", ';');
                     Header.AddField(F);
                 }
 
@@ -141,7 +141,8 @@ namespace LanroBex.Library.Mail
                         switch (MimeHeader.IsBoundaryMarker(Line, Boundary))
                         {
                             case BoundaryMarkerType.NotAMarker:
-                                ((ByteBuffer)Body).Append(Line, 0, Line.Length - (IsBase64Decode ? 2 : 0));
+                                // Base64 lines lose their line end, CRLF or a lone LF.
+                                ((ByteBuffer)Body).Append(Line, 0, Line.Length - (IsBase64Decode ? LineEnd(Line) : 0));
                                 break;
                             case BoundaryMarkerType.Start:
                             case BoundaryMarkerType.End:
@@ -170,6 +171,13 @@ namespace LanroBex.Library.Mail
             }
 
             return null;
+        }
+
+        private static int LineEnd(byte[] Line)
+        {
+            if (Line.Length == 0 || Line[Line.Length - 1] != 0x0a) return 0;
+
+            return (Line.Length >= 2 && Line[Line.Length - 2] == 0x0d) ? 2 : 1;
         }
 	}
 
