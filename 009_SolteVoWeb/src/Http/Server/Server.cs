@@ -7,7 +7,6 @@ using SolteVo.Core.Licensing;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using SolteVo.Core.Xml.Serialization;
 using System.Web;
 using SolteVo.Core.Security.Cryptography.X509;
 using System.Diagnostics;
@@ -39,6 +38,15 @@ namespace SolteVo.Web.Http.Server
 		private ArrayList m_Clients = new ArrayList();
 		private bool m_bRunning = false;
 		private List<SecureTcpListener> serverListners = new List<SecureTcpListener>();
+		[ThreadStatic]
+		private static SecureTcpListener s_Listener;
+		/// <summary>
+		/// The listener whose connection thread this is (a Client takes its protocol and end point from it).
+		/// </summary>
+		internal static SecureTcpListener Listener
+		{
+			get { return s_Listener; }
+		}
 		protected Server()
 		{
 		}
@@ -183,6 +191,7 @@ namespace SolteVo.Web.Http.Server
 		{
 			int ClientIndex;
 			SecureTcpListener listner = O as SecureTcpListener;
+			s_Listener = listner;
 			string endPoint = (listner.isSecure ? "https" : "http") + "://" + listner.LocalEndPoint.ToString();
 			endPoint = endPoint.Replace("//0.0.0.0", "//" + Environment.MachineName.ToLower());
 			try

@@ -1,5 +1,4 @@
 using System.Web;
-using SolteVo.Core.Xml.Serialization;
 using SolteVo.Web.Http.Server;
 using SolteVo.Web.Http.UI;
 

@@ -3,7 +3,6 @@ using System.IO;
 using System.Web;
 using System.Reflection;
 using System.Diagnostics;
-using SolteVo.Core.Xml.Serialization;
 using System.Security.Permissions;
 using Microsoft.Win32;
 using System.Web.Hosting;

@@ -125,7 +125,7 @@ namespace SolteVo.Web.Http.Server.PageFilters
 
 		protected MemberInfo FindMember(object Where, string Name)
 		{
-			MemberInfo[] lstMembers = SolteVo.Core.Reflection.FindMembers(Where, Name.Replace("()", ""), 
+			MemberInfo[] lstMembers = SolteVo.Core.Reflection.FindMembers(Where.GetType(), Name.Replace("()", ""), 
 				BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy | BindingFlags.Static);
 			foreach(MemberInfo Member in lstMembers)
 				return Member;

@@ -9,7 +9,7 @@ namespace SolteVo.Web.Http.Server.PageFilters
 	/// <summary>
 	/// File extension filter; processes '.htmlx' files
 	/// </summary>
-	public class HtmlxPageFilter : SolteVo.Web.Http.Server.Filter, SolteVo.Web.Http.Server.IPageFilter
+	public class HtmlxPageFilter : SolteVo.Web.Http.Server.PageFilters.Filter, SolteVo.Web.Http.Server.IPageFilter
 	{
 		public HtmlxPageFilter() : base()
 		{
