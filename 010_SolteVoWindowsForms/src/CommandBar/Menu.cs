@@ -79,10 +79,10 @@ namespace SolteVo.Windows.Forms.CommandBar
                 target.Controls.Add(commandBarManager);
                 // The message hook is registered only by the Bind call that creates the manager,
                 // so it is attached once.
-                if (target is Form)
+                if (target is SolteVo.Windows.Forms.Form)
                 {
-                    (target as Form).OnPreProcessMessage += 
-                        new Form.PreProcessMessageDelegate(OnPreProcessMessage);
+                    (target as SolteVo.Windows.Forms.Form).OnPreProcessMessage += 
+                        new SolteVo.Windows.Forms.Form.PreProcessMessageDelegate(OnPreProcessMessage);
                 }
             }
 

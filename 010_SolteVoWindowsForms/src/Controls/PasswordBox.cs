@@ -1,6 +1,6 @@
 namespace SolteVo.Windows.Forms.Controls
 {
-    public class PasswordBox : System.Windows.Forms.TextBox
+    public class PasswordBox : TextBox
     {
         protected override System.Windows.Forms.CreateParams CreateParams
         {

@@ -119,6 +119,11 @@ namespace SolteVo.Windows.Forms.CommandBar.Control
 			return "ComboBox(" + this.Text + "," + this.Value + ")";
 		}
 
+		protected override System.Windows.Forms.ToolStripItem CreateItem ( bool inMenu )
+		{
+			return new System.Windows.Forms.ToolStripControlHost ( this.comboBox );
+		}
+
 		internal System.Windows.Forms.ComboBox ComboBox
 		{
 			get
