@@ -147,6 +147,7 @@ namespace SolteVo.Tests
                     Assert.Same(TreeView, s);
                     Assert.Same(Menu, e.popupMenu);
                     Log += "popup " + e.cursorPosition.X + "," + e.cursorPosition.Y + ";";
+                    e.popupMenu.FindMenuItem("Sep1").Visible = false;
                     e.popupMenu.FindMenuItem("cmdServerGroupCreate").Visible = false;
                     return Popup;
                 };
