@@ -223,6 +223,7 @@ namespace SolteVo.Web.Services
 		{
 			// get the message from the stream
 			string message = new StreamReader(stream).ReadToEnd();
+			stream.Close();
 
 			Assembly proxyInfo = null;
 			lock (generatedProxies)

@@ -116,6 +116,10 @@ namespace SolteVo.Web.Http.Server.PageFilters
 
 		protected Type GetClass(Assembly A, string Name)
 		{
+			// A host that runs the server in a domain of its own (a test runner) has no entry assembly
+			if(A == null)
+				return null;
+
 			foreach(Type T in A.GetTypes())
 				if(T.IsClass && T.IsSubclassOf(typeof(Page)) && String.Compare(Name, T.FullName, true) == 0)
 					return T;
