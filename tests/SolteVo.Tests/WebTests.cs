@@ -158,7 +158,7 @@ namespace SolteVo.Tests
         }
 
         [Fact]
-        public void SoapCallThroughTheClientSinkAndItsWsdl()
+        public void SoapCallThroughTheClientSinkWithItsWsdlAndDisco()
         {
             string Url = "http://127.0.0.1:" + F.Port + "/soap/calc.soap";
             var Props = new Hashtable { { "name", "webtests" }, { "timeout", 10000 } };
@@ -180,6 +180,8 @@ namespace SolteVo.Tests
             Assert.StartsWith("HTTP/1.1 200", Head);
             Assert.Contains("operation name=\"Add\"", Wsdl);
             Assert.Contains("location=\"" + Url + "\"", Wsdl);
+            Assert.StartsWith("HTTP/1.1 200", Send("GET", "/soap/calc.soap?disco", "", null, out Wsdl));
+            Assert.Contains("contractRef ref=\"" + Url + "?wsdl\"", Wsdl);
         }
     }
 }

@@ -89,6 +89,7 @@ namespace SolteVo.Web.Http.Server
 			{
 				if( null != m_LogStream )
 					m_LogStream.Close();
+				Directory.CreateDirectory(m_LogPath);
 				m_LogStream = new StreamWriter(SupportClass.GetFileStream((m_LogPath + timeStamp), true));
 
 				m_Filename = timeStamp;
