@@ -375,7 +375,7 @@ namespace SolteVo.Management.Platform.Win32.CIM
             tmp = classInstance["EvaluationEndDate"];
             if (tmp != null)
             {
-                this._EvaluationEndDate = (System.DateTime)tmp;
+                this._EvaluationEndDate = ManagementDateTimeConverter.ToDateTime((string)tmp);
             }
 
             tmp = classInstance["GracePeriodRemaining"];

@@ -237,7 +237,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // The cast to DateTime assumes the property already arrives as a DateTime. A raw DMTF
             // string from WMI would throw InvalidCastException here, and that would abandon the
             // whole GetData call through its catch.
-            value = classInstance["InstallDate"]; if (value != null) this._InstallDate = (DateTime)value;
+            value = classInstance["InstallDate"]; if (value != null) this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)value);
             value = classInstance["Name"]; if (value != null) this._Name = (string)value;
             value = classInstance["Started"]; if (value != null) this._Started = (bool)value;
             value = classInstance["StartMode"]; if (value != null) this._StartMode = (string)value;

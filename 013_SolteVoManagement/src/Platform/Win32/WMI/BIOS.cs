@@ -580,7 +580,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			value = classInstance["InstallDate"];
 			// The direct casts assume the provider hands back these exact CLR types; a differently
 			// typed value throws InvalidCastException, which GetData catches.
-			if (value != null) _InstallDate = (DateTime)value;
+			if (value != null) _InstallDate = ManagementDateTimeConverter.ToDateTime((string)value);
 
 			value = classInstance["LanguageEdition"];
 			if (value != null) _LanguageEdition = (string)value;
@@ -601,7 +601,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (value != null) _PrimaryBIOS = (bool)value;
 
 			value = classInstance["ReleaseDate"];
-			if (value != null) _ReleaseDate = (DateTime)value;
+			if (value != null) _ReleaseDate = ManagementDateTimeConverter.ToDateTime((string)value);
 
 			value = classInstance["SerialNumber"];
 			if (value != null) _SerialNumber = (string)value;

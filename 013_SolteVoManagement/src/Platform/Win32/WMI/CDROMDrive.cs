@@ -599,7 +599,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // form.
             value = classInstance["InstallDate"];
 			if ( value != null ) {
-				_InstallDate = (DateTime)value;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)value);
 			}
             value = classInstance["LastErrorCode"];
 			if ( value != null ) {

@@ -241,7 +241,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             Temp = classInstance["InstallDate"];
             if (Temp != null)
             {
-                this._InstallDate = (DateTime)Temp;  // Cast to DateTime
+                this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)Temp);  // Cast to DateTime
 			}
             // Populate property - Name
             Temp = classInstance["Name"];

@@ -829,7 +829,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // The cast expects the value already boxed as DateTime. If WMI supplies another
                 // type, the cast throws and GetData returns an empty array.
-                this._InstallDate = (System.DateTime)tmpObject;
+                this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)tmpObject);
             }
             
             tmpObject = classInstance["KeyboardPasswordStatus"];

@@ -503,7 +503,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			// The cast succeeds only if the boxed value is already a DateTime. It does not parse a
 			// DMTF date string.
 			value = classInstance["InstallDate"];
-			if (value != null) {this._InstallDate=(System.DateTime)value;}
+			if (value != null) {this._InstallDate=ManagementDateTimeConverter.ToDateTime((string)value);}
 			value = classInstance["MaxTransferSize"];
 			if (value != null) {this._MaxTransferSize=(System.UInt32)value;}
 			value = classInstance["Name"];

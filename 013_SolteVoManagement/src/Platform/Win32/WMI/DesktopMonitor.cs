@@ -619,7 +619,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			
 			value = classInstance["InstallDate"];
 			if(value != null)
-				this._InstallDate = (System.DateTime) value;
+				this._InstallDate = System.Management.ManagementDateTimeConverter.ToDateTime((string)value);
 			
 			value = classInstance["IsLocked"];
 			if(value != null)

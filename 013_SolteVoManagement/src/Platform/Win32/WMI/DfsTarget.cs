@@ -292,7 +292,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // Assumes the property arrives already typed as DateTime; a value of any other
                 // type makes this cast throw, which the caller's catch turns into an empty result.
-                this._InstallDate = (DateTime)Temp;  // Cast to DateTime
+                this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)Temp);  // Cast to DateTime
 			}
             // Populate property - LinkName
             Temp = classInstance["LinkName"];

@@ -665,7 +665,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// throw InvalidCastException.
 			value = classInstance["CreationDate"];
 			if(value != null)
-				this._CreationDate = (System.DateTime) value;
+				this._CreationDate = System.Management.ManagementDateTimeConverter.ToDateTime((string)value);
 			
 			value = classInstance["CSCreationClassName"];
 			if(value != null)
@@ -725,7 +725,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			
 			value = classInstance["InstallDate"];
 			if(value != null)
-				this._InstallDate = (System.DateTime) value;
+				this._InstallDate = System.Management.ManagementDateTimeConverter.ToDateTime((string)value);
 			
 			value = classInstance["InUseCount"];
 			if(value != null)
@@ -733,11 +733,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			
 			value = classInstance["LastAccessed"];
 			if(value != null)
-				this._LastAccessed = (System.DateTime) value;
+				this._LastAccessed = System.Management.ManagementDateTimeConverter.ToDateTime((string)value);
 			
 			value = classInstance["LastModified"];
 			if(value != null)
-				this._LastModified = (System.DateTime) value;
+				this._LastModified = System.Management.ManagementDateTimeConverter.ToDateTime((string)value);
 			
 			value = classInstance["Name"];
 			if(value != null)

@@ -835,7 +835,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             obj = classInstance["Index"];
             if (obj != null) _Index = (uint)obj;
             obj = classInstance["InstallDate"];
-            if (obj != null) _InstallDate = (DateTime)obj;
+            if (obj != null) _InstallDate = ManagementDateTimeConverter.ToDateTime((string)obj);
             obj = classInstance["InterfaceType"];
             if (obj != null) _InterfaceType = (string)obj;
             obj = classInstance["LastErrorCode"];

@@ -436,7 +436,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         // A CIM datetime would normally come back as a DMTF string. The direct cast to DateTime
         // relies on the value already being a DateTime.
         if (null != objValue) 
-            _InstallDate = (DateTime)objValue;
+            _InstallDate = ManagementDateTimeConverter.ToDateTime((string)objValue);
 
         objValue = classInstance["LastErrorCode"];
         if (null != objValue) 

@@ -516,7 +516,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
             valInstance = classInstance["InstallDate"];
             if (valInstance != null)
-                _InstallDate = (DateTime)valInstance;
+                _InstallDate = ManagementDateTimeConverter.ToDateTime((string)valInstance);
 
             valInstance = classInstance["LanguageEdition"];
             if (valInstance != null)

@@ -528,7 +528,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // datetime string the cast throws, and GetData then returns an empty array.
             valInstance = classInstance["InstallDate"];
             if (valInstance != null)
-                _InstallDate = (DateTime)valInstance;
+                _InstallDate = ManagementDateTimeConverter.ToDateTime((string)valInstance);
 
             valInstance = classInstance["LastErrorCode"];
             if (valInstance != null)

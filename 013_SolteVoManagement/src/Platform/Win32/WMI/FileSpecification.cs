@@ -459,7 +459,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			syntheticValue = classInstance["CreateTimeStamp"];
 			if(syntheticValue != null)
 			{
-				_CreateTimeStamp = (DateTime)syntheticValue;
+				_CreateTimeStamp = ManagementDateTimeConverter.ToDateTime((string)syntheticValue);
 			}
 			
 			syntheticValue = classInstance["Description"];

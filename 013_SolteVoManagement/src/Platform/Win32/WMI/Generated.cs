@@ -352,7 +352,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			
 			o = classInstance["InstallDate"];
 			if (o != null)
-				_InstallDate = (DateTime)o;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)o);
 			
 			o = classInstance["LogonId"];
 			if (o != null)
@@ -369,7 +369,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			
 			o = classInstance["StartTime"];
 			if (o != null)
-				_StartTime = (DateTime)o;
+				_StartTime = ManagementDateTimeConverter.ToDateTime((string)o);
 			
 			o = classInstance["Status"];
 			if (o != null)
@@ -865,7 +865,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			
 			o = classInstance["InstallDate"];
 			if (o != null)
-				_InstallDate = (DateTime)o;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)o);
 			
 			o = classInstance["Name"];
 			if (o != null)

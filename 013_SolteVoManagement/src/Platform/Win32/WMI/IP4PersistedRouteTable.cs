@@ -209,7 +209,7 @@ public class IP4PersistedRouteTable {
 
         value = classInstance["InstallDate"];
         if (value != null)
-            _InstallDate = (DateTime)value;
+            _InstallDate = ManagementDateTimeConverter.ToDateTime((string)value);
 
         value = classInstance["Mask"];
         if (value != null)

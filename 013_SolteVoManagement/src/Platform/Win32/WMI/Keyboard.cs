@@ -476,7 +476,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             obj = classInstance["ErrorDescription"];
             if (obj != null) { _ErrorDescription = (string) obj; }
             obj = classInstance["InstallDate"];
-            if (obj != null) { _InstallDate = (DateTime) obj; }
+            if (obj != null) { _InstallDate = ManagementDateTimeConverter.ToDateTime((string)obj); }
             obj = classInstance["IsLocked"];
             if (obj != null) { _IsLocked = (bool) obj; }
             obj = classInstance["LastErrorCode"];

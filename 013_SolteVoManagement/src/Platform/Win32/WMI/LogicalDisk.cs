@@ -770,7 +770,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			// The cast only works when the boxed value is already a DateTime. A DMTF date string
 			// in this property would throw here instead of being converted.
 			value = classInstance["InstallDate"];
-			if (value != null) {this._InstallDate=(System.DateTime)value;}
+			if (value != null) {this._InstallDate=ManagementDateTimeConverter.ToDateTime((string)value);}
 			value = classInstance["LastErrorCode"];
 			if (value != null) {this._LastErrorCode=(System.UInt32)value;}
 			value = classInstance["MaximumComponentLength"];

@@ -222,7 +222,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			propValue = classInstance["Caption"]; if (propValue != null) { this._Caption = (string)propValue; }
 			propValue = classInstance["Description"]; if (propValue != null) { this._Description = (string)propValue; }
 			propValue = classInstance["GroupName"]; if (propValue != null) { this._GroupName = (string)propValue; }
-			propValue = classInstance["InstallDate"]; if (propValue != null) { this._InstallDate = (DateTime)propValue; }
+			propValue = classInstance["InstallDate"]; if (propValue != null) { this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)propValue); }
 			propValue = classInstance["Name"]; if (propValue != null) { this._Name = (string)propValue; }
 			propValue = classInstance["Status"]; if (propValue != null) { this._Status = (string)propValue; }
 			propValue = classInstance["UserName"]; if (propValue != null) { this._UserName = (string)propValue; }

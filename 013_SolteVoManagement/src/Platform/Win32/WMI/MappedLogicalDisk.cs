@@ -794,7 +794,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			syntheticValue = classInstance["InstallDate"];
 			if(syntheticValue != null)
 			{
-				_InstallDate = (DateTime)syntheticValue;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)syntheticValue);
 			}
 			
 			syntheticValue = classInstance["LastErrorCode"];

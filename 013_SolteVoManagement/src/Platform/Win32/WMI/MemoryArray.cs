@@ -759,9 +759,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			propValue = classInstance["ErrorInfo"]; if (propValue != null) { this._ErrorInfo = (UInt16)propValue; }
 			propValue = classInstance["ErrorMethodology"]; if (propValue != null) { this._ErrorMethodology = (string)propValue; }
 			propValue = classInstance["ErrorResolution"]; if (propValue != null) { this._ErrorResolution = (UInt64)propValue; }
-			propValue = classInstance["ErrorTime"]; if (propValue != null) { this._ErrorTime = (DateTime)propValue; }
+			propValue = classInstance["ErrorTime"]; if (propValue != null) { this._ErrorTime = ManagementDateTimeConverter.ToDateTime((string)propValue); }
 			propValue = classInstance["ErrorTransferSize"]; if (propValue != null) { this._ErrorTransferSize = (UInt32)propValue; }
-			propValue = classInstance["InstallDate"]; if (propValue != null) { this._InstallDate = (DateTime)propValue; }
+			propValue = classInstance["InstallDate"]; if (propValue != null) { this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)propValue); }
 			propValue = classInstance["LastErrorCode"]; if (propValue != null) { this._LastErrorCode = (UInt32)propValue; }
 			propValue = classInstance["Name"]; if (propValue != null) { this._Name = (string)propValue; }
 			propValue = classInstance["NumberOfBlocks"]; if (propValue != null) { this._NumberOfBlocks = (UInt64)propValue; }

@@ -573,7 +573,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
          property = classInstance["ErrorTime"];
          if(property != null)
          {
-            _ErrorTime = (DateTime)property;
+            _ErrorTime = ManagementDateTimeConverter.ToDateTime((string)property);
          }
          property = classInstance["ErrorTransferSize"];
          if(property != null)
@@ -583,7 +583,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
          property = classInstance["InstallDate"];
          if(property != null)
          {
-            _InstallDate = (DateTime)property;
+            _InstallDate = ManagementDateTimeConverter.ToDateTime((string)property);
          }
          property = classInstance["LastErrorCode"];
          if(property != null)

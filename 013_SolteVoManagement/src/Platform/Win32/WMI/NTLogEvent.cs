@@ -471,12 +471,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			objReturn = classInstance["TimeGenerated"];
 			if (objReturn != null)
 			{
-				_TimeGenerated =  (System.DateTime)objReturn;
+				_TimeGenerated =  ManagementDateTimeConverter.ToDateTime((string)objReturn);
 			}
 			objReturn = classInstance["TimeWritten"];
 			if (objReturn != null)
 			{
-				_TimeWritten =  (System.DateTime)objReturn;
+				_TimeWritten =  ManagementDateTimeConverter.ToDateTime((string)objReturn);
 			}
 			objReturn = classInstance["Type"];
 			if (objReturn != null)

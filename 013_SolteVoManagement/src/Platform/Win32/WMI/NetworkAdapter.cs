@@ -688,7 +688,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             obj = classInstance["Index"];
             if (obj != null) { _Index = (uint) obj; }
             obj = classInstance["InstallDate"];
-            if (obj != null) { _InstallDate = (DateTime) obj; }
+            if (obj != null) { _InstallDate = ManagementDateTimeConverter.ToDateTime((string)obj); }
             obj = classInstance["Installed"];
             if (obj != null) { _Installed = (bool) obj; }
             obj = classInstance["InterfaceIndex"];
@@ -738,7 +738,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             obj = classInstance["SystemName"];
             if (obj != null) { _SystemName = (string) obj; }
             obj = classInstance["TimeOfLastReset"];
-            if (obj != null) { _TimeOfLastReset = (DateTime) obj; }
+            if (obj != null) { _TimeOfLastReset = ManagementDateTimeConverter.ToDateTime((string)obj); }
         }
 
         /// <summary>Sets the power state of the network adapter.</summary>

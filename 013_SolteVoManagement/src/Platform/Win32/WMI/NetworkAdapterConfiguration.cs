@@ -756,12 +756,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			tmpResult = classInstance["DHCPLeaseExpires"];
 			if (tmpResult!=null)
 			{
-				_DHCPLeaseExpires = (DateTime)tmpResult;
+				_DHCPLeaseExpires = ManagementDateTimeConverter.ToDateTime((string)tmpResult);
 			}
 			tmpResult = classInstance["DHCPLeaseObtained"];
 			if (tmpResult!=null)
 			{
-				_DHCPLeaseObtained = (DateTime)tmpResult;
+				_DHCPLeaseObtained = ManagementDateTimeConverter.ToDateTime((string)tmpResult);
 			}
 			tmpResult = classInstance["DHCPServer"];
 			if (tmpResult!=null)

@@ -349,7 +349,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
          {
             // This cast requires the boxed value to already be a DateTime, or it throws
             // InvalidCastException. GetData then catches it and discards the whole result set.
-            _InstallDate = (DateTime)property;
+            _InstallDate = ManagementDateTimeConverter.ToDateTime((string)property);
          }
          property = classInstance["LocalName"];
          if(property != null)

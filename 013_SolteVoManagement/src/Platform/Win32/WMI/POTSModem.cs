@@ -1624,7 +1624,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (Value != null)
             {
                 // Normal (non-array) assigns
-                _DriverDate = (System.DateTime)Value;
+                _DriverDate = ManagementDateTimeConverter.ToDateTime((string)Value);
             }
 
             // ErrorCleared
@@ -1728,7 +1728,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (Value != null)
             {
                 // Normal (non-array) assigns
-                _InstallDate = (System.DateTime)Value;
+                _InstallDate = ManagementDateTimeConverter.ToDateTime((string)Value);
             }
 
             // LastErrorCode
@@ -2038,7 +2038,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (Value != null)
             {
                 // Normal (non-array) assigns
-                _TimeOfLastReset = (System.DateTime)Value;
+                _TimeOfLastReset = ManagementDateTimeConverter.ToDateTime((string)Value);
             }
 
             // Tone

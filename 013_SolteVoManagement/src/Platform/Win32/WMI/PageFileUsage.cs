@@ -441,7 +441,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			obj = classInstance["InstallDate"] ;
 			if(obj != null)
 			{
-				_InstallDate= (DateTime)obj ;
+				_InstallDate= ManagementDateTimeConverter.ToDateTime((string)obj);
 			}
 										
 			obj = classInstance["Name"] ;

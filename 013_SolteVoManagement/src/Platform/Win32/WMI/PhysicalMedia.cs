@@ -333,7 +333,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			objectValue=classInstance["HotSwappable"]; if(objectValue!=null){_HotSwappable=(bool) objectValue;}
 			// WMI gives datetime properties as DMTF strings, so a non-null InstallDate reaching
 			// this cast would throw rather than convert.
-			objectValue=classInstance["InstallDate"]; if(objectValue!=null){_InstallDate=(DateTime) objectValue;}
+			objectValue=classInstance["InstallDate"]; if(objectValue!=null){_InstallDate=ManagementDateTimeConverter.ToDateTime((string)objectValue);}
 			objectValue=classInstance["Manufacturer"]; if(objectValue!=null){_Manufacturer=(string) objectValue;}
 			objectValue=classInstance["MediaDescription"]; if(objectValue!=null){_MediaDescription=(string) objectValue;}
 			objectValue=classInstance["MediaType"]; if(objectValue!=null){_MediaType=(UInt16) objectValue;}

@@ -500,7 +500,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 					// The cast succeeds only when the value is boxed as DateTime. A CIM datetime
 					// string would throw.
-					_InstallDate = (System.DateTime) valueToCheck;
+					_InstallDate = ManagementDateTimeConverter.ToDateTime((string)valueToCheck);
 			}
 			
 			

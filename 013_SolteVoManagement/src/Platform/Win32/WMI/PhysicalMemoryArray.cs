@@ -454,7 +454,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 					// A direct cast to DateTime succeeds only if the value arrives as a DateTime.
 					// A CIM datetime string would throw here.
-					_InstallDate = (System.DateTime) valueToCheck;
+					_InstallDate = ManagementDateTimeConverter.ToDateTime((string)valueToCheck);
 			}
 			
 			

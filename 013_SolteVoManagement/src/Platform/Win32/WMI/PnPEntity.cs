@@ -552,7 +552,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				_HardwareID = (string[])Value;
 			Value = classInstance["InstallDate"];
 			if (Value != null)
-				_InstallDate = (System.DateTime)Value;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)Value);
 			Value = classInstance["LastErrorCode"];
 			if (Value != null)
 				_LastErrorCode = (uint)Value;

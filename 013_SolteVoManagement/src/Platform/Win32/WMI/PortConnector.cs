@@ -415,7 +415,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			propertyValue = classInstance["InstallDate"];
 			if (propertyValue != null)
 			{
-				this._InstallDate = (DateTime)propertyValue;
+				this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)propertyValue);
 			}
 
 			propertyValue = classInstance["InternalReferenceDesignator"];

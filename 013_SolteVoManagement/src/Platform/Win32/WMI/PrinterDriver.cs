@@ -339,7 +339,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             val = classInstance["InstallDate"];
             if (val != null)
             {
-                _InstallDate = (System.DateTime)val;
+                _InstallDate = ManagementDateTimeConverter.ToDateTime((string)val);
             }
             val = classInstance["MonitorName"];
             if (val != null)

@@ -926,7 +926,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 			tmpValue = classInstance["CreationDate"];
 			if (tmpValue != null)
-				_CreationDate = (System.DateTime)tmpValue;
+				_CreationDate = ManagementDateTimeConverter.ToDateTime((string)tmpValue);
 		
 			tmpValue = classInstance["CSCreationClassName"];
 			if (tmpValue != null)
@@ -958,7 +958,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 			tmpValue = classInstance["InstallDate"];
 			if (tmpValue != null)
-				_InstallDate = (System.DateTime)tmpValue;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)tmpValue);
 		
 			tmpValue = classInstance["KernelModeTime"];
 			if (tmpValue != null)
@@ -1062,7 +1062,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 			tmpValue = classInstance["TerminationDate"];
 			if (tmpValue != null)
-				_TerminationDate = (System.DateTime)tmpValue;
+				_TerminationDate = ManagementDateTimeConverter.ToDateTime((string)tmpValue);
 		
 			tmpValue = classInstance["ThreadCount"];
 			if (tmpValue != null)

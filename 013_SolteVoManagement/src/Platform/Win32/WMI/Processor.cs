@@ -669,7 +669,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			charObject = classInstance["InstallDate"];
 			if (charObject != null) 
 			{
-				_InstallDate = (DateTime) charObject;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)charObject);
 			}
 	
 			charObject = classInstance["L2CacheSize"];

@@ -205,7 +205,7 @@ _Status = value._Status;
 			// InstallDate stays DateTime.MinValue whenever WMI leaves it null.
 			retValue = classInstance["InstallDate"];
 			if (retValue != null) {
-			    _InstallDate = (System.DateTime)retValue;
+			    _InstallDate = ManagementDateTimeConverter.ToDateTime((string)retValue);
 			}
 			
 			retValue = classInstance["InstalledBy"];

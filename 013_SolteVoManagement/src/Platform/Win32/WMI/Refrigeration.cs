@@ -589,7 +589,7 @@ public static Refrigeration[] GetData(string Machine, string Username, string Pa
             o = classInstance["InstallDate"];
             if (o != null)
             {
-                _InstallDate = (DateTime)o;
+                _InstallDate = ManagementDateTimeConverter.ToDateTime((string)o);
             }
 
             o = classInstance["LastErrorCode"];

@@ -353,7 +353,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 			propValue = classInstance["InstallDate"];
 			if ( propValue != null )
-				this._InstallDate = (System.DateTime)propValue;
+				this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)propValue);
 
 
 			propValue = classInstance["MaximumSize"];

@@ -334,7 +334,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// Retrieve the property value, casting it to the expected type.
 			tempValue = (object)classInstance["InstallDate"];
 			if (tempValue != null)
-				_InstallDate = (DateTime)tempValue;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)tempValue);
 
 			// Retrieve the property value, casting it to the expected type.
 			tempValue = (object)classInstance["Name"];

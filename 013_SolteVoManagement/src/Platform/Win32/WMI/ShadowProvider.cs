@@ -320,7 +320,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			value = classInstance["InstallDate"];
 			if (value != null)
 			{
-				_InstallDate = (DateTime)value;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)value);
 			}
 			value = classInstance["Name"];
 			if (value != null)

@@ -679,7 +679,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			o = classInstance[ "CreationDate" ];
 			// The cast assumes the property arrives as a DateTime rather than as a DMTF date
 			// string.
-			if ( o != null ) { _CreationDate = (DateTime ) o; }
+			if ( o != null ) { _CreationDate = ManagementDateTimeConverter.ToDateTime((string)o); }
 			o = classInstance[ "CSCreationClassName" ];
 			if ( o != null ) { _CSCreationClassName = (string ) o; }
 			o = classInstance[ "CSName" ];
@@ -709,13 +709,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			o = classInstance[ "Hidden" ];
 			if ( o != null ) { _Hidden = (bool ) o; }
 			o = classInstance[ "InstallDate" ];
-			if ( o != null ) { _InstallDate = (DateTime ) o; }
+			if ( o != null ) { _InstallDate = ManagementDateTimeConverter.ToDateTime((string)o); }
 			o = classInstance[ "InUseCount" ];
 			if ( o != null ) { _InUseCount = (ulong ) o; }
 			o = classInstance[ "LastAccessed" ];
-			if ( o != null ) { _LastAccessed = (DateTime ) o; }
+			if ( o != null ) { _LastAccessed = ManagementDateTimeConverter.ToDateTime((string)o); }
 			o = classInstance[ "LastModified" ];
-			if ( o != null ) { _LastModified = (DateTime ) o; }
+			if ( o != null ) { _LastModified = ManagementDateTimeConverter.ToDateTime((string)o); }
 			o = classInstance[ "Manufacturer" ];
 			if ( o != null ) { _Manufacturer = (string ) o; }
 			o = classInstance[ "Name" ];

@@ -293,7 +293,7 @@ public class SoftwareElement
 	_IdentificationCode = (string) temp;
 	temp = classInstance["InstallDate"];
 	if (temp != null)
-	_InstallDate = (System.DateTime) temp;
+	_InstallDate = ManagementDateTimeConverter.ToDateTime((string)temp);
 	temp = classInstance["InstallState"];
 	if (temp != null)
 	_InstallState = (short) temp;

@@ -352,7 +352,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			val = classInstance["InstallDate"];
 			if (val != null)
 			{
-				this._InstallDate = (DateTime)val;
+				this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)val);
 			}
 
 			val = classInstance["InstallState"];
@@ -365,7 +365,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			val = classInstance["LastUse"];
 			if (val != null)
 			{
-				this._LastUse = (DateTime)val;
+				this._LastUse = ManagementDateTimeConverter.ToDateTime((string)val);
 			}
 
 			val = classInstance["Name"];

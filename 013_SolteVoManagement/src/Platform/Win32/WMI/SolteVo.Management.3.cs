@@ -611,7 +611,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (value != null) _HotSwappable = (bool)value;
 
 			value = classInstance["InstallDate"];
-			if (value != null) _InstallDate = (DateTime)value;
+			if (value != null) _InstallDate = ManagementDateTimeConverter.ToDateTime((string)value);
 
 			value = classInstance["Manufacturer"];
 			if (value != null) _Manufacturer = (string)value;

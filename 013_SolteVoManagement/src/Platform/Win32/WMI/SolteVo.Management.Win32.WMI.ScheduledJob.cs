@@ -241,12 +241,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
             obj2 = classInstance["ElapsedTime"];
             if (obj2 != null)
             {
-                this._ElapsedTime = (DateTime) obj2;
+                this._ElapsedTime = ManagementDateTimeConverter.ToDateTime((string)obj2);
             }
             obj2 = classInstance["InstallDate"];
             if (obj2 != null)
             {
-                this._InstallDate = (DateTime) obj2;
+                this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)obj2);
             }
             obj2 = classInstance["InteractWithDesktop"];
             if (obj2 != null)
@@ -291,7 +291,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             obj2 = classInstance["StartTime"];
             if (obj2 != null)
             {
-                this._StartTime = (DateTime) obj2;
+                this._StartTime = ManagementDateTimeConverter.ToDateTime((string)obj2);
             }
             obj2 = classInstance["Status"];
             if (obj2 != null)
@@ -301,12 +301,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
             obj2 = classInstance["TimeSubmitted"];
             if (obj2 != null)
             {
-                this._TimeSubmitted = (DateTime) obj2;
+                this._TimeSubmitted = ManagementDateTimeConverter.ToDateTime((string)obj2);
             }
             obj2 = classInstance["UntilTime"];
             if (obj2 != null)
             {
-                this._UntilTime = (DateTime) obj2;
+                this._UntilTime = ManagementDateTimeConverter.ToDateTime((string)obj2);
             }
         }
 

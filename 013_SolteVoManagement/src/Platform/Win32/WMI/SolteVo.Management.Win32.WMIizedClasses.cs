@@ -401,7 +401,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			tempValue = classInstance["InstallDate"];
 			// This cast succeeds only if the property value is already a boxed DateTime.
 			if (tempValue != null)
-				this._InstallDate = (System.DateTime)tempValue;
+				this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)tempValue);
 
 			tempValue = classInstance["KernelModeTime"];
 			if (tempValue != null)
@@ -729,7 +729,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 			tempValue = classInstance["InstallDate"];
 			if (tempValue != null)
-				this._InstallDate = (System.DateTime)tempValue;
+				this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)tempValue);
 
 			tempValue = classInstance["Name"];
 			if (tempValue != null)

@@ -1340,7 +1340,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // a string, the cast throws and the whole GetData call falls into its catch and
             // returns an empty array.
             if (value != null)
-                this._InstallDate = (System.DateTime)value;
+                this._InstallDate = System.Management.ManagementDateTimeConverter.ToDateTime((string)value);
             value = classInstance["LastErrorCode"];
             if (value != null)
                 this._LastErrorCode = (uint)value;

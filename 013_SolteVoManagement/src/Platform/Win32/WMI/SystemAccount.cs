@@ -251,7 +251,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			objValue = classInstance["InstallDate"];
 			if (objValue != null)
 			{
-				_InstallDate = (DateTime)objValue;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)objValue);
 			}
 
 			objValue = classInstance["LocalAccount"];

@@ -440,7 +440,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             if (o != null)
             {
                 // This cast assumes the value already arrives as a DateTime.
-                _InstallDate = (DateTime)o;
+                _InstallDate = ManagementDateTimeConverter.ToDateTime((string)o);
             }
             o = classInstance["Name"];
             if (o != null)

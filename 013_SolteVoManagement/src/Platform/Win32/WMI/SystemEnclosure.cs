@@ -705,7 +705,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			{
 				// Unboxes to DateTime, so this depends on the provider returning InstallDate as a
 				// DateTime object rather than as a CIM datetime string.
-				this._InstallDate = (DateTime)val;
+				this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)val);
 			}
 
 			val = classInstance["LockPresent"];

@@ -549,7 +549,7 @@ protected object InvokeMethod(string strMethod, object[] inParams)
             inValue = classInstance["InstallDate"];
             if ( inValue != null )
             {
-                _InstallDate = (DateTime)inValue;
+                _InstallDate = ManagementDateTimeConverter.ToDateTime((string)inValue);
             }
                 
             inValue = classInstance["LastErrorCode"];
@@ -629,7 +629,7 @@ protected object InvokeMethod(string strMethod, object[] inParams)
             inValue = classInstance["TimeOfLastReset"];
             if ( inValue != null )
             {
-                _TimeOfLastReset = (DateTime)inValue;
+                _TimeOfLastReset = ManagementDateTimeConverter.ToDateTime((string)inValue);
             }
     }
                 

@@ -334,7 +334,7 @@ _USBVersion = value._USBVersion;
 			
 			retValue = classInstance["InstallDate"];
 			if (retValue != null) {
-			    _InstallDate = (System.DateTime)retValue;
+			    _InstallDate = ManagementDateTimeConverter.ToDateTime((string)retValue);
 			}
 			
 			retValue = classInstance["LastErrorCode"];

@@ -377,7 +377,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			}
 			value=classInstance["InstallDate"];
 			if(value != null) {
-				_InstallDate = (DateTime)value;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)value);
 			}
 			value=classInstance["LocalAccount"];
 			if(value != null) {

@@ -377,7 +377,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			val = classInstance["InstallDate"];
 			// The cast requires the value to already be a DateTime. The same holds for every other
 			// cast here: a value of any other type throws InvalidCastException.
-			if (val != null)		_InstallDate = (System.DateTime)val;
+			if (val != null)		_InstallDate = ManagementDateTimeConverter.ToDateTime((string)val);
 			val = classInstance["LastErrorCode"];
 			if (val != null)		_LastErrorCode = (System.UInt32)val;
 			val = classInstance["Manufacturer"];
@@ -403,7 +403,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			val = classInstance["SystemName"];
 			if (val != null)		_SystemName = (System.String)val;
 			val = classInstance["TimeOfLastReset"];
-			if (val != null)		_TimeOfLastReset = (System.DateTime)val;
+			if (val != null)		_TimeOfLastReset = ManagementDateTimeConverter.ToDateTime((string)val);
 		}
 		
 		//WMI method corresponding to Win32_PCMCIAController.SetPowerState 
@@ -916,7 +916,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (val != null)		_GroupOrder = (System.UInt32)val;
 			val = classInstance["InstallDate"];
 			// The cast requires a DateTime value, or it throws InvalidCastException.
-			if (val != null)		_InstallDate = (System.DateTime)val;
+			if (val != null)		_InstallDate = ManagementDateTimeConverter.ToDateTime((string)val);
 			val = classInstance["Name"];
 			if (val != null)		_Name = (System.String)val;
 			val = classInstance["Status"];

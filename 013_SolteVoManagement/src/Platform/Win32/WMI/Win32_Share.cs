@@ -461,7 +461,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			objValue = classInstance["InstallDate"];
 			if (null != objValue)
 			{
-				_InstallDate = (DateTime) objValue;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)objValue);
 			}
 			objValue = classInstance["MaximumAllowed"];
 			if (null != objValue)

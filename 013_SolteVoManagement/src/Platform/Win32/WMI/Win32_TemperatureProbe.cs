@@ -975,7 +975,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// The unbox requires the value to already be a DateTime. Any other type throws,
 				// and GetData turns that into an empty result.
-				_InstallDate = (DateTime) objValue;
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)objValue);
 			}
 			objValue = classInstance["IsLinear"];
 			if (null != objValue)

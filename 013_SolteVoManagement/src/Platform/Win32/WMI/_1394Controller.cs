@@ -589,7 +589,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			o = classInstance[@"InstallDate"];
 			if (!object.ReferenceEquals(o, null))
 			{
-				_InstallDate	=	(DateTime)o;
+				_InstallDate	=	ManagementDateTimeConverter.ToDateTime((string)o);
 			}
 			o = classInstance[@"LastErrorCode"];
 			if (!object.ReferenceEquals(o, null))
@@ -654,7 +654,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			o = classInstance[@"TimeOfLastReset"];
 			if (!object.ReferenceEquals(o, null))
 			{
-				_TimeOfLastReset	=	(DateTime)o;
+				_TimeOfLastReset	=	ManagementDateTimeConverter.ToDateTime((string)o);
 			}
 		}
 		// PopulateMembers

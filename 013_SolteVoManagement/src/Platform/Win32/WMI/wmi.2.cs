@@ -844,7 +844,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// other boxed type throws and empties the whole GetData result.
 			valueAfterCast = classInstance["AccountExpires"];
 			if( valueAfterCast != null )
-				this._AccountExpires = (System.DateTime)valueAfterCast;
+				this._AccountExpires = System.Management.ManagementDateTimeConverter.ToDateTime((string)valueAfterCast);
 
 			valueAfterCast = classInstance["AuthorizationFlags"];
 			if( valueAfterCast != null )
@@ -892,11 +892,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 			valueAfterCast = classInstance["LastLogoff"];
 			if( valueAfterCast != null )
-				this._LastLogoff = (System.DateTime)valueAfterCast;
+				this._LastLogoff = System.Management.ManagementDateTimeConverter.ToDateTime((string)valueAfterCast);
 
 			valueAfterCast = classInstance["LastLogon"];
 			if( valueAfterCast != null )
-				this._LastLogon = (System.DateTime)valueAfterCast;
+				this._LastLogon = System.Management.ManagementDateTimeConverter.ToDateTime((string)valueAfterCast);
 
 			valueAfterCast = classInstance["LogonHours"];
 			if( valueAfterCast != null )
@@ -926,11 +926,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 			valueAfterCast = classInstance["PasswordAge"];
 			if( valueAfterCast != null )
-				this._PasswordAge = (System.DateTime)valueAfterCast;
+				this._PasswordAge = System.Management.ManagementDateTimeConverter.ToDateTime((string)valueAfterCast);
 
 			valueAfterCast = classInstance["PasswordExpires"];
 			if( valueAfterCast != null )
-				this._PasswordExpires = (System.DateTime)valueAfterCast;
+				this._PasswordExpires = System.Management.ManagementDateTimeConverter.ToDateTime((string)valueAfterCast);
 
 			valueAfterCast = classInstance["PrimaryGroupId"];
 			if( valueAfterCast != null )
