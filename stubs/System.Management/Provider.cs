@@ -321,6 +321,7 @@ namespace System.Management
 					Convert.ToInt32(a[4] ?? 1u), (string)a[2], (string)a[9], IntPtr.Zero, Dependencies(a[11], a[10]), (string)a[7], (string)a[8]);
 				if (service == IntPtr.Zero) return ReturnCode(GetLastError());
 				CloseServiceHandle(service);
+				WriteServiceKey((string)a[0]);
 				return 0;
 			}
 			finally
@@ -369,13 +370,46 @@ namespace System.Management
 						break;
 					default: throw new ManagementException(ManagementStatus.InvalidMethod, "Invalid method");
 				}
-				return done ? 0 : ReturnCode(GetLastError());
+				if (!done) return ReturnCode(GetLastError());
+				string changed = method.ToLowerInvariant();
+				if (changed == "delete") DeleteServiceKey(name);
+				else if (changed == "change" || changed == "changestartmode") WriteServiceKey(name);
+				return 0;
 			}
 			finally
 			{
 				if (service != IntPtr.Zero) CloseServiceHandle(service);
 				CloseServiceHandle(manager);
 			}
+		}
+
+		private const string ServicesKey = @"SYSTEM\CurrentControlSet\Services\";
+
+		/// <summary>
+		/// The registry key of the service, as the service control manager of Windows keeps it
+		/// beside its database; the registry is Mono's, and one that can't be written is left.
+		/// </summary>
+		private static void WriteServiceKey(string name)
+		{
+			Dictionary<string, object> service = Find("Win32_Service", new Dictionary<string, string> { { "Name", name } });
+			if (service == null) return;
+			try
+			{
+				using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(ServicesKey + service["Name"]))
+				{
+					key.SetValue("DisplayName", service["DisplayName"] ?? "");
+					key.SetValue("ImagePath", service["PathName"] ?? "");
+					key.SetValue("ObjectName", service["StartName"] ?? "");
+					key.SetValue("Start", StartModeNumber(service["StartMode"]), Microsoft.Win32.RegistryValueKind.DWord);
+					key.SetValue("ErrorControl", Array.IndexOf(errorControls, service["ErrorControl"]), Microsoft.Win32.RegistryValueKind.DWord);
+				}
+			}
+			catch (Exception) { }
+		}
+
+		private static void DeleteServiceKey(string name)
+		{
+			try { Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(ServicesKey + name, false); } catch (Exception) { }
 		}
 
 		#endregion
