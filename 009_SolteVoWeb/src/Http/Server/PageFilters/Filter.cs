@@ -116,6 +116,10 @@ namespace SolteVo.Web.Http.Server.PageFilters
 
 		protected Type GetClass(Assembly A, string Name)
 		{
+			// A host that runs the server in a domain of its own (a test runner) has no entry assembly
+			if(A == null)
+				return null;
+
 			foreach(Type T in A.GetTypes())
 				if(T.IsClass && T.IsSubclassOf(typeof(Page)) && String.Compare(Name, T.FullName, true) == 0)
 					return T;
@@ -125,7 +129,7 @@ namespace SolteVo.Web.Http.Server.PageFilters
 
 		protected MemberInfo FindMember(object Where, string Name)
 		{
-			MemberInfo[] lstMembers = SolteVo.Core.Reflection.FindMembers(Where, Name.Replace("()", ""), 
+			MemberInfo[] lstMembers = SolteVo.Core.Reflection.FindMembers(Where.GetType(), Name.Replace("()", ""), 
 				BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy | BindingFlags.Static);
 			foreach(MemberInfo Member in lstMembers)
 				return Member;
