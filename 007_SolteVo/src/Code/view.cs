@@ -138,7 +138,7 @@ namespace SolteVo.Code
                 str += "<tr style=\"background-color:#A8D4FF;\">\n" +
                     "    <td>" + app.ProcessInfo.ProcessId + "</td>\n" +
                     "    <td>" + app.ProcessInfo.CommandLine + "</td>\n" +
-                    "    <td>" + SolteVo.Core.StringUtils.FormatNumber((app.ProcessInfo.WorkingSetSize / 1024)) + "</td>\n" +
+                    "    <td>" + SolteVo.Core.StringUtils.FormatNumber((long)(app.ProcessInfo.WorkingSetSize / 1024)) + "</td>\n" +
                     "    <td>" + new DateTime((long)app.ProcessInfo.KernelModeTime).ToString("HH:mm:ss:ffff") + "</td>\n" +
                     "    <td>" + new DateTime((long)app.ProcessInfo.UserModeTime).ToString("HH:mm:ss:ffff") + "</td>\n" +
                     "        " + (Service.IsSolteVo ? ("<td><a href=\"javascript:__doPostBack('Close','" + app.ProcessInfo.ProcessId.ToString() + "')\">Close</a></td>") : "") + "\n" +

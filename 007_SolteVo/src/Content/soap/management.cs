@@ -12,7 +12,7 @@ namespace SolteVo.Content.soap
         {
             get
             {
-                return typeof(Management);
+                return typeof(SolteVo.Runtime.Admin.Management);
             }
         }
     }
