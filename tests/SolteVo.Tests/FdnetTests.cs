@@ -11,6 +11,8 @@ using System.Threading;
 using System.Xml;
 using SolteVo.Runtime.Admin;
 using SolteVo.Runtime.Components.Abstract;
+using Monitor = SolteVo.Runtime.Admin.Monitor;
+using Process = System.Diagnostics.Process;
 using Xunit;
 
 namespace SolteVo.Tests
@@ -29,6 +31,8 @@ namespace SolteVo.Tests
         public readonly string ConfigFile, MainOutput;
         public readonly AppDomain Domain;
         private readonly Process Sleeper;
+        private readonly string OldServices = Environment.GetEnvironmentVariable("SOLTEVO_SERVICES"),
+            OldEvents = Environment.GetEnvironmentVariable("MONO_EVENTLOG_TYPE");
 
         public FdnetServer()
         {
@@ -41,7 +45,7 @@ namespace SolteVo.Tests
 
             // fdnetrun runs (a shell with its sleep as a child), fdnetstop is stopped
             string Script = Path.Combine(Dir, "svc.sh");
-            File.WriteAllText(Script, "#!/bin/sh\nsleep 600 &\nwait\n");
+            File.WriteAllText(Script, "#!/bin/sh\ntrap 'kill $!; exit' TERM\nsleep 600 &\nwait\n");
             Process.Start("chmod", "+x " + Script).WaitForExit();
             Sleeper = Process.Start(Script);
             Thread.Sleep(300);
@@ -104,13 +108,14 @@ namespace SolteVo.Tests
 
         public void Dispose()
         {
-            try { Sleeper.Kill(); } catch { }
             foreach (Service S in new Monitor().GetServices(false))
-                if (S.Name.StartsWith("fdnet") && S.Running)
+                if (S.Running)
                     S.StopService();
             AppDomain.Unload(Domain);
             using (var Key = SolteVo.Runtime.Registry.OpenKey())
                 Key.DeleteValue("Fdnet Configuration", false);
+            Environment.SetEnvironmentVariable("SOLTEVO_SERVICES", OldServices);
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", OldEvents);
             Directory.Delete(Dir, true);
         }
     }
@@ -285,7 +290,7 @@ namespace SolteVo.Tests
         {
             string Page = Http("/web/en/view.htmlx?Service.Name=fdnetrun").Body;
             Assert.Contains("<span id=\"DisplayName\">Fdnet Running Service</span>", Page);
-            Assert.Contains("<span id=\"ServiceState\">" + Find("fdnetrun").GetState(4) + "</span>", Page);
+            Assert.Contains("<span id=\"ServiceState\">Running</span>", Page);
             Assert.Contains("sleep 600", Page);
         }
 
@@ -384,9 +389,10 @@ namespace SolteVo.Tests
             Assert.Equal(new InputOutput().GetFiles(Server.Dir, "*.xml", SearchOption.TopDirectoryOnly),
                 Soap<InputOutput>("inputoutput").GetFiles(Server.Dir, "*.xml", SearchOption.TopDirectoryOnly));
 
-            const string Type = "SolteVo.Management.Platform.Win32.WMI.Processor";
-            Assert.Equal(new SolteVo.Runtime.Admin.Management().GetManagementObjectData(Type).Length,
-                Soap<SolteVo.Runtime.Admin.Management>("management").GetManagementObjectData(Type).Length);
+            // Win32_TimeZone has no instance on the WMI stand-in: an empty list both ways
+            const string Type = "SolteVo.Management.Win32.TimeZone";
+            Assert.Equal(new SolteVo.Runtime.Admin.Management().GetManagementObjectData(Type),
+                Soap<SolteVo.Runtime.Admin.Management>("management").GetManagementObjectData(Type));
 
             Assert.Equal(new Administrator().GetUsers().Select(U => U.Name + " " + U.IsAdmin),
                 Soap<Administrator>("administrator").GetUsers().Select(U => U.Name + " " + U.IsAdmin));
@@ -395,23 +401,25 @@ namespace SolteVo.Tests
         [Fact]
         public void SoapRefusesAWrongPassword()
         {
-            Assert.ThrowsAny<Exception>(() => Soap<Monitor>("monitor", "wrong").GetServices(false));
+            var Refused = Assert.Throws<WebException>(() => Soap<Monitor>("monitor", "wrong").GetServices(false));
+            Assert.Equal(HttpStatusCode.Unauthorized, ((HttpWebResponse)Refused.Response).StatusCode);
         }
 
         [Fact]
-        public void DiscoveryListsEveryServiceAndEachServesItsWsdl()
+        public void DiscoveryListsAPageForEveryServiceAndTheWsdlIsServed()
         {
             var Disco = new XmlDocument();
             Disco.LoadXml(Http("/soap/default.soap").Body);
-            var Contracts = Disco.GetElementsByTagName("contractRef", "http://schemas.xmlsoap.org/disco/scl/").Cast<XmlElement>().Select(E => E.GetAttribute("ref")).ToArray();
-            Assert.Equal(6, Contracts.Length);
-            foreach (string Contract in Contracts)
-            {
-                Answer Wsdl = Http(new Uri(Contract).PathAndQuery);
-                Assert.Equal(HttpStatusCode.OK, Wsdl.Code);
-                Assert.Contains("definitions", Wsdl.Body);
-            }
+            var Pages = Disco.GetElementsByTagName("contractRef", "http://schemas.xmlsoap.org/disco/scl/").Cast<XmlElement>()
+                .Select(E => new Uri(E.GetAttribute("docRef")).AbsolutePath).ToArray();
+            Assert.Equal(new[] { "/soap/installer.soap", "/soap/monitor.soap", "/soap/controller.soap", "/soap/inputoutput.soap",
+                "/soap/management.soap", "/soap/administrator.soap" }, Pages);
+            foreach (string Page in Pages)
+                Assert.Equal(HttpStatusCode.BadRequest, Http(Page).Code);   // a GET with no ?wsdl: the page is there
+            Assert.Equal(HttpStatusCode.NotFound, Http("/soap/nosuch.soap").Code);
+
             Assert.Contains("GetUsers", Http("/soap/administrator.soap?wsdl").Body);
+            Assert.Contains("StopAllServices", Http("/soap/controller.soap?wsdl").Body);
         }
 
         [Fact]

@@ -61,13 +61,16 @@ namespace SolteVo.Config
         {
             try
             {
+                // Read before the key is opened: Mono's registry drops every open key of a path
+                // when one of them is closed, as GetConfigFile's reads close theirs.
+                string configFile = GetConfigFile();
                 RegistryKey lkKey = SolteVo.Runtime.Registry.OpenKey();
                 if (lkKey == null)
                     return false;
 
-                lkKey.SetValue("Fdnet Configuration", GetConfigFile());
+                lkKey.SetValue("Fdnet Configuration", configFile);
 
-                bool result = Serialization.SaveAsXml(this, GetConfigFile());
+                bool result = Serialization.SaveAsXml(this, configFile);
 
                 return result;
             }
@@ -80,11 +83,12 @@ namespace SolteVo.Config
 
         private static string GetConfigFile()
         {
+            string defaultFile = SolteVo.Runtime.Registry.InstallationDir + "\\Fdnet.Config.xml";
             RegistryKey CosmicServer = SolteVo.Runtime.Registry.OpenKey();
             if (CosmicServer == null)
                 return null;
 
-            return CosmicServer.GetValue("Fdnet Configuration", SolteVo.Runtime.Registry.InstallationDir + "\\Fdnet.Config.xml") as string;
+            return CosmicServer.GetValue("Fdnet Configuration", defaultFile) as string;
         }
 
         [System.Xml.Serialization.XmlIgnore]
