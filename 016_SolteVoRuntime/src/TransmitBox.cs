@@ -7,7 +7,7 @@ using LanroBex.Library.Mail;
 using LanroBex.Classes;
 using System.Diagnostics.CodeAnalysis;
 
-using Error;
+using static SolteVo.Runtime.Error;
 
 namespace SolteVo.Runtime
 {
@@ -24,6 +24,12 @@ namespace SolteVo.Runtime
 		private int progressRemainder;
 		private global::SolteVo.Windows.Forms.Controls.HRule hRule1;
 		private System.ComponentModel.Container components = null;
+
+		/// <summary>
+		/// The mail server ("host:port") that reports are sent to: this machine unless set
+		/// otherwise.
+		/// </summary>
+		public static string MailServer = "localhost:2525";
 
 		public TransmitBox()
 		{
@@ -193,7 +199,7 @@ namespace SolteVo.Runtime
 					smtp.TransferUpdate += new SMTP.TransferUpdateHandler(Smtp_TransferUpdate);
 					smtp.TransferComplete += new System.EventHandler(Smtp_TransferComplete);
 
-					smtp.Send("smtp.mail.example:2525", message.Header.Addresses.RECIPIENTS, message);
+					smtp.Send(MailServer, message.Header.Addresses.RECIPIENTS, message);
 				}
 
 				// Status-only reports pass 0, so they change the label without moving the bar. If

@@ -20,7 +20,7 @@ namespace SolteVo.Runtime.Admin
 	[WebService(Namespace = "")]
 	[PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
 	[Serializable()]
-	public class Administration : Admin.Object
+	public class Administration : SolteVo.Management.Object
 	{
 		public Administration()
 			:

@@ -22,7 +22,7 @@ namespace SolteVo.Runtime.Admin
     [Serializable]
     [WebService(Namespace = "")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
-    public class Controller : WebServiceClass
+    public class Controller : SolteVo.Management.Object
     {
         public Controller() : base() { }
         public Controller (string Machine, string Username, string Password) : base(Machine, Username, Password) { }

@@ -10,7 +10,7 @@ namespace SolteVo.Runtime.Admin
 	[WebService(Namespace="")]
 	[PermissionSet(SecurityAction.Demand, Name="FullTrust")]
 	[Serializable()]
-	public class InputOutput : Admin.Object
+	public class InputOutput : SolteVo.Management.Object
 	{
 		public InputOutput()
 			:

@@ -36,7 +36,7 @@ namespace SolteVo.Runtime.Admin
 	[Serializable]
 	[WebService(Namespace="")]
 	[PermissionSet(SecurityAction.Demand, Name="FullTrust")]
-	public class Installer:Object
+	public class Installer:SolteVo.Management.Object
 	{
 
 			#region Constructors

@@ -25,7 +25,7 @@ namespace SolteVo.Runtime.Admin
 	/// trust.
 	/// </summary>
 	[Serializable, WebService(Namespace = ""), PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-	public class Monitor : Object
+	public class Monitor : SolteVo.Management.Object
 	{
 		#region Events
 		

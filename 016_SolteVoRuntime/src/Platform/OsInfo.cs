@@ -1,6 +1,6 @@
 using System;
 
-namespace SolteVo.Runtime.Platform
+namespace SolteVo.Runtime
 {
     public class OsInfo
     {

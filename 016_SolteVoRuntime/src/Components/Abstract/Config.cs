@@ -199,7 +199,7 @@ namespace SolteVo.Runtime.Components.Abstract
                 }
 
                 // Get max version
-                string MaxVersion = SolteVo.Runtime.Admin.Registry.GetMaxFdVersion(Machine);
+                string MaxVersion = SolteVo.Runtime.Registry.GetMaxFdVersion(Machine);
                 if (MaxVersion == null)
                     throw new Exception("Unable to open SolteVo Registry Key");
 

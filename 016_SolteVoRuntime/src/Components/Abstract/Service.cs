@@ -645,16 +645,16 @@ namespace SolteVo.Runtime.Components.Abstract
 		#region API 
 
 		/// <summary>
-		/// The result depends on the legacy flag. In legacy mode it is true when Name is not
-		/// alphanumeric according to Information. Otherwise it is true only when Name contains '/'
-		/// or '\'. A null Name throws in the non-legacy branch.
+		/// The result depends on the legacy flag. In legacy mode it is true when Name is
+		/// alphanumeric according to Information. Otherwise it is true only when Name contains no
+		/// '/' or '\'. A null Name throws in the non-legacy branch.
 		/// </summary>
 		public virtual bool IsValidServiceName (string Name)
 		{
 			if (Config != null && Config.IsLegacy)
-				return (!Information.IsAlphaNumeric (Name));
+				return (Information.IsAlphaNumeric (Name));
 			else
-				return (!(Name.IndexOfAny (new char[]{'/','\\'}) == -1));
+				return (Name.IndexOfAny (new char[]{'/','\\'}) == -1);
 		}
 
 		public virtual uint GetServiceType (string Type)

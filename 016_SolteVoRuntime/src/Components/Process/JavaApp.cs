@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using SolteVo.Core.Data;
-using SolteVo.Core.Xml;
 
 namespace SolteVo.Runtime.Components.Process
 {

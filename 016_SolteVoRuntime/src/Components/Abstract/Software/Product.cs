@@ -1,9 +1,11 @@
+using System;
 using System.Security.Permissions;
 using SolteVo.Core.Collections;
 using Platform_Ind_Software = SolteVo.Platform.Independent.Software;
 
 namespace SolteVo.Runtime.Components.Abstract.Software
 {
+	[Serializable]
 	[PermissionSetAttribute(SecurityAction.Demand, Name="FullTrust")]
     public class Product
     {
@@ -24,19 +26,31 @@ namespace SolteVo.Runtime.Components.Abstract.Software
 				}
 				else
 				{
-					return theProduct.StringProperties["Name"];
+					return theProduct.DisplayName;
 				}
 			}
 		}
 
+		public string InstallLocation
+		{
+			get { return theProduct.InstallLocation; }
+			set { theProduct.InstallLocation = value; }
+		}
+
+		/// <summary>
+		/// Any property of the platform product by its name (DisplayVersion, Publisher, ...); null
+		/// for a name it doesn't have.
+		/// </summary>
 		public string GetPropertyString( string PropertyName )
 		{
-			return theProduct.GetPropertyString(PropertyName);
+			object Value = GetPropertyValue(PropertyName);
+			return (Value == null) ? null : Value.ToString();
 		}
 
 		public object GetPropertyValue( string PropertyName )
 		{
-			return theProduct.GetPropertyValue(PropertyName);
+			System.Reflection.PropertyInfo Property = theProduct.GetType().GetProperty(PropertyName);
+			return (Property == null) ? null : Property.GetValue(theProduct, null);
 		}
 
     } // class Product

@@ -19,16 +19,16 @@ namespace SolteVo.Runtime.Components.Config.Categories
 		/// <summary>
 		/// Control logging of the execution process of this service
 		/// </summary>
-		public SolteVo.Runtime.Redirection.Output Log;
+		public Redirection.Output Log;
 		/// <summary>
 		/// Control logging of debuging information within this service
 		/// </summary>
-		public SolteVo.Runtime.Redirection.Output Debug;
+		public Redirection.Output Debug;
 
 		/// <summary>
 		/// Log roll settings.
 		/// </summary>
-		public SolteVo.Runtime.Redirection.File.LogRoll LogRollSettings;
+		public Redirection.File.LogRoll LogRollSettings;
 
 		/// <summary>
 		/// Constructor

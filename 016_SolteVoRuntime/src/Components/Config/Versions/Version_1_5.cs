@@ -16,7 +16,6 @@ using Program = SolteVo.Runtime.Components.Config.Categories.Program;
 using Application = SolteVo.Runtime.Components.Process.Win32.Application;
 using ConsoleApp = SolteVo.Runtime.Components.Process.Win32.ConsoleApp;
 using WinApp = SolteVo.Runtime.Components.Process.Win32.WinApp;
-using MarshalByRefEnabled = SolteVo.Runtime.SYSTEM.MarshalByRefEnabled;
 using Account = SolteVo.Runtime.Components.Config.Authentication.Account;
 using AccountType = SolteVo.Runtime.Components.Config.Authentication.Account.AccountType;
 

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 using SolteVo.Runtime.Components.Config.Authentication;
 using SolteVo.Runtime.Components.Config.Categories;
-using SolteVo.Runtime.Components.Config.Dependancy;
 using SolteVo.Runtime.Components.Config.Email;
 using SolteVo.Runtime.Components.Process;
 using SolteVo.Runtime.Components.Process.Win32;

@@ -32,12 +32,17 @@ namespace SolteVo.Runtime.Components.Config.Versions
         /// <returns>Returns the service configuration from the supplied registry service key.</returns>
         public override SolteVo.Runtime.Components.Abstract.Config LoadFromRegistry(Microsoft.Win32.RegistryKey serviceKey)
         {
-			Microsoft.Win32.RegistryKey dataKey = serviceKey.OpenSubKey("Data");
+			// Config.Load hands in the service's Data key itself when it exists; SaveToRegistry
+			// writes Data\Configuration under the service key.
+			Microsoft.Win32.RegistryKey dataKey = (serviceKey.GetValue("Configuration") != null) ? serviceKey : serviceKey.OpenSubKey("Data");
 			if (dataKey == null) return null; // The key was not found
 			string configuration = (dataKey.GetValue("Configuration", "") as string).Trim();
 			if (configuration.Length == 0)
 				throw new SolteVo.Runtime.Components.Abstract.Config.EmptyConfigurationException();
-			return LoadFromXml(configuration);         
+			// The value holds the XML text itself, not the name of a file.
+			Document xmlDoc = new Document();
+			xmlDoc.LoadXml(configuration);
+			return LoadFromXml(xmlDoc);
         }
 
         /// <summary>

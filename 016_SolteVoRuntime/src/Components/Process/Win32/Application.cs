@@ -2,9 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using SolteVo.Core.Application.CommandLine;
-using SolteVo.Core.Data;
 using SolteVo.Core.Diagnostics;
-using SolteVo.Core.Xml;
 using SolteVo.Platform.Win32;
 
 namespace SolteVo.Runtime.Components.Process.Win32

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using SolteVo.Core.Diagnostics;
-using SolteVo.Core.Xml;
 
 namespace SolteVo.Runtime.Components.Process.Win32
 {

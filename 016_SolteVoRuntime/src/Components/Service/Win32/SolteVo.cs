@@ -6,9 +6,7 @@ using DataSet = System.Data.DataSet;
 using SolteVo.XML;
 using SolteVo.Net;
 using SolteVo.IO;
-using SolteVo.Security;
 
-using SolteVo.Core.Data;
 using SolteVo.Core.Application;
 
 using Win32Platform = SolteVo.Platform.Win32;
@@ -446,7 +444,7 @@ namespace SolteVo.Runtime.Components.Service.Win32
                 this.Config.SaveToRegistry(this.Machine, this.Name);
                 
                 // Setup default event keys
-                Events.Win32.Event.SetupEventKeys(this.Machine, "Application", this.Name, global::SolteVo.Runtime.Admin.CRT.LibraryFile);
+                Events.Win32.Event.SetupEventKeys(this.Machine, "Application", this.Name, global::SolteVo.Runtime.CRT.LibraryFile);
             }
             catch (Exception x)
             {
