@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using SolteVo.Core;
 using SolteVo.Platform;
-using SolteVo.Management.UI;
 using SolteVo.Net;
 using SolteVo.Windows.Forms;
 

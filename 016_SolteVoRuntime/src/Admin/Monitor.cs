@@ -15,7 +15,6 @@ using SolteVo.Runtime.Components.Events;
 using SolteVo.Runtime.Components.Events.Win32;
 using SolteVo.Platform.Win32;
 using SolteVo.Platform.Win32.WMI.OperatingSystem;
-using SolteVo.Platform.Win32.WMI.Hardware;
 using SolteVo.Platform.Win32.Software.Framework;
 
 namespace SolteVo.Runtime.Admin
@@ -329,8 +328,8 @@ namespace SolteVo.Runtime.Admin
 				private String							m_Machine;
                 private String                          m_Username;
                 private String                          m_Password;
-				private SolteVo.Platform.Win32.WMI.OperatingSystem.OperatingSystem					m_OperatingSystem;
-				private SolteVo.Platform.Win32.WMI.Hardware.Processor[]				m_Processors;
+				private SolteVo.Platform.Win32.CIM.OperatingSystem.OperatingSystem					m_OperatingSystem;
+				private SolteVo.Management.Platform.Win32.WMI.Processor[]				m_Processors;
 				private SolteVo.Platform.Win32.WMI.OperatingSystem.Process[]				m_Processes;
 				String[] m_DotNetRuntimeVersions;
 				String[] m_userList;
@@ -346,8 +345,8 @@ namespace SolteVo.Runtime.Admin
 					m_Machine = Machine;
 					m_Username = Username;
                     m_Password = Password;
-					m_OperatingSystem = SolteVo.Platform.Win32.WMI.OperatingSystem.OperatingSystem.GetOperatingSystem(Machine, m_Username, m_Password);
-					m_Processors = SolteVo.Platform.Win32.WMI.Hardware.Processor.GetProcessors(Machine, m_Username, m_Password);
+					m_OperatingSystem = SolteVo.Platform.Win32.CIM.OperatingSystem.OperatingSystem.GetOperatingSystem(Machine, m_Username, m_Password);
+					m_Processors = SolteVo.Management.Platform.Win32.WMI.Processor.GetData(Machine, m_Username, m_Password);
 				}
 
 				~Information()
@@ -366,7 +365,7 @@ namespace SolteVo.Runtime.Admin
 					get { return m_Machine; }
 				}
 
-				public SolteVo.Platform.Win32.WMI.OperatingSystem.OperatingSystem OperatingSystem
+				public SolteVo.Platform.Win32.CIM.OperatingSystem.OperatingSystem OperatingSystem
 				{
 					get
 					{
@@ -378,7 +377,7 @@ namespace SolteVo.Runtime.Admin
 					}
 				}
 
-				public SolteVo.Platform.Win32.WMI.Hardware.Processor[] Processors
+				public SolteVo.Management.Platform.Win32.WMI.Processor[] Processors
 				{
 					get 
 					{

@@ -31,6 +31,11 @@ namespace SolteVo.Runtime.Components.Abstract.Software
 			}
 		}
 
+		public string DisplayVersion
+		{
+			get { return theProduct.DisplayVersion; }
+		}
+
 		public string InstallLocation
 		{
 			get { return theProduct.InstallLocation; }
