@@ -191,7 +191,7 @@ namespace SolteVo.Runtime.Components.Abstract
                 // Open registry key for machine
                 if (Net.Dns.IsLocalAddress(Machine))
                 {
-                    HKLM = Registry.LocalMachine;
+                    HKLM = Microsoft.Win32.Registry.LocalMachine;
                 }
                 else
                 {
@@ -260,7 +260,7 @@ namespace SolteVo.Runtime.Components.Abstract
                 // Open registry key for machine
                 if (Net.Dns.IsLocalAddress(Machine))
                 {
-                    HKLM = Registry.LocalMachine;
+                    HKLM = Microsoft.Win32.Registry.LocalMachine;
                 }
                 else
                 {

@@ -588,12 +588,14 @@ namespace SolteVo.Runtime.Components.Config.Versions
       }
       protected string getString(String Key) { return getString(Key, null); }
       protected string getString(String Key, String Default) { return getString(ReadWriteKeys, Key, Default); }
+      protected string getString(Keys ReadWriteKeys, String Key) { return getString(ReadWriteKeys, Key, null); }
       protected string getString(Keys ReadWriteKeys, String Key, String Default)
       {
          return getString(ReadWriteKeys.GetKey(Key), Default);
       }
       protected int getInt(String Key) { return getInt(Key, -1); }
       protected int getInt(String Key, int Default) { return getInt(ReadWriteKeys, Key, Default); }
+      protected int getInt(Keys ReadWriteKeys, String Key) { return getInt(ReadWriteKeys, Key, -1); }
       protected int getInt(Keys ReadWriteKeys, String Key, int Default)
       {
          return getInt(ReadWriteKeys.GetKey(Key), Default);
