@@ -26,7 +26,7 @@ namespace SolteVo.Runtime.Components.Abstract.Software
 				}
 				else
 				{
-					return theProduct.DisplayName;
+					return theProduct.StringProperties["Name"];
 				}
 			}
 		}
@@ -42,20 +42,14 @@ namespace SolteVo.Runtime.Components.Abstract.Software
 			set { theProduct.InstallLocation = value; }
 		}
 
-		/// <summary>
-		/// Any property of the platform product by its name (DisplayVersion, Publisher, ...); null
-		/// for a name it doesn't have.
-		/// </summary>
 		public string GetPropertyString( string PropertyName )
 		{
-			object Value = GetPropertyValue(PropertyName);
-			return (Value == null) ? null : Value.ToString();
+			return theProduct.GetPropertyString(PropertyName);
 		}
 
 		public object GetPropertyValue( string PropertyName )
 		{
-			System.Reflection.PropertyInfo Property = theProduct.GetType().GetProperty(PropertyName);
-			return (Property == null) ? null : Property.GetValue(theProduct, null);
+			return theProduct.GetPropertyValue(PropertyName);
 		}
 
     } // class Product
