@@ -45,6 +45,45 @@ namespace SolteVo.Tests
             return Service;
         }
 
+        /// <summary>
+        /// A SolteVo service from a 3.0 configuration in an XML file, as the desktop manager
+        /// installs one: its program is a copy of sleep named like the service wrapper
+        /// (soltevo.exe), by which the monitor tells SolteVo's services.
+        /// </summary>
+        public static Win32Services.SolteVo FromConfiguration(string Name)
+        {
+            Setup();
+            string Folder = Path.Combine(Path.GetTempPath(), "soltevo-wrapper-" + System.Diagnostics.Process.GetCurrentProcess().Id);
+            Directory.CreateDirectory(Folder);
+            string Wrapper = Path.Combine(Folder, "soltevo.exe");
+            if (!File.Exists(Wrapper)) File.Copy("/bin/sleep", Wrapper);
+
+            var Written = new SolteVo.Runtime.Components.Config.Versions.Version_3_0();
+            Written.Settings.Service.SystemName = Name;
+            Written.Settings.Service.DisplayName = Name + " display";
+            Written.Settings.Service.Process = new SolteVo.Runtime.Components.Process.Win32.ServiceApp(Wrapper + " 600");
+            Written.Settings.Service.Startup.StartMode = SolteVo.Runtime.Components.Config.Categories.Service.StartModes.Manual;
+            Written.Programs.Add(new SolteVo.Runtime.Components.Config.Categories.Program("/bin/true"));
+            string File1 = Path.Combine(Folder, Name + ".xml");
+            Written.SaveToXml(File1);
+
+            // The service's registry key, which Windows' service control manager makes on
+            // CreateService and where the configuration is saved: the SCM stand-in keeps its
+            // table elsewhere.
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Services\" + Name).Close();
+
+            var Service = new Win32Services.SolteVo();
+            Service.Config = Config.Construct("3.0", Service);
+            Service.LoadConfigFromXml(File1);
+            return Service;
+        }
+
+        public static void Uninstall(Installer Installer, Service Service)
+        {
+            Installer.RemoveService(Service);
+            Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"SYSTEM\CurrentControlSet\Services\" + Service.Name, false);
+        }
+
         public static void Remove(Service Service)
         {
             try { Service.StopService(); } catch (Exception) { }
@@ -52,7 +91,10 @@ namespace SolteVo.Tests
         }
     }
 
-    public class RuntimeMonitorTests
+    /// <summary>
+    /// One class, so that stopping all SolteVo services meets no other test's.
+    /// </summary>
+    public class RuntimeServiceTests
     {
         [Fact]
         public void MonitorListsServicesWithStatusAndReadsEventsAndSystemInformation()
@@ -85,6 +127,70 @@ namespace SolteVo.Tests
                 Assert.Equal(Listed.ProcessId, Info.GetProcess(Listed.ProcessId).ProcessId);
             }
             finally { RuntimeHost.Remove(Service); }
+        }
+
+        [Fact]
+        public void InstallerInstallsUpdatesAndRemovesAServiceFromAConfigurationAndListsSoftware()
+        {
+            var Service = RuntimeHost.FromConfiguration("RuntimeInstalled");
+            var Installer = new Installer();
+            try
+            {
+                Installer.InstallService(Service, true);
+                var Listed = new Monitor().GetServices(false).Single(S => S.Name == "RuntimeInstalled");
+                Assert.IsType<Win32Services.SolteVo>(Listed);
+                Assert.True(Listed.IsSolteVo);
+                Assert.Equal("RuntimeInstalled display", Listed.DisplayName);
+                Assert.Equal("/bin/true", ((SolteVo.Runtime.Components.Process.Win32.Application)Listed.Config.Programs[0].Process).Run.Filename);
+
+                Service.DisplayName = "RuntimeInstalled changed";
+                Installer.UpdateService(Service);
+                Assert.Equal("RuntimeInstalled changed", new Monitor().GetServices(false).Single(S => S.Name == "RuntimeInstalled").DisplayName);
+            }
+            finally { RuntimeHost.Uninstall(Installer, Service); }
+            Assert.DoesNotContain(new Monitor().GetServices(false), S => S.Name == "RuntimeInstalled");
+
+            const string Uninstall = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\SolteVo";
+            using (var Key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(Uninstall))
+                Key.SetValue("DisplayName", "SolteVo");
+            try
+            {
+                var Software = Installer.GetInstalledSoftware();
+                Assert.Equal(RuntimeHost.Bin, Software["SolteVo"].InstallLocation);
+            }
+            finally { Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(Uninstall); }
+        }
+
+        [Fact]
+        public void ControllerStartsStopsRestartsPausesAndResumesAServiceAndStopsAll()
+        {
+            Service Service = RuntimeHost.FromConfiguration("RuntimeControlled");
+            var Installer = new Installer();
+            var Controller = new Controller();
+            try
+            {
+                Installer.InstallService(Service, true);
+                Service = Controller.Start(Service);
+                Assert.True(Service.Running);
+                uint Pid = Service.ProcessId;
+                Service = Controller.Pause(Service);
+                Assert.True(Service.Paused);
+                Service = Controller.Resume(Service);
+                Assert.True(Service.Running);
+                Service = Controller.Restart(Service);
+                Assert.True(Service.Running);
+                Assert.NotEqual(Pid, Service.ProcessId);
+                Service = Controller.Stop(Service);
+                Assert.Equal(1u, Service.State);
+
+                Controller.Start(Service);
+                var Stopped = Controller.StopAllServices(true);
+                Assert.Equal("RuntimeControlled", Stopped.Single().Name);
+                Assert.False(new Monitor().GetServices(false).Single(S => S.Name == "RuntimeControlled").Running);
+                Assert.True(Controller.StartServices(Stopped));
+                Assert.True(new Monitor().GetServices(false).Single(S => S.Name == "RuntimeControlled").Running);
+            }
+            finally { RuntimeHost.Remove(Service); RuntimeHost.Uninstall(Installer, Service); }
         }
     }
 }
