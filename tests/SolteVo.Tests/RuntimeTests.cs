@@ -26,6 +26,12 @@ namespace SolteVo.Tests
             Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(Path.GetTempPath(), "soltevo-eventlog-" + Pid));
             using (RegistryKey Key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\SolteVo Technologies\SolteVo\3.0"))
                 Key.SetValue("InstallationDir", Bin);
+
+            // The test host has no entry assembly, beside which Resources.Load looks for the
+            // language pack first: the table is read from the English pack as StringTable.Load
+            // reads it, and made the shared one.
+            var Table = (StringTable)SolteVo.Core.Serialization.LoadFromXml(new SolteVo.Runtime.Resources(new global::Resources.en.Resources()).GetResource("StringTable.xml"), typeof(StringTable));
+            typeof(StringTable).GetField("hInstance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, Table);
         }
 
         public static void Setup() { }
@@ -191,6 +197,51 @@ namespace SolteVo.Tests
                 Assert.True(new Monitor().GetServices(false).Single(S => S.Name == "RuntimeControlled").Running);
             }
             finally { RuntimeHost.Remove(Service); RuntimeHost.Uninstall(Installer, Service); }
+        }
+    }
+
+    public class RuntimeConfigurationTests
+    {
+        [Fact]
+        public void AConfigurationOfEachVersionIsSavedToAndReadFromTheRegistryAndAnXmlFile()
+        {
+            RuntimeHost.Setup();
+            const string Name = "RuntimeConfigured";
+            string File1 = Path.Combine(Path.GetTempPath(), "soltevo-config-" + System.Diagnostics.Process.GetCurrentProcess().Id + ".xml");
+            var Parent = new Win32Services.SolteVo();
+            Parent.Name = Name;
+            Parent.DisplayName = "Configured display";
+            foreach (string Version in new[] { "1.5", "1.6", "1.7", "1.8", "1.9", "2.0", "2.1", "2.2", "2.3", "2.4", "3.0" })
+            {
+                Config Written = Config.Construct(Version, Parent);
+                var Program = new SolteVo.Runtime.Components.Config.Categories.Program("/bin/sleep");
+                ((SolteVo.Runtime.Components.Process.Win32.Application)Program.Process).Run.Parameters = "60";
+                Program.ShutdownPeriod = 1234;
+                Written.Programs.Add(Program);
+
+                string Path1 = @"SYSTEM\CurrentControlSet\Services\" + Name;
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(Path1).Close();
+                Written.SaveToRegistry(Name);
+                using (RegistryKey Key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(Path1))
+                    Check(Version, Config.Construct(Version, Parent).LoadFromRegistry(Key));
+                Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(Path1);
+
+                Written.SaveToXml(File1);
+                Config Read = Config.Construct(Version).LoadFromXml(File1);
+                Check(Version, Read);
+                Assert.Equal("Configured display", Read.Settings.Service.DisplayName);
+            }
+            File.Delete(File1);
+        }
+
+        static void Check(string Version, Config Read)
+        {
+            Assert.Equal(Version, Read.GetType().Name.Substring("Version_".Length).Replace('_', '.'));
+            var Program = Read.Programs[0];
+            var Run = ((SolteVo.Runtime.Components.Process.Win32.Application)Program.Process).Run;
+            Assert.Equal("/bin/sleep", Run.Filename);
+            Assert.Equal("60", Run.Parameters);
+            Assert.Equal(1234, Program.ShutdownPeriod);
         }
     }
 }
