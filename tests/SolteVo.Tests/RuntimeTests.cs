@@ -244,4 +244,47 @@ namespace SolteVo.Tests
             Assert.Equal(1234, Program.ShutdownPeriod);
         }
     }
+
+    public class RuntimeAdminTests
+    {
+        [Fact]
+        public void AdministrationListsAccounts()
+        {
+            var Accounts = new Administration().GetSystemAccounts();
+            Assert.Equal(new[] { "LocalSystem", @"NT AUTHORITY\LocalService", @"NT AUTHORITY\NetworkService" }, Accounts.Select(A => A.Username));
+            Assert.True(Accounts[0].IsLocalSystem);
+            Assert.False(Accounts[1].IsLocalSystem);
+        }
+
+        [Fact]
+        public void InputOutputListsFilesFoldersAndDisks()
+        {
+            string Folder = Path.Combine(Path.GetTempPath(), "soltevo-io-" + System.Diagnostics.Process.GetCurrentProcess().Id);
+            var IO = new InputOutput();
+            IO.CreateDirectory(Path.Combine(Folder, "logs"));
+            File.WriteAllText(Path.Combine(Folder, "logs", "service.log"), "started");
+            try
+            {
+                Assert.True(IO.DirectoryExists(Folder));
+                Assert.Equal(new[] { Path.Combine(Folder, "logs") }, IO.GetDirectories(Folder, "*", SearchOption.TopDirectoryOnly));
+                Assert.Equal(new[] { Path.Combine(Folder, "logs", "service.log") }, IO.GetFiles(Folder, "*.log", SearchOption.AllDirectories));
+                Assert.True(IO.FileExists(Path.Combine(Folder, "logs", "service.log")));
+                Assert.False(IO.FileExists(null));
+                var Root = IO.GetLogicalDisks().Single(D => D.DeviceID == "/");
+                Assert.True(Root.Size > 0);
+            }
+            finally { Directory.Delete(Folder, true); }
+        }
+
+        [Fact]
+        public void ManagementReturnsTheDataOfAManagementTypeByName()
+        {
+            var Management = new SolteVo.Runtime.Admin.Management();
+            // Win32_TimeZone has no instance on the WMI stand-in: its data is an empty list.
+            var Data = Management.GetManagementObjectData("SolteVo.Management.Win32.TimeZone");
+            Assert.Empty(Data);
+            Assert.True(typeof(SolteVo.Management.Object).IsAssignableFrom(Data.GetType().GetElementType()));
+            Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => { Management.GetManagementObjectData("SolteVo.Management.Win32.NoSuchClass"); });
+        }
+    }
 }
