@@ -287,4 +287,116 @@ namespace SolteVo.Tests
             Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => { Management.GetManagementObjectData("SolteVo.Management.Win32.NoSuchClass"); });
         }
     }
+
+    public class RuntimeRuleTests
+    {
+        [Fact]
+        public void ServiceNamesAndTheEnglishStringsFollowTheirRules()
+        {
+            RuntimeHost.Setup();
+            var Service = new Win32Services.OwnProcess();
+            Assert.True(Service.IsValidServiceName("web-server"));
+            Assert.False(Service.IsValidServiceName(@"web\server"));
+            Assert.False(Service.IsValidServiceName("web/server"));
+            // A legacy (before 3.0) configuration takes letters and digits only.
+            Service.Config = Config.Construct("1.9", Service);
+            Assert.False(Service.IsValidServiceName("web-server"));
+            Assert.True(Service.IsValidServiceName("webserver2"));
+
+            Assert.Equal("Please enter a computer name.", StringTable.Lookup("Missing Computer"));
+            Assert.Equal("'{0}' is already in this group.", StringTable.Lookup("Already a computer"));
+            Assert.Null(StringTable.Lookup("No such entry"));
+            Assert.Equal("Running", StringTable.LookupDefault("Running"));
+        }
+    }
+
+    /// <summary>
+    /// The runtime's dialogs under Xvfb, driven by a timer on their own message loop. One class,
+    /// so they open one after another.
+    /// </summary>
+    public class RuntimeDialogTests
+    {
+        static T Find<T>(System.Windows.Forms.Form Form, string Name) where T : System.Windows.Forms.Control
+        {
+            return (T)Form.Controls.Find(Name, true).Single();
+        }
+
+        /// <summary>
+        /// Runs Show, calling Act on each tick with the visible form of type F until Show returns.
+        /// </summary>
+        static void Drive<F>(Action Show, Action<F> Act) where F : System.Windows.Forms.Form
+        {
+            var Timer = new System.Windows.Forms.Timer { Interval = 100 };
+            Timer.Tick += (s, e) =>
+            {
+                foreach (var Form in System.Windows.Forms.Application.OpenForms.OfType<F>().Where(Form => Form.Visible).ToList())
+                    Act(Form);
+            };
+            Timer.Start();
+            try { Show(); }
+            finally { Timer.Dispose(); }
+        }
+
+        [Fact]
+        public void MsgBoxShowsTheMessageWithItsLinksAndDetails()
+        {
+            bool Report = false;
+            string Message = null;
+            object Link = null;
+            bool DetailsShown = false;
+            var Result = System.Windows.Forms.DialogResult.None;
+            Drive<MsgBox>(() => Result = MsgBox.Show(System.Drawing.SystemIcons.Warning, "Title", "See <!http://localhost/help;the help!> first", "line 1\nline 2", ref Report), Box =>
+            {
+                var Label = Find<System.Windows.Forms.LinkLabel>(Box, "lblMessage");
+                Message = Label.Text;
+                Link = Label.Links[0].LinkData;
+                Find<System.Windows.Forms.Button>(Box, "btnDetails").PerformClick();
+                DetailsShown = Find<System.Windows.Forms.Control>(Box, "tbDetails").Visible;
+                Find<System.Windows.Forms.Button>(Box, "btnClose").PerformClick();
+            });
+            Assert.Equal(System.Windows.Forms.DialogResult.OK, Result);
+            Assert.Equal("See the help first", Message);
+            Assert.Equal("http://localhost/help", Link);
+            Assert.True(DetailsShown);
+            Assert.False(Report);
+        }
+
+        [Fact]
+        public void FrmDumpViewShowsAReport()
+        {
+            var Details = new Error.Details(Error.Severity.Error, "disk full", new InvalidOperationException("disk full"));
+            Details.WriteReport();
+            try
+            {
+                using (var View = new FrmDumpView(Details.ReportFile))
+                {
+                    View.Show();
+                    string Text = Find<System.Windows.Forms.Control>(View, "textBox").Text;
+                    Assert.Contains("<Severity>Error</Severity>", Text);
+                    Assert.Contains("System.InvalidOperationException: disk full", Text);
+                    View.Close();
+                }
+            }
+            finally { File.Delete(Details.ReportFile); }
+        }
+
+        [Fact]
+        public void ErrorDisplayMailsACrashReportThroughTransmitBox()
+        {
+            using (var Server = new Stubs.Servers.SmtpServer())
+            {
+                TransmitBox.MailServer = "127.0.0.1:" + Server.Port;
+                Drive<System.Windows.Forms.Form>(() => Error.Display(Error.Severity.Terminal, new InvalidOperationException("disk full")), Form =>
+                {
+                    if (Form is MsgBox)
+                        Find<System.Windows.Forms.Button>(Form, "btnReport").PerformClick();
+                    else if (Form is TransmitBox && Find<System.Windows.Forms.Button>(Form, "btnAction").Text == "&Close")
+                        Find<System.Windows.Forms.Button>(Form, "btnAction").PerformClick();
+                });
+                string Mail = System.Text.Encoding.ASCII.GetString(Server.Messages.Single().Data);
+                Assert.Contains("Terminal - disk full", Mail);
+                Assert.Contains("Report.xml.gz", Mail);
+            }
+        }
+    }
 }
