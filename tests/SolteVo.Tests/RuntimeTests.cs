@@ -311,30 +311,76 @@ namespace SolteVo.Tests
     }
 
     /// <summary>
-    /// The runtime's dialogs under Xvfb, driven by a timer on their own message loop. One class,
-    /// so they open one after another.
+    /// Runs its tests alone, after the others: GDI+ (fonts) doesn't take forms drawn on two
+    /// threads at once.
     /// </summary>
+    [CollectionDefinition("Runtime dialogs", DisableParallelization = true)]
+    public class RuntimeDialogCollection { }
+
+    /// <summary>
+    /// The runtime's dialogs under Xvfb, driven by a timer on their own message loop, one after
+    /// another.
+    /// </summary>
+    [Collection("Runtime dialogs")]
     public class RuntimeDialogTests
     {
+        /// <summary>
+        /// Hands the background work of a dialog back to this test's thread, as a program's one
+        /// UI thread gets it: Mono's WinForms context posts to the thread that first made one,
+        /// which is another test's here.
+        /// </summary>
+        class UiContext : System.Threading.SynchronizationContext
+        {
+            readonly System.Windows.Forms.Control Control = new System.Windows.Forms.Control();
+
+            public UiContext()
+            {
+                Control.CreateControl();
+            }
+
+            public override void Post(System.Threading.SendOrPostCallback Callback, object State)
+            {
+                Control.BeginInvoke(Callback, State);
+            }
+
+            public override void Send(System.Threading.SendOrPostCallback Callback, object State)
+            {
+                Control.Invoke(Callback, State);
+            }
+        }
+
         static T Find<T>(System.Windows.Forms.Form Form, string Name) where T : System.Windows.Forms.Control
         {
             return (T)Form.Controls.Find(Name, true).Single();
         }
 
         /// <summary>
-        /// Runs Show, calling Act on each tick with the visible form of type F until Show returns.
+        /// Runs Show, calling Act on each tick with the visible form of type F until Show returns;
+        /// after 30 seconds the forms are closed, so that a dialog that doesn't finish fails the
+        /// test instead of holding it.
         /// </summary>
         static void Drive<F>(Action Show, Action<F> Act) where F : System.Windows.Forms.Form
         {
             var Timer = new System.Windows.Forms.Timer { Interval = 100 };
+            DateTime Until = DateTime.Now.AddSeconds(30);
             Timer.Tick += (s, e) =>
             {
                 foreach (var Form in System.Windows.Forms.Application.OpenForms.OfType<F>().Where(Form => Form.Visible).ToList())
-                    Act(Form);
+                    if (DateTime.Now < Until) Act(Form);
+                    else Form.Close();
             };
             Timer.Start();
+            var Context = System.Threading.SynchronizationContext.Current;
+            bool AutoInstall = System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new UiContext());
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             try { Show(); }
-            finally { Timer.Dispose(); }
+            finally
+            {
+                Timer.Dispose();
+                System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = AutoInstall;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(Context);
+            }
         }
 
         [Fact]
@@ -386,13 +432,18 @@ namespace SolteVo.Tests
             using (var Server = new Stubs.Servers.SmtpServer())
             {
                 TransmitBox.MailServer = "127.0.0.1:" + Server.Port;
+                string Status = null;
                 Drive<System.Windows.Forms.Form>(() => Error.Display(Error.Severity.Terminal, new InvalidOperationException("disk full")), Form =>
                 {
                     if (Form is MsgBox)
                         Find<System.Windows.Forms.Button>(Form, "btnReport").PerformClick();
                     else if (Form is TransmitBox && Find<System.Windows.Forms.Button>(Form, "btnAction").Text == "&Close")
+                    {
+                        Status = Find<System.Windows.Forms.Label>(Form, "lblStatus").Text;
                         Find<System.Windows.Forms.Button>(Form, "btnAction").PerformClick();
+                    }
                 });
+                Assert.Equal("Reporting Completed", Status);
                 string Mail = System.Text.Encoding.ASCII.GetString(Server.Messages.Single().Data);
                 Assert.Contains("Terminal - disk full", Mail);
                 Assert.Contains("Report.xml.gz", Mail);
