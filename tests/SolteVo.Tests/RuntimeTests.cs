@@ -12,12 +12,16 @@ namespace SolteVo.Tests
 {
     /// <summary>
     /// What the host of part 016 needs on the stand-ins: the service table and the event log of
-    /// the platform tests (one of each for this test run), and the installation folder (bin/) in
-    /// the registry, as README's setup step writes it.
+    /// the platform tests (one of each for this test run), and the installation folder in the
+    /// registry, as README's setup step writes it.
     /// </summary>
     static class RuntimeHost
     {
-        public static readonly string Bin = Path.GetDirectoryName(typeof(Monitor).Assembly.Location);
+        /// <summary>
+        /// The product's installation folder: bin/wrapper/, where the stand-in of its native
+        /// service wrapper (SolteVo.exe) is.
+        /// </summary>
+        public static readonly string InstallationDir = Path.Combine(Path.GetDirectoryName(typeof(Monitor).Assembly.Location), "wrapper");
 
         static RuntimeHost()
         {
@@ -25,7 +29,7 @@ namespace SolteVo.Tests
             Environment.SetEnvironmentVariable("SOLTEVO_SERVICES", Path.Combine(Path.GetTempPath(), "soltevo-services-" + Pid));
             Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(Path.GetTempPath(), "soltevo-eventlog-" + Pid));
             using (RegistryKey Key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\SolteVo Technologies\SolteVo\3.0"))
-                Key.SetValue("InstallationDir", Bin);
+                Key.SetValue("InstallationDir", InstallationDir);
 
             // The test host has no entry assembly, beside which Resources.Load looks for the
             // language pack first: the table is read from the English pack as StringTable.Load
@@ -162,7 +166,7 @@ namespace SolteVo.Tests
             try
             {
                 var Software = Installer.GetInstalledSoftware();
-                Assert.Equal(RuntimeHost.Bin, Software["SolteVo"].InstallLocation);
+                Assert.Equal(RuntimeHost.InstallationDir, Software["SolteVo"].InstallLocation);
             }
             finally { Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(Uninstall); }
         }
