@@ -87,6 +87,15 @@ namespace SolteVo.IO.FileSystem
 		#endregion
 
 		#region Executable formats
+
+		/// <summary>
+		/// The subsystem values of the PE optional header that GetSubSystem returns.
+		/// </summary>
+		public static class Subsystem
+		{
+			public const int WindowsGUI = 2;
+			public const int WindowsCE = 9;
+		}
 		
 		public static int GetSubSystem( string Filename) 
 		{

@@ -78,10 +78,8 @@ namespace SolteVo.Runtime.Components.Config.Categories
 				{
 					switch (IO.FileSystem.File.GetSubSystem(filename))
 					{
-						// IMAGE_SUBSYSTEM_WINDOWS_GUI and _WINDOWS_CE_GUI: IO.FileSystem.File has no
-						// Subsystem names for the values GetSubSystem returns.
-						case 2:
-						case 9:
+						case IO.FileSystem.File.Subsystem.WindowsGUI:
+						case IO.FileSystem.File.Subsystem.WindowsCE:
 							process = new WinApp();
 							break;
 
