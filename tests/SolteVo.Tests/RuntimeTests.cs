@@ -77,11 +77,6 @@ namespace SolteVo.Tests
             string File1 = Path.Combine(Folder, Name + ".xml");
             Written.SaveToXml(File1);
 
-            // The service's registry key, which Windows' service control manager makes on
-            // CreateService and where the configuration is saved: the SCM stand-in keeps its
-            // table elsewhere.
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Services\" + Name).Close();
-
             var Service = new Win32Services.SolteVo();
             Service.Config = Config.Construct("3.0", Service);
             Service.LoadConfigFromXml(File1);
