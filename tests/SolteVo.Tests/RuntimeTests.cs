@@ -253,6 +253,10 @@ namespace SolteVo.Tests
             Assert.Equal(new[] { "LocalSystem", @"NT AUTHORITY\LocalService", @"NT AUTHORITY\NetworkService" }, Accounts.Select(A => A.Username));
             Assert.True(Accounts[0].IsLocalSystem);
             Assert.False(Accounts[1].IsLocalSystem);
+            // The local accounts come from the machine's account database (WinNT://).
+            var Root = new Administration().GetLocalAccounts().Single(A => A.Username == "root");
+            Assert.Equal(SolteVo.Runtime.Components.Config.Authentication.Account.AccountType.Local, Root.Type);
+            Assert.Throws<System.Runtime.InteropServices.COMException>(() => new Administration("elsewhere.invalid", null, null).GetLocalAccounts());
         }
 
         [Fact]
