@@ -1,9 +1,11 @@
+using System;
 using System.Security.Permissions;
 using SolteVo.Core.Collections;
 using Platform_Ind_Software = SolteVo.Platform.Independent.Software;
 
 namespace SolteVo.Runtime.Components.Abstract.Software
 {
+	[Serializable]
 	[PermissionSetAttribute(SecurityAction.Demand, Name="FullTrust")]
     public class Product
     {
@@ -27,6 +29,17 @@ namespace SolteVo.Runtime.Components.Abstract.Software
 					return theProduct.StringProperties["Name"];
 				}
 			}
+		}
+
+		public string DisplayVersion
+		{
+			get { return theProduct.DisplayVersion; }
+		}
+
+		public string InstallLocation
+		{
+			get { return theProduct.InstallLocation; }
+			set { theProduct.InstallLocation = value; }
 		}
 
 		public string GetPropertyString( string PropertyName )

@@ -16,7 +16,6 @@ using Program = SolteVo.Runtime.Components.Config.Categories.Program;
 using Application = SolteVo.Runtime.Components.Process.Win32.Application;
 using ConsoleApp = SolteVo.Runtime.Components.Process.Win32.ConsoleApp;
 using WinApp = SolteVo.Runtime.Components.Process.Win32.WinApp;
-using MarshalByRefEnabled = SolteVo.Runtime.SYSTEM.MarshalByRefEnabled;
 using Account = SolteVo.Runtime.Components.Config.Authentication.Account;
 using AccountType = SolteVo.Runtime.Components.Config.Authentication.Account.AccountType;
 
@@ -589,12 +588,14 @@ namespace SolteVo.Runtime.Components.Config.Versions
       }
       protected string getString(String Key) { return getString(Key, null); }
       protected string getString(String Key, String Default) { return getString(ReadWriteKeys, Key, Default); }
+      protected string getString(Keys ReadWriteKeys, String Key) { return getString(ReadWriteKeys, Key, null); }
       protected string getString(Keys ReadWriteKeys, String Key, String Default)
       {
          return getString(ReadWriteKeys.GetKey(Key), Default);
       }
       protected int getInt(String Key) { return getInt(Key, -1); }
       protected int getInt(String Key, int Default) { return getInt(ReadWriteKeys, Key, Default); }
+      protected int getInt(Keys ReadWriteKeys, String Key) { return getInt(ReadWriteKeys, Key, -1); }
       protected int getInt(Keys ReadWriteKeys, String Key, int Default)
       {
          return getInt(ReadWriteKeys.GetKey(Key), Default);
