@@ -4,8 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.Remoting.Channels;
-using System.Runtime.Remoting.Channels.Tcp;
 using System.Text;
 using System.Threading;
 using System.Xml;
@@ -257,8 +255,7 @@ namespace SolteVo.Tests
             string Dir = Path.Combine(Server.Dir, "nolicence");
             string Config = Path.Combine(Dir, "Fdnet.Config.xml");
             Directory.CreateDirectory(Dir);
-            int Port = FdnetServer.FreePort();
-            FdnetServer.WriteConfig(Config, Dir, Port, -1);
+            FdnetServer.WriteConfig(Config, Dir, FdnetServer.FreePort(), -1);
             Assert.Contains("License validation failed - ", RunFdnet(Config));
         }
 
