@@ -280,6 +280,9 @@ namespace SolteVo.Tests
             Assert.Contains("view.htmlx?Service.Name=fdnetstop\">Fdnet Stopped Service</a>", Page);
             Assert.Contains("<span id=\"ServicesRunning\">" + All.Count(S => S.Running) + "</span>", Page);
             Assert.Contains("<span id=\"ServicesStopped\">" + All.Count(S => !S.Started) + "</span>", Page);
+            // the list button reloads the list, and leads to it from another page
+            Assert.Equal(HttpStatusCode.OK, Http("/web/en/index.htmlx", Form: "ibtnSvcList.x=1&ibtnSvcList.y=1").Code);
+            Assert.EndsWith("/web/en/index.htmlx", Http("/web/en/view.htmlx?Service.Name=fdnetrun", Form: "ibtnSvcList.x=1&ibtnSvcList.y=1").Headers["Location"]);
         }
 
         [Fact]
