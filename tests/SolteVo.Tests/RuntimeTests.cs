@@ -10,6 +10,8 @@ using Win32Services = SolteVo.Runtime.Components.Service.Win32;
 
 namespace SolteVo.Tests
 {
+    using Config = SolteVo.Runtime.Components.Abstract.Config;
+
     /// <summary>
     /// What the host of part 016 needs on the stand-ins: the service table and the event log of
     /// the platform tests (one of each for this test run), and the installation folder in the

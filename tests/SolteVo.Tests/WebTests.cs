@@ -13,6 +13,9 @@ using Xunit;
 
 namespace SolteVo.Tests
 {
+    using Config = SolteVo.Web.Http.Server.Config;
+    using Server = SolteVo.Web.Http.Server.Server;
+
     /// <summary>A web service reached through the test plugin's page soap/calc.soap.</summary>
     [WebService(Namespace = "http://tests/")]
     public class Calculator : MarshalByRefObject
