@@ -70,17 +70,19 @@ namespace SolteVo.Runtime.Admin.Connection
 			x["name"] = Machine;
 			// HttpClientChannel reads this as milliseconds, so 300000 is five minutes.
 			x["timeout"] = 300000;
+			// Mono's channel takes the credentials only from these properties.
+			x["username"] = Username;
+			x["password"] = Password;
 			Trace.Log(TraceLevel.Verbose,"Creating a new SOAP channel called '" + Machine + "' so the framework can handle remoting");
 			soapChannel = new HttpClientChannel(x,new WebServiceClientFormatterSinkProvider());
 
             // Manually configure proxy stuff
             IWebProxy proxy = userData as IWebProxy;
             Trace.Log(TraceLevel.Verbose, "Was a proxy object passed.." + (proxy != null ? "YES" : "NO"));
-            // The proxy can only be set through the private _proxyObject field. If the framework
-            // renames it, GetField returns null and SetValue throws. A null proxy passes straight
-            // through.
+            // The proxy can only be set through the private _proxyObject field; a framework
+            // without it (Mono) keeps its own proxy. A null proxy passes straight through.
             FieldInfo proxyObjectField = typeof(HttpClientChannel).GetField("_proxyObject", BindingFlags.Instance | BindingFlags.NonPublic);
-            proxyObjectField.SetValue(soapChannel, proxy);
+            if (proxyObjectField != null) proxyObjectField.SetValue(soapChannel, proxy);
 
 			try
 			{
@@ -129,9 +131,16 @@ namespace SolteVo.Runtime.Admin.Connection
 			Trace.Log(TraceLevel.Verbose,"Setting the Authentication properties of the Remoting Object");
 			IDictionary soapSink;
 			soapSink = ChannelServices.GetChannelSinkProperties((Object) O);
-			soapSink["preauthenticate"] = true;
-			soapSink["username"] = Username;
-			soapSink["password"] = Password;
+			try
+			{
+				soapSink["preauthenticate"] = true;
+				soapSink["username"] = Username;
+				soapSink["password"] = Password;
+			}
+			catch (NotSupportedException)
+			{
+				// Mono's sink properties are read-only: the channel has the credentials already.
+			}
 			Trace.Log(TraceLevel.Verbose,"Object is now set up to do SOAP remoting");
 		}
 

@@ -7,6 +7,7 @@ namespace SolteVo.Runtime.Components.Abstract
 	[Serializable()]
 	[System.Xml.Serialization.XmlType(Namespace = "", TypeName = "Abstract.Event")]
 	[System.Xml.Serialization.SoapType(Namespace = "", TypeName = "Abstract.Event")]
+	[System.Xml.Serialization.XmlInclude(typeof(SolteVo.Runtime.Components.Events.Win32.Event))]
 	public abstract class Event
 	{
 		private Platform.Independent.Event theEvent;
