@@ -577,7 +577,7 @@ namespace SolteVo.Dialogs {
         private void linkResolve_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
             // The lookup is posted to run on the UI thread after this click event returns.
             // DoEvents then processes pending messages.
-            this.BeginInvoke(new SolteVo.Dialogs.Delegates.AsyncCall(this.AsyncResolve));
+            this.BeginInvoke(new SolteVo.Delegates.AsyncCall(this.AsyncResolve));
             System.Windows.Forms.Application.DoEvents();
         }
         

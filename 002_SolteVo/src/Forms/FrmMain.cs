@@ -14,7 +14,7 @@ using SolteVo.Resources;
 using SolteVo.Runtime;
 using SolteVo.Runtime.Components.Abstract.Software;
 using SolteVo.Runtime.Components.Software.Win32;
-using SolteVo.Runtime.CRT;
+using static SolteVo.Runtime.CRT;
 using SolteVo.Windows.Forms;
 
 namespace SolteVo.Forms
@@ -666,6 +666,7 @@ namespace SolteVo.Forms
             
             treeComputers.Nodes.RemoveAt(selectedIndex);
             treeComputers.Nodes.Insert(selectedIndex - 1, selectedNode);
+            Globals.Config.Save();
         }
 
         private void cmdServerMoveDown(object o)
@@ -686,6 +687,7 @@ namespace SolteVo.Forms
 
             treeComputers.Nodes.RemoveAt(selectedIndex);
             treeComputers.Nodes.Insert(selectedIndex + 1, selectedNode);
+            Globals.Config.Save();
         }
 
         private void cmdServerGroupDelete(object o)
@@ -782,7 +784,7 @@ namespace SolteVo.Forms
         {
             string newTitle="SolteVo Trinity";
 
-            if (Globals.RuntimeDetails.Registration.ExpirationDays > 0)
+            if ((Globals.RuntimeDetails.Registration != null) && (Globals.RuntimeDetails.Registration.ExpirationDays > 0))
             {
                 bool isBeta=Globals.RuntimeDetails.Registration.isBeta;
                 bool isTrial=Globals.RuntimeDetails.Registration.isTrial;
@@ -932,7 +934,7 @@ namespace SolteVo.Forms
             // Selects the first top-level node once the tree is built, so commands have a
             // selection to work on from the start.
             CreateServerTree();
-            treeComputers.SelectedNode=treeComputers.Nodes[0];
+            treeComputers.Invoke(new Delegates.AsyncCall(delegate { treeComputers.SelectedNode=treeComputers.Nodes[0]; }));
         }
 
         /// <summary>
@@ -973,7 +975,7 @@ namespace SolteVo.Forms
 
                 // Assigned after the group nodes exist. AddTreeNode reads image indexes from
                 // treeComputers.ImageList, so computers can only be added after this line.
-                treeComputers.ImageList = imageList;
+                treeComputers.Invoke(new Delegates.AsyncCall(delegate { treeComputers.ImageList = imageList; }));
 
                 // Create new local computer
                 ServerConnect(new Computer(true), true);
@@ -1300,6 +1302,7 @@ namespace SolteVo.Forms
                     target.Nodes.Add(node);
                     target.Expand();
                     (node.Tag as Computer).Group=(group.isDefaultGroup) ? null : target.Text;
+                    Globals.Config.Save();
                 }
             }
             catch (Exception exError)
