@@ -146,7 +146,7 @@ namespace SolteVo.Connection
         private Installer installer;
         private Administration administration;
         private InputOutput inputOutput;
-        private Management management;
+        private SolteVo.Runtime.Admin.Management management;
 
         public Computer()
         {
@@ -209,7 +209,7 @@ namespace SolteVo.Connection
         [XmlIgnore] public Installer Installer { get { return installer; } }
         [XmlIgnore] public Administration Administration { get { return administration; } }
         [XmlIgnore] public InputOutput InputOutput { get { return inputOutput; } }
-        [XmlIgnore] public Management Management { get { return management; } }
+        [XmlIgnore] public SolteVo.Runtime.Admin.Management Management { get { return management; } }
 
         #endregion
 
@@ -261,7 +261,7 @@ namespace SolteVo.Connection
                             installer = new Installer(machine, user, password);
                             administration = new Administration(machine, user, password);
                             inputOutput = new InputOutput(machine, user, password);
-                            management = new Management(machine, user, password);
+                            management = new SolteVo.Runtime.Admin.Management(machine, user, password);
                             break;
 
                         case BindingInfo.ConnectionProtocol.TCP:
@@ -281,7 +281,7 @@ namespace SolteVo.Connection
                             controller = Bind(typeof(Controller), Binding.FullAddress + "soap/controller.soap") as Controller;
                             installer = Bind(typeof(Installer), Binding.FullAddress + "soap/installer.soap") as Installer;
                             inputOutput = Bind(typeof(InputOutput), Binding.FullAddress + "soap/inputoutput.soap") as InputOutput;
-                            management = Bind(typeof(Management), Binding.FullAddress + "soap/management.soap") as Management;
+                            management = Bind(typeof(SolteVo.Runtime.Admin.Management), Binding.FullAddress + "soap/management.soap") as SolteVo.Runtime.Admin.Management;
                             break;
 
                         default:
@@ -365,7 +365,7 @@ namespace SolteVo.Connection
             if (page == null)
                 return null;
 
-            return Globals.Config.GetHtmlPage(page.Page, page.Keywords);
+            return Globals.Config.GetHtmlPage(page.Page, page.Data);
         }
 
         #endregion
