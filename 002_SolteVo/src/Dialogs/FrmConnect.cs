@@ -292,7 +292,6 @@ namespace SolteVo.Dialogs {
             // btnConnect
             // 
             this.btnConnect.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnConnect.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnConnect.Location = new System.Drawing.Point(196, 254);
             this.btnConnect.Name = "btnConnect";
             this.btnConnect.Size = new System.Drawing.Size(76, 28);
@@ -458,9 +457,8 @@ namespace SolteVo.Dialogs {
         }
         
         private void FrmConnect_Closing(object sender, System.ComponentModel.CancelEventArgs e) {
-            // The Connect button carries DialogResult.OK, so every click starts a close. A failed
-            // check in btnConnect_Click sets bCancel to stop that close. Clearing it straight away
-            // keeps the next close, such as Cancel, from being blocked.
+            // Connect closes the dialog itself, only once its checks pass, so bCancel stays false
+            // and nothing here holds a close back.
             e.Cancel = this.bCancel;
             this.bCancel = false;
         }
@@ -468,25 +466,21 @@ namespace SolteVo.Dialogs {
         private void btnConnect_Click(object sender, System.EventArgs e) {
             if ((this.Name == "")) {
                 SolteVo.Runtime.Error.Display(SolteVo.Runtime.Error.Severity.Failure, SolteVo.Runtime.StringTable.Lookup("Missing Display Name"));
-                this.bCancel = true;
                 return;
             }
             if (((this.fixedAddress.Checked == false) 
                         && (this.Computer == ""))) {
                 SolteVo.Runtime.Error.Display(SolteVo.Runtime.Error.Severity.Failure, SolteVo.Runtime.StringTable.Lookup("Missing Computer"));
-                this.bCancel = true;
                 return;
             }
             if (((this.fixedAddress.Checked == true) 
                         && (this.Address == "0.0.0.0"))) {
                 SolteVo.Runtime.Error.Display(SolteVo.Runtime.Error.Severity.Failure, SolteVo.Runtime.StringTable.Lookup("Missing IP Address"));
-                this.bCancel = true;
                 return;
             }
             if (((this.remotePort.Enabled == true) 
                         && (this.Port == 0))) {
                 SolteVo.Runtime.Error.Display(SolteVo.Runtime.Error.Severity.Failure, SolteVo.Runtime.StringTable.Lookup("Missing Port"));
-                this.bCancel = true;
                 return;
             }
             // TCP is accepted only when authentication is checked. The checks run in order, and
@@ -494,15 +488,14 @@ namespace SolteVo.Dialogs {
             if (((this.connectionProtocol.SelectedItem.ToString() == "TCP") 
                         && (this.groupBoxAuthenticate.Checked == false))) {
                 SolteVo.Runtime.Error.Display(SolteVo.Runtime.Error.Severity.Failure, SolteVo.Runtime.StringTable.Lookup("TCP Authentication Required"));
-                this.bCancel = true;
                 return;
             }
             if (((this.groupBoxAuthenticate.Checked == true) 
                         && (this.Username == ""))) {
                 SolteVo.Runtime.Error.Display(SolteVo.Runtime.Error.Severity.Failure, SolteVo.Runtime.StringTable.Lookup("Missing Username"));
-                this.bCancel = true;
                 return;
             }
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
         
         private void comboBoxProtocol_SelectedIndexChanged(object sender, System.EventArgs e) {
