@@ -191,7 +191,7 @@ namespace SolteVo.Runtime.Components.Abstract
                 // Open registry key for machine
                 if (Net.Dns.IsLocalAddress(Machine))
                 {
-                    HKLM = Registry.LocalMachine;
+                    HKLM = Microsoft.Win32.Registry.LocalMachine;
                 }
                 else
                 {
@@ -199,7 +199,7 @@ namespace SolteVo.Runtime.Components.Abstract
                 }
 
                 // Get max version
-                string MaxVersion = SolteVo.Runtime.Admin.Registry.GetMaxFdVersion(Machine);
+                string MaxVersion = SolteVo.Runtime.Registry.GetMaxFdVersion(Machine);
                 if (MaxVersion == null)
                     throw new Exception("Unable to open SolteVo Registry Key");
 
@@ -260,7 +260,7 @@ namespace SolteVo.Runtime.Components.Abstract
                 // Open registry key for machine
                 if (Net.Dns.IsLocalAddress(Machine))
                 {
-                    HKLM = Registry.LocalMachine;
+                    HKLM = Microsoft.Win32.Registry.LocalMachine;
                 }
                 else
                 {
