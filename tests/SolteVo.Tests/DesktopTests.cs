@@ -41,6 +41,12 @@ namespace SolteVo.Tests
         static void Restart()
         {
             typeof(Globals).GetField("m_Config", Any).SetValue(null, null);
+            // The test host has no entry assembly, beside which Resources.Load looks for the
+            // language pack: the English pack is handed in, as Resources.Load would make it.
+            var English = new SolteVo.Runtime.Resources(new global::Resources.en.Resources());
+            var Table = (SolteVo.Runtime.StringTable)SolteVo.Core.Serialization.LoadFromXml(English.GetResource("StringTable.xml"), typeof(SolteVo.Runtime.StringTable));
+            typeof(SolteVo.Runtime.StringTable).GetField("hInstance", Any).SetValue(null, Table);
+            typeof(SolteVo.Config.Manager).GetField("m_Resources", Any).SetValue(Globals.Config, new SolteVo.Runtime.MultiSourceResources(new SolteVo.Resources.IResourceManager[] { Globals.Config, English }));
         }
 
         /// <summary>
