@@ -213,7 +213,7 @@ namespace SolteVo.Plugins.Manager.Tools.WebBrowser {
 			String page;
 
 			// We don't want to fully qualify directly hyperlinks (or about:blank)
-			if (htmlPage.IndexOf("://") != 0 || htmlPage == "about:blank") {
+			if (htmlPage.IndexOf("://") != -1 || htmlPage == "about:blank") {
 				page = htmlPage;
 			}
 			else {

@@ -11,7 +11,6 @@ using SolteVo.Core;
 using SolteVo.Core.Diagnostics;
 using SolteVo.Runtime;
 using SolteVo.Runtime.Web;
-using SolteVo.Platform.Threading;
 using SolteVo.Platform.Independent;
 using SolteVo.Platform.Win32.API;
 using SolteVo.XML;
@@ -32,8 +31,28 @@ namespace SolteVo.Plugins.Manager.Tools.Fdnet {
         /// The tool is offered only for computers that use the web light protocol.
         /// </summary>
         public override bool TestRequirements ( SolteVo.Connection.Computer Computer ) { return Computer.isWebLightProtocol; }
-        public override SolteVo.Windows.Forms.Abstract.Menu Menu     { get { return m_Menu; } }
-        public override SolteVo.Windows.Forms.Abstract.ToolBar ToolBar    { get { return m_ToolBar; } }
+        /// <summary>
+        /// The console's menu and toolbar are read from the layout once, so their click handlers
+        /// are attached only once.
+        /// </summary>
+        public override SolteVo.Windows.Forms.Abstract.Menu Menu {
+            get {
+                if ( m_Menu == null ) {
+                    m_Menu = Globals.Config.Layout.GetMenu("Services");
+                    m_Menu.OnItemClick += new SolteVo.Windows.Forms.Abstract.Menu.Event(menu_OnItemClick);
+                }
+                return m_Menu;
+            }
+        }
+        public override SolteVo.Windows.Forms.Abstract.ToolBar ToolBar {
+            get {
+                if ( m_ToolBar == null ) {
+                    m_ToolBar = Globals.Config.Layout.GetToolBar("Services");
+                    m_ToolBar.OnButtonClick += new SolteVo.Windows.Forms.Abstract.ToolBar.Event(toolBar_OnButtonClick);
+                }
+                return m_ToolBar;
+            }
+        }
         #endregion
 
         #region Public Container Methods
@@ -118,8 +137,10 @@ namespace SolteVo.Plugins.Manager.Tools.Fdnet {
                 this.menuHash.Add("cmdServiceStopAll", new Delegates.Callback(this.cmdServiceStopAll));
                 this.menuHash.Add("cmdServiceRestartAll", new Delegates.Callback(this.cmdServiceRestartAll));
                 this.menuHash.Add("cmdServiceDeleteAll", new Delegates.Callback(this.cmdServiceDeleteAll));
+                this.menuHash.Add("cmdRefresh", new Delegates.Callback(this.cmdRefresh));
+                this.menuHash.Add("cmdFilter", new Delegates.Callback(this.cmdFilter));
             }
-            // Commands not in the table, such as cmdRefresh and cmdFilter, go to the base class.
+            // Commands not in the table go to the base class.
             if ( this.menuHash.ContainsKey(Command) ) {
                 (this.menuHash[Command] as Delegates.Callback)(Sender);
                 return true;

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SolteVo;
+using SolteVo.Core.Collections;
 using SolteVo.Core.Collections.Generic;
 using SolteVo.Runtime.Components.Abstract;
 using SolteVo.Windows.Forms.Controls;
@@ -265,7 +266,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 				{
 					// Matches on display text, so a service that is already listed under the same
 					// text is not added twice.
-					int existing = this.serviceDependencies.FindStringExact(addedServices[index].Text);
+					int existing = this.serviceDependencies.FindStringExact(addedServices[index].Key);
 					if (existing < 0) this.serviceDependencies.Items.Add(addedServices[index]);
 				}
 			}

@@ -7,7 +7,6 @@ using SolteVo.Windows.Forms.Controls;
 
 using SolteVo.Runtime;
 using SolteVo.Runtime.Components.Abstract;
-using SolteVo.Runtime.Controls.Interfaces;
 
 namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 {
@@ -39,6 +38,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
     private SolteVo.Windows.Forms.Controls.TextBox networkMessage;
     private System.Windows.Forms.ColumnHeader columnHeader1;
     private SolteVo.Windows.Forms.Controls.GroupBox groupBox1;
+    private SolteVo.Runtime.Components.Config.Authentication.Account authenticationAccount;
     public Notifications()
     {
       // 
@@ -383,7 +383,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 
     public Icon Icon
     {
-      get { return Globals.Config.GetIcon("Notifications.ico"); }
+      get { return SolteVo.Globals.Config.GetIcon("Notifications.ico"); }
     }
 
     /// <summary>
@@ -411,16 +411,24 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
       smtpPort.Text = Service.Config.Notifications.SmtpPort.ToString();
       // The box is ticked when an account exists. The CheckedChanged handler it raises does not
       // prompt, because Authentication is not null.
+      authenticationAccount = Service.Config.Notifications.Authentication;
       authentication.Checked = (Service.Config.Notifications.Authentication != null);
-      foreach (SolteVo.Runtime.Components.Config.Email.Address lAddress in Service.Config.Notifications.Addresses)
+      // OnSave stores no list for an empty one, so either may be missing.
+      if (Service.Config.Notifications.Addresses != null)
       {
-        ListViewItem lNewItem = new ListViewItem(new string[] { lAddress.Name, lAddress.EmailAddress });
-        lNewItem.Tag = lAddress;
-        listViewEmailAddresses.Items.Add(lNewItem);
+        foreach (SolteVo.Runtime.Components.Config.Email.Address lAddress in Service.Config.Notifications.Addresses)
+        {
+          ListViewItem lNewItem = new ListViewItem(new string[] { lAddress.Name, lAddress.EmailAddress });
+          lNewItem.Tag = lAddress;
+          listViewEmailAddresses.Items.Add(lNewItem);
+        }
       }
-      foreach (string lRecipient in Service.Config.Notifications.MessageRecipients)
+      if (Service.Config.Notifications.MessageRecipients != null)
       {
-        listViewRecipients.Items.Add(lRecipient);
+        foreach (string lRecipient in Service.Config.Notifications.MessageRecipients)
+        {
+          listViewRecipients.Items.Add(lRecipient);
+        }
       }
       networkMessage.Text = Service.Config.Notifications.NetworkMessage;
     }
@@ -476,10 +484,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
       Service.Config.Notifications = new SolteVo.Runtime.Components.Config.Categories.Notifications();
       Service.Config.Notifications.SmtpServer = smtpServer.Text;
       Service.Config.Notifications.SmtpPort = Convert.ToInt32(smtpPort.Text);
-      if (authentication.Checked == false)
-      {
-        Service.Config.Notifications.Authentication = null;
-      }
+      Service.Config.Notifications.Authentication = authentication.Checked ? authenticationAccount : null;
       Service.Config.Notifications.Addresses = null;
       if (listViewEmailAddresses.Items.Count > 0)
       {
@@ -542,6 +547,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
       FrmAuthenticate lForm = new FrmAuthenticate(new SolteVo.Runtime.Components.Config.Authentication.Account());
       if (lForm.ShowDialog(this) == DialogResult.OK)
       {
+        authenticationAccount = lForm.Account;
         return true;
       }
       return false;

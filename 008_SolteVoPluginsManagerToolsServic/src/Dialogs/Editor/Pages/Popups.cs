@@ -300,9 +300,9 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 			}
 		}
 
-		public override void Populate(Service Service)
+		public override void Populate(SolteVo.Runtime.Components.Abstract.Service Service)
 		{
-			this.FillPopupStatusComboBox((Service.Config.Settings.Popups != null) ? Service.Config.Settings.Popups.Status : PopupSettings.PopupStatus.Unknown);
+			this.FillPopupStatusComboBox((Service.Config.Settings.Popups != null) ? Service.Config.Settings.Popups.Status : PopupSettings.PopupStatus.Disabled);
 		}
 
 		private void PopulateGrid(SolteVo.Windows.Forms.Controls.ListView listView, Runtime.Components.Config.Categories.Popups Popups)
@@ -388,9 +388,9 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 				MessageBox.Show(this, StringTable.Lookup("Missing Log File"), StringTable.LookupDefault("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return false;
 			}
-			// With handling active (neither Unknown nor Ignore), every program must have at least
+			// With responses active (neither Disabled nor LogOnly), every program must have at least
 			// one rule. A single program without rules fails the check.
-			if ((this.comboBoxStatus.SelectedItem as Popups.PopupStatusItem).Value != PopupSettings.PopupStatus.Unknown && (this.comboBoxStatus.SelectedItem as Popups.PopupStatusItem).Value != PopupSettings.PopupStatus.Ignore)
+			if ((this.comboBoxStatus.SelectedItem as Popups.PopupStatusItem).Value != PopupSettings.PopupStatus.Disabled && (this.comboBoxStatus.SelectedItem as Popups.PopupStatusItem).Value != PopupSettings.PopupStatus.LogOnly)
 			{
 				foreach (ListViewItem listViewItem in this.listViewPrograms.Items)
 				{
@@ -412,7 +412,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 				base.Service.Config.Settings.Popups = new PopupSettings();
 			}
 			base.Service.Config.Settings.Popups.Status = (this.comboBoxStatus.SelectedItem as Popups.PopupStatusItem).Value;
-			// The log file is kept only while the box is enabled, i.e. for Ignore and LogOnly.
+			// The log file is kept only while the box is enabled, i.e. for the two statuses that log.
 			// Otherwise it is stored as null.
 			base.Service.Config.Settings.Popups.LogFile = (this.logFile.Enabled ? this.logFile.Text : null);
 			base.Service.Config.Settings.Popups.Confined = this.thisServiceOnly.Checked;
@@ -588,9 +588,11 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 		private void comboBoxStatus_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			PopupSettings.PopupStatus value = (this.comboBoxStatus.SelectedItem as Popups.PopupStatusItem).Value;
-			bool flag = value == PopupSettings.PopupStatus.Unknown;
-			bool flag2 = value == PopupSettings.PopupStatus.Ignore;
-			bool flag3 = flag2 || value == PopupSettings.PopupStatus.LogOnly;
+			// Disabled turns popup handling off; LogOnly logs popups and sends no response;
+			// RespondAllMatchedLogUnknowns responds by the rules and logs the popups no rule matches.
+			bool flag = value == PopupSettings.PopupStatus.Disabled;
+			bool flag2 = value == PopupSettings.PopupStatus.LogOnly;
+			bool flag3 = flag2 || value == PopupSettings.PopupStatus.RespondAllMatchedLogUnknowns;
 			this.listViewPrograms.Enabled = (!flag && !flag2 && !base.Service.Config.IsLegacy);
 			this.thisServiceOnly.Enabled = !flag;
 			this.groupBoxResponses.Enabled = (!flag && !flag2);

@@ -16,7 +16,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 
    #endregion
 
-  public class Programs : PagePanel, SolteVo.Runtime.Abstract.GUI.IPage
+  public class Programs : PagePanel, IPage
    {
       class ListViewProgramItem
       {
@@ -193,7 +193,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 
        #endregion
 
-       public override void Populate(Service Service) {
+       public override void Populate(SolteVo.Runtime.Components.Abstract.Service Service) {
          listViewPrograms.SmallImageList = Globals.GetProgramsImageList(16);
          if (Service.Config.IsLegacy) {
             linkAppEnable.Enabled = false;
