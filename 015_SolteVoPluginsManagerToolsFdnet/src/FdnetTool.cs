@@ -38,7 +38,7 @@ namespace SolteVo.Plugins.Manager.Tools.Fdnet {
         public override SolteVo.Windows.Forms.Abstract.Menu Menu {
             get {
                 if ( m_Menu == null ) {
-                    m_Menu = Globals.Config.Layout.GetMenu("Services");
+                    m_Menu = Globals.Config.Layout.GetMenu("Fdnet");
                     m_Menu.OnItemClick += new SolteVo.Windows.Forms.Abstract.Menu.Event(menu_OnItemClick);
                 }
                 return m_Menu;
@@ -47,7 +47,7 @@ namespace SolteVo.Plugins.Manager.Tools.Fdnet {
         public override SolteVo.Windows.Forms.Abstract.ToolBar ToolBar {
             get {
                 if ( m_ToolBar == null ) {
-                    m_ToolBar = Globals.Config.Layout.GetToolBar("Services");
+                    m_ToolBar = Globals.Config.Layout.GetToolBar("Fdnet");
                     m_ToolBar.OnButtonClick += new SolteVo.Windows.Forms.Abstract.ToolBar.Event(toolBar_OnButtonClick);
                 }
                 return m_ToolBar;

@@ -283,6 +283,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
       this.listViewRecipients.View = System.Windows.Forms.View.Details;
       this.listViewRecipients.SubItemClicked += new SolteVo.Windows.Forms.Controls.ListView.SubItemEventHandler(this.listView_SubItemClicked);
       this.listViewRecipients.SubItemEndEditing += new SolteVo.Windows.Forms.Controls.ListView.SubItemEndEditingEventHandler(this.listViewRecipients_SubItemEndEditing);
+      this.listViewRecipients.SelectedIndexChanged += new EventHandler(this.listBoxRecipients_SelectedIndexChanged);
       // 
       // columnHeader1
       // 
@@ -430,6 +431,8 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
           listViewRecipients.Items.Add(lRecipient);
         }
       }
+      // The message is needed, and can be typed, only while there are recipients.
+      networkMessage.Enabled = (listViewRecipients.Items.Count > 0);
       networkMessage.Text = Service.Config.Notifications.NetworkMessage;
     }
 
@@ -645,7 +648,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
       {
         listViewRecipients.Items.Remove(lListViewItem);
       }
-      linkMsgTest.Enabled = (listViewRecipients.Items.Count > 0);
+      linkMsgTest.Enabled = networkMessage.Enabled = (listViewRecipients.Items.Count > 0);
     }
 
     private void linkMsgTest_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -699,8 +702,8 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
       {
         listViewRecipients.Items.Remove(e.Item);
       }
-      // Test is enabled only while at least one recipient remains.
-      linkMsgTest.Enabled = (listViewRecipients.Items.Count > 0);
+      // Test and the message are enabled only while at least one recipient remains.
+      linkMsgTest.Enabled = networkMessage.Enabled = (listViewRecipients.Items.Count > 0);
     }
   }
 }
