@@ -20,8 +20,10 @@ namespace SolteVo.Tests
     /// <summary>
     /// The manager's tool plug-ins driven in code under Xvfb. Mono's WebBrowser has no rendering
     /// engine here (Debian ships none that it uses), so the browser tools run as far as the
-    /// control lets them: their pages, toolbars and commands, not a loaded document.
+    /// control lets them: their pages, toolbars and commands, not a loaded document. The manager's
+    /// settings are process-wide, so the classes that use them share one collection.
     /// </summary>
+    [Collection("Manager")]
     public class ToolsTests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
@@ -33,7 +35,6 @@ namespace SolteVo.Tests
             string Folder = Path.Combine(Path.GetTempPath(), "ToolsTests." + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Folder);
-            Environment.SetEnvironmentVariable("SOLTEVO_SERVICES", Path.Combine(Folder, "services"));
             Wrapper = Path.Combine(Folder, "soltevo.exe");
             File.Copy("/bin/sleep", Wrapper);
             typeof(Globals).GetField("m_Config", Any).SetValue(null, null);
