@@ -372,9 +372,41 @@ namespace SolteVo.Connection
 
         #region Admin
 
-        public Service[] GetServices(bool useCached)
+        public SolteVo.Runtime.Components.Abstract.Services GetServices(bool useCached)
         {
-            return monitor.GetServices(useCached);
+            return new SolteVo.Runtime.Components.Abstract.Services(monitor.GetServices(useCached));
+        }
+
+        public SolteVo.Runtime.Components.Abstract.Services GetServices()
+        {
+            return GetServices(false);
+        }
+
+        /// <summary>
+        /// Asks for a program on this machine, starting in Folder; null when cancelled.
+        /// </summary>
+        public string FindProgram(IWin32Window Owner, string Folder)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = StringTable.LookupDefault("Programs") + " (*.exe;*.bat;*.cmd)|*.exe;*.bat;*.cmd|" + StringTable.LookupDefault("All Files") + " (*.*)|*.*";
+                dialog.InitialDirectory = Folder;
+                return (dialog.ShowDialog(Owner) == DialogResult.OK) ? dialog.FileName : null;
+            }
+        }
+
+        /// <summary>
+        /// Asks for the log file to write, starting from File; null when cancelled.
+        /// </summary>
+        public string CreateLogFile(IWin32Window Owner, string File)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = StringTable.LookupDefault("Log Files") + " (*.log)|*.log|" + StringTable.LookupDefault("All Files") + " (*.*)|*.*";
+                dialog.FileName = File;
+                dialog.OverwritePrompt = false;
+                return (dialog.ShowDialog(Owner) == DialogResult.OK) ? dialog.FileName : null;
+            }
         }
 
         public string[] GetLoadOrderGroups()

@@ -143,7 +143,8 @@ namespace SolteVo.Dialogs.Tools
         }
 
         /// <summary>
-        /// Merges the tool's menu into the menu bar of the window this tab is in.
+        /// Merges the tool's menu into the menu bar of the window this tab is in; the tool
+        /// handles its menu's clicks itself, as it does its toolbar's.
         /// </summary>
         private void MergeMenu(ITool tool)
         {
@@ -154,7 +155,6 @@ namespace SolteVo.Dialogs.Tools
             if (!boundMenus.Contains(menu))
             {
                 menu.Bind(this, ToolResources(tool), true);
-                menu.OnItemClick += new AF.Menu.Event(menu_OnItemClick);
                 boundMenus.Add(menu);
             }
 
@@ -166,11 +166,6 @@ namespace SolteVo.Dialogs.Tools
             AF.Menu menu = ToolMenu(tool);
             if ((menu != null) && boundMenus.Contains(menu))
                 menu.Visible = false;
-        }
-
-        private void menu_OnItemClick(object sender, AF.Menu.MenuEventArgs e)
-        {
-            ProcessCommand(e.menuItem, e.menuItem.Command);
         }
 
         /// <summary>
