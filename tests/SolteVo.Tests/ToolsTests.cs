@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using SolteVo.Connection;
 using SolteVo.Plugins.Manager.Tools.WebBrowser;
 using SolteVo.Plugins.Manager.Tools.Fdnet;
+using SolteVo.Plugins.Manager.Tools.Services;
 using SolteVo.Plugins.Manager.Tools.Services.Dialogs;
 using SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor;
 using SolteVo.Runtime.Components.Config.Categories;
@@ -123,6 +124,48 @@ namespace SolteVo.Tests
             }
         }
 
+        static ListViewItem Listed(ServicesTool Tool, string Name)
+        {
+            return Find<ListView>(Tool, "listViewServices").Items.Cast<ListViewItem>().Single(I => I.Text == Name);
+        }
+
+        [Fact]
+        public void ServicesToolListsTheLocalServicesAndStartsAndStopsOneFromItsToolbar()
+        {
+            var Local = new Computer(true);
+            Local.Open();
+            var Tool = new ServicesTool();
+            Assert.True(Tool.TestRequirements(Local));
+            Assert.False(Tool.TestRequirements(new Computer("web", "HTTP", "127.0.0.1", 20604, "", "")));
+            var Sleeper = new Win32Services.OwnProcess { Name = "ToolsListed", DisplayName = "Tools listed", PathName = "/bin/sleep 60", StartMode = 3 };
+            Sleeper.Create();
+            try
+            {
+                using (var Host = new Form())
+                {
+                    Host.Controls.Add(Tool);
+                    Tool.Create(Local);
+                    Tool.ToolBar.Bind(Host, Globals.Config.Resources);
+                    Host.Show();
+                    Assert.Equal(new[] { "Tools listed", "Stopped" }, Listed(Tool, "ToolsListed").SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(I => I.Text));
+
+                    // A button's Selected clicks it.
+                    Listed(Tool, "ToolsListed").Selected = true;
+                    Tool.ToolBar.FindButton("cmdServiceStart").Selected = true;
+                    Assert.Equal("Running", Listed(Tool, "ToolsListed").SubItems[2].Text);
+                    Assert.True(Local.GetServices(false).Cast<SolteVo.Runtime.Components.Abstract.Service>().Single(S => S.Name == "ToolsListed").Running);
+
+                    Listed(Tool, "ToolsListed").Selected = true;
+                    Tool.ToolBar.FindButton("cmdServiceStop").Selected = true;
+                    Assert.Equal("Stopped", Listed(Tool, "ToolsListed").SubItems[2].Text);
+                }
+            }
+            finally
+            {
+                try { Sleeper.Delete(); } catch (Exception) { }
+            }
+        }
+
         [Fact]
         public void ServiceEditorCreatesAServiceReopensAndChangesItAndRefusesAFailedCheck()
         {
@@ -207,10 +250,18 @@ namespace SolteVo.Tests
                 Assert.Equal(Popups.Settings.PopupStatus.RespondAllMatched, Installed.Config.Settings.Popups.Status);
                 Assert.Equal("Error 1", Installed.Config.Programs[1].Popups[0].Title);
 
-                // Reopened: a recipient added and the addresses dropped.
-                using (var Editor = new FrmServiceEditor(Local, Installed, false))
+                // Reopened from the services tool: a recipient added and the addresses dropped.
+                var Tool = new ServicesTool();
+                var Host = new Form();
+                Host.Controls.Add(Tool);
+                Host.Show();
+                Tool.Create(Local);
+                var Edited = (SolteVo.Runtime.Components.Abstract.Service)Listed(Tool, Name).Tag;
+                Listed(Tool, Name).Selected = true;
+                bool Answered = false;
+                Dialogs(() => Tool.ProcessCommand(null, "cmdServiceEdit"), F =>
                 {
-                    Editor.Show();
+                    var Editor = (FrmServiceEditor)F;
                     Find<TabControl>(Editor, "tabPages").SelectedIndex = 2;
                     var Notifications = Editor.Pages[2];
                     var Addresses = Find<ListView>(Notifications, "listViewEmailAddresses");
@@ -218,16 +269,19 @@ namespace SolteVo.Tests
                     Link(Notifications, "linkRemoveAddress");
                     Find<ListView>(Notifications, "listViewRecipients").Items.Add("operator");
                     Find<TextBox>(Notifications, "networkMessage").Text = "Tools edited stopped";
-                    Assert.True(Editor.Save());
-                }
+                    Answered = true;
+                    Find<Button>(Editor, "buttonOK").PerformClick();
+                });
+                Assert.True(Answered);
+                Host.Close();
 
                 var Changed = Local.GetServices(false).Cast<SolteVo.Runtime.Components.Abstract.Service>().Single(S => S.Name == Name);
                 Assert.True(Changed.Config.Notifications.Addresses == null || Changed.Config.Notifications.Addresses.Count == 0);
                 Assert.Equal(new[] { "operator" }, Changed.Config.Notifications.MessageRecipients);
 
                 // Reopened once more as the editor left it, with only recipients saved.
-                Assert.Null(Installed.Config.Notifications.Addresses);
-                using (var Editor = new FrmServiceEditor(Local, Installed, false))
+                Assert.Null(Edited.Config.Notifications.Addresses);
+                using (var Editor = new FrmServiceEditor(Local, Edited, false))
                     Assert.Equal(1, Find<ListView>(Editor.Pages[2], "listViewRecipients").Items.Count);
             }
             finally
