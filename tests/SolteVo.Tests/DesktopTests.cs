@@ -9,6 +9,7 @@ using SolteVo.Connection;
 using SolteVo.Dialogs;
 using SolteVo.Dialogs.Tools;
 using SolteVo.Forms;
+using SolteVo.Plugins.Manager.Tools.Services;
 using Xunit;
 
 namespace SolteVo.Tests
@@ -245,6 +246,29 @@ namespace SolteVo.Tests
             Assert.Equal("New Group 1", Group.Text);
             Assert.Equal("web1", Group.Nodes[0].Text);
             Main.Close();
+        }
+
+        [Fact]
+        public void OpensTheLocalComputerAndFdnetOverSoapAndTcpInTabsThatListTheirServices()
+        {
+            using (var Server = new FdnetServer())
+            {
+                Globals.Config.Computers.Add(new Computer("soap", "SOAP", "127.0.0.1", Server.Port, "admin", "secret"));
+                Globals.Config.Computers.Add(new Computer("tcp", "TCP", "127.0.0.1", Server.TcpPort, "admin", "secret"));
+                FrmMain Main = Start();
+                foreach (ComputerNode Node in Tree(Main).Nodes[0].Nodes.OfType<ComputerNode>())
+                {
+                    Pump(() => !Node.Connecting && Node.Computer.Connected || Node.LastError != null);
+                    Assert.Null(Node.LastError);
+                    typeof(FrmMain).GetMethod("OpenServer", Any).Invoke(Main, new object[] { Node });
+                    FrmComputer Tab = Tabs(Main).TabPages.Cast<TabPage>().Select(P => P.Tag as FrmComputer).Single(C => C != null && C.IsServer(Node.Computer));
+                    ServicesTool Tool = Tab.Tools.OfType<ServicesTool>().Single();
+                    var Services = (ListView)Tool.Controls["listViewServices"];
+                    Assert.Contains(Node.Text + " Fdnet Running Service Running", Services.Items.Cast<ListViewItem>().Select(I => Node.Text + " " + I.SubItems[1].Text + " " + I.SubItems[2].Text));
+                }
+                Assert.Equal(3, Tabs(Main).TabCount);
+                Main.Close();
+            }
         }
 
         [Fact]

@@ -109,8 +109,8 @@ namespace SolteVo.Connection
                     switch (Protocol)
                     {
                         case ConnectionProtocol.TCP: scheme = "tcp"; break;
-                        case ConnectionProtocol.SOAP:
                         case ConnectionProtocol.HTTPS: scheme = "https"; break;
+                        case ConnectionProtocol.SOAP:
                         case ConnectionProtocol.HTTP:
                         case ConnectionProtocol.RSS: scheme = "http"; break;
                         default: return Address;
@@ -265,9 +265,11 @@ namespace SolteVo.Connection
                             break;
 
                         case BindingInfo.ConnectionProtocol.TCP:
-                            // The server publishes its objects under their type names.
+                            // The server publishes its objects under their type names. The
+                            // channel, which stays registered, is named by the full address: by
+                            // the machine, it would be taken for the SOAP channel of that machine.
                             connection = new SecureTcp();
-                            connection.Open(Binding.Address, user, password);
+                            connection.Open(Binding.FullAddress, user, password);
                             monitor = Bind(typeof(Monitor), Binding.FullAddress + typeof(Monitor).FullName) as Monitor;
                             controller = Bind(typeof(Controller), Binding.FullAddress + typeof(Controller).FullName) as Controller;
                             installer = Bind(typeof(Installer), Binding.FullAddress + typeof(Installer).FullName) as Installer;
@@ -331,7 +333,7 @@ namespace SolteVo.Connection
             inputOutput = null;
             management = null;
 
-            if ((connection != null) && connection.Connected)
+            if (connection != null)
                 connection.Close();
         }
 
