@@ -310,14 +310,20 @@ namespace SolteVo.Tests
             Assert.DoesNotContain("Error", Rows);
             Assert.Contains("Version", new FrmAbout().Details.Items.Cast<ListViewItem>().Select(I => I.Text));
 
-            // The message goes through the computer's messenger, which this machine lacks: the
-            // failure is shown and the dialog stays open.
+            // The message goes through the computer's messenger: to a name it does not know, the
+            // failure is shown and the dialog stays open; to the computer itself, it is delivered.
             FrmMessage Message = new FrmMessage(Here);
             Message.Message = "hello";
+            Message.Recipient = "nosuchname";
             var Shown = new List<string>();
             Dialogs(() => Message.btnSend_Click(null, EventArgs.Empty), (F, Times) => { Shown.Add(Texts(F)); F.Close(); });
             Assert.Single(Shown);
             Assert.NotEqual(DialogResult.OK, Message.DialogResult);
+            Message.Recipient = Here.Binding.Address;
+            Message.btnSend_Click(null, EventArgs.Empty);
+            Assert.Equal(DialogResult.OK, Message.DialogResult);
+            Assert.EndsWith(" to=localhost from=" + Environment.UserName + " message=hello\n",
+                File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("SOLTEVO_SERVICES"), ".messages")));
             Main.Close();
         }
     }
