@@ -286,6 +286,22 @@ namespace SolteVo.Tests
             Command(Main, "cmdServerDisconnect", Node);
             Assert.False(Node.Computer.Connected);
             Assert.Equal(1, Tabs(Main).TabCount);
+
+            // A computer added in this session as well.
+            Dialogs(() => Command(Main, "cmdServerConnect", Tree(Main).Nodes[0]), (F, Times) =>
+            {
+                FrmConnect Connect = (FrmConnect)F;
+                Connect.Name = "added";
+                Connect.Protocol = "RPC";
+                Connect.Address = "localhost";
+                Click(Connect, "btnConnect");
+            });
+            Node = Tree(Main).Nodes[0].Nodes.OfType<ComputerNode>().Single(N => N.Text == "added");
+            Pump(() => Node.Available);
+            typeof(FrmMain).GetMethod("OpenServer", Any).Invoke(Main, new object[] { Node });
+            Assert.Equal(2, Tabs(Main).TabCount);
+            Command(Main, "cmdServerDisconnect", Node);
+            Assert.Equal(1, Tabs(Main).TabCount);
             Main.Close();
         }
 

@@ -299,6 +299,8 @@ namespace SolteVo.Forms
                                               dlgConnect.Port,
                                               dlgConnect.Username,
                                               dlgConnect.Password);
+                newComputer.ConnectionOpened += new EventHandler(Computer_ConnectionOpened);
+                newComputer.ConnectionClosed += new EventHandler(Computer_ConnectionClosed);
 
                 // This relies on the selected node being a group. The toolbar enables this command
                 // only when a group is selected.
