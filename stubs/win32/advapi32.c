@@ -53,7 +53,7 @@ struct service {
 
 /* ---- the table ---- */
 
-static const char *table_dir(void)
+const char *table_dir(void)
 {
 	static char dir[1024];
 	const char *env = getenv("SOLTEVO_SERVICES");
@@ -64,7 +64,7 @@ static const char *table_dir(void)
 	return dir;
 }
 
-static void make_dirs(const char *dir)
+void make_dirs(const char *dir)
 {
 	char p[1024];
 	snprintf(p, sizeof p, "%s", dir);

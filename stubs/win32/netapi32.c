@@ -64,19 +64,8 @@ DWORD NetMessageBufferSend(const uint16_t *servername, const uint16_t *msgname, 
 	}
 	utf8(buf, buflen / 2, text, sizeof text);
 
-	const char *env = getenv("SOLTEVO_SERVICES");
-	if (env && *env)
-		snprintf(dir, sizeof dir, "%s", env);
-	else
-		snprintf(dir, sizeof dir, "%s/.soltevo/services", getenv("HOME") ? getenv("HOME") : "/tmp");
-	for (char *s = dir + 1; ; s++)
-		if (*s == '/' || *s == 0) {
-			char c = *s;
-			*s = 0;
-			mkdir(dir, 0755);
-			if (!(*s = c))
-				break;
-		}
+	snprintf(dir, sizeof dir, "%s", table_dir());
+	make_dirs(dir);
 	snprintf(file, sizeof file, "%s/.messages", dir);
 	FILE *f = fopen(file, "a");
 	if (!f)

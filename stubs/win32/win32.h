@@ -53,4 +53,9 @@ void handle_free(HANDLE h);
    host's name) is this machine. */
 int is_local_machine(const char *machine);
 
+/* The folder of the service table ($SOLTEVO_SERVICES, default ~/.soltevo/services), and a folder
+   made with its parents. */
+const char *table_dir(void);
+void make_dirs(const char *dir);
+
 #endif
