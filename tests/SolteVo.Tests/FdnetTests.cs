@@ -420,6 +420,7 @@ namespace SolteVo.Tests
 
             Assert.Contains("GetUsers", Http("/soap/administrator.soap?wsdl").Body);
             Assert.Contains("StopAllServices", Http("/soap/controller.soap?wsdl").Body);
+            Assert.Contains("GetSysInfo", Http("/soap/monitor.soap?wsdl").Body);
         }
 
         [Fact]

@@ -6,6 +6,7 @@ namespace SolteVo.Platform.Win32.CIM {
 	/// Base class for CIM objects loaded through WMI.
 	/// </summary>
 	[Serializable]
+	[System.Xml.Serialization.XmlType(Namespace = "Platform.Win32.CIM")]
 	public class Class {
 		/// <summary>
 		/// This is set only by PopulateMembers. InvokeMethod needs it, so objects built directly

@@ -9,6 +9,7 @@ using Microsoft.Win32;
 
 namespace SolteVo.Runtime.Components.Events.Win32
 {
+	[System.Xml.Serialization.XmlType(Namespace = "", TypeName = "Events.Win32.Event")]
 	public class Event : Abstract.Event
 	{
 		public Event()
