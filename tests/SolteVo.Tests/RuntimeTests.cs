@@ -214,15 +214,18 @@ namespace SolteVo.Tests
             Parent.DisplayName = "Configured display";
             foreach (string Version in new[] { "1.5", "1.6", "1.7", "1.8", "1.9", "2.0", "2.1", "2.2", "2.3", "2.4", "3.0" })
             {
+                // A key of its own for each version: Mono writes its registry files late, so a
+                // path deleted and made again at once may still hold the last version's values.
+                Parent.Name = Name + Version.Replace('.', '_');
                 Config Written = Config.Construct(Version, Parent);
                 var Program = new SolteVo.Runtime.Components.Config.Categories.Program("/bin/sleep");
                 ((SolteVo.Runtime.Components.Process.Win32.Application)Program.Process).Run.Parameters = "60";
                 Program.ShutdownPeriod = 1234;
                 Written.Programs.Add(Program);
 
-                string Path1 = @"SYSTEM\CurrentControlSet\Services\" + Name;
+                string Path1 = @"SYSTEM\CurrentControlSet\Services\" + Parent.Name;
                 Microsoft.Win32.Registry.LocalMachine.CreateSubKey(Path1).Close();
-                Written.SaveToRegistry(Name);
+                Written.SaveToRegistry(Parent.Name);
                 using (RegistryKey Key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(Path1))
                     Check(Version, Config.Construct(Version, Parent).LoadFromRegistry(Key));
                 Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(Path1);
