@@ -40,6 +40,7 @@ namespace SolteVo
 				new Authentication(null).AddUserAccess(Resource, Name, Password);
 
 				List<SolteVo.Runtime.User> users = new List<SolteVo.Runtime.User>(Users);
+				users.RemoveAll(delegate(SolteVo.Runtime.User user) { return string.CompareOrdinal(user.Name, Name) == 0; });
 				users.Add(User);
 				Fdnet.Config.Users = users.ToArray();
 				Fdnet.Config.Save();

@@ -222,6 +222,39 @@ namespace SolteVo.Code
 						}
 						bReload = true;
 						break;
+					case "ibtnSvcStartAll":
+						foreach( Service s in Services )
+						{
+							if ( !s.IsSolteVo || s.Started ) { continue; }
+							try
+							{
+								s.StartService();
+							}
+							catch( System.Exception e )
+							{
+								Trace.Log( System.Diagnostics.TraceLevel.Error, e.ToString() );
+							}
+						}
+						bReload = true;
+						break;
+					case "ibtnSvcStopAll":
+						foreach( Service s in Services )
+						{
+							if ( !s.IsSolteVo || !s.Running ) { continue; }
+							try
+							{
+								s.StopService();
+							}
+							catch( System.Exception e )
+							{
+								Trace.Log( System.Diagnostics.TraceLevel.Error, e.ToString() );
+							}
+						}
+						bReload = true;
+						break;
+					case "ibtnFilter":
+						Filtered = !Filtered;
+						break;
 					case "ibtnUserList":
 						Context.Response.Redirect( SiteRoot + "/admin/index.htmlx" );
 						return;

@@ -31,6 +31,8 @@ namespace SolteVo.Code
 			int i = 0;
 			foreach (Service svc in Services)
 			{
+				if (Filtered && !svc.IsSolteVo)
+					continue;
 				str += "    <tr style=\"background-color:#A8D4FF;\">\n" +
 					"        <td><input type=\"checkbox\" name=\"ichk" + i++ + "\" value=\"" + svc.Name + "\" /></td>\n" +
 					"        <td><a href=\"" + SiteRoot + "/view.htmlx?Service.Name=" + svc.Name + "\">" + svc.DisplayName + "</a></td>\n" +

@@ -33,7 +33,7 @@ namespace SolteVo.Web.Http.Server
 		public readonly string QueryString = "";
 
 		/// <summary>
-		/// Query string and form variables, by name.
+		/// Query string and form variables, by name (the values of a name given more than once joined with ",").
 		/// </summary>
 		public readonly Hashtable Variables = new Hashtable();
 
@@ -132,7 +132,9 @@ namespace SolteVo.Web.Http.Server
 				int equals = pair.IndexOf('=');
 				string name = equals < 0 ? pair : pair.Substring(0, equals);
 				string value = equals < 0 ? "" : pair.Substring(equals + 1);
-				Variables[HttpUtility.UrlDecode(name, Encoding.UTF8)] = HttpUtility.UrlDecode(value, Encoding.UTF8);
+				name = HttpUtility.UrlDecode(name, Encoding.UTF8);
+				value = HttpUtility.UrlDecode(value, Encoding.UTF8);
+				Variables[name] = Variables.ContainsKey(name) ? Variables[name] + "," + value : value;
 			}
 		}
 	}

@@ -99,6 +99,7 @@ namespace SolteVo.Code.admin.users
 		//
 		public bool ValidatePage( bool changeUser )
 		{
+			alertMessage = null;
 			if ( userName == null || userName.Length == 0 )
 			{
 				alertMessage = "Missing Username";

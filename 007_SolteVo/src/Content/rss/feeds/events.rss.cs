@@ -44,7 +44,7 @@ namespace SolteVo.Content.rss.feeds
 					rss.channel[0].item[i].title = evts[i].EntryType.ToString() + " - " + evts[i].Source;
 					rss.channel[0].item[i].link = string.Compare( evts[i].Source, "SolteVo", true ) == 0 ? "" : SiteRoot + "/view.htmlx?Service.Name=" + evts[i].Source;
 					rss.channel[0].item[i].description = evts[i].Message;
-					rss.channel[0].item[i].pubDate = evts[i].TimeGenerated.ToString( "ddd, dd MMM yyyy HH:mm:ss" ) + System.DateTime.Now.ToString( "zzz" );
+					rss.channel[0].item[i].pubDate = evts[i].TimeGenerated.ToString( "ddd, dd MMM yyyy HH:mm:ss" ) + System.DateTime.Now.ToString( " zzz" ).Replace( ":", "" );
 				}
 			}
 
