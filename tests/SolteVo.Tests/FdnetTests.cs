@@ -311,6 +311,59 @@ namespace SolteVo.Tests
         }
 
         [Fact]
+        public void StartAllStopAllAndFilterButtonsActOnTheSolteVoServices()
+        {
+            string[] Names = { "fdnetfd1", "fdnetfd2" };
+            foreach (string Name in Names)
+                File.WriteAllText(Path.Combine(Server.Dir, "services", Name), "Name=" + Name + "\nDisplayName=" + Name + "\nPathName=" +
+                    Path.Combine(Server.Dir, "svc.sh") + "\nServiceType=4112\nStartMode=3\nErrorControl=1\nStartName=LocalSystem\nState=1\nProcessId=0\n");
+            Func<string, Answer> Press = Button => Http("/web/en/index.htmlx", Form: "__EVENTTARGET=&__EVENTARGUMENT=&" + Button + ".x=12&" + Button + ".y=20");
+            try
+            {
+                Press("ibtnSvcStartAll");
+                Assert.All(Names, Name => Assert.True(Find(Name).Running));
+                Assert.False(Find("fdnetstop").Started);
+
+                string Filtered = Press("ibtnFilter").Body;
+                Assert.Contains("Service.Name=fdnetfd1\">", Filtered);
+                Assert.DoesNotContain("Service.Name=fdnetrun\">", Filtered);
+                Assert.Contains("Service.Name=fdnetrun\">", Press("ibtnFilter").Body);
+
+                Press("ibtnSvcStopAll");
+                Assert.All(Names, Name => Assert.False(Find(Name).Started));
+                Assert.True(Find("fdnetrun").Running);
+            }
+            finally
+            {
+                foreach (string Name in Names)
+                {
+                    if (Find(Name).Running)
+                        Find(Name).StopService();
+                    File.Delete(Path.Combine(Server.Dir, "services", Name));
+                }
+            }
+        }
+
+        [Fact]
+        public void AUserKeepsBothSelectedServicesAfterARefusedSave()
+        {
+            const string Page = "/web/en/admin/users/change.htmlx?User=admin", Form = "txtUserName=admin&cbAdmin=on&btnSave=Save&txtPassword=secret&txtPasswordRpt=";
+            try
+            {
+                Assert.Contains("Passwords do not match", Http(Page, Form: Form + "other&rbServices=All").Body);
+                Assert.Equal(HttpStatusCode.Found, Http(Page, Form: Form + "secret&rbServices=Selected&lstServices=fdnetrun&lstServices=fdnetstop").Code);
+                Assert.Contains("<td>fdnetrun, fdnetstop</td>", Http("/web/en/admin/index.htmlx").Body);
+                Answer Loaded = Http(Page);
+                Assert.Equal(2, Loaded.Body.Split(new[] { "\" selected >" }, StringSplitOptions.None).Length - 1);
+                Assert.DoesNotContain("window.alert", Loaded.Body);
+            }
+            finally
+            {
+                Http(Page, Form: Form + "secret&rbServices=All");
+            }
+        }
+
+        [Fact]
         public void AdminListsUsersAndChangesOne()
         {
             Assert.Contains("change.htmlx?User=admin\">admin</a>", Http("/web/en/admin/index.htmlx").Body);
