@@ -1,7 +1,8 @@
 // Stand-in for the WMI providers on a machine without Windows: the instances of Win32_Process
 // (from /proc), Win32_LogicalDisk (from the drive list), Win32_OperatingSystem and
 // Win32_Processor (from /proc) and Win32_Service (from the service table of the Win32 DLL
-// stand-in, stubs/win32), and the methods of Win32_Service and Win32_Process. Values have the
+// stand-in, stubs/win32), Win32_UserAccount (from /etc/passwd, as the System.DirectoryServices
+// stand-in reads it), and the methods of Win32_Service and Win32_Process. Values have the
 // CIM types that WMI gives them. A class with no instance here has none.
 using System;
 using System.Collections.Generic;
@@ -48,6 +49,7 @@ namespace System.Management
 				case "win32_operatingsystem": return new[] { OperatingSystem() };
 				case "win32_processor": return Processors();
 				case "win32_service": return Services();
+				case "win32_useraccount": return UserAccounts();
 			}
 			return new Dictionary<string, object>[0];
 		}
@@ -741,6 +743,43 @@ namespace System.Management
 				processors.Add(p);
 			}
 			return processors;
+		}
+
+		#endregion
+
+		#region Win32_UserAccount
+
+		/// <summary>
+		/// A local account for each entry of /etc/passwd: a login with no shell (nologin, false)
+		/// is disabled; the SID is the one that Samba gives a Unix user (S-1-22-1-uid).
+		/// </summary>
+		private static IEnumerable<Dictionary<string, object>> UserAccounts()
+		{
+			List<Dictionary<string, object>> accounts = new List<Dictionary<string, object>>();
+			foreach (string line in File.ReadAllLines("/etc/passwd"))
+			{
+				string[] f = line.Split(':');
+				if (f.Length < 5 || f[0].Length == 0) continue;
+				bool disabled = f.Length > 6 && (f[6].EndsWith("nologin") || f[6].EndsWith("false"));
+				Dictionary<string, object> a = New();
+				a["Name"] = f[0];
+				a["Domain"] = Environment.MachineName;
+				a["Caption"] = Environment.MachineName + "\\" + f[0];
+				a["FullName"] = f[4].Split(',')[0];
+				a["Description"] = f[4];
+				a["AccountType"] = 512u;
+				a["SID"] = "S-1-22-1-" + f[2];
+				a["SIDType"] = (byte)1;
+				a["LocalAccount"] = true;
+				a["Disabled"] = disabled;
+				a["Lockout"] = false;
+				a["PasswordChangeable"] = true;
+				a["PasswordExpires"] = false;
+				a["PasswordRequired"] = f[1] != "";
+				a["Status"] = disabled ? "Degraded" : "OK";
+				accounts.Add(a);
+			}
+			return accounts;
 		}
 
 		#endregion

@@ -389,10 +389,12 @@ namespace SolteVo.Tests
             Assert.Equal(new InputOutput().GetFiles(Server.Dir, "*.xml", SearchOption.TopDirectoryOnly),
                 Soap<InputOutput>("inputoutput").GetFiles(Server.Dir, "*.xml", SearchOption.TopDirectoryOnly));
 
-            // Win32_TimeZone has no instance on the WMI stand-in: an empty list both ways
-            const string Type = "SolteVo.Management.Win32.TimeZone";
-            Assert.Equal(new SolteVo.Runtime.Admin.Management().GetManagementObjectData(Type),
-                Soap<SolteVo.Runtime.Admin.Management>("management").GetManagementObjectData(Type));
+            // This machine's accounts both ways
+            const string Type = "SolteVo.Management.Win32.UserAccount";
+            Func<SolteVo.Management.Object[], string[]> Names = Data => Data.Cast<SolteVo.Management.Abstract.UserAccount>().Select(A => A._Domain + "\\" + A._Name).ToArray();
+            var Accounts = Names(new SolteVo.Runtime.Admin.Management().GetManagementObjectData(Type));
+            Assert.NotEmpty(Accounts);
+            Assert.Equal(Accounts, Names(Soap<SolteVo.Runtime.Admin.Management>("management").GetManagementObjectData(Type)));
 
             Assert.Equal(new Administrator().GetUsers().Select(U => U.Name + " " + U.IsAdmin),
                 Soap<Administrator>("administrator").GetUsers().Select(U => U.Name + " " + U.IsAdmin));

@@ -288,9 +288,10 @@ namespace SolteVo.Tests
         public void ManagementReturnsTheDataOfAManagementTypeByName()
         {
             var Management = new SolteVo.Runtime.Admin.Management();
-            // Win32_TimeZone has no instance on the WMI stand-in: its data is an empty list.
-            var Data = Management.GetManagementObjectData("SolteVo.Management.Win32.TimeZone");
-            Assert.Empty(Data);
+            // Win32_UserAccount: this machine's accounts, those of /etc/passwd.
+            var Data = Management.GetManagementObjectData("SolteVo.Management.Win32.UserAccount");
+            Assert.Equal(File.ReadAllLines("/etc/passwd").Select(L => Environment.MachineName + "\\" + L.Split(':')[0]),
+                Data.Cast<SolteVo.Management.Abstract.UserAccount>().Select(A => A._Domain + "\\" + A._Name));
             Assert.True(typeof(SolteVo.Management.Object).IsAssignableFrom(Data.GetType().GetElementType()));
             Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => { Management.GetManagementObjectData("SolteVo.Management.Win32.NoSuchClass"); });
         }

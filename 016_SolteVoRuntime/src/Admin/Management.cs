@@ -55,6 +55,7 @@ namespace SolteVo.Runtime.Admin
         #endregion
 
         [WebMethod]
+        [System.Xml.Serialization.XmlInclude(typeof(SolteVo.Management.Win32.UserAccount))]
         public SolteVo.Management.Object[] GetManagementObjectData(string objectTypeName)
         {
             // An unknown name throws KeyNotFoundException rather than returning null.

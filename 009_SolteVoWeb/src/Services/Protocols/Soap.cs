@@ -295,6 +295,7 @@ namespace SolteVo.Web.Services.Protocols
 						members.Add(NewMember(info.Method.Name + "Result", info.Method.ReturnType));
 
 					XmlReflectionImporter importer = new XmlReflectionImporter(info.Namespace);
+					importer.IncludeTypes(info.Method); // the method's [XmlInclude]s, as ASP.NET's
 					XmlMembersMapping mapping = importer.ImportMembersMapping(info.Method.Name + (info.IsResponse ? "Response" : ""), info.Namespace, members.ToArray(), true);
 					info.Serializer = XmlSerializer.FromMappings(new XmlMapping[] { mapping })[0];
 				}
