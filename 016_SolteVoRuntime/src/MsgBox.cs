@@ -272,8 +272,11 @@ namespace SolteVo.Runtime
 				return;
 			}
 
-			Size = new Size(Width, Height + (tbDetails.Visible ? -215 : 215));
+			// Shown at height 0 before the form grows: Mono anchors no hidden control, and gives a
+			// text box shown for the first time its preferred height.
 			tbDetails.Visible = !tbDetails.Visible;
+			if (tbDetails.Visible) tbDetails.Height = 0;
+			Size = new Size(Width, Height + (tbDetails.Visible ? 215 : -215));
 
 			// The arrows are stripped and then added back. For example, "&Details >>" becomes "<<
 			// &Details" while the details are shown.

@@ -398,7 +398,7 @@ namespace SolteVo.Tests
             bool Report = false;
             string Message = null;
             object Link = null;
-            bool DetailsShown = false;
+            int DetailsHeight = 0;
             var Result = System.Windows.Forms.DialogResult.None;
             Drive<MsgBox>(() => Result = MsgBox.Show(System.Drawing.SystemIcons.Warning, "Title", "See <!http://localhost/help;the help!> first", "line 1\nline 2", ref Report), Box =>
             {
@@ -406,13 +406,15 @@ namespace SolteVo.Tests
                 Message = Label.Text;
                 Link = Label.Links[0].LinkData;
                 Find<System.Windows.Forms.Button>(Box, "btnDetails").PerformClick();
-                DetailsShown = Find<System.Windows.Forms.Control>(Box, "tbDetails").Visible;
+                var Details = Find<System.Windows.Forms.Control>(Box, "tbDetails");
+                // Shown, taking the 215 pixels the form grows by
+                DetailsHeight = Details.Visible ? Details.Height : -1;
                 Find<System.Windows.Forms.Button>(Box, "btnClose").PerformClick();
             });
             Assert.Equal(System.Windows.Forms.DialogResult.OK, Result);
             Assert.Equal("See the help first", Message);
             Assert.Equal("http://localhost/help", Link);
-            Assert.True(DetailsShown);
+            Assert.Equal(215, DetailsHeight);
             Assert.False(Report);
         }
 
