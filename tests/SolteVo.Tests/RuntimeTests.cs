@@ -288,9 +288,10 @@ namespace SolteVo.Tests
         public void ManagementReturnsTheDataOfAManagementTypeByName()
         {
             var Management = new SolteVo.Runtime.Admin.Management();
-            // Win32_TimeZone has no instance on the WMI stand-in: its data is an empty list.
-            var Data = Management.GetManagementObjectData("SolteVo.Management.Win32.TimeZone");
-            Assert.Empty(Data);
+            // Win32_UserAccount: this machine's accounts, those of /etc/passwd.
+            var Data = Management.GetManagementObjectData("SolteVo.Management.Win32.UserAccount");
+            Assert.Equal(File.ReadAllLines("/etc/passwd").Select(L => Environment.MachineName + "\\" + L.Split(':')[0]),
+                Data.Cast<SolteVo.Management.Abstract.UserAccount>().Select(A => A._Domain + "\\" + A._Name));
             Assert.True(typeof(SolteVo.Management.Object).IsAssignableFrom(Data.GetType().GetElementType()));
             Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => { Management.GetManagementObjectData("SolteVo.Management.Win32.NoSuchClass"); });
         }
@@ -397,7 +398,7 @@ namespace SolteVo.Tests
             bool Report = false;
             string Message = null;
             object Link = null;
-            bool DetailsShown = false;
+            int DetailsHeight = 0;
             var Result = System.Windows.Forms.DialogResult.None;
             Drive<MsgBox>(() => Result = MsgBox.Show(System.Drawing.SystemIcons.Warning, "Title", "See <!http://localhost/help;the help!> first", "line 1\nline 2", ref Report), Box =>
             {
@@ -405,13 +406,15 @@ namespace SolteVo.Tests
                 Message = Label.Text;
                 Link = Label.Links[0].LinkData;
                 Find<System.Windows.Forms.Button>(Box, "btnDetails").PerformClick();
-                DetailsShown = Find<System.Windows.Forms.Control>(Box, "tbDetails").Visible;
+                var Details = Find<System.Windows.Forms.Control>(Box, "tbDetails");
+                // Shown, taking the 215 pixels the form grows by
+                DetailsHeight = Details.Visible ? Details.Height : -1;
                 Find<System.Windows.Forms.Button>(Box, "btnClose").PerformClick();
             });
             Assert.Equal(System.Windows.Forms.DialogResult.OK, Result);
             Assert.Equal("See the help first", Message);
             Assert.Equal("http://localhost/help", Link);
-            Assert.True(DetailsShown);
+            Assert.Equal(215, DetailsHeight);
             Assert.False(Report);
         }
 
