@@ -84,6 +84,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services
 					{
 						if (item.Tag.Equals(program))
 						{
+							item.Text = program.Name;
 							found = false;
 							break;
 						}

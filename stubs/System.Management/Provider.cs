@@ -1,8 +1,9 @@
 // Stand-in for the WMI providers on a machine without Windows: the instances of Win32_Process
 // (from /proc), Win32_LogicalDisk (from the drive list), Win32_OperatingSystem and
 // Win32_Processor (from /proc) and Win32_Service (from the service table of the Win32 DLL
-// stand-in, stubs/win32), and the methods of Win32_Service and Win32_Process. Values have the
-// CIM types that WMI gives them. A class with no instance here has none.
+// stand-in, stubs/win32; a path with its %VARIABLES% expanded), and the methods of
+// Win32_Service and Win32_Process. Values have the CIM types that WMI gives them. A class with no
+// instance here has none.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -135,9 +136,9 @@ namespace System.Management
 		[DllImport("advapi32", CharSet = CharSet.Ansi)]
 		private static extern IntPtr OpenService(IntPtr manager, string name, int access);
 		[DllImport("advapi32", CharSet = CharSet.Ansi)]
-		private static extern IntPtr CreateService(IntPtr manager, string name, string display, int access, int type, int start, int errorControl, string path, string group, IntPtr tag, string dependencies, string startName, string password);
+		private static extern IntPtr CreateService(IntPtr manager, string name, string display, int access, int type, int start, int errorControl, string path, string group, IntPtr tag, byte[] dependencies, string startName, string password);
 		[DllImport("advapi32", CharSet = CharSet.Ansi)]
-		private static extern int ChangeServiceConfig(IntPtr service, uint type, uint start, uint errorControl, string path, string group, IntPtr tag, string dependencies, string startName, string password, string display);
+		private static extern int ChangeServiceConfig(IntPtr service, uint type, uint start, uint errorControl, string path, string group, IntPtr tag, byte[] dependencies, string startName, string password, string display);
 		[DllImport("advapi32")]
 		private static extern int StartService(IntPtr service, int argc, IntPtr argv);
 		[DllImport("advapi32")]
@@ -215,7 +216,7 @@ namespace System.Management
 			s["DisplayName"] = Text(entry, "DisplayName");
 			s["Caption"] = Text(entry, "DisplayName");
 			s["Description"] = Text(entry, "Description");
-			s["PathName"] = Text(entry, "PathName");
+			s["PathName"] = Text(entry, "PathName") == null ? null : Environment.ExpandEnvironmentVariables(Text(entry, "PathName"));
 			s["ServiceType"] = ServiceTypeName(type);
 			s["DesktopInteract"] = (type & 256) != 0;
 			s["StartMode"] = start < startModes.Length ? startModes[start] : "Unknown";
@@ -296,16 +297,17 @@ namespace System.Management
 		}
 
 		/// <summary>
-		/// Services, then groups with a leading '+', each ended by a zero and the list by another.
+		/// Services, then groups with a leading '+', each ended by a zero and the list by another,
+		/// in bytes: a string would be cut at its first zero.
 		/// </summary>
-		private static string Dependencies(object services, object groups)
+		private static byte[] Dependencies(object services, object groups)
 		{
 			IEnumerable<string> names = ((services as string[]) ?? new string[0])
 				.Concat(((groups as string[]) ?? new string[0]).Select(g => "+" + g));
 			if (services == null && groups == null) return null;
 			StringBuilder list = new StringBuilder();
 			foreach (string name in names) list.Append(name).Append('\0');
-			return list.Append('\0').ToString();
+			return Encoding.UTF8.GetBytes(list.Append('\0').ToString());
 		}
 
 		private static uint CreateService(object[] a)

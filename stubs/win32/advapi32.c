@@ -8,7 +8,8 @@
  * LoadOrderGroup, Dependencies (names joined by '/', a group with a leading '+'), StartName,
  * Description, State, ProcessId, ExitCode, TagId. The WMI stand-in (stubs/System.Management)
  * reads the same files. StartService runs the service's program (the first word of PathName,
- * quoted or not; the rest are its arguments) and ControlService signals it.
+ * quoted or not, each %NAME% in it expanded from the environment; the rest are its arguments)
+ * and ControlService signals it.
  */
 #define _GNU_SOURCE
 #include <ctype.h>
@@ -337,6 +338,47 @@ BOOL ChangeServiceConfig(HANDLE h, DWORD type, DWORD start, DWORD errctl, const 
 	return 1;
 }
 
+typedef struct {
+	DWORD dwServiceType, dwStartType, dwErrorControl;
+	char *lpBinaryPathName, *lpLoadOrderGroup;
+	DWORD dwTagId;
+	char *lpDependencies, *lpServiceStartName, *lpDisplayName;
+} QUERY_SERVICE_CONFIG;
+
+/* The record, then its strings; the dependencies as a multi-string. */
+BOOL QueryServiceConfig(HANDLE h, QUERY_SERVICE_CONFIG *config, DWORD size, DWORD *needed)
+{
+	struct service s;
+	char deps[sizeof s.deps + 1];
+	if (!service_of(h, &s))
+		return 0;
+	size_t n = strlen(s.deps);
+	memcpy(deps, s.deps, n + 1);
+	deps[n + 1] = 0;
+	for (size_t i = 0; i < n; i++)
+		if (deps[i] == '/')
+			deps[i] = 0;
+	const char *from[5] = { s.path, s.group, deps, s.startname, s.display };
+	size_t length[5] = { strlen(s.path) + 1, strlen(s.group) + 1, n + 2, strlen(s.startname) + 1, strlen(s.display) + 1 };
+	*needed = sizeof *config + length[0] + length[1] + length[2] + length[3] + length[4];
+	if (!config || size < *needed) {
+		SetLastError(ERROR_INSUFFICIENT_BUFFER);
+		return 0;
+	}
+	char **to[5] = { &config->lpBinaryPathName, &config->lpLoadOrderGroup, &config->lpDependencies,
+		&config->lpServiceStartName, &config->lpDisplayName };
+	char *out = (char *)(config + 1);
+	for (int i = 0; i < 5; i++) {
+		*to[i] = memcpy(out, from[i], length[i]);
+		out += length[i];
+	}
+	config->dwServiceType = s.type;
+	config->dwStartType = s.start;
+	config->dwErrorControl = s.errctl;
+	config->dwTagId = s.tagid;
+	return 1;
+}
+
 BOOL DeleteService(HANDLE h)
 {
 	struct service s;
@@ -433,6 +475,28 @@ static int split_words(char *line, char **words, int max)
 	return n;
 }
 
+/* Each %NAME% of the environment replaced by its value, as Windows expands a service's path; a
+   name that is not set stays as it is. */
+static void expand(const char *from, char *to, size_t size)
+{
+	size_t n = 0;
+	while (*from && n + 1 < size) {
+		const char *end = *from == '%' ? strchr(from + 1, '%') : NULL;
+		char name[256];
+		const char *value = NULL;
+		if (end && end > from + 1 && (size_t)(end - from) <= sizeof name) {
+			snprintf(name, sizeof name, "%.*s", (int)(end - from - 1), from + 1);
+			value = getenv(name);
+		}
+		if (value) {
+			n += snprintf(to + n, size - n, "%s", value);
+			from = end + 1;
+		} else
+			to[n++] = *from++;
+	}
+	to[n < size ? n : size - 1] = 0;
+}
+
 BOOL StartService(HANDLE h, DWORD argc, const char **argv)
 {
 	struct service s;
@@ -449,7 +513,7 @@ BOOL StartService(HANDLE h, DWORD argc, const char **argv)
 		SetLastError(ERROR_SERVICE_DISABLED);
 		return 0;
 	}
-	snprintf(line, sizeof line, "%s", s.path);
+	expand(s.path, line, sizeof line);
 	if (split_words(line, words, 64) == 0 || access(words[0], X_OK) != 0) {
 		SetLastError(ERROR_FILE_NOT_FOUND);
 		return 0;

@@ -96,6 +96,24 @@ namespace SolteVo.Tests
         }
 
         [Fact]
+        public void DependenciesOnAServiceAndAGroupAreStoredAndReadBackWithTheDependants()
+        {
+            var Needed = NewService("PlatformNeeded", "/bin/sleep 60");
+            var Service = new Win32.Service { Name = "PlatformNeeding", PathName = "/bin/sleep 60", ServiceType = 16, StartMode = 3, ErrorControl = 1,
+                LoadOrderGroup = "PlatformGroup", ServiceDependencies = new[] { "PlatformNeeded" }, LoadOrderGroupDependencies = new[] { "Network" } };
+            try
+            {
+                Assert.Equal(0u, Service.Create());
+                var Needing = Listed("PlatformNeeding");
+                Assert.Equal("PlatformGroup", Needing.LoadOrderGroup);
+                Assert.Equal(new[] { "PlatformNeeded" }, Needing.ServiceDependencies);
+                Assert.Equal(new[] { "Network" }, Needing.LoadOrderGroupDependencies);
+                Assert.Equal(new[] { "PlatformNeeding" }, Listed("PlatformNeeded").ServiceDependants);
+            }
+            finally { Remove(Service); Remove(Needed); }
+        }
+
+        [Fact]
         public void ServiceWhoseProgramIsMissingDoesNotStart()
         {
             var Service = NewService("PlatformMissingProgram", "/nonexistent/program -x");

@@ -29,15 +29,13 @@ namespace SolteVo.Tests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
-        readonly string Wrapper;
-
         public ToolsTests()
         {
             string Folder = Path.Combine(Path.GetTempPath(), "ToolsTests." + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Folder);
-            Wrapper = Path.Combine(Folder, "soltevo.exe");
-            File.Copy("/bin/sleep", Wrapper);
+            // The installed service wrapper, as the product's installation names it.
+            Environment.SetEnvironmentVariable("SOLTEVO", Path.Combine(RuntimeHost.InstallationDir, "SolteVo.exe"));
             typeof(Globals).GetField("m_Config", Any).SetValue(null, null);
 
             // The test host has no entry assembly, beside which Resources.Load looks for the
@@ -175,11 +173,11 @@ namespace SolteVo.Tests
             var Needed = new Win32Services.OwnProcess { Name = Dependency, DisplayName = Dependency, PathName = "/bin/sleep 60", StartMode = 3 };
             Needed.Create();
             Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Services\" + Name).Close();
+            var Order = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Control\ServiceGroupOrder");
+            object Groups = Order.GetValue("List");
+            Order.SetValue("List", new[] { "ToolsGroup" });
             var Created = new Win32Services.SolteVo(null);
             Created.Config = SolteVo.Runtime.Components.Abstract.Config.Construct("3.0", Created);
-            // The service wrapper, which a new service names as %SOLTEVO%: the service table
-            // stand-in keeps paths as they are given, so it is named here as Windows expands it.
-            Created.PathName = Wrapper + " -s";
             try
             {
                 using (var Editor = new FrmServiceEditor(Local, Created, true))
@@ -189,22 +187,31 @@ namespace SolteVo.Tests
                     Find<TextBox>(Editor, "serviceName").Text = Name;
                     Find<TextBox>(Editor, "displayName").Text = "Tools edited";
 
-                    // Programs: the first one filled in, a second dropped on the list.
+                    // Programs: the first one named in its label and filled in, a second dropped
+                    // on the list.
                     var Programs = Editor.Pages[0];
                     var List = Find<ListView>(Programs, "listViewPrograms");
-                    List.Items[0].Text = "sleeper";
+                    List.Items[0].BeginEdit();
+                    var Label = ((Control)typeof(ListView).GetField("item_control", Any).GetValue(List)).Controls.OfType<TextBox>().Single();
+                    Label.Text = "sleeper";
+                    typeof(Control).GetMethod("OnKeyDown", Any).Invoke(Label, new object[] { new KeyEventArgs(Keys.Enter) });
                     Find<TextBox>(Programs, "executable").Text = "/bin/sleep";
                     Find<TextBox>(Programs, "parameters").Text = "600";
                     var Drop = new DataObject(DataFormats.FileDrop, new[] { "/bin/true" });
                     typeof(Control).GetMethod("OnDragDrop", Any).Invoke(List, new object[] { new DragEventArgs(Drop, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
                     Assert.Equal(2, List.Items.Count);
 
-                    // Dependencies: a service chosen from the computer's.
+                    // Dependencies: a service and a group chosen from the computer's.
                     Tabs.SelectedIndex = 1;
                     Dialogs(() => Link(Editor.Pages[1], "linkServiceDepAdd"), F =>
                     {
                         var Services = Find<ListBox>(F, "listServices");
                         Services.SelectedIndex = Services.FindStringExact(Dependency);
+                        Find<Button>(F, "buttonOK").PerformClick();
+                    });
+                    Dialogs(() => Link(Editor.Pages[1], "linkGroupDepAdd"), F =>
+                    {
+                        Find<ListBox>(F, "listGroups").SelectedIndex = 0;
                         Find<Button>(F, "buttonOK").PerformClick();
                     });
 
@@ -227,30 +234,37 @@ namespace SolteVo.Tests
                     var Status = Find<ComboBox>(Popups, "comboBoxStatus");
                     Status.SelectedIndex = Status.Items.Cast<object>().ToList().FindIndex(I => I.ToString() == SolteVo.Runtime.StringTable.Lookup("RespondAllMatched"));
                     var Listed = Find<ListView>(Popups, "listViewPrograms");
+                    Assert.Equal(new[] { "sleeper", "true" }, Listed.Items.Cast<ListViewItem>().Select(I => I.Text));
                     for (int Index = 0; Index < 2; Index++)
                     {
                         Listed.Items[Index].Selected = true;
+                        Assert.True(Find<LinkLabel>(Popups, "linkRepsonseAdd").Enabled);
                         Dialogs(() => Link(Popups, "linkRepsonseAdd"), F =>
                         {
                             Find<TextBox>(F, "title").Text = "Error " + Index;
                             Find<TextBox>(F, "response").Text = "OK";
                             Find<Button>(F, "buttonOK").PerformClick();
                         });
-                        Listed.Items[Index].Selected = false;
                     }
 
                     Assert.True(Editor.Save());
                 }
 
+                // Installed and started, automatic as a new service is: its path names the wrapper
+                // as %SOLTEVO%, and it counts among the SolteVo services.
                 var Installed = Local.GetServices(false).Cast<SolteVo.Runtime.Components.Abstract.Service>().Single(S => S.Name == Name);
+                Assert.True(Installed.Running);
+                Assert.True(new SolteVo.Runtime.Admin.Monitor().GetServices(false).Single(S => S.Name == Name).IsSolteVo);
                 Assert.Equal(new[] { "sleeper", "true" }, Installed.Config.Programs.Cast<Program>().Select(P => P.Name));
                 Assert.Equal("600", ((Win32Process.Application)Installed.Config.Programs[0].Process).Run.Parameters);
                 Assert.Equal(new[] { Dependency }, Installed.ServiceDependencies);
+                Assert.Equal(new[] { "ToolsGroup" }, Installed.LoadOrderGroupDependencies);
                 Assert.Equal("admin@localhost", Installed.Config.Notifications.Addresses[0].EmailAddress);
                 Assert.Equal(Popups.Settings.PopupStatus.RespondAllMatched, Installed.Config.Settings.Popups.Status);
                 Assert.Equal("Error 1", Installed.Config.Programs[1].Popups[0].Title);
 
-                // Reopened from the services tool: a recipient added and the addresses dropped.
+                // Reopened from the services tool with all its pages and both dependencies: a
+                // recipient added and the addresses dropped.
                 var Tool = new ServicesTool();
                 var Host = new Form();
                 Host.Controls.Add(Tool);
@@ -258,10 +272,12 @@ namespace SolteVo.Tests
                 Tool.Create(Local);
                 var Edited = (SolteVo.Runtime.Components.Abstract.Service)Listed(Tool, Name).Tag;
                 Listed(Tool, Name).Selected = true;
-                bool Answered = false;
+                string[] Shown = null;
                 Dialogs(() => Tool.ProcessCommand(null, "cmdServiceEdit"), F =>
                 {
                     var Editor = (FrmServiceEditor)F;
+                    Shown = Editor.Pages.Select(P => P.Name).Concat(new[] { "serviceDependencies", "groupDependencies" }
+                        .SelectMany(L => Find<SolteVo.Windows.Forms.Controls.ListBox>(Editor.Pages[1], L).Items.Cast<object>().Select(I => I.ToString()))).ToArray();
                     Find<TabControl>(Editor, "tabPages").SelectedIndex = 2;
                     var Notifications = Editor.Pages[2];
                     var Addresses = Find<ListView>(Notifications, "listViewEmailAddresses");
@@ -269,10 +285,17 @@ namespace SolteVo.Tests
                     Link(Notifications, "linkRemoveAddress");
                     Find<ListView>(Notifications, "listViewRecipients").Items.Add("operator");
                     Find<TextBox>(Notifications, "networkMessage").Text = "Tools edited stopped";
-                    Answered = true;
                     Find<Button>(Editor, "buttonOK").PerformClick();
                 });
-                Assert.True(Answered);
+                Assert.Equal(new[] { "Programs", "Dependencies", "Notifications", "Popups", Dependency, "ToolsGroup" }, Shown);
+
+                // Stopped, started and stopped from the services tool.
+                foreach (var Step in new[] { new[] { "cmdServiceStop", "Stopped" }, new[] { "cmdServiceStart", "Running" }, new[] { "cmdServiceStop", "Stopped" } })
+                {
+                    Listed(Tool, Name).Selected = true;
+                    Tool.ProcessCommand(null, Step[0]);
+                    Assert.Equal(Step[1], Listed(Tool, Name).SubItems[2].Text);
+                }
                 Host.Close();
 
                 var Changed = Local.GetServices(false).Cast<SolteVo.Runtime.Components.Abstract.Service>().Single(S => S.Name == Name);
@@ -286,8 +309,10 @@ namespace SolteVo.Tests
             }
             finally
             {
+                try { Created.StopService(); } catch (Exception) { }
                 try { Local.Installer.RemoveService(Created); } catch (Exception) { }
                 try { Needed.Delete(); } catch (Exception) { }
+                if (Groups != null) Order.SetValue("List", Groups); else Order.DeleteValue("List");
             }
         }
     }

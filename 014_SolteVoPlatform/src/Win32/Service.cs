@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Threading;
 using System.Xml.Serialization;
 
@@ -34,13 +37,14 @@ namespace SolteVo.Platform.Win32
 
 		/// <summary>
 		/// Takes the names, type and status that the manager enumerated, then the settings of the
-		/// Win32_Service instance of that name.
+		/// Win32_Service instance of that name and the dependencies that the manager keeps.
 		/// </summary>
 		public Service(ServiceControlManager Manager, ENUM_SERVICE_STATUS Status)
 		{
 			Machine = Manager.Machine;
 			Name = Status.lpServiceName;
 			Load(GetWmiService());
+			LoadDependencies(Manager);
 			DisplayName = Status.lpDisplayName;
 			ServiceType = (uint)Status.dwServiceType;
 			SetState((uint)Status.dwCurrentState);
@@ -201,6 +205,46 @@ namespace SolteVo.Platform.Win32
 			TagId = Service.TagId;
 			WaitHint = Service.WaitHint;
 			SetState(GetState(Service.State));
+		}
+
+		/// <summary>
+		/// Win32_Service has no load order group or dependencies: they are read from the
+		/// manager's configuration of the service.
+		/// </summary>
+		private void LoadDependencies(ServiceControlManager Manager)
+		{
+			IntPtr hService = Manager.OpenService(Name);
+			IntPtr Buffer = IntPtr.Zero;
+			try
+			{
+				int Needed = 0;
+				AdvApi.QueryServiceConfig(hService, IntPtr.Zero, 0, ref Needed);
+				Buffer = Marshal.AllocHGlobal(Needed);
+				if (AdvApi.QueryServiceConfig(hService, Buffer, Needed, ref Needed) == 0)
+					throw new Win32Exception(Kernel.GetLastError());
+				QUERY_SERVICE_CONFIG Config = (QUERY_SERVICE_CONFIG)Marshal.PtrToStructure(Buffer, typeof(QUERY_SERVICE_CONFIG));
+				LoadOrderGroup = Config.lpLoadOrderGroup;
+				List<string> Services = new List<string>(), Groups = new List<string>();
+				Encoding Chars = Marshal.SystemDefaultCharSize == 2 ? Encoding.Unicode : Encoding.Default;
+				for (IntPtr Entry = Config.lpDependencies; Entry != IntPtr.Zero; )
+				{
+					string Dependency = Marshal.PtrToStringAuto(Entry);
+					if (Dependency.Length == 0)
+						break;
+					if (Dependency[0] == '+')
+						Groups.Add(Dependency.Substring(1));
+					else
+						Services.Add(Dependency);
+					Entry = new IntPtr(Entry.ToInt64() + Chars.GetByteCount(Dependency + "\0"));
+				}
+				ServiceDependencies = Services.ToArray();
+				LoadOrderGroupDependencies = Groups.ToArray();
+			}
+			finally
+			{
+				Marshal.FreeHGlobal(Buffer);
+				Manager.CloseService(hService);
+			}
 		}
 
 		/// <summary>

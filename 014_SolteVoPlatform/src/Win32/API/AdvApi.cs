@@ -23,6 +23,9 @@ namespace SolteVo.Platform.Win32.API
 		[DllImport("advapi32.dll", CharSet=CharSet.Auto, SetLastError=true)]
 		public static extern int CreateService(IntPtr hSCManager, string lpServiceName, string lpDisplayName, int dwDesiredAccess, int dwServiceType, int dwStartType, int dwErrorControl, string lpBinaryPathName, string lpLoadOrderGroup, IntPtr lpdwTagId, string lpDependencies, string lpServiceStartName, string lpPassword);
 
+		[DllImport("advapi32.dll", CharSet=CharSet.Auto, SetLastError=true)]
+		public static extern int QueryServiceConfig(IntPtr hService, IntPtr lpServiceConfig, int cbBufSize, ref int pcbBytesNeeded);
+
 		[DllImport("advapi32.dll", SetLastError=true)]
 		public static extern int CloseServiceHandle(IntPtr hSCObject);
 
@@ -69,6 +72,24 @@ namespace SolteVo.Platform.Win32.API
 		public int dwServiceSpecificExitCode;
 		public int dwCheckPoint;
 		public int dwWaitHint;
+	}
+
+	/// <summary>
+	/// The record of QueryServiceConfig; lpDependencies lists services and groups (a '+' before
+	/// the name), each ended by a zero and the list by another.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, CharSet=CharSet.Auto)]
+	public struct QUERY_SERVICE_CONFIG
+	{
+		public int dwServiceType;
+		public int dwStartType;
+		public int dwErrorControl;
+		public string lpBinaryPathName;
+		public string lpLoadOrderGroup;
+		public int dwTagId;
+		public IntPtr lpDependencies;
+		public string lpServiceStartName;
+		public string lpDisplayName;
 	}
 
 	[StructLayout(LayoutKind.Sequential)]

@@ -361,8 +361,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 			{
 				this.listViewPrograms.Enabled = false;
 			}
-			// Same one-way rule as above: the responses group stays off when there are no programs
-			// at all.
+			// The responses group stays off when there are no programs at all.
 			this.groupBoxResponses.Enabled = (this.groupBoxResponses.Enabled && this.listViewPrograms.Items.Count > 0);
 		}
 
@@ -455,9 +454,9 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 				{
 					this.listViewPrograms.Items[0].Selected = true;
 				}
-				// This can only turn the responses group off, never on. Enabling it again is left
-				// to the status combo handler.
-				this.groupBoxResponses.Enabled = (this.groupBoxResponses.Enabled && this.listViewPrograms.SelectedIndices.Count > 0);
+				// Responses are edited for the selected program while the status responds.
+				PopupSettings.PopupStatus value = (this.comboBoxStatus.SelectedItem as Popups.PopupStatusItem).Value;
+				this.groupBoxResponses.Enabled = (value != PopupSettings.PopupStatus.Disabled && value != PopupSettings.PopupStatus.LogOnly && this.listViewPrograms.SelectedIndices.Count > 0);
 				if (this.listViewPrograms.SelectedItems.Count > 0)
 				{
 					ListViewItem listViewItem = this.listViewPrograms.SelectedItems[0];

@@ -90,6 +90,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
          this.listViewPrograms.DragEnter += new DragEventHandler(this.listViewPrograms_DragEnter);
          this.listViewPrograms.DragDrop += new DragEventHandler(this.listViewPrograms_DragDrop);
          this.listViewPrograms.SelectedIndexChanged += new EventHandler(this.listViewPrograms_SelectedIndexChanged);
+         this.listViewPrograms.AfterLabelEdit += new LabelEditEventHandler(this.listViewPrograms_AfterLabelEdit);
          // 
          // columnHeader1
          // 
@@ -379,6 +380,11 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
             linkAppDisable.Enabled = listViewPrograms.SelectedItems.Count > 0;
          }
          linkAppReplace.Enabled = listViewPrograms.SelectedItems.Count > 0;
+      }
+
+      private void listViewPrograms_AfterLabelEdit(object sender, LabelEditEventArgs e) {
+         // The program takes its new name at once, so the other pages list it by that name.
+         if (e.Label != null) (listViewPrograms.Items[e.Item].Tag as ListViewProgramItem).Program.Name = e.Label;
       }
 
       private void linkAppAdd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
