@@ -44,7 +44,14 @@ namespace SolteVo
             splash.Show();
             Application.DoEvents();
 
-            Application.Run(new FrmMain());
+            // The loop ends once it is idle after the main window closed: Mono's DoEvents takes the
+            // quit that closing it posts, and the registration check can close it inside one.
+            FrmMain main = new FrmMain();
+            EventHandler quit = null;
+            quit = delegate { Application.Idle -= quit; Application.ExitThread(); };
+            main.FormClosed += delegate { Application.Idle += quit; };
+            main.Show();
+            Application.Run();
         }
 
         public static void CloseSplash()

@@ -142,6 +142,45 @@ namespace SolteVo.Tests
             Main.Close();
         }
 
+        /// <summary>
+        /// Runs SolteVo.exe in the AppDomain it is made in, as `mono SolteVo.exe` does, and
+        /// answers the registration dialog with Cancel.
+        /// </summary>
+        public class ManagerHost : MarshalByRefObject
+        {
+            public void Main(string Exe)
+            {
+                // Held once the local computer is in the tree, so its tab opens when the check is
+                // due, as on a slow start: the check runs inside the DoEvents of OpenServer.
+                var Hold = new System.Windows.Forms.Timer { Interval = 20 };
+                Hold.Tick += delegate
+                {
+                    if (FrmMain.hInstance == null || Tree(FrmMain.hInstance).GetNodeCount(true) < 2)
+                        return;
+                    Hold.Stop();
+                    Thread.Sleep(1500);
+                };
+                Hold.Start();
+                Dialogs(() => AppDomain.CurrentDomain.ExecuteAssembly(Exe), (F, Times) => F.DialogResult = DialogResult.Cancel);
+            }
+        }
+
+        /// <summary>
+        /// The program from its start in an AppDomain of its own, its registration check running:
+        /// refused, Main returns.
+        /// </summary>
+        [Fact]
+        public void MainReturnsWhenTheRegistrationIsRefused()
+        {
+            AppDomain Domain = AppDomain.CreateDomain("SolteVo", null, FdnetTests.Bin, null, false);
+            var Host = (ManagerHost)Domain.CreateInstanceAndUnwrap(typeof(ManagerHost).Assembly.FullName, typeof(ManagerHost).FullName);
+            var Program = new Thread(() => Host.Main(Path.Combine(FdnetTests.Bin, "SolteVo.exe"))) { IsBackground = true };
+            Program.SetApartmentState(ApartmentState.STA);
+            Program.Start();
+            Assert.True(Program.Join(TimeSpan.FromSeconds(60)));
+            AppDomain.Unload(Domain);
+        }
+
         [Fact]
         public void AddRenameEditAndDeleteAComputer()
         {
@@ -269,6 +308,28 @@ namespace SolteVo.Tests
                 Assert.Equal(3, Tabs(Main).TabCount);
                 Main.Close();
             }
+        }
+
+        [Fact]
+        public void EachComputersServicesListIsOnScreenInsideItsTab()
+        {
+            Globals.Config.Computers.Add(new Computer("here", "RPC", "localhost", 0, "", ""));
+            FrmMain Main = Start();
+            ComputerNode Node = Tree(Main).Nodes[0].Nodes.OfType<ComputerNode>().Single(N => N.Text == "here");
+            Pump(() => Node.Available);
+            typeof(FrmMain).GetMethod("OpenServer", Any).Invoke(Main, new object[] { Node });
+
+            // Screen positions come from the windows themselves: a window left outside its tab
+            // control lies elsewhere.
+            foreach (TabPage Page in Tabs(Main).TabPages)
+            {
+                Tabs(Main).SelectedTab = Page;
+                Application.DoEvents();
+                Control List = (Page.Tag as FrmComputer).Tools.OfType<ServicesTool>().Single().Controls["listViewServices"];
+                Assert.True(List.Visible);
+                Assert.True(Tabs(Main).RectangleToScreen(Tabs(Main).ClientRectangle).Contains(List.RectangleToScreen(List.ClientRectangle)));
+            }
+            Main.Close();
         }
 
         [Fact]

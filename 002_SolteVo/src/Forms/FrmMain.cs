@@ -1559,8 +1559,10 @@ namespace SolteVo.Forms
 
             // Not before, because the TabPage is not valid until this point
             newPage.CreateControl();
-            tabControlWindows.Controls.Add(newPage);
+            // Shown before the page is added: Mono moves the page's window only into a tab control
+            // that has a window of its own.
             tabControlWindows.Visible=true;
+            tabControlWindows.Controls.Add(newPage);
             tabControlWindows.Activate(newPage);
         }
         

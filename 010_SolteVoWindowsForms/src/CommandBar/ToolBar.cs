@@ -141,7 +141,9 @@ namespace SolteVo.Windows.Forms.CommandBar
 			//Set the buttonsize to the largest button in the toolbar
 			if (Buttons != null)
 			{
-				Graphics g = target.CreateGraphics();
+				// Measured on the screen: under Mono a window the target made here, before it has a
+				// parent, would stay outside the parent it gets later.
+				Graphics g = Graphics.FromHwnd(IntPtr.Zero);
 				foreach (SolteVo.Windows.Forms.Abstract.ToolBar.Button b in Buttons)
 				{
 					//Check for separator
