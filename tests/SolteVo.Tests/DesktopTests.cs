@@ -268,6 +268,53 @@ namespace SolteVo.Tests
         }
 
         [Fact]
+        public void MoveUpAndMoveDownAreOnlyForAGroup()
+        {
+            Globals.Config.Computers.Add(new Computer("a", "RPC", "localhost", 0, "", ""));
+            Globals.Config.Computers.Add(new Computer("b", "RPC", "localhost", 0, "", ""));
+            FrmMain Main = Start();
+            Command(Main, "cmdServerGroupCreate", null);
+            Command(Main, "cmdServerGroupCreate", null);
+            var Menu = (SolteVo.Windows.Forms.Abstract.Menu)Get(Main, "mainMenu");
+            foreach (TreeNode Node in Tree(Main).Nodes[0].Nodes)
+            {
+                Command(Main, "", Node);
+                Assert.False(Menu.FindMenuItem("cmdServerMoveUp").Enabled || Menu.FindMenuItem("cmdServerMoveDown").Enabled, Node.Text);
+            }
+            Command(Main, "", Tree(Main).Nodes[2]);
+            Assert.True(Menu.FindMenuItem("cmdServerMoveUp").Enabled);
+            Main.Close();
+        }
+
+        [Fact]
+        public void ASecondComputerOfTheSameNameInAGroupIsRefused()
+        {
+            Globals.Config.Computers.Add(new Computer("here", "RPC", "localhost", 0, "", ""));
+            FrmMain Main = Start();
+            var Messages = new List<string>();
+            Dialogs(() => Command(Main, "cmdServerConnect", Tree(Main).Nodes[0]), (F, Times) =>
+            {
+                if (F is FrmConnect)
+                {
+                    FrmConnect Connect = (FrmConnect)F;
+                    Connect.Name = "here";
+                    Connect.Protocol = "RPC";
+                    Connect.Address = "localhost";
+                    Click(Connect, "btnConnect");
+                }
+                else
+                {
+                    Messages.Add(Texts(F));
+                    F.Close();
+                }
+            });
+            Assert.StartsWith("Error", Messages.Single());
+            Assert.Single(Tree(Main).Nodes[0].Nodes.Cast<TreeNode>(), N => N.Text == "here");
+            Assert.Single(Globals.Config.Computers);
+            Main.Close();
+        }
+
+        [Fact]
         public void SettingsAndWindowBoundsSurviveARestart()
         {
             FrmMain Main = Start();

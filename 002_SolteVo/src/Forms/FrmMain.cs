@@ -263,14 +263,14 @@ namespace SolteVo.Forms
                         return isConnectedComputer; 
                     break;
                 case "cmdServerMoveUp":
-                    if (GroupName == StringTable.LookupDefault("All Computers"))
+                    if (!isSelectedComputerGroup || GroupName == StringTable.LookupDefault("All Computers"))
                         return false;
 
                     // A group at index 1 cannot move up, so nothing is swapped into position 0.
                     // The "All Computers" group is never movable.
                     return (treeComputers.SelectedNode.Index > 1);
                 case "cmdServerMoveDown":
-                    if (GroupName == StringTable.LookupDefault("All Computers"))
+                    if (!isSelectedComputerGroup || GroupName == StringTable.LookupDefault("All Computers"))
                         return false;
 
                     // Disabled for the last top-level node, since there is nothing below it to
@@ -1075,12 +1075,16 @@ namespace SolteVo.Forms
                         }
                     }
 
-                    int oldIndex=treeComputers.Nodes[iRoot].Nodes.IndexOf(treeNode);
+                    int oldIndex=-1;
+                    foreach (TreeNode cNode in treeComputers.Nodes[iRoot].Nodes)
+                        if (cNode.Text == displayText)
+                            oldIndex=cNode.Index;
+
                     if (oldIndex == -1)
                         treeComputers.Nodes[iRoot].Nodes.Add(treeNode);
                     else
                     {
-                        MessageBox.Show(String.Format(StringTable.Lookup("Already a computer"), treeNode.Name), StringTable.Lookup("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(String.Format(StringTable.Lookup("Already a computer"), treeNode.Text), StringTable.Lookup("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         treeNode=null;
                     }
                 }
