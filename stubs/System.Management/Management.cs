@@ -318,7 +318,11 @@ namespace System.Management
 		}
 	}
 
-	public class ManagementBaseObject : IDisposable
+	/// <summary>
+	/// Crosses remoting by value, as its class name and values.
+	/// </summary>
+	[Serializable]
+	public class ManagementBaseObject : IDisposable, Runtime.Serialization.ISerializable
 	{
 		internal Dictionary<string, object> data;
 
@@ -326,6 +330,15 @@ namespace System.Management
 		{
 			ClassName = className;
 			this.data = data;
+		}
+
+		protected ManagementBaseObject(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context)
+			: this(info.GetString("ClassName"), (Dictionary<string, object>)info.GetValue("Data", typeof(Dictionary<string, object>))) { }
+
+		public virtual void GetObjectData(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context)
+		{
+			info.AddValue("ClassName", ClassName);
+			info.AddValue("Data", Data);
 		}
 
 		internal string ClassName;
@@ -352,8 +365,18 @@ namespace System.Management
 		public void Dispose() { }
 	}
 
+	/// <summary>
+	/// Crosses remoting as its class name and values; the copy's scope is this machine.
+	/// </summary>
+	[Serializable]
 	public class ManagementObject : ManagementBaseObject
 	{
+		protected ManagementObject(Runtime.Serialization.SerializationInfo info, Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+			Scope = new ManagementScope();
+			Path = new ManagementPath(ClassName + Provider.KeyOf(ClassName, data));
+		}
+
 		public ManagementObject() : this(new ManagementScope(), new ManagementPath(), null) { }
 		public ManagementObject(string path) : this(new ManagementScope(), new ManagementPath(path), null) { }
 		public ManagementObject(ManagementPath path) : this(new ManagementScope(), path, null) { }

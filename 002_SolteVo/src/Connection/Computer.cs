@@ -273,6 +273,7 @@ namespace SolteVo.Connection
                             monitor = Bind(typeof(Monitor), Binding.FullAddress + typeof(Monitor).FullName) as Monitor;
                             controller = Bind(typeof(Controller), Binding.FullAddress + typeof(Controller).FullName) as Controller;
                             installer = Bind(typeof(Installer), Binding.FullAddress + typeof(Installer).FullName) as Installer;
+                            administration = new Administration(Binding.Address, user, password);
                             break;
 
                         case BindingInfo.ConnectionProtocol.SOAP:
@@ -284,6 +285,7 @@ namespace SolteVo.Connection
                             installer = Bind(typeof(Installer), Binding.FullAddress + "soap/installer.soap") as Installer;
                             inputOutput = Bind(typeof(InputOutput), Binding.FullAddress + "soap/inputoutput.soap") as InputOutput;
                             management = Bind(typeof(SolteVo.Runtime.Admin.Management), Binding.FullAddress + "soap/management.soap") as SolteVo.Runtime.Admin.Management;
+                            administration = new Administration(Binding.Address, user, password);
                             break;
 
                         default:

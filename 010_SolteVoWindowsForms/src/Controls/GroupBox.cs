@@ -205,7 +205,8 @@ namespace SolteVo.Windows.Forms.Controls
         private void ToggleCheck()
         {
             checkChecked = !checkChecked;
-            SetControlStates();
+            // A toggle by click or Space is told to CheckChanged's handlers.
+            checkBox_CheckedChanged(this, System.EventArgs.Empty);
             this.Refresh();
         }
 		
