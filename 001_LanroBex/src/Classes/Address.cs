@@ -133,7 +133,7 @@ namespace LanroBex.Classes
 		}
 
 		public override int GetHashCode() {
-			return base.GetHashCode();
+			return StringComparer.CurrentCultureIgnoreCase.GetHashCode(this.ToRFC());
 		}
 	}
 
