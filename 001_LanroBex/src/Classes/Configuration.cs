@@ -289,6 +289,7 @@ namespace LanroBex.Classes
 			// reloaded copy does not start a second watcher. If the file is missing this returns
 			// null.
 			Configuration Config = Load( false, false );
+			if ( Config == null ) return;
 
 			// Output a message about the change
 			Trace.WriteLine( "Change detected in file " + e.Name + ", applying to running object " + Marshal.GetIUnknownForObject( this ) );
