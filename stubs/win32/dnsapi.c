@@ -1,5 +1,5 @@
 /*
- * Stand-in for the Windows dnsapi.dll: DnsQuery_A, the one function that 001 LanroBex
+ * Stand-in for the Windows dnsapi.dll: DnsQuery_A and DnsRecordListFree, the functions that 001 LanroBex
  * (LanroBex.Library.Dns) calls. It asks a DNS server over UDP and hands back the A and MX answers
  * as a malloc'd list of DNS_RECORDs laid out as Windows lays them out. The server is the one
  * named by SOLTEVO_DNS_SERVER ("address:port", e.g. the stand-in of stubs/Servers), else the
@@ -137,4 +137,17 @@ unsigned int DnsQuery_A(const char *name, unsigned short type, unsigned int opti
 
 	*results = first;
 	return first ? ERROR_SUCCESS : DNS_INFO_NO_RECORDS;
+}
+
+/* DnsRecordListFree: frees a list that DnsQuery_A returned, its names with it. */
+void DnsRecordListFree(DNS_RECORD *record, int freeType)
+{
+	while (record)
+	{
+		DNS_RECORD *next = record->pNext;
+		free(record->pName);
+		if (record->wType == ns_t_mx) free(record->Data.MX.pNameExchange);
+		free(record);
+		record = next;
+	}
 }

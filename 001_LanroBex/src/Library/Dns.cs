@@ -56,6 +56,12 @@ namespace LanroBex.Library
             ref IntPtr prr,
             [MarshalAs(UnmanagedType.U4)] uint t3
         );
+
+        /// <summary>
+        /// Releases a record list returned by DnsQuery; FreeType 1 frees the whole linked list.
+        /// </summary>
+        [DllImport("dnsapi.dll")]
+        private static extern void DnsRecordListFree(IntPtr pRecordList, int FreeType);
         #endregion
         #region Helper functions
         /// <summary>
@@ -126,6 +132,11 @@ namespace LanroBex.Library
                 }
             }
             catch { }
+            finally
+            {
+                if (ret != IntPtr.Zero)
+                    DnsRecordListFree(ret, 1);
+            }
             return dd;
         }
         private void GetData(IntPtr record, ref DNS_RECORD dnsrec, ref object Data)
