@@ -126,8 +126,10 @@ namespace LanroBex.Library.Mail
                     Body = new MimeMessage(Header);
                     ((MimeMessage)Body).Read(Reader);
 
-                    // Skips the line after the nested message's closing boundary.
-                    Reader.ReadLine();
+                    // Reads the line after the nested message's closing boundary and hands it back
+                    // when it is a boundary line of the parent.
+                    Line = Reader.ReadLine();
+                    if (Line != null && MimeHeader.IsBoundaryMarker(Line, Boundary) != BoundaryMarkerType.NotAMarker) return (Line);
                     return null;
                 }
                 else
@@ -157,6 +159,7 @@ namespace LanroBex.Library.Mail
             finally
             {
                 // Trim off trailing new line inserted before boundary
+                if (Body == null) Body = new ByteBuffer();
                 if (Body.GetType() == typeof(ByteBuffer))
                 {
                     ByteBuffer Buf = (ByteBuffer)Body;
