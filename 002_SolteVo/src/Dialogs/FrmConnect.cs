@@ -67,9 +67,12 @@ namespace SolteVo.Dialogs {
                 return this.connectionProtocol.SelectedItem.ToString();
             }
             set {
-                // FindString returns -1 when no item starts with the value, and that leaves
-                // nothing selected.
-                this.connectionProtocol.SelectedIndex = this.connectionProtocol.FindString(value);
+                // FindString returns -1 when no item starts with the value, and then the current
+                // selection is kept.
+                int index = this.connectionProtocol.FindString(value);
+                if ((index >= 0)) {
+                    this.connectionProtocol.SelectedIndex = index;
+                }
             }
         }
         
