@@ -26,7 +26,7 @@ namespace SolteVo.Config
         {
             WebServer = new Web.Http.Server.Config();
             WebServer.Bindings[0].Port = 20604;
-            WebServer.Bindings[0].SslProtocols = SecurityOptions.Protocols.Ssl3 | SecurityOptions.Protocols.Tls1;
+            WebServer.Bindings[0].SslProtocols = SecurityOptions.Protocols.Tls1;
         }
 
         public static SolteVo.Config.Program Load()
