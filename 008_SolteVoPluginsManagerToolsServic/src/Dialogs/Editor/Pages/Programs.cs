@@ -237,10 +237,10 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
             (item.Tag as ListViewProgramItem).Panel.Save();
             SolteVo.Runtime.Components.Config.Categories.Program existingProgram = (item.Tag as ListViewProgramItem).Program;
             newProgram.CopySettings(existingProgram);
-            // Replacing clears every item and every configured program, not only the selected one;
-            // the new program becomes the sole entry.
-            listViewPrograms.Items.Clear();
-            this.Service.Config.Programs.Clear();
+            // Replacing removes only the selected item and its configured program; the new program
+            // is then added at the end of the list.
+            listViewPrograms.Items.Remove(item);
+            this.Service.Config.Programs.Remove(existingProgram);
          }
          item = AddProgram(newProgram); item.Selected = true;
          return item;
