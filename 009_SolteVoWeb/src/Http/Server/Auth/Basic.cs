@@ -214,6 +214,9 @@ namespace SolteVo.Web.Http.Server.Auth
 				if( strResource[0] != '/' )
 					strResource = "/" + strResource;
 
+				if( strResource[strResource.Length-1] == '/' && strResource.Length != 1)
+					strResource = strResource.Substring(0, strResource.Length-1);
+
 				strResource = strResource.ToLower();
 
 				Hashtable Entry = (Hashtable)ResourceMap[strResource];
