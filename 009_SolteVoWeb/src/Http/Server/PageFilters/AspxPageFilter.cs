@@ -14,6 +14,11 @@ namespace SolteVo.Web.Http.Server.PageFilters
 	[SecurityPermission(SecurityAction.Demand, Unrestricted = true)]
 	internal class AspxHost : MarshalByRefObject
 	{
+		public override object InitializeLifetimeService()
+		{
+			return null;
+		}
+
 		public Stream Process(Context Context)
 		{
 			MemoryStream outStream = new MemoryStream();
@@ -31,6 +36,18 @@ namespace SolteVo.Web.Http.Server.PageFilters
 	{
 		private string m_MimeType = "text/html";
 		private string InstallPath;
+		private AspxHost m_Host;
+		private readonly object m_HostLock = new object();
+
+		private AspxHost GetHost()
+		{
+			lock(m_HostLock)
+			{
+				if(m_Host == null)
+					m_Host = CreateNewHost();
+				return m_Host;
+			}
+		}
 
 		public static object CreateApplicationHost(Type hostType, string virtualDir, string physicalDir)
 		{
@@ -162,13 +179,13 @@ namespace SolteVo.Web.Http.Server.PageFilters
 
 		public Stream ProcessGet(Context Context, Stream srcFile)
 		{
-			AspxHost host = CreateNewHost();
+			AspxHost host = GetHost();
 			return host.Process(Context);
 		}
 
 		public Stream ProcessPost(Context Context, Stream srcFile)
 		{
-			AspxHost host = CreateNewHost();
+			AspxHost host = GetHost();
 			return host.Process(Context);
 		}
 
