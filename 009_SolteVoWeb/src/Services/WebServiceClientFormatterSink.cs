@@ -200,9 +200,13 @@ namespace SolteVo.Web.Services
 				requestObject = instanceCache[mp.Request];
 			}
 
-			mp.Request.InvokeMember("SetParameters", BindingFlags.InvokeMethod, null, requestObject, new object[] { mcm.Args });
+			string requestData;
+			lock (requestObject)
+			{
+				mp.Request.InvokeMember("SetParameters", BindingFlags.InvokeMethod, null, requestObject, new object[] { mcm.Args });
 
-			string requestData = Soap.CreateRequest(null, Encoding.GetEncoding("utf-8"), requestObject, false);
+				requestData = Soap.CreateRequest(null, Encoding.GetEncoding("utf-8"), requestObject, false);
+			}
 			Stream requestStream = new MemoryStream();
 			byte[] data = Encoding.GetEncoding("utf-8").GetBytes(requestData);
 			requestStream.Write(data, 0, data.Length);
