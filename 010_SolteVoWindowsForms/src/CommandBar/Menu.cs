@@ -23,6 +23,7 @@ namespace SolteVo.Windows.Forms.CommandBar
         protected Control.CommandBar menu;
 		private CommandBarItemCollection createdItems = new CommandBarItemCollection();
         private List<CommandBarItem> mergedItems;
+        private bool menuNotAdded;
 
         protected System.Windows.Forms.Control target;
 
@@ -92,6 +93,7 @@ namespace SolteVo.Windows.Forms.CommandBar
             foreach (Control.CommandBar otherMenu in commandBarManager.CommandBars)
             { if (otherMenu.Style == CommandBarStyle.Menu) { exists = true; menu = otherMenu; break; } }
             if (!exists) { menu.commandBarManager = commandBarManager; }
+            menuNotAdded = !exists;
 
 			// Rebuilt on every Bind; merging later uses these controls.
 			createdItems.Clear();
@@ -99,8 +101,8 @@ namespace SolteVo.Windows.Forms.CommandBar
             
 			if (!BindOnly)
 			{ MergeMenus(); }
-            if (!exists && !BindOnly)
-            { commandBarManager.CommandBars.Add(menu); }
+            if (menuNotAdded && !BindOnly)
+            { commandBarManager.CommandBars.Add(menu); menuNotAdded = false; }
         }
         private bool OnPreProcessMessage(ref Message msg)
         {
@@ -119,6 +121,8 @@ namespace SolteVo.Windows.Forms.CommandBar
             this.mergedItems = new System.Collections.Generic.List<CommandBarItem>();
             MergeMenus(menu.Items, createdItems);
             menu.UpdateItems();
+            if (menuNotAdded)
+            { commandBarManager.CommandBars.Add(menu); menuNotAdded = false; }
 
         }
         /// <summary>
@@ -171,7 +175,10 @@ namespace SolteVo.Windows.Forms.CommandBar
                 CommandBarItem menuItem = item.ConstructItem() as CommandBarItem;
 
                 if (menuItem is CommandBarControl)
-                { (menuItem as CommandBarControl).Click += new EventHandler(OnClick); }
+                {
+                    (menuItem as CommandBarControl).Click -= new EventHandler(OnClick);
+                    (menuItem as CommandBarControl).Click += new EventHandler(OnClick);
+                }
 
                 if (!(item is Separator))
                 {
@@ -184,7 +191,12 @@ namespace SolteVo.Windows.Forms.CommandBar
 					}
                 }
                 if (item.SubItems != null)
-                { (menuItem as CommandBarMenu).Items.AddRange(PopulateMenus(item.SubItems, Resources)); }
+                {
+                    // A second Bind finds its entries already there, beside those merged in by other menus.
+                    foreach (CommandBarItem subItem in PopulateMenus(item.SubItems, Resources))
+                        if (!(menuItem as CommandBarMenu).Items.Contains(subItem))
+                            (menuItem as CommandBarMenu).Items.Add(subItem);
+                }
                 returnValue.Add(menuItem);
             }
             return (CommandBarItem[])returnValue.ToArray(typeof(CommandBarItem));
