@@ -176,7 +176,10 @@ namespace SolteVo.Windows.Forms.CommandBar
 
 					//if the item is a CommandBarControl bind the click action
 					if (item is CommandBarControl) 
+					{
+						(item as CommandBarControl).Click -= new EventHandler(OnClick);
 						(item as CommandBarControl).Click += new EventHandler(OnClick);
+					}
 
 					//Check for separator
 					if (!(button is SolteVo.Windows.Forms.CommandBar.ToolBar.Separator))
@@ -247,7 +250,8 @@ namespace SolteVo.Windows.Forms.CommandBar
 					}
 
 					//Add the button to the toolbar
-					toolBar.Items.Add(item);
+					if (!toolBar.Items.Contains(item))
+						toolBar.Items.Add(item);
 				}
 			}
 
