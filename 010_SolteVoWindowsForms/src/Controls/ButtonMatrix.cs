@@ -453,8 +453,8 @@ namespace SolteVo.Windows.Forms.Controls
 
 			// Base position for a cell under the pointer; the branches below replace it for header
 			// and corner buttons.
-			int hotCol = buttonNum2 % VisibleColumns;
-			int hotRow = buttonNum2 / VisibleColumns;
+			int hotCol = buttonNum2 % Columns - OffsetColumn;
+			int hotRow = buttonNum2 / Columns - OffsetRow;
 
 			if ( buttonType2 == 0 )
 			{
@@ -464,11 +464,11 @@ namespace SolteVo.Windows.Forms.Controls
 			else if ( buttonType2 == 1 )
 			{
 				hotCol = 0;
-				hotRow = buttonNum2;
+				hotRow = buttonNum2 - OffsetRow;
 			}
 			else if ( buttonType2 == 2 )
 			{
-				hotCol = buttonNum2;
+				hotCol = buttonNum2 - OffsetColumn;
 				hotRow = 0;
 			}
 
@@ -495,7 +495,7 @@ namespace SolteVo.Windows.Forms.Controls
 				{
 					// An item counts as pressed only while the band covers it and the pointer is
 					// over a button of the same group the drag started in.
-					bool state = rect.IntersectsWith( m_Buttons[buttonType][i].Rect ) && inButton != null && buttonType2 == buttonType;
+					bool state = rect.IntersectsWith( m_Buttons[buttonType][i].Rect ) && IsInView( m_Buttons[buttonType][i] ) && inButton != null && buttonType2 == buttonType;
 					PushButton( m_Buttons[buttonType][i], state );
 					if ( buttonType == 0 )
 					{
@@ -503,7 +503,7 @@ namespace SolteVo.Windows.Forms.Controls
 						{
 							for ( int col2 = 0; col2 < VisibleColumns; col2++ )
 							{
-								PushButton( m_Buttons[3][(row2 + OffsetRow)*VisibleColumns + col2 + OffsetColumn], state );
+								PushButton( m_Buttons[3][(row2 + OffsetRow)*Columns + col2 + OffsetColumn], state );
 							}
 						}
 					}
@@ -511,14 +511,14 @@ namespace SolteVo.Windows.Forms.Controls
 					{
 						for ( int col2 = 0; col2 < VisibleColumns; col2++ )
 						{
-							PushButton( m_Buttons[3][(i + OffsetRow)*VisibleColumns + col2 + OffsetColumn], state );
+							PushButton( m_Buttons[3][i*Columns + col2 + OffsetColumn], state );
 						}
 					}
 					else if ( buttonType == 2 )
 					{
 						for ( int row2 = 0; row2 < VisibleRows; row2++ )
 						{
-							PushButton( m_Buttons[3][(row2 + OffsetRow)*VisibleColumns + i + OffsetColumn], state );
+							PushButton( m_Buttons[3][(row2 + OffsetRow)*Columns + i], state );
 						}
 					}
 					else
@@ -621,6 +621,7 @@ namespace SolteVo.Windows.Forms.Controls
 					}
 				}
 			}
+			g.Dispose();
 		}
 		#endregion // ButtonMatrix_MouseMove
 
@@ -646,7 +647,7 @@ namespace SolteVo.Windows.Forms.Controls
 					{
 						if ( m_Buttons[i][j].Pushed && ( i == 3 ) )
 						{
-							ToggleSelectButton( (int)(j / VisibleColumns), j % VisibleColumns, m_Buttons[i][j] );
+							ToggleSelectButton( (int)(j / Columns), j % Columns, m_Buttons[i][j] );
 						}
 						PushButton( m_Buttons[i][j], false );
 					}
@@ -681,14 +682,14 @@ namespace SolteVo.Windows.Forms.Controls
 				{
 					for ( int col = 0; col < VisibleColumns; col++ )
 					{
-						PushButton( m_Buttons[3][(buttonNum + OffsetRow)*Columns + col + OffsetColumn], true );
+						PushButton( m_Buttons[3][buttonNum*Columns + col + OffsetColumn], true );
 					}
 				}
 				else if ( buttonType == 2 )
 				{
 					for ( int row = 0; row < VisibleRows; row++ )
 					{
-						PushButton( m_Buttons[3][(row + OffsetRow)*Columns + buttonNum + OffsetColumn], true );
+						PushButton( m_Buttons[3][(row + OffsetRow)*Columns + buttonNum], true );
 					}
 				}
 				else
@@ -1059,7 +1060,8 @@ namespace SolteVo.Windows.Forms.Controls
 
 		/// <summary>
 		/// Searches corner, row headers, column headers, then cells, and returns the first
-		/// rectangle holding the point; with no hit both indexes are -1 and the result is null.
+		/// visible button whose rectangle holds the point; with no hit both indexes are -1 and
+		/// the result is null.
 		/// </summary>
 		private Button LocateButton( int x, int y, out int i, out int j )
 		{
@@ -1068,7 +1070,7 @@ namespace SolteVo.Windows.Forms.Controls
 			{
 				for ( j = 0; j < m_Buttons[i].Length; j++ )
 				{
-					if ( m_Buttons[i][j].Rect.Contains( p ) )
+					if ( m_Buttons[i][j].Rect.Contains( p ) && IsInView( m_Buttons[i][j] ) )
 					{
 						return m_Buttons[i][j];
 					}
@@ -1079,9 +1081,18 @@ namespace SolteVo.Windows.Forms.Controls
 			return null;
 		}
 
+		private bool IsInView( Button b )
+		{
+			return ( b.r == -1 || ( b.r >= OffsetRow && b.r < OffsetRow + VisibleRows ) )
+				&& ( b.c == -1 || ( b.c >= OffsetColumn && b.c < OffsetColumn + VisibleColumns ) );
+		}
+
 		private void PushButton( Button b, bool state )
 		{
-			PushButton( Graphics.FromHwnd( Handle ), b, state );
+			using ( Graphics g = Graphics.FromHwnd( Handle ) )
+			{
+				PushButton( g, b, state );
+			}
 		}
 		private void PushButton( Graphics g, Button b, bool state )
 		{
@@ -1109,7 +1120,7 @@ namespace SolteVo.Windows.Forms.Controls
 
 			if ( !redraw )
 			{
-				DrawButton( b, Graphics.FromHwnd( Handle ) );
+				DrawButton( b, g );
 			}
 		}
 		private void ToggleSelectButton( int r, int c, Button b )
@@ -1127,13 +1138,16 @@ namespace SolteVo.Windows.Forms.Controls
 					{
 						ButtonSelected( this, r, c );
 					}
-					else if ( ButtonDeselected != null )
-					{
-						ButtonDeselected( this, r, c );
-					}
+				}
+				else if ( ButtonDeselected != null )
+				{
+					ButtonDeselected( this, r, c );
 				}
 				b.Selected = !b.Selected;
-				DrawButton( b, Graphics.FromHwnd( Handle ) );
+				using ( Graphics g = Graphics.FromHwnd( Handle ) )
+				{
+					DrawButton( b, g );
+				}
 			}
 		}
 		#endregion // Private Members
