@@ -85,12 +85,12 @@ namespace SolteVo.Windows.Forms.Controls
 		{
 			Graphics g=e.Graphics;
 			g.SmoothingMode=SmoothingMode.HighQuality;
-			// Only the top pixel row is drawn: a flat line, or a 3D border one pixel high across
+			// Only the top edge is drawn: a flat line, or the top side of a 3D border across
 			// the full width.
 			if(LineStyle==Border3DStyle.Flat)
 				g.DrawLine(flatPen,0,0,Width,0);
 			else
-				ControlPaint.DrawBorder3D(g,0,0,Width,1,LineStyle);
+				ControlPaint.DrawBorder3D(g,0,0,Width,Height,LineStyle,Border3DSide.Top);
 		}
 	}
 }
