@@ -46,7 +46,19 @@ namespace SolteVo.Windows.Forms.Controls
 
 		private void ItemRemove(object sender, int index, object value)
 		{
-			listView.Items.RemoveAt(index);
+			if (listView.Sorting == SortOrder.None)
+			{
+				listView.Items.RemoveAt(index);
+				return;
+			}
+
+			// Sorted rows no longer follow the collection order, so find the row by its object.
+			foreach (ListViewItem item in listView.Items)
+				if (object.Equals(item.Tag, value))
+				{
+					listView.Items.Remove(item);
+					return;
+				}
 		}
 
 		private void ItemInsert(object sender, int index, object value)
