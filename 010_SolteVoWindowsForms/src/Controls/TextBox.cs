@@ -75,8 +75,8 @@ namespace SolteVo.Windows.Forms.Controls
         }
 
         /// <summary>
-        /// KeyDown flags any key other than a digit, a keypad digit or Backspace, and the KeyPress
-        /// that follows is swallowed. The flag is reset on every key so only the current key is
+        /// KeyDown flags any key other than a digit, a keypad digit, Backspace or Ctrl with C, V, X
+        /// or A, and the KeyPress that follows is swallowed. The flag is reset on every key so only the current key is
         /// judged.
         /// </summary>
         protected override void OnKeyDown(KeyEventArgs e)
@@ -89,7 +89,7 @@ namespace SolteVo.Windows.Forms.Controls
                 {
                     if (e.KeyCode < Keys.NumPad0 || e.KeyCode > Keys.NumPad9)
                     {
-                        if (e.KeyCode != Keys.Back)
+                        if (e.KeyCode != Keys.Back && !(e.Control && (e.KeyCode == Keys.V || e.KeyCode == Keys.C || e.KeyCode == Keys.X || e.KeyCode == Keys.A)))
                         {
                             nonNumberEntered = true;
                         }
