@@ -90,6 +90,7 @@ namespace SolteVo.Windows.Forms.Controls
                 G.DrawLine(Pens.Black, 4, 5, 7, 5);
                 G.DrawImageUnscaled(B, 5, 6);
             }
+            G.Dispose();
         }
 
         private void UpDownButton_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
