@@ -196,10 +196,11 @@ namespace SolteVo.Windows.Forms
 			else 
 				b = new SolidBrush(BackColor);
 			
-			// The border colour and style properties are not drawn here. base.OnPaint isn't
-			// called, so Paint event handlers don't run.
+			// The border colour and style properties are not drawn here. base.OnPaint is
+			// called after the fill, so Paint event handlers run.
 			e.Graphics.FillRectangle(b, ClientRectangle);
 			b.Dispose();
+			base.OnPaint(e);
 		}
 
 		protected override void WndProc(ref System.Windows.Forms.Message m)
