@@ -171,6 +171,8 @@ namespace SolteVo.Windows.Forms
 
                 Point pt = linkedControl.Parent.PointToScreen(linkedControl.Location);
 
+                if (linkLine == null)
+                    linkLine = new LinkLine();
 
                 AdjustLinkLine();
 
