@@ -156,8 +156,24 @@ namespace SolteVo.Windows.Forms
             {
                 return System.Windows.Forms.Shortcut.AltBksp;
             }
+            if ( String.Compare( Shortcut, "ALT+UP", true) == 0)
+            {
+                return (System.Windows.Forms.Shortcut)(Keys.Alt | Keys.Up);
+            }
+            if ( String.Compare( Shortcut, "ALT+DOWN", true) == 0)
+            {
+                return (System.Windows.Forms.Shortcut)(Keys.Alt | Keys.Down);
+            }
+            if ( String.Compare( Shortcut, "ALT+LEFT", true) == 0)
+            {
+                return (System.Windows.Forms.Shortcut)(Keys.Alt | Keys.Left);
+            }
+            if ( String.Compare( Shortcut, "ALT+RIGHT", true) == 0)
+            {
+                return (System.Windows.Forms.Shortcut)(Keys.Alt | Keys.Right);
+            }
             // Bare digit texts map to the Ctrl0 to Ctrl9 members. In MapKeys(string) the same
-            // digits become keypad keys.
+            // digits become the top-row digit keys.
             if ( String.Compare( Shortcut, "CTRL+0", true) == 0)
             {
                 return System.Windows.Forms.Shortcut.Ctrl0;
@@ -723,6 +739,14 @@ namespace SolteVo.Windows.Forms
 					return "ALT+F12";
 				case Shortcut.AltBksp:
 					return "ALT+BACKSPACE";
+				case (Shortcut)(Keys.Alt | Keys.Up):
+					return "ALT+UP";
+				case (Shortcut)(Keys.Alt | Keys.Down):
+					return "ALT+DOWN";
+				case (Shortcut)(Keys.Alt | Keys.Left):
+					return "ALT+LEFT";
+				case (Shortcut)(Keys.Alt | Keys.Right):
+					return "ALT+RIGHT";
 				case Shortcut.Ctrl0:
 					return "CTRL+0";
 				case Shortcut.Ctrl1:
@@ -1018,40 +1042,50 @@ namespace SolteVo.Windows.Forms
 
 				string S3 = "";
 				// The names chosen here must be exactly the ones MapKeys(string) accepts, or
-				// InternalCheck fails. Digits are written without the "NumPad" prefix, Back is
+				// InternalCheck fails. Digits are written without the "D" or "NumPad" prefix, Back is
 				// written as "BACKSPACE", and Control as "CTRL".
 				switch( X )
 				{
-					// Bare digits are tied to the numeric keypad keys in both directions, so
-					// "CTRL+1" means Control | NumPad1. A Keys value using D1 instead prints as
-					// "D1" through the default branch.
+					// Bare digits are read as the top-row digit keys, so "CTRL+1" means
+					// Control | D1, as in the menu shortcuts. Keypad digits also print as bare
+					// digits.
+					case Keys.D0:
 					case Keys.NumPad0:
 						S3 = "0";
 						break;
+					case Keys.D1:
 					case Keys.NumPad1:
 						S3 = "1";
 						break;
+					case Keys.D2:
 					case Keys.NumPad2:
 						S3 = "2";
 						break;
+					case Keys.D3:
 					case Keys.NumPad3:
 						S3 = "3";
 						break;
+					case Keys.D4:
 					case Keys.NumPad4:
 						S3 = "4";
 						break;
+					case Keys.D5:
 					case Keys.NumPad5:
 						S3 = "5";
 						break;
+					case Keys.D6:
 					case Keys.NumPad6:
 						S3 = "6";
 						break;
+					case Keys.D7:
 					case Keys.NumPad7:
 						S3 = "7";
 						break;
+					case Keys.D8:
 					case Keys.NumPad8:
 						S3 = "8";
 						break;
+					case Keys.D9:
 					case Keys.NumPad9:
 						S3 = "9";
 						break;
@@ -1101,17 +1135,17 @@ namespace SolteVo.Windows.Forms
 
 			// These special names are the inverse of the names MapKeys(Keys) writes. They must be
 			// checked before Enum.Parse, because Enum.Parse would read "0" to "9" as raw numeric
-			// values, not as keypad keys.
-			if ( String.Compare(Shortcut, "0", true) == 0 ) return Keys.NumPad0;
-			if ( String.Compare(Shortcut, "1", true) == 0 ) return Keys.NumPad1;
-			if ( String.Compare(Shortcut, "2", true) == 0 ) return Keys.NumPad2;
-			if ( String.Compare(Shortcut, "3", true) == 0 ) return Keys.NumPad3;
-			if ( String.Compare(Shortcut, "4", true) == 0 ) return Keys.NumPad4;
-			if ( String.Compare(Shortcut, "5", true) == 0 ) return Keys.NumPad5;
-			if ( String.Compare(Shortcut, "6", true) == 0 ) return Keys.NumPad6;
-			if ( String.Compare(Shortcut, "7", true) == 0 ) return Keys.NumPad7;
-			if ( String.Compare(Shortcut, "8", true) == 0 ) return Keys.NumPad8;
-			if ( String.Compare(Shortcut, "9", true) == 0 ) return Keys.NumPad9;
+			// values, not as digit keys.
+			if ( String.Compare(Shortcut, "0", true) == 0 ) return Keys.D0;
+			if ( String.Compare(Shortcut, "1", true) == 0 ) return Keys.D1;
+			if ( String.Compare(Shortcut, "2", true) == 0 ) return Keys.D2;
+			if ( String.Compare(Shortcut, "3", true) == 0 ) return Keys.D3;
+			if ( String.Compare(Shortcut, "4", true) == 0 ) return Keys.D4;
+			if ( String.Compare(Shortcut, "5", true) == 0 ) return Keys.D5;
+			if ( String.Compare(Shortcut, "6", true) == 0 ) return Keys.D6;
+			if ( String.Compare(Shortcut, "7", true) == 0 ) return Keys.D7;
+			if ( String.Compare(Shortcut, "8", true) == 0 ) return Keys.D8;
+			if ( String.Compare(Shortcut, "9", true) == 0 ) return Keys.D9;
 			if ( String.Compare(Shortcut, "BACKSPACE", true) == 0 ) return Keys.Back;
 			if ( String.Compare(Shortcut, "CTRL", true) == 0 ) return Keys.Control;
 
