@@ -76,6 +76,7 @@ namespace SolteVo.Windows.Forms.Themed
         {
             this.pngBitmap = bitmap;
             this.skinBitmap = this.PrepareBitmap(this.pngBitmap);
+            this.UpdateStyles();
             SetBitmap(this.skinBitmap, m_Opacity);
         }
 
