@@ -115,10 +115,10 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 					// Built on first use from m_Name only, so a DataFile made with the
 					// parameterless constructor must have _Name set before any method that goes
 					// through classInstance. Backslashes are doubled before quotes are escaped so
-					// the WQL string literal keeps a path such as C:\a"b intact; swapping the two
+					// the object path key value keeps a path such as C:\a"b intact; swapping the two
 					// Replace calls would double the backslash added for the quote. A null name
 					// becomes an empty literal.
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM CIM_DataFile WHERE ( Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "CIM_DataFile.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -131,19 +131,16 @@ namespace SolteVo.Management.Platform.Win32.CIM {
         }
 
 		internal DataFile(ManagementScope Scope, string Query) {
-			// A path containing "CIMV2:" is rewritten into a query:
-			// "…CIMV2:CIM_DataFile.Name=\"x\"" becomes "SELECT * FROM CIM_DataFile WHERE
-			// Name=\"x\"". The match ignores case, and the substring after the marker must contain
-			// a '.', otherwise IndexOf returns -1 and Substring throws.
+			// The object binds to the path as given.
 			int qIndex = Query.ToUpper().IndexOf("CIMV2:");
+			string path = Query;
 			if (qIndex != -1) {
 				// 6 is the length of "CIMV2:", so the remainder starts at the class name.
 				Query = Query.Substring(qIndex + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// Only the ManagementObject is set here; the field values stay at their defaults until
 			// PopulateMembers runs.
-			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
+			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(path), null);
 		}
 
 		/// <summary>
