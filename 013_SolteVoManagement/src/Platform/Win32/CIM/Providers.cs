@@ -63,7 +63,7 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 					// HostProcessIdentifier and the operation counters are not part of this
 					// lookup. Only the hosting, locale, namespace, provider, transaction and user
 					// fields identify the record.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM CIM_Providers WHERE ( HostingGroup = \"" + (this.m_HostingGroup + ("\" AND HostingSpecification = \"" + (this.m_HostingSpecification + ("\" AND Locale = \"" + (this.m_Locale + ("\" AND Namespace = \"" + (this.m_Namespace + ("\" AND provider = \"" + (this.m_provider + ("\" AND TransactionIdentifier = \"" + (this.m_TransactionIdentifier + ("\" AND User = \"" + (this.m_User + "\")")))))))))))))), null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", ("CIM_Providers.HostingGroup=\"" + this.m_HostingGroup + "\",HostingSpecification=" + this.m_HostingSpecification + ",Locale=\"" + this.m_Locale + "\",Namespace=\"" + this.m_Namespace + "\",provider=\"" + this.m_provider + "\",TransactionIdentifier=\"" + this.m_TransactionIdentifier + "\",User=\"" + this.m_User + "\""), null);
 				}
 				return this.m_classInstance;
 			}
@@ -375,12 +375,7 @@ namespace SolteVo.Management.Platform.Win32.CIM {
             int pos = Query.ToUpper().IndexOf("CIMV2:");
             if ((pos != -1)) {
                 Query = Query.Substring((pos + 6));
-                // Example: a path ending in "root\cimv2:CIM_Providers.Namespace=\"x\"" is cut
-                // after "CIMV2:" to "CIM_Providers.Namespace=\"x\"" and becomes "SELECT * FROM
-                // CIM_Providers WHERE Namespace=\"x\"". The text before the first '.' is the class
-                // name and the rest is the condition. If no '.' follows the prefix, IndexOf
-                // returns -1 and Substring throws ArgumentOutOfRangeException.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
+                // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
             }
             // A query with no "CIMV2:" prefix is passed through unchanged as the object path.
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -668,7 +663,7 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 		/// </summary>
 		public uint Suspend() {
 			System.Management.ManagementBaseObject inParams = null;
-			System.Management.ManagementBaseObject outParams = this.classInstance.InvokeMethod("Msft_Providers", inParams, null);
+			System.Management.ManagementBaseObject outParams = this.classInstance.InvokeMethod("Suspend", inParams, null);
 			// ReturnValue is unboxed directly to uint, so a missing out-parameter object or a
 			// different numeric type throws.
 			return ((uint)(outParams.Properties["ReturnValue"].Value));
@@ -676,12 +671,12 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 		
 		public uint Resume() {
 			System.Management.ManagementBaseObject inParams = null;
-			System.Management.ManagementBaseObject outParams = this.classInstance.InvokeMethod("Msft_Providers", inParams, null);
+			System.Management.ManagementBaseObject outParams = this.classInstance.InvokeMethod("Resume", inParams, null);
 			return ((uint)(outParams.Properties["ReturnValue"].Value));
 		}
 		public uint UnLoad() {
 			System.Management.ManagementBaseObject inParams = null;
-			System.Management.ManagementBaseObject outParams = this.classInstance.InvokeMethod("Msft_Providers", inParams, null);
+			System.Management.ManagementBaseObject outParams = this.classInstance.InvokeMethod("UnLoad", inParams, null);
 			return ((uint)(outParams.Properties["ReturnValue"].Value));
 		}
 		
@@ -693,13 +688,13 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			System.Management.ManagementBaseObject inParams = null;
 			// The parameter object comes from the method's own definition, so only names that the
 			// definition declares can be set.
-			inParams = this.classInstance.GetMethodParameters("Msft_Providers");
+			inParams = this.classInstance.GetMethodParameters("Load");
 			inParams["Locale"] = ((string)(iLocale));
 			inParams["Namespace"] = ((string)(iNamespace));
 			inParams["provider"] = ((string)(iprovider));
 			inParams["TransactionIdentifier"] = ((string)(iTransactionIdentifier));
 			inParams["User"] = ((string)(iUser));
-			System.Management.ManagementBaseObject outParams = this.classInstance.InvokeMethod("Msft_Providers", inParams, null);
+			System.Management.ManagementBaseObject outParams = this.classInstance.InvokeMethod("Load", inParams, null);
 			return ((uint)(outParams.Properties["ReturnValue"].Value));
 		}
 	}
