@@ -19,7 +19,7 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 				// Created only on first use when no instance was assigned. Instances built by
 				// GetData or the internal constructor replace it, so their calls go to the machine
 				// they were queried from.
-				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM CIM_StdRegProv WHERE ()", null);
+				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "CIM_StdRegProv", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
@@ -28,20 +28,17 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 		}
 
 		/// <summary>
-		/// Accepts a path such as "root\CIMV2:StdRegProv.Name='x'" and rewrites the part after
-		/// "CIMV2:" into a query. "StdRegProv.Name='x'" becomes "SELECT * FROM StdRegProv WHERE
-		/// Name='x'". A path without "CIMV2:" is passed on unchanged.
+		/// Accepts a path such as "root\CIMV2:StdRegProv.Name='x'" and keeps the relative path
+		/// "StdRegProv.Name='x'" after "CIMV2:". A path without "CIMV2:" is passed on unchanged.
 		/// </summary>
 		internal StdRegProv(ManagementScope Scope, string Query) {
-			// Only the search is case-insensitive. The substrings are cut from the original text,
-			// so the casing of the class name and the condition is kept.
+			// Only the search is case-insensitive. The substring is cut from the original text,
+			// so the casing of the class name and the key is kept.
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (i != -1) {
 				// Six is the length of "CIMV2:". Everything up to and including it is dropped.
 				Query = Query.Substring(i + 6);
-				// The first '.' divides the class name from the key condition, so a '.' inside the
-				// class name would split it in the wrong place.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+				// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
@@ -396,9 +393,9 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			oInParam["sValueName"] = isValueName;
 
 			ManagementBaseObject oOutParam = classInstance.InvokeMethod("GetDWORDValue", oInParam, null);
-			// Unboxed as uint. The output has to be present and of that exact type, or the cast
-			// throws before the return code is read.
-			ouValue = (uint)oOutParam["uValue"];
+			// Unboxed as uint. A missing output gives 0. A present output has to be of that exact
+			// type, or the cast throws before the return code is read.
+			ouValue = oOutParam["uValue"] != null ? (uint)oOutParam["uValue"] : 0;
 
 			return (uint)oOutParam["ReturnValue"];
 		}
@@ -432,7 +429,7 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 
 			ManagementBaseObject oOutParam = classInstance.InvokeMethod("GetQWORDValue", oInParam, null);
 			// Unboxed as ulong. The same rule as for the DWORD read applies.
-			ouValue = (ulong)oOutParam["uValue"];
+			ouValue = oOutParam["uValue"] != null ? (ulong)oOutParam["uValue"] : 0;
 
 			return (uint)oOutParam["ReturnValue"];
 		}
