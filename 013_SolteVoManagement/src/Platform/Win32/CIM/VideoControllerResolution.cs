@@ -144,7 +144,7 @@ namespace SolteVo.Management.Platform.Win32.CIM
                     // The object is built lazily on first access against the local root\CIMV2
                     // namespace and then cached. Later changes to the setting ID do not rebuild
                     // it.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM CIM_VideoControllerResolution WHERE " + "( SettingID = \"" + settingId + "\")", null);
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "CIM_VideoControllerResolution.SettingID=\"" + settingId + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -171,7 +171,7 @@ namespace SolteVo.Management.Platform.Win32.CIM
                 Query = Query.Substring(iPos + 6);
                 // If a path contains "CIMV2:" but no dot after it, IndexOf returns -1 and
                 // Substring throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+                Query = Query.Substring(0, Query.IndexOf('.')) + "." + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // The object is bound only to this path. Nothing is fetched from the service until a
