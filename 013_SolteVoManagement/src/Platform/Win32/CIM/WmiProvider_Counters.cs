@@ -203,9 +203,15 @@ namespace SolteVo.Management.Platform.Win32.CIM
                 // Swap the positions of the class name and filter
                 Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
-            // The instance is bound here but not fetched; the members are not populated from it,
-            // so every counter stays zero until something else fills it.
-            m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
+            // The query is run and the first returned instance is bound and used to fill the
+            // members; if nothing is returned every counter stays zero.
+            ManagementObjectSearcher searcher = new ManagementObjectSearcher(Scope, new ObjectQuery(Query));
+            foreach (ManagementObject instance in searcher.Get())
+            {
+                m_classInstance = instance;
+                PopulateMembers(instance);
+                break;
+            }
         }
 
         ~WmiProvider_Counters()
@@ -477,7 +483,7 @@ namespace SolteVo.Management.Platform.Win32.CIM
                 // binding is always on the local root\CIMV2 namespace, whatever machine the data
                 // came from.
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM CIM_WmiProvider_Counters WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "CIM_WmiProvider_Counters=@", null);
                 return m_classInstance;
             }
             set
