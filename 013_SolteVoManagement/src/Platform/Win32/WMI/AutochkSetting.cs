@@ -60,9 +60,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (this.m_classInstance == null)
                 {
                     this.m_classInstance = new ManagementObject("root\\CIMV2", 
-                                                                "SELECT * FROM Win32_AutochkSetting WHERE ( SettingID = \"" + 
+                                                                "Win32_AutochkSetting.SettingID=\"" + 
                                                                 this.m_SettingID + 
-                                                                "\")", 
+                                                                "\"", 
                                                                 null);
                 }
                 return m_classInstance;
@@ -79,14 +79,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
         
         internal AutochkSetting(ManagementScope Scope, string Query)
         {
-            // Same path rewrite as ComputerSystem: after "CIMV2:" (6 characters), the text before
-            // the first '.' is the class and the rest is the WHERE clause. A missing '.' makes
+            // Same path handling as ComputerSystem: after "CIMV2:" (6 characters), the text before
+            // the first '.' is the class and the rest are the keys of the relative path. A missing '.' makes
             // Substring throw.
             int pos = Query.ToUpper().IndexOf("CIMV2:");
             if (pos != -1)
             {
                 Query = Query.Substring(pos + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+                Query = Query.Substring(0, Query.IndexOf('.')) + "." + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
