@@ -389,8 +389,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // or copied.
                 if ((m_classInstance == null)) {
                     // DeviceID is escaped so that embedded quotes or backslashes cannot end the
-                    // WQL string early.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_Battery WHERE ( DeviceID = \"" + (EscapeWqlString(m_DeviceID) + "\")")), null);
+                    // key value early.
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_Battery.DeviceID=\"" + (EscapeWqlString(m_DeviceID) + "\"")), null);
                 }
                 return m_classInstance;
             }
@@ -403,13 +403,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         internal Battery(ManagementScope Scope, string Query) {
-            // This converts ...cimv2:Win32_Battery.DeviceID="1" into SELECT * FROM Win32_Battery
-            // WHERE DeviceID="1". The +6 skips "CIMV2:", and a missing '.' makes Substring throw.
+            // This reduces ...cimv2:Win32_Battery.DeviceID="1" to the relative path
+            // Win32_Battery.DeviceID="1". The +6 skips "CIMV2:".
             int start = Query.ToUpper().IndexOf("CIMV2:");
             if ((start != -1)) {
                 Query = Query.Substring((start + 6));
-                Query = ("SELECT * FROM "
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // Input without the prefix is used as-is as a ManagementPath.
             m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
@@ -631,9 +629,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             tmpValue = classInstance["InstallDate"];
             if ((tmpValue != null)) {
-                // The unbox succeeds only if the boxed value is already a System.DateTime. Any
-                // other boxed type throws InvalidCastException.
-                _InstallDate = ((System.DateTime)(tmpValue));
+                // WMI supplies the value as a DMTF datetime string, which is converted here.
+                _InstallDate = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(tmpValue)));
             }
             tmpValue = classInstance["LastErrorCode"];
             if ((tmpValue != null)) {
@@ -701,7 +698,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // not in the template throws.
             inParams = classInstance.GetMethodParameters("SetPowerState");
             inParams.Properties["PowerState"].Value = iPowerState;
-            inParams.Properties["Time"].Value = iTime;
+            inParams.Properties["Time"].Value = System.Management.ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             System.Management.ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
             return ((uint)(outParams.Properties["ReturnValue"].Value));
         }
