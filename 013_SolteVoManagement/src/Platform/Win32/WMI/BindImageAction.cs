@@ -145,7 +145,7 @@ using System.IO;
                 // be set before anything reaches classInstance.
                 if ((m_classInstance==null))
                 {
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_BindImageAction WHERE ( ActionID = \"" + m_ActionID + "\")", null);
+                    m_classInstance = FirstMatch(new ManagementScope("root\\CIMV2"), "SELECT * FROM Win32_BindImageAction WHERE ( ActionID = \"" + m_ActionID + "\")");
                 }
                 return m_classInstance;
             }
@@ -178,8 +178,12 @@ using System.IO;
                 // Name=\"a\"". The text after the prefix must contain a '.', or Substring receives
                 // -1 and throws ArgumentOutOfRangeException.
                 Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
+                m_classInstance = FirstMatch(Scope, Query);
             }
-            m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
+            else
+            {
+                m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
+            }
         }
 
         /// <summary>
@@ -318,6 +322,15 @@ using System.IO;
             return classInstance.InvokeMethod(strMethod, inParams);
         }
         
+        private static ManagementObject FirstMatch(ManagementScope scope, string wql)
+        {
+            foreach (ManagementObject o in new ManagementObjectSearcher(scope, new ObjectQuery(wql)).Get())
+            {
+                return o;
+            }
+            return null;
+        }
+
         private void PopulateMember(ref object target,object value)
         {
             // Only a non-null value replaces the target, so a missing property keeps whatever was
@@ -395,7 +408,7 @@ using System.IO;
             ManagementBaseObject inParams = null;
             ManagementBaseObject outParams;
             // Execute the method and obtain the return values.
-            outParams = classInstance.InvokeMethod("Win32_BindImageAction", inParams, null);
+            outParams = classInstance.InvokeMethod("Invoke", inParams, null);
             
             // ReturnValue is unboxed as uint. It must be present and of that exact type, or the
             // unbox throws.
