@@ -252,7 +252,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Built lazily from the cached device ID, so a copied or deserialized bus can
                     // still call methods after reconnecting to the local default namespace by
                     // DeviceID.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", String.Concat("SELECT * FROM Win32_Bus WHERE ( DeviceID = \"", this.m_DeviceID, "\")"), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", String.Concat("Win32_Bus.DeviceID=\"", this.m_DeviceID, "\""), null);
                 }
                 return this.m_classInstance;
             }
@@ -266,22 +266,20 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Accepts a CIMV2 object path and rewrites it as a query, for example
-        /// "\\HOST\root\cimv2:Win32_Bus.DeviceID=\"PCI_BUS_0\"" becomes "SELECT * FROM Win32_Bus
-        /// WHERE DeviceID=\"PCI_BUS_0\"".
+        /// Accepts a CIMV2 object path, for example
+        /// "\\HOST\root\cimv2:Win32_Bus.DeviceID=\"PCI_BUS_0\"", and binds to it as given.
         /// </summary>
         internal Bus(System.Management.ManagementScope Scope, string Query) {
+            string Path;
+            Path = Query;
             int i;
             i = Query.ToUpper().IndexOf("CIMV2:");
             if ((i != -1)) {
                 // The 6 skips "CIMV2:"; the index comes from the upper-cased text but the cut is
                 // made in the original.
                 Query = Query.Substring((i + 6));
-                // The first dot divides class from condition, and a path with no dot after the
-                // prefix throws.
-                Query = String.Concat("SELECT * FROM ", Query.Substring(0, Query.IndexOf('.')), " WHERE ", Query.Substring((Query.IndexOf('.') + 1)));
             }
-            this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
+            this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Path), null);
             return;
         }
         
@@ -474,7 +472,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             p = classInstance["InstallDate"];
             if ((p != null)) {
-                this._InstallDate = ((System.DateTime)(p));
+                this._InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(p)));
             }
             p = classInstance["LastErrorCode"];
             if ((p != null)) {
@@ -527,7 +525,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // input shape from the class.
             mboParameters = this.classInstance.GetMethodParameters("SetPowerState");
             mboParameters["PowerState"] = iPowerState;
-            mboParameters["Time"] = iTime;
+            mboParameters["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject mboReturn;
             mboReturn = this.classInstance.InvokeMethod("SetPowerState", mboParameters, null);
             uint Result;
