@@ -78,10 +78,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// Built lazily from m_DeviceID, so the DeviceID must already be set before any
 					// method call on an instance made with the default constructor. A DeviceID
-					// holding a double quote ends the quoted literal early and changes the WHERE
-					// clause. If m_DeviceID is null, string concatenation yields an empty literal
+					// holding a double quote ends the quoted literal early and changes the key.
+					// If m_DeviceID is null, string concatenation yields an empty literal
 					// and the lookup matches nothing.
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_CacheMemory WHERE " + "( DeviceID = \"" + m_DeviceID + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_CacheMemory.DeviceID=\"" + m_DeviceID + "\"", null);
 				}
 				return m_classInstance;
 			} // get
@@ -743,12 +743,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (iIndex != -1) 
 			{
 				Query = Query.Substring(iIndex + 6);
-				// Rewrites a path-style query such as "...CIMV2:Win32_CacheMemory.DeviceID=\"CPU
-				// Cache 1\"" into "SELECT * FROM Win32_CacheMemory WHERE DeviceID=\"CPU Cache
-				// 1\"". The offset 6 is the length of "CIMV2:". If the text after the prefix has
-				// no '.', IndexOf returns -1 and Substring throws ArgumentOutOfRangeException, so
-				// callers must pass a dotted class.key form.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
+				// Reduces a path-style query such as "...CIMV2:Win32_CacheMemory.DeviceID=\"CPU
+				// Cache 1\"" to the relative path "Win32_CacheMemory.DeviceID=\"CPU Cache
+				// 1\"", resolved within Scope. The offset 6 is the length of "CIMV2:".
 			}
 			
 			// Only the query string is kept here; no property is read, so every field stays at its
@@ -1129,10 +1126,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			val = classInstance["ErrorTime"];
 			if (val != null)
 			{
-				// The direct cast assumes the value arrives already boxed as DateTime; WMI
-				// datetime properties often come back as DMTF strings, and in that case this
-				// unboxing throws.
-				_ErrorTime =((System.DateTime)(val)); 
+				// WMI datetime properties come back as DMTF strings and are converted here.
+				_ErrorTime = ManagementDateTimeConverter.ToDateTime((string)(val)); 
 			}
 			val = classInstance["ErrorTransferSize"];
 			if (val != null)
@@ -1147,7 +1142,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			val = classInstance["InstallDate"];
 			if (val != null)
 			{
-				_InstallDate =((System.DateTime)(val)); 
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)(val)); 
 			}
 			val = classInstance["InstalledSize"];
 			if (val != null)
@@ -1275,8 +1270,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 
 			inParams["PowerState"] = iPowerState;
-			// The time is passed as a DateTime and converted by System.Management.
-			inParams["Time"] = iTime;
+			// The time is converted to the DMTF string form that CIM datetime parameters expect.
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 
 			ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
 			// ReturnValue is the WMI method's status code; the unboxing assumes it arrives as a
