@@ -293,10 +293,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				// The lazy lookup keys on ActionID, so it finds the instance only once _ActionID
-				// is set; a null ActionID yields a query with empty quotes.
+				// is set; a null ActionID yields a path with empty quotes.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject( "root\\CIMV2" ,"SELECT * FROM Win32_ClassInfoAction WHERE " + 
-											"( ActionID = \"" + EscapeWqlString(m_ActionID) + "\")", null);
+					m_classInstance = new ManagementObject( "root\\CIMV2" ,"Win32_ClassInfoAction." + 
+											"ActionID=\"" + EscapeWqlString(m_ActionID) + "\"", null);
 				return m_classInstance;
 			}
 			set
@@ -315,13 +315,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal ClassInfoAction(ManagementScope Scope, string Query)
 		{
-			// Rewrites an object path into a WQL SELECT by taking the class before the first '.'
-			// and the key after it as the WHERE clause.
+			// Strips the namespace prefix from an object path, leaving a class path relative to
+			// the scope.
 			int idx = Query.ToUpper().IndexOf("CIMV2:");
 			if(idx != -1)
 			{
 				Query = Query.Substring(6 + idx);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);	
 		}
@@ -550,9 +549,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public UInt32 Invoke()
 		{
 			ManagementBaseObject objParameters = null;
-			// The method name passed here is the class name itself, and a null return from the
+			// Calls the class's Invoke method; a null return from the
 			// call throws at the ReturnValue lookup.
-			ManagementBaseObject objOut = classInstance.InvokeMethod("Win32_ClassInfoAction", objParameters, null);
+			ManagementBaseObject objOut = classInstance.InvokeMethod("Invoke", objParameters, null);
 			return (System.UInt32) objOut["ReturnValue"];
 		}
 
