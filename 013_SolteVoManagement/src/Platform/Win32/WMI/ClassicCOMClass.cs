@@ -86,8 +86,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if ((this.m_classInstance == null)) {
                     // The live object is bound on first use, from the ComponentId held at that
                     // moment, on the local root\CIMV2 namespace.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", (("SELECT * FROM Win32_ClassicCOMClass WHERE ( ComponentId = \"" 
-                                        + (EscapeWqlString(this.m_ComponentId) + "\")"))), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", (("Win32_ClassicCOMClass.ComponentId=\"" 
+                                        + (EscapeWqlString(this.m_ComponentId) + "\""))), null);
                 }
                 return this.m_classInstance;
             }
@@ -104,10 +104,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int issueFound = Query.ToUpper().IndexOf("CIMV2:");
             if (issueFound != -1) {
                 Query = Query.Substring((issueFound + 6));
-                // Turns "Class.Key=\"v\"" into "SELECT * FROM Class WHERE Key=\"v\"". A path with
-                // no '.' after the marker makes IndexOf return -1, and Substring then throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) 
-                            + " WHERE " + Query.Substring((Query.IndexOf('.') + 1));
+                // Keeps "Class.Key=\"v\"" as an object path relative to the supplied scope.
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -229,7 +226,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             localPopulationObject = classInstance["InstallDate"];
             if ((localPopulationObject != null)) {
-                this._InstallDate = ((System.DateTime)(localPopulationObject));
+                this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)(localPopulationObject));
             }
             localPopulationObject = classInstance["Name"];
             if ((localPopulationObject != null)) {
