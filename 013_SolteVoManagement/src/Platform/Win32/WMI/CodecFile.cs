@@ -301,7 +301,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// when the row came from a remote machine. Backslashes are doubled before
 					// quotes are escaped, so the quote escapes are not doubled again; for example
 					// C:\a"b becomes C:\\a\"b. A null _Name is queried as an empty string.
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_CodecFile WHERE (" + " Name = \"" + (m_Name ?? string.Empty).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_CodecFile.Name=\"" + (m_Name ?? string.Empty).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -324,6 +324,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if ((idx != -1)) {
 				Query = Query.Substring((idx + 6));
 				Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((1 + Query.IndexOf('.'))))));
+				using (ManagementObjectSearcher s = new ManagementObjectSearcher(Scope, new ObjectQuery(Query))) {
+					foreach (ManagementObject m in s.Get()) {
+						m_classInstance = m;
+						return;
+					}
+				}
+				return;
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
@@ -505,9 +512,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			val = classInstance["CreationDate"];
 			if ((val != null)) {
-				// Cast directly to DateTime. If WMI returns a DMTF datetime string here, the cast
-				// throws InvalidCastException. The same applies to the other date fields.
-				_CreationDate = ((System.DateTime)(val));
+				// WMI returns a DMTF datetime string here, which is converted to DateTime. The
+				// same applies to the other date fields.
+				_CreationDate = ManagementDateTimeConverter.ToDateTime((string)(val));
 			}
 			val = classInstance["CSCreationClassName"];
 			if ((val != null)) {
@@ -571,7 +578,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			val = classInstance["InstallDate"];
 			if ((val != null)) {
-				_InstallDate = ((System.DateTime)(val));
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)(val));
 			}
 			val = classInstance["InUseCount"];
 			if ((val != null)) {
@@ -579,11 +586,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			val = classInstance["LastAccessed"];
 			if ((val != null)) {
-				_LastAccessed = ((System.DateTime)(val));
+				_LastAccessed = ManagementDateTimeConverter.ToDateTime((string)(val));
 			}
 			val = classInstance["LastModified"];
 			if ((val != null)) {
-				_LastModified = ((System.DateTime)(val));
+				_LastModified = ManagementDateTimeConverter.ToDateTime((string)(val));
 			}
 			val = classInstance["Manufacturer"];
 			if ((val != null)) {
