@@ -131,8 +131,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if ((this.m_classInstance == null)) {
                     // Built lazily from the cached name, so a copy made by the copy constructor or
                     // by deserialization reattaches on first use, here without an explicit scope;
-                    // a null name joins into the query as empty text.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", String.Concat("SELECT * FROM Win32_CommandLineAccess WHERE ( Name = \"", this.m_Name, "\")"), null);
+                    // a null name joins into the path as empty text.
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", String.Concat("Win32_CommandLineAccess.Name=\"", this.m_Name, "\""), null);
                 }
                 return this.m_classInstance;
             }
@@ -146,9 +146,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Accepts a CIMV2 object path and turns it into a query, for example
-        /// "\\HOST\root\cimv2:Win32_CommandLineAccess.Name=\"x\"" becomes "SELECT * FROM
-        /// Win32_CommandLineAccess WHERE Name=\"x\"".
+        /// Accepts a CIMV2 object path and makes it relative to the scope, for example
+        /// "\\HOST\root\cimv2:Win32_CommandLineAccess.Name=\"x\"" becomes
+        /// "Win32_CommandLineAccess.Name=\"x\"".
         /// </summary>
         internal CommandLineAccess(System.Management.ManagementScope Scope, string Query) {
             int i;
@@ -158,9 +158,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             if ((i != -1)) {
                 // The 6 skips the length of "CIMV2:".
                 Query = Query.Substring((i + 6));
-                // Everything before the first dot is the class and everything after it is the
-                // condition, so a path without a dot after the prefix throws here.
-                Query = String.Concat("SELECT * FROM ", Query.Substring(0, Query.IndexOf('.')), " WHERE ", Query.Substring((Query.IndexOf('.') + 1)));
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
             return;
@@ -265,7 +262,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     SolteVo.Management.Platform.Win32.WMI.CommandLineAccess BufferData;
                     BufferData = new SolteVo.Management.Platform.Win32.WMI.CommandLineAccess();
                     // This class keeps no link to the source object here, so later method calls
-                    // reconnect through the Name-based query.
+                    // reconnect through the Name-based path.
                     BufferData.PopulateMembers(classInstance);
                     Result[a++] = BufferData;
                 }
@@ -318,9 +315,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             p = classInstance["InstallDate"];
             if ((p != null)) {
-                // Casts straight to DateTime, so this depends on the property arriving as DateTime
-                // rather than as a WMI date string.
-                this._InstallDate = ((System.DateTime)(p));
+                // The property arrives as a WMI date string and is converted to DateTime.
+                this._InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(p)));
             }
             p = classInstance["Name"];
             if ((p != null)) {
