@@ -153,11 +153,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			int index = Query.ToUpper().IndexOf("CIMV2:");
 			if (index != -1)
 			{
+				// Keeps the "Class.Key=Value" part as a path relative to the scope.
 				Query = Query.Substring(index + 6);
-				// Turns "Class.Key=Value" into "SELECT * FROM Class WHERE Key=Value"; a path with
-				// no dot throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " +
-						Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -369,10 +366,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Binds by IdentifyingNumber, Name and Version together. All three must have been
 				// read, or the lookup compares against empty strings.
 				if(m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ComputerSystemProduct WHERE ( " +
-						"IdentifyingNumber = \"" + EscapeWql(m_IdentifyingNumber) + "\" AND " +
-						"Name = \"" + EscapeWql(m_Name) + "\" AND " +
-						"Version = \"" + EscapeWql(m_Version) + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ComputerSystemProduct." +
+						"IdentifyingNumber=\"" + EscapeWql(m_IdentifyingNumber) + "\"," +
+						"Name=\"" + EscapeWql(m_Name) + "\"," +
+						"Version=\"" + EscapeWql(m_Version) + "\"", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
