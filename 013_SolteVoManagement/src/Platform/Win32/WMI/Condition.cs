@@ -89,8 +89,8 @@ public class Condition {
             // constructor. The lookup is keyed by CheckID alone and always runs against the local
             // root\CIMV2 namespace.
             if (m_classInstance == null)
-                m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_Condition WHERE (" +
- " CheckID = \"" + m_CheckID + "\")", null);
+                m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Condition." +
+ "CheckID=\"" + m_CheckID + "\"", null);
             return m_classInstance;
         }
 
@@ -101,14 +101,14 @@ public class Condition {
 
     // Constructs a object from WMI class Win32_Condition.
     internal Condition(ManagementScope Scope, string Query) {
-        // If this is a full CIM object path, translate it into a browsable query
+        // If this is a full CIM object path, translate it into a path relative to the scope
         int t = Query.ToUpper().IndexOf("CIMV2:");
-        // A full object path is turned into a query. For example,
-        // "\\host\root\cimv2:Win32_Condition.CheckID=\"c\"" becomes "SELECT * FROM Win32_Condition
-        // WHERE CheckID=\"c\"". A path with "CIMV2:" but no '.' after it makes Substring throw.
+        // A full object path is turned into a relative path. For example,
+        // "\\host\root\cimv2:Win32_Condition.CheckID=\"c\"" becomes
+        // "Win32_Condition.CheckID=\"c\"". A path with "CIMV2:" but no '.' after it makes Substring throw.
         if (t != -1) {
             Query = Query.Substring(t + 6);
-            Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+            Query = Query.Substring(0, Query.IndexOf('.')) + "." + Query.Substring(Query.IndexOf('.') + 1);
         }
 
         m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
