@@ -185,11 +185,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Skips the six characters of "CIMV2:", leaving a "Class.Key=Value" path such as
 				// "Win32_CreateFolderAction.ActionID=\"x\"".
 				Query = Query.Substring(index + 6);
-				// Turns that path into a query such as "SELECT * FROM Win32_CreateFolderAction
-				// WHERE ActionID=\"x\"". A path with "CIMV2:" but no dot makes IndexOf return -1,
-				// and Substring then throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " +
-						Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			// Input without "CIMV2:" is passed through unchanged as a path or query.
@@ -414,8 +409,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementBaseObject inParams = null;
 			ManagementBaseObject result = null;
 
-			// Calls a method named after the class, with no input parameters.
-			result = classInstance.InvokeMethod("Win32_CreateFolderAction", inParams, null);
+			// Calls the action's Invoke method, with no input parameters.
+			result = classInstance.InvokeMethod("Invoke", inParams, null);
 			// The unboxing cast needs ReturnValue to be boxed as uint; a null result or a missing
 			// ReturnValue throws.
 			return (uint)result.Properties["ReturnValue"].Value;
@@ -434,10 +429,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				// Bound lazily in the local root\CIMV2 namespace by ActionID; a null ActionID is
-				// escaped to null, and the query then compares against an empty string.
+				// escaped to null, and the path then holds an empty key value.
 				if(m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_CreateFolderAction WHERE ( " +
-						"ActionID = \"" + EscapeWql(m_ActionID) + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_CreateFolderAction." +
+						"ActionID=\"" + EscapeWql(m_ActionID) + "\"", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
