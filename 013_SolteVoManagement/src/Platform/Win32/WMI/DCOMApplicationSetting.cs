@@ -153,8 +153,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // The live object is bound on first use, from whatever AppID holds at that
                     // moment, on the local root\CIMV2 namespace. Changing _AppID afterwards does
                     // not rebind an object already created.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", (("SELECT * FROM Win32_DCOMApplicationSetting WHERE ( AppID = \"" 
-                                        + (EscapeWqlString(this.m_AppID) + "\")"))), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", (("Win32_DCOMApplicationSetting.AppID=\"" 
+                                        + (EscapeWqlString(this.m_AppID) + "\""))), null);
                 }
                 return this.m_classInstance;
             }
@@ -171,12 +171,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int issueFound = Query.ToUpper().IndexOf("CIMV2:");
             if (issueFound != -1) {
                 Query = Query.Substring((issueFound + 6));
-                // Turns "Class.Key=\"v\"" into a query. For example,
-                // "Win32_DCOMApplicationSetting.AppID=\"{x}\"" becomes "SELECT * FROM
-                // Win32_DCOMApplicationSetting WHERE AppID=\"{x}\"". A path with no '.' after the
-                // marker makes IndexOf return -1, and Substring then throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) 
-                            + " WHERE " + Query.Substring((Query.IndexOf('.') + 1));
+                // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
