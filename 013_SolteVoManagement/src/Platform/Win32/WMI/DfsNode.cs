@@ -76,7 +76,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         [XmlIgnore, SoapIgnore] protected System.Management.ManagementObject classInstance {
 			get {
 				if (m_classInstance == null) {
-					m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_DfsNode WHERE ( Name = \"" + EscapeQueryValue(m_Name) + "\")", null);
+					m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "Win32_DfsNode.Name=\"" + EscapeQueryValue(m_Name) + "\"", null);
 				}
 
 				return m_classInstance;
@@ -100,15 +100,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		public DfsNode()	{}
 
 		/// <summary>
-		/// Converts "...cimv2:Win32_DfsNode.Name=\"N\"" into "SELECT * FROM Win32_DfsNode WHERE
-		/// Name=\"N\"". A '.' must follow the "CIMV2:" prefix or Substring throws.
+		/// Converts "...cimv2:Win32_DfsNode.Name=\"N\"" into "Win32_DfsNode.Name=\"N\"".
 		/// </summary>
 		internal DfsNode(ManagementScope Scope, string Query)
         {
             var indexOf = Query.ToUpper().IndexOf("CIMV2:", StringComparison.Ordinal);
             if (indexOf != -1) {
 				Query = Query.Substring(indexOf + 6);
-				   Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') +1);
 			}
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}
@@ -222,7 +220,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 			val = classInstance["InstallDate"];
 			if (val != null)
-					 _InstallDate = ((System.DateTime)(val));
+					 _InstallDate = ManagementDateTimeConverter.ToDateTime((string)(val));
 
 			val = classInstance["Name"];
 			if (val != null)
@@ -250,12 +248,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// The result is cast from ReturnValue as a uint. A missing value would throw.
         /// </summary>
         public uint Create(string iDescription, string iDfsEntryPath, string iServerName, string iShareName) {
-            var methodParameters = classInstance.GetMethodParameters("Win32_DfsNode");
+            var methodParameters = classInstance.GetMethodParameters("Create");
             methodParameters["Description"] = iDescription;
             methodParameters["DfsEntryPath"] = iDfsEntryPath;
             methodParameters["ServerName"] = iServerName;
             methodParameters["ShareName"] = iShareName;
-			var outParams = classInstance.InvokeMethod("Win32_DfsNode", methodParameters, null);
+			var outParams = classInstance.InvokeMethod("Create", methodParameters, null);
 			return (uint)outParams["ReturnValue"];
 		}
         
