@@ -164,7 +164,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // null and the concatenation yields an empty value inside the quotes.
                 if ((null == this.m_classInstance)) {
                     // The escaping turns the backslash in C:\x into C:\\x so the literal parses.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_DirectorySpecification WHERE ( CheckID = \"" + (EscapeWqlString(m_CheckID) + "\")")), null);
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_DirectorySpecification.CheckID=\"" + (EscapeWqlString(m_CheckID) + "\"")), null);
                 }
                 return m_classInstance;
             }
@@ -177,13 +177,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         internal DirectorySpecification(ManagementScope Scope, string Query) {
-            // This expects a path of the form ...cimv2:Class.Key="v" and rewrites it to SELECT *
-            // FROM Class WHERE Key="v". A path without '.' after the prefix throws.
+            // This expects a path of the form ...cimv2:Class.Key="v" and reduces it to the relative
+            // path Class.Key="v", which is resolved against Scope.
             int start = Query.ToUpper().IndexOf("CIMV2:");
             if ((start != -1)) {
                 Query = Query.Substring((start + 6));
-                Query = ("SELECT * FROM "
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // Without the "CIMV2:" prefix, Query is passed straight through as the path.
             m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
