@@ -187,8 +187,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // set to null again.
                 if ((m_classInstance == null)) {
                     // Quotes and backslashes in the device name are escaped so the value stays
-                    // inside the quoted WQL literal. For example, a"b becomes a\"b.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_DisplayConfiguration WHERE ( DeviceName = \"" + (EscapeWqlString(m_DeviceName) + "\")")), null);
+                    // inside the quoted key value. For example, a"b becomes a\"b.
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_DisplayConfiguration.DeviceName=\"" + (EscapeWqlString(m_DeviceName) + "\"")), null);
                 }
                 return m_classInstance;
             }
@@ -201,16 +201,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         internal DisplayConfiguration(ManagementScope Scope, string Query) {
-            // This parses a path such as
-            // \\host\root\cimv2:Win32_DisplayConfiguration.DeviceName="x" into SELECT * FROM
-            // Win32_DisplayConfiguration WHERE DeviceName="x". The 6 skips the text "CIMV2:".
+            // This reduces a path such as
+            // \\host\root\cimv2:Win32_DisplayConfiguration.DeviceName="x" to the relative path
+            // Win32_DisplayConfiguration.DeviceName="x" within Scope. The 6 skips the text "CIMV2:".
             int start = Query.ToUpper().IndexOf("CIMV2:");
             if ((start != -1)) {
                 Query = Query.Substring((start + 6));
-                // Everything before the first '.' is taken as the class and the rest as the
-                // condition. If there is no '.', IndexOf returns -1 and Substring throws.
-                Query = ("SELECT * FROM "
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
+                // The remaining class and key part is resolved relative to Scope.
             }
             // When no "CIMV2:" is present, the text is used unchanged as the object path.
             m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
