@@ -105,7 +105,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         [XmlIgnore, SoapIgnore] protected System.Management.ManagementObject classInstance {
 			get {
 				if (m_classInstance == null) {
-					m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_DuplicateFileAction WHERE ( ActionID = \"" + EscapeQueryValue(m_ActionID) + "\")", null);
+					m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "Win32_DuplicateFileAction.ActionID=\"" + EscapeQueryValue(m_ActionID) + "\"", null);
 				}
 
 				return m_classInstance;
@@ -129,17 +129,15 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		public DuplicateFileAction()	{}
 
 		/// <summary>
-		/// Rewrites an object path after "CIMV2:" into a query. For example,
-		/// "...cimv2:Win32_DuplicateFileAction.ActionID=\"A\"" becomes "SELECT * FROM
-		/// Win32_DuplicateFileAction WHERE ActionID=\"A\"". The text after the prefix must contain
-		/// a '.'.
+		/// Keeps the object path after "CIMV2:". For example,
+		/// "...cimv2:Win32_DuplicateFileAction.ActionID=\"A\"" becomes
+		/// "Win32_DuplicateFileAction.ActionID=\"A\"".
 		/// </summary>
 		internal DuplicateFileAction(ManagementScope Scope, string Query)
         {
             var indexOf = Query.ToUpper().IndexOf("CIMV2:", StringComparison.Ordinal);
             if (indexOf != -1) {
 				Query = Query.Substring(indexOf + 6);
-				   Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') +1);
 			}
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}
@@ -309,7 +307,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		/// </summary>
 		public uint Invoke() {
 			ManagementBaseObject methodParameters = null;
-			var outParams = classInstance.InvokeMethod("Win32_DuplicateFileAction", methodParameters, null);
+			var outParams = classInstance.InvokeMethod("Invoke", methodParameters, null);
 			return (uint)outParams["ReturnValue"];
 		}
         
