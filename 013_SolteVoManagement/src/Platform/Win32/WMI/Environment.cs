@@ -77,8 +77,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			get {
 				if (m_classInstance == null) {
 					m_classInstance = new System.Management.ManagementObject
-						(@"root\CIMV2", "SELECT * FROM Win32_Environment WHERE ( Name = \"" 
-						+ EscapeQueryValue(m_Name) + "\" AND UserName = \"" + EscapeQueryValue(m_UserName) + "\")", null);
+						(@"root\CIMV2", "Win32_Environment.Name=\"" 
+						+ EscapeQueryValue(m_Name) + "\",UserName=\"" + EscapeQueryValue(m_UserName) + "\"", null);
 				}
 
 				return m_classInstance;
@@ -102,16 +102,14 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		public Environment()	{}
 
 		/// <summary>
-		/// Turns a path such as "...cimv2:Win32_Environment.Name=\"P\",UserName=\"U\"" into "SELECT
-		/// * FROM Win32_Environment WHERE Name=\"P\",UserName=\"U\"". A '.' must follow the
-		/// "CIMV2:" prefix.
+		/// Turns a path such as "...cimv2:Win32_Environment.Name=\"P\",UserName=\"U\"" into
+		/// "Win32_Environment.Name=\"P\",UserName=\"U\"".
 		/// </summary>
 		internal Environment(ManagementScope Scope, string Query)
         {
             var indexOf = Query.ToUpper().IndexOf("CIMV2:", StringComparison.Ordinal);
             if (indexOf != -1) {
 				Query = Query.Substring(indexOf + 6);
-				   Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') +1);
 			}
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}
@@ -223,7 +221,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 			val = classInstance["InstallDate"];
 			if (val != null)
-					 _InstallDate = ((System.DateTime)(val));
+					 _InstallDate = ManagementDateTimeConverter.ToDateTime((string)(val));
 
 			val = classInstance["Name"];
 			if (val != null)
