@@ -179,8 +179,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// Built on first use from CheckID only, always in the local root\CIMV2. A
 					// handle stored by PopulateMembers overrides it.
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_EnvironmentSpecification WHERE " +
-							"( CheckID = \"" + this.m_CheckID + "\")"), null);
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_EnvironmentSpecification.CheckID=\"" +
+							this.m_CheckID + "\""), null);
 				}
 				return this.m_classInstance;
 			}
@@ -195,8 +195,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// Converts an object path such as "...cimv2:Class.Key=..." into "SELECT * FROM Class WHERE
-		/// Key=...", keeping the original casing.
+		/// Converts an object path such as "...cimv2:Class.Key=..." into "Class.Key=...", keeping
+		/// the original casing.
 		/// </summary>
 		internal EnvironmentSpecification(System.Management.ManagementScope Scope, string Query)
 		{
@@ -206,11 +206,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// "CIMV2:" is 6 characters long, so the cut starts just after the colon.
 				Query = Query.Substring((pos + 6)); // We don't need the namespace additions in the path.
-				// Needs a '.' after the prefix. Without one, Substring throws
-				// ArgumentOutOfRangeException.
-				Query = ("SELECT * FROM " 
-							+ (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " 
-							+ Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			// Store the WMI handle of this object locally.
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
@@ -405,7 +400,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			System.Management.ManagementBaseObject bObj = null;
 			// Called with null input parameters, so no arguments are sent.
-			System.Management.ManagementBaseObject tmpObject = classInstance.InvokeMethod("Win32_EnvironmentSpecification", bObj, null);
+			System.Management.ManagementBaseObject tmpObject = classInstance.InvokeMethod("Invoke", bObj, null);
 			// Expects a uint ReturnValue. A null result throws before any value is returned.
 			return ((uint)(tmpObject["ReturnValue"]));
 		}
