@@ -119,8 +119,8 @@ public class ExtensionInfoAction {
             // constructor. The lookup is keyed by ActionID alone and always runs against the local
             // root\CIMV2 namespace, even if the record came from another machine.
             if (m_classInstance == null)
-                m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ExtensionInfoAction WHERE (" +
- " ActionID = \"" + m_ActionID + "\")", null);
+                m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ExtensionInfoAction.ActionID=\"" +
+ (m_ActionID == null ? "" : m_ActionID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
             return m_classInstance;
         }
 
@@ -131,18 +131,14 @@ public class ExtensionInfoAction {
 
     // Constructs a object from WMI class Win32_ExtensionInfoAction.
     internal ExtensionInfoAction(ManagementScope Scope, string Query) {
-        // If this is a full CIM object path, translate it into a browsable query
+        // A full CIM object path is bound as given.
         int t = Query.ToUpper().IndexOf("CIMV2:");
-        // A full object path is turned into a query. For example,
-        // "\\host\root\cimv2:Win32_ExtensionInfoAction.ActionID=\"a\"" becomes "SELECT * FROM
-        // Win32_ExtensionInfoAction WHERE ActionID=\"a\"". A path with "CIMV2:" but no '.' after
-        // it makes Substring throw.
+        string path = Query;
         if (t != -1) {
             Query = Query.Substring(t + 6);
-            Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
         }
 
-        m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
+        m_classInstance = new ManagementObject(Scope, new ManagementPath(path), null);
     }
 
     // Destractor.
