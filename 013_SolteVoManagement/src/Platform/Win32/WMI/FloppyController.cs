@@ -167,7 +167,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         [XmlIgnore, SoapIgnore] protected System.Management.ManagementObject classInstance {
 			get {
 				if (m_classInstance == null) {
-					m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_FloppyController WHERE ( DeviceID = \"" + EscapeQueryValue(m_DeviceID) + "\")", null);
+					m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "Win32_FloppyController.DeviceID=\"" + EscapeQueryValue(m_DeviceID) + "\"", null);
 				}
 
 				return m_classInstance;
@@ -191,18 +191,16 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		public FloppyController()	{}
 
 		/// <summary>
-		/// Accepts a WMI object path. Anything after "CIMV2:" (6 characters, matched
-		/// case-insensitively) is rewritten from "Class.Key=Value" into a query. Example:
-		/// "\\host\root\cimv2:Win32_FloppyController.DeviceID=\"X\"" becomes "SELECT * FROM
-		/// Win32_FloppyController WHERE DeviceID=\"X\"". The text after the prefix must contain a
-		/// '.', or Substring throws. Without the prefix, Query is used unchanged.
+		/// Accepts a WMI object path. Everything up to "CIMV2:" (6 characters, matched
+		/// case-insensitively) is dropped. Example:
+		/// "\\host\root\cimv2:Win32_FloppyController.DeviceID=\"X\"" becomes
+		/// "Win32_FloppyController.DeviceID=\"X\"". Without the prefix, Query is used unchanged.
 		/// </summary>
 		internal FloppyController(ManagementScope Scope, string Query)
         {
             var indexOf = Query.ToUpper().IndexOf("CIMV2:", StringComparison.Ordinal);
             if (indexOf != -1) {
 				Query = Query.Substring(indexOf + 6);
-				   Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') +1);
 			}
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}
@@ -364,7 +362,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 			val = classInstance["InstallDate"];
 			if (val != null)
-					 _InstallDate = ((System.DateTime)(val));
+					 _InstallDate = ManagementDateTimeConverter.ToDateTime((string)(val));
 
 			val = classInstance["LastErrorCode"];
 			if (val != null)
@@ -416,7 +414,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 			val = classInstance["TimeOfLastReset"];
 			if (val != null)
-					 _TimeOfLastReset = ((System.DateTime)(val));
+					 _TimeOfLastReset = ManagementDateTimeConverter.ToDateTime((string)(val));
 		}
 		#endregion
 		#region Methods
@@ -425,10 +423,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// would throw.
         /// </summary>
         public uint SetPowerState(ushort iPowerState, System.DateTime iTime) {
-            var methodParameters = classInstance.GetMethodParameters("Win32_FloppyController");
+            var methodParameters = classInstance.GetMethodParameters("SetPowerState");
             methodParameters["PowerState"] = iPowerState;
-            methodParameters["Time"] = iTime;
-			var outParams = classInstance.InvokeMethod("Win32_FloppyController", methodParameters, null);
+            methodParameters["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
+			var outParams = classInstance.InvokeMethod("SetPowerState", methodParameters, null);
 			return (uint)outParams["ReturnValue"];
 		}
 
@@ -437,7 +435,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// </summary>
         public uint Reset() {
 			ManagementBaseObject methodParameters = null;
-			var outParams = classInstance.InvokeMethod("Win32_FloppyController", methodParameters, null);
+			var outParams = classInstance.InvokeMethod("Reset", methodParameters, null);
 			return (uint)outParams["ReturnValue"];
 		}
         
