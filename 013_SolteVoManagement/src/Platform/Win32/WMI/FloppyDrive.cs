@@ -320,10 +320,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if ((this.m_classInstance == null)) {
                     // Backslashes are doubled before quotes are escaped, so the quote escapes are
                     // not doubled. For example, a DeviceID of A:\x"y becomes A:\\x\"y in the
-                    // query.
+                    // path.
                     string EscapedDeviceID = ((this.m_DeviceID == null) ? null : this.m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\""));
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_FloppyDrive WHERE ( DeviceID = \"" 
-                                        + (EscapedDeviceID + "\")")), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_FloppyDrive.DeviceID=\"" 
+                                        + (EscapedDeviceID + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -336,16 +336,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Turns `\\HOST\root\CIMV2:Win32_FloppyDrive.DeviceID="A:"` into `SELECT * FROM
-        /// Win32_FloppyDrive WHERE DeviceID="A:"`. The 6 skips "CIMV2:". A path with no '.' after
-        /// the namespace makes Substring throw.
+        /// Turns `\\HOST\root\CIMV2:Win32_FloppyDrive.DeviceID="A:"` into the relative path
+        /// `Win32_FloppyDrive.DeviceID="A:"`, which is bound within Scope. The 6 skips "CIMV2:".
         /// </summary>
         internal FloppyDrive(System.Management.ManagementScope Scope, string Query) {
             int DStart = Query.ToUpper().IndexOf("CIMV2:");
             if ((DStart != -1)) {
                 Query = Query.Substring((DStart + 6));
-                Query = (("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE ")
-                            + Query.Substring((Query.IndexOf('.') + 1)));
             }
             m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
@@ -532,11 +529,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             if ((val != null)) {
                 this._ErrorMethodology = ((string)(val));
             }
-            // The cast requires a boxed DateTime. If the property arrives in another form, the
-            // cast throws and the caller's catch drops the whole result set.
+            // The property arrives as a DMTF datetime string and is converted to a DateTime.
             val = classInstance["InstallDate"];
             if ((val != null)) {
-                this._InstallDate = ((System.DateTime)(val));
+                this._InstallDate = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
             }
             val = classInstance["LastErrorCode"];
             if ((val != null)) {
@@ -607,7 +603,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             System.Management.ManagementBaseObject inParams = null;
             inParams = classInstance.GetMethodParameters("SetPowerState");
             inParams["PowerState"] = ((ushort)(iPowerState));
-            inParams["Time"] = ((System.DateTime)(iTime));
+            inParams["Time"] = System.Management.ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             // The options argument is null, so the call uses the default invocation options of
             // System.Management.
             System.Management.ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
