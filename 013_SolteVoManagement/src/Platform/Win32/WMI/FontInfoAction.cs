@@ -80,11 +80,11 @@ public class FontInfoAction {
     protected ManagementObject classInstance {
         get {
             // Only used when no instance was stored, such as for objects made with the default or
-            // copy constructor. The query is keyed by ActionID alone and always runs against the
+            // copy constructor. The object path is keyed by ActionID alone and always binds in the
             // local root\CIMV2 namespace.
             if (m_classInstance == null)
-                m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_FontInfoAction WHERE (" +
- " ActionID = \"" + m_ActionID + "\")", null);
+                m_classInstance = new ManagementObject("root\\CIMV2", "Win32_FontInfoAction." +
+ "ActionID=\"" + m_ActionID + "\"", null);
             return m_classInstance;
         }
 
@@ -95,15 +95,13 @@ public class FontInfoAction {
 
     // Constructs a object from WMI class Win32_FontInfoAction.
     internal FontInfoAction(ManagementScope Scope, string Query) {
-        // If this is a full CIM object path, translate it into a browsable query
+        // If this is a full CIM object path, reduce it to a path relative to the scope
         int t = Query.ToUpper().IndexOf("CIMV2:");
-        // A full object path is turned into a query. For example,
-        // "\\host\root\cimv2:Win32_FontInfoAction.ActionID=\"a\"" becomes "SELECT * FROM
-        // Win32_FontInfoAction WHERE ActionID=\"a\"". A path with "CIMV2:" but no '.' after it
-        // makes Substring throw.
+        // A full object path is reduced to a relative path. For example,
+        // "\\host\root\cimv2:Win32_FontInfoAction.ActionID=\"a\"" becomes
+        // "Win32_FontInfoAction.ActionID=\"a\"".
         if (t != -1) {
             Query = Query.Substring(t + 6);
-            Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
         }
 
         m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
