@@ -150,7 +150,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // The lookup is built from m_Domain and m_Name, so both must be set before
                     // first use. Once built, the instance is cached and later changes to Domain or
                     // Name do not rebuild it.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_Group WHERE ( Domain = \"" + m_Domain + "\" AND Name = \"" + m_Name + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Group.Domain=\"" + m_Domain + "\",Name=\"" + m_Name + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -183,14 +183,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if ((pos != -1))
             {
                 // 
-                // Transform the query into a suitable format:
-                //      SELECT * FROM win32_process WHERE handle="10328"
+                // Transform the query into a relative path:
+                //      win32_process.handle="10328"
                 // 
                 Query = Query.Substring((pos + 6));
-                // The prefix is cut with pos + 6 and the rest is split at the first '.', e.g.
-                // win32_group.Name="x" becomes SELECT * FROM win32_group WHERE Name="x". A missing
+                // The prefix is cut with pos + 6 and the rest is kept as a relative path split at
+                // the first '.', e.g. win32_group.Name="x". A missing
                 // '.' makes Substring throw.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
+                Query = (Query.Substring(0, Query.IndexOf('.')) + ("." + Query.Substring((Query.IndexOf('.') + 1))));
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -343,7 +343,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             value = classInstance["InstallDate"];
             if ((value != null))
             {
-                _InstallDate = ((System.DateTime)(value));
+                _InstallDate = ManagementDateTimeConverter.ToDateTime((string)(value));
             }
             
             value = classInstance["LocalAccount"];
@@ -388,7 +388,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             inParams = classInstance.GetMethodParameters("Rename");
             inParams["Name"] = iName;
             // The call goes through classInstance. On an object not filled by GetData, that is the
-            // query built from the current Domain and Name.
+            // object path built from the current Domain and Name.
             ManagementBaseObject outParams = ((ManagementObject)(classInstance)).InvokeMethod("Rename", inParams, null);
             // The WMI return code is passed back unchanged. This object's _Name is not updated
             // after a rename.
