@@ -452,6 +452,16 @@ namespace System.Management
 			return new ManagementBaseObject("__PARAMETERS", outParams);
 		}
 
+		/// <summary>
+		/// A copy bound to the same path, holding its own copy of the values read so far.
+		/// </summary>
+		public object Clone()
+		{
+			ManagementObject copy = new ManagementObject(Scope, new ManagementPath(Path.Path), null);
+			if (data != null) copy.data = new Dictionary<string, object>(data, StringComparer.OrdinalIgnoreCase);
+			return copy;
+		}
+
 		public override string ToString() { return Path.ToString(); }
 	}
 

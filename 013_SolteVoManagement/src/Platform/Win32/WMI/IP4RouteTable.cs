@@ -278,13 +278,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// them afterwards does not rebuild the handle.
 				if ((this.m_classInstance == null))
 				{
-					// The handle is always bound to the local root\CIMV2 namespace, whatever
-					// machine the data came from.
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_IP4RouteTable WHERE ( Destination = \"" 
-									+ this.m_Destination + "\" AND InterfaceIndex = \"" 
-									+ this.m_InterfaceIndex + "\" AND Mask = \"" 
-									+ this.m_Mask + "\" AND NextHop = \"" 
-									+ this.m_NextHop + "\")"), null);
+					// A handle built here is bound to the local root\CIMV2 namespace.
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_IP4RouteTable.Destination=\"" 
+									+ this.m_Destination + "\",InterfaceIndex=" 
+									+ this.m_InterfaceIndex + ",Mask=\"" 
+									+ this.m_Mask + "\",NextHop=\"" 
+									+ this.m_NextHop + "\""), null);
 				}
 				return this.m_classInstance;
 			}
@@ -300,8 +299,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		/// <summary>
 		/// Builds the handle from a WMI object path. A path such as
-		/// "\\host\root\cimv2:Win32_IP4RouteTable.Destination=..." becomes "SELECT * FROM
-		/// Win32_IP4RouteTable WHERE Destination=...". The prefix is found case-insensitively, but
+		/// "\\host\root\cimv2:Win32_IP4RouteTable.Destination=..." becomes
+		/// "Win32_IP4RouteTable.Destination=...", relative to Scope. The prefix is found case-insensitively, but
 		/// the cut is made on the text as given, so class and key casing are kept.
 		/// </summary>
 		internal IP4RouteTable(System.Management.ManagementScope Scope, string Query)
@@ -315,9 +314,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// The first '.' splits class name from key list. If no '.' follows the prefix,
 				// IndexOf returns -1 and Substring throws ArgumentOutOfRangeException, so a path
 				// with a prefix must have a key part.
-				Query = ("SELECT * FROM " 
-							+ (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " 
-							+ Query.Substring((Query.IndexOf('.') + 1)))));
+				Query = (Query.Substring(0, Query.IndexOf('.')) + ("." 
+							+ Query.Substring((Query.IndexOf('.') + 1))));
 			}
 			// Store the WMI handle of this object locally.
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
@@ -340,11 +338,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// Copies only the data fields, not the handle. The copy builds its own handle from its key
-		/// fields on first use. A null argument throws NullReferenceException.
+		/// Copies the data fields and a clone of the source handle, if it has one. Otherwise the
+		/// copy builds its own handle from its key fields on first use. A null argument throws NullReferenceException.
 		/// </summary>
 		public IP4RouteTable(IP4RouteTable value)
 		{
+			if ((value.m_classInstance != null))
+			{
+				this.m_classInstance = ((System.Management.ManagementObject)(value.m_classInstance.Clone()));
+			}
 			this._Age = value._Age;
 			this._Caption = value._Caption;
 			this._Description = value._Description;
@@ -451,8 +453,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		private void PopulateMembers(System.Management.ManagementObject classInstance)
 		{
-			// The row handle is not kept here, so a later InvokeMethod goes through the key-built
-			// local handle in classInstance.
+			// A clone of the row handle is kept here, so a later InvokeMethod targets the row's
+			// own machine and path.
+			this.m_classInstance = ((System.Management.ManagementObject)(classInstance.Clone()));
 			object val = null;
 			// A property that WMI returns as null leaves the field at its default: 0, null or
 			// DateTime.MinValue. Each cast needs the exact boxed type, or it throws
@@ -491,7 +494,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if ((val != null))
 			{
 				// classInstance is owned by Caller so clone it if we intend to use it later.
-				this._InstallDate = ((System.DateTime)(val));
+				this._InstallDate = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["InterfaceIndex"];
 			if ((val != null))
