@@ -208,12 +208,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		protected ManagementObject classInstance
         {
 			get {
-				// The number is written inside double quotes. Example: IRQNumber 9 gives (
-				// IRQNumber = "9"). For a default object it is 0.
+				// The number is written inside double quotes. Example: IRQNumber 9 gives
+				// IRQNumber="9". For a default object it is 0.
 				if (this.m_classInstance == null)
                     this.m_classInstance = new ManagementObject(	"root\\CIMV2",
-																	"SELECT * FROM Win32_IRQResource WHERE " +
-																		"( IRQNumber = \"" + m_IRQNumber + "\")", null);
+																	"Win32_IRQResource." +
+																		"IRQNumber=\"" + m_IRQNumber + "\"", null);
                 return this.m_classInstance;
 				}
 			set { this.m_classInstance = value; }
@@ -242,9 +242,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // \\host\root\cimv2:Win32_IRQResource.IRQNumber=9 becomes
                 // Win32_IRQResource.IRQNumber=9.
                 Query = Query.Substring(Index + 6);
-                // Example result: SELECT * FROM Win32_IRQResource WHERE IRQNumber=9. A missing '.'
-                // makes Substring throw ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             // Keeps the caller's scope, unlike the lazy getter, which uses the local root\CIMV2
             // namespace.
@@ -386,7 +383,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementScope objManSear = new ManagementScope(@"\\" + (Machine != null ? Machine : "127.0.0.1") + @"\root\cimv2", objConnOpts);
 			
 			// Prepare the WMI Query
-			ObjectQuery objObjQuery = new ObjectQuery("Select * from " + ClassName + (Filter != null ? (" " + Filter) : null));
+			ObjectQuery objObjQuery = new ObjectQuery("Select * from " + ClassName + (Filter != null ? (" WHERE " + Filter) : null));
 			ManagementObjectSearcher objMOS = new ManagementObjectSearcher(objManSear, objObjQuery);
 			
 			try 
@@ -510,7 +507,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// InstallDate as a DateTime
 			value = classInstance["InstallDate"];
 			if (value != null)
-				_InstallDate = ((DateTime)(value));
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)(value));
 
 
 			// IRQNumber as a uint
