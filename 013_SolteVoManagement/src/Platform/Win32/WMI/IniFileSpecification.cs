@@ -306,8 +306,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// The handle is built only on first use, keyed by CheckID alone, so CheckID
 					// must be set before then. A handle assigned in PopulateMembers takes
 					// precedence over this one.
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_IniFileSpecification WHERE " +
-							"( CheckID = \"" + this.m_CheckID + "\")"), null);
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_IniFileSpecification.CheckID=\"" +
+							this.m_CheckID + "\""), null);
 				}
 				return this.m_classInstance;
 			}
@@ -322,8 +322,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// Turns an object path into a query the same way as IP4RouteTable:
-		/// "...cimv2:Class.Key=..." becomes "SELECT * FROM Class WHERE Key=...".
+		/// Cuts an object path to its relative part:
+		/// "...cimv2:Class.Key=..." becomes "Class.Key=...".
 		/// </summary>
 		internal IniFileSpecification(System.Management.ManagementScope Scope, string Query)
 		{
@@ -334,11 +334,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Skips the 6 characters of "CIMV2:". The search runs on an upper-cased copy, so
 				// the offset also fits the original text.
 				Query = Query.Substring((pos + 6)); // We don't need the namespace additions in the path.
-				// The part after the prefix must contain a '.'. Otherwise Substring throws
-				// ArgumentOutOfRangeException.
-				Query = ("SELECT * FROM " 
-							+ (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " 
-							+ Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			// Store the WMI handle of this object locally.
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
@@ -523,12 +518,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// classInstance is owned by Caller so clone it if we intend to use it later.
 				this._CRC2 = ((uint)(val));
 			}
-			// The cast expects the value boxed as DateTime. Anything else throws here.
+			// The value arrives as a DMTF datetime string and is converted here.
 			val = classInstance["CreateTimeStamp"];
 			if ((val != null))
 			{
 				// classInstance is owned by Caller so clone it if we intend to use it later.
-				this._CreateTimeStamp = ((System.DateTime)(val));
+				this._CreateTimeStamp = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["Description"];
 			if ((val != null))
@@ -609,7 +604,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			System.Management.ManagementBaseObject bObj = null;
 			// Passing null input parameters sends the call with no arguments.
-			System.Management.ManagementBaseObject tmpObject = classInstance.InvokeMethod("Win32_IniFileSpecification", bObj, null);
+			System.Management.ManagementBaseObject tmpObject = classInstance.InvokeMethod("Invoke", bObj, null);
 			// The result is read as a uint ReturnValue. A null result or a missing ReturnValue
 			// throws before any value is returned.
 			return ((uint)(tmpObject["ReturnValue"]));
