@@ -101,10 +101,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
           get
           {
-              // ActionID is escaped for the WQL string literal: backslashes first, then quotes, so
+              // ActionID is escaped for the object path key string: backslashes first, then quotes, so
               // a\"b becomes a\\\"b. A null ActionID gives an empty key.
               if (this.m_classInstance == null)
-                  this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_MIMEInfoAction WHERE ( ActionID = \"" + (m_ActionID == null ? null : m_ActionID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+                  this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_MIMEInfoAction.ActionID=\"" + (m_ActionID == null ? null : m_ActionID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
               return this.m_classInstance ;
           }
           set
@@ -118,13 +118,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		internal MIMEInfoAction(ManagementScope Scope, string Query)
 		{
-			// Converts an object path into a SELECT by splitting class and key at the first dot
-			// after "CIMV2:"; a path without a dot throws.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int iSF = Query.ToUpper().IndexOf("CIMV2:");
 			if (iSF != -1)
 			{
 				Query = Query.Substring(iSF + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
@@ -270,7 +268,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         {
             ManagementBaseObject inParams = null;
-            ManagementBaseObject outParams = classInstance.InvokeMethod( "Win32_MIMEInfoAction", inParams, null);
+            ManagementBaseObject outParams = classInstance.InvokeMethod( "Invoke", inParams, null);
 
 			return (UInt32)outParams["ReturnValue"];
         }
