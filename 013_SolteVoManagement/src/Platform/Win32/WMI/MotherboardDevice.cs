@@ -296,8 +296,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// default or copy constructor.
 				if (this.m_classInstance == null)
                     this.m_classInstance = new ManagementObject(	"root\\CIMV2",
-																	"SELECT * FROM Win32_MotherboardDevice WHERE " +
-																		"( DeviceID = \"" + EscapeWqlString(m_DeviceID) + "\")", null);
+																	"Win32_MotherboardDevice.DeviceID=\"" +
+																		EscapeWqlString(m_DeviceID) + "\"", null);
                 return this.m_classInstance;
 				}
 			set { this.m_classInstance = value; }
@@ -326,10 +326,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // \\host\root\cimv2:Win32_MotherboardDevice.DeviceID="x" becomes
                 // Win32_MotherboardDevice.DeviceID="x".
                 Query = Query.Substring(Index + 6);
-                // Example result: SELECT * FROM Win32_MotherboardDevice WHERE DeviceID="x".
-                // Without a '.' after the prefix, Substring(0, -1) throws
-                // ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             // Keeps the caller's scope. The lazy getter would instead use the local root\CIMV2
             // namespace.
@@ -495,7 +491,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementScope objManSear = new ManagementScope(@"\\" + (Machine != null ? Machine : "127.0.0.1") + @"\root\cimv2", objConnOpts);
 			
 			// Prepare the WMI Query
-			ObjectQuery objObjQuery = new ObjectQuery("Select * from " + ClassName + (Filter != null ? (" " + Filter) : null));
+			ObjectQuery objObjQuery = new ObjectQuery("Select * from " + ClassName + (Filter != null ? (" WHERE " + Filter) : null));
 			ManagementObjectSearcher objMOS = new ManagementObjectSearcher(objManSear, objObjQuery);
 			
 			// Any exception below, including a bad cast while populating, ends the call with an
@@ -640,7 +636,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// InstallDate as a DateTime
 			value = classInstance["InstallDate"];
 			if (value != null)
-				_InstallDate = ((DateTime)(value));
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)(value));
 
 
 			// LastErrorCode as a uint
@@ -749,9 +745,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 			// Store the value for the in parameters
 			objParam["PowerState"] = iPowerState;
-			// Time is passed through as given. A default DateTime is still sent as a value and not
+			// Time is converted to DMTF format. A default DateTime is still sent as a value and not
 			// as null.
-			objParam["Time"] = iTime;
+			objParam["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 
 			// Invoke the method and get the return values
 			ManagementBaseObject objRet = classInstance.InvokeMethod("SetPowerState", objParam, null);
