@@ -215,10 +215,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				if (m_classInstance == null)
 				{
-					m_classInstance = new ManagementObject("root\\CIMV2", 
+					foreach (ManagementObject found in new ManagementObjectSearcher("root\\CIMV2", 
 						"SELECT * FROM Win32_MoveFileAction WHERE ( " +
 						"ActionID = \"" + m_ActionID + "\")" 
-					,null);
+					).Get())
+					{
+						m_classInstance = found;
+						break;
+					}
 				}
 				return m_classInstance;
 			}
@@ -237,20 +241,17 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			
 		}
 		/// <summary>
-		/// Same path-to-query rewrite as the other wrappers. The offset 6 skips "CIMV2:", and the
-		/// first '.' splits the class name from the condition. Input with no '.' throws
-		/// ArgumentOutOfRangeException.
+		/// Binds to the object path as given. The offset 6 skips "CIMV2:".
 		/// </summary>
 		internal MoveFileAction(ManagementScope Scope, string Query)
 		{
+			ManagementPath path = new ManagementPath(Query);
 			int intLocOfClause = Query.ToUpper().IndexOf("CIMV2:");
 			if (intLocOfClause != -1)
 			{
 				Query = Query.Substring(intLocOfClause + 6);
-				Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.'))
-					+ " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
-			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
+			m_classInstance = new ManagementObject(Scope, path, null);
 		}
 		
 		/// <summary>
