@@ -464,7 +464,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     string escapedName = (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\""));
                     // The lookup uses the local root\CIMV2 namespace whatever machine the values
                     // came from, and it matches the instance by Name only.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_NTDomain WHERE ( Name = \"" + escapedName + "\")", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_NTDomain.Name=\"" + escapedName + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -485,18 +485,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// </summary>
         internal NTDomain(System.Management.ManagementScope Scope, string Query)
         {
+            string ObjectPath = Query;
             int Index = Query.ToUpper().IndexOf("CIMV2:");
             if ((Index != -1))
             {
                 // Adding 6, the length of "CIMV2:", skips the marker.
                 Query = Query.Substring((Index + 6));
-                // Only the first '.' separates the class from the key test. For example,
-                // "Win32_NTDomain.Name=\"d\"" becomes "SELECT * FROM Win32_NTDomain WHERE
-                // Name=\"d\"".
-                Query = ("SELECT * FROM " + (
-                            Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
-            this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
+            this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(ObjectPath), null);
         }
 
         // Destructor to release memory
@@ -679,9 +675,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             if ((null != classInstance.Properties["DomainControllerAddressType"].Value))
             {
-                // The unboxing requires the value to be boxed exactly as int. Any other integer
-                // type throws.
-                _DomainControllerAddressType = ((int)(classInstance.Properties["DomainControllerAddressType"].Value));
+                // The value is converted to int from whatever integer type WMI boxes it as.
+                _DomainControllerAddressType = System.Convert.ToInt32(classInstance.Properties["DomainControllerAddressType"].Value);
             }
             if ((null != classInstance.Properties["DomainControllerName"].Value))
             {
@@ -733,9 +728,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             if ((null != classInstance.Properties["InstallDate"].Value))
             {
-                // The cast succeeds only if the property value is already boxed as DateTime. Any
-                // other representation throws and empties the whole result.
-                _InstallDate = ((System.DateTime)(classInstance.Properties["InstallDate"].Value));
+                // WMI delivers the value as a DMTF datetime string, which is converted here.
+                _InstallDate = System.Management.ManagementDateTimeConverter.ToDateTime((string)(classInstance.Properties["InstallDate"].Value));
             }
             if ((null != classInstance.Properties["Name"].Value))
             {
