@@ -78,15 +78,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public NamedJobObject() { }
 		internal NamedJobObject(ManagementScope Scope, string Query)
 		{
-			// Turns a WMI object path into a query. "CIMV2:" is matched case-insensitively, and
-			// index + 6 skips those six characters.
+			// Turns a WMI object path into a path relative to Scope. "CIMV2:" is matched
+			// case-insensitively, and index + 6 skips those six characters.
 			int index = Query.ToUpper().IndexOf("CIMV2:");
-			// The text left after the namespace must hold a '.' between class and key; with no
-			// '.', Substring(0, -1) throws. For example,
-			// "\\H\root\cimv2:Win32_NamedJobObject.CollectionID=\"A\"" becomes "SELECT * FROM
-			// Win32_NamedJobObject WHERE CollectionID=\"A\"". A path without "CIMV2:" is used as
+			// For example, "\\H\root\cimv2:Win32_NamedJobObject.CollectionID=\"A\"" becomes
+			// "Win32_NamedJobObject.CollectionID=\"A\"". A path without "CIMV2:" is used as
 			// given.
-			if (index != -1) { Query = Query.Substring(index + 6);	Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1); }
+			if (index != -1) { Query = Query.Substring(index + 6); }
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
 		/// <summary>
@@ -217,7 +215,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Built lazily from the local root\CIMV2 namespace and the CollectionID key, with
 				// the value placed between double quotes.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_NamedJobObject WHERE ( CollectionID = \"" + m_CollectionID + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_NamedJobObject.CollectionID=\"" + m_CollectionID + "\"", null);
 
 				return m_classInstance;
 			}
