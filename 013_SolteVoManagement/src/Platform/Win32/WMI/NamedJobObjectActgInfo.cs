@@ -231,9 +231,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if ((this.m_classInstance == null)) {
                     // This is built once, from the _Name current at first access. Later changes to
                     // _Name do not rebuild it.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (("SELECT * FROM Win32_NamedJobObjectActgInfo WHERE " +
-                                    "( Name = \"") 
-                                    + (this.m_Name + "\")")), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (("Win32_NamedJobObjectActgInfo." +
+                                    "Name=\"") 
+                                    + (this.m_Name + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -257,8 +257,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// </summary>
         internal NamedJobObjectActgInfo(System.Management.ManagementScope Scope, string Query) {
             // Turns an object path such as
-            // "\\host\root\cimv2:Win32_NamedJobObjectActgInfo.Name=\"j\"" into "SELECT * FROM
-            // Win32_NamedJobObjectActgInfo WHERE Name=\"j\"". The marker is found regardless of
+            // "\\host\root\cimv2:Win32_NamedJobObjectActgInfo.Name=\"j\"" into the relative path
+            // "Win32_NamedJobObjectActgInfo.Name=\"j\"". The marker is found regardless of
             // case.
             if ((Query.ToUpper().IndexOf("CIMV2:") != -1)) {
                 // The 6 is the length of "CIMV2:". The offset from the upper-cased copy fits the
@@ -266,8 +266,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 Query = Query.Substring((Query.ToUpper().IndexOf("CIMV2:") + 6));
                 // A '.' must follow the class name. If it is missing, IndexOf gives -1 and
                 // Substring throws ArgumentOutOfRangeException.
-                Query = (("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " 
+                Query = (("" 
+                            + (Query.Substring(0, Query.IndexOf('.')) + ("." 
                             + Query.Substring((Query.IndexOf('.') + 1))))));
             }
             // A Query without the marker is used unchanged as the path.
