@@ -297,8 +297,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Built lazily on first use and then cached. The key is read from Name at that moment, so
-		/// a later change to Name does not rebuild it. Example: Name a"b becomes the filter ( Name
-		/// = "a\"b").
+		/// a later change to Name does not rebuild it. Example: Name a"b becomes the path
+		/// Win32_NetworkProtocol.Name="a\"b".
 		/// </summary>
 		[XmlIgnore]
 		[SoapIgnore]
@@ -309,8 +309,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// instance is used for every later call.
 				if (this.m_classInstance == null)
                     this.m_classInstance = new ManagementObject(	"root\\CIMV2",
-																	"SELECT * FROM Win32_NetworkProtocol WHERE " +
-																		"( Name = \"" + EscapeWqlString(m_Name) + "\")", null);
+																	"Win32_NetworkProtocol.Name=\"" +
+																		EscapeWqlString(m_Name) + "\"", null);
                 return this.m_classInstance;
 				}
 			set { this.m_classInstance = value; }
@@ -341,10 +341,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // Example: \\host\root\cimv2:Win32_NetworkProtocol.Name="x" becomes
                 // Win32_NetworkProtocol.Name="x".
                 Query = Query.Substring(Index + 6);
-                // Turns Class.Key=Value into a WQL select. Example: Win32_NetworkProtocol.Name="x"
-                // becomes SELECT * FROM Win32_NetworkProtocol WHERE Name="x". If no '.' follows
-                // the prefix, IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+                // What remains is a relative object path that is bound against Scope.
             }
             // This object is built from Scope, so it keeps the caller's machine and credentials.
             // The lazy getter always uses the local root\CIMV2 namespace.
@@ -503,7 +500,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementScope objManSear = new ManagementScope(@"\\" + (Machine != null ? Machine : "127.0.0.1") + @"\root\cimv2", objConnOpts);
 			
 			// Prepare the WMI Query
-			ObjectQuery objObjQuery = new ObjectQuery("Select * from " + ClassName + (Filter != null ? (" " + Filter) : null));
+			ObjectQuery objObjQuery = new ObjectQuery("Select * from " + ClassName + (Filter != null ? (" WHERE " + Filter) : null));
 			ManagementObjectSearcher objMOS = new ManagementObjectSearcher(objManSear, objObjQuery);
 			
 			// Connection, query and conversion failures are all caught below, including an invalid
@@ -524,6 +521,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 					// Populate the items, Call the populate method on the instance
 					newInstance.PopulateMembers(obj);
+					newInstance.classInstance = obj;
 
 					// Persist it in the return data
 					DataArray[i++] = newInstance;
@@ -618,10 +616,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 			// InstallDate as a DateTime
 			value = classInstance["InstallDate"];
-			// This unboxing cast succeeds only if the boxed value is already a DateTime. Any other
-			// boxed type throws InvalidCastException.
+			// WMI returns the value as a DMTF datetime string, which is converted to a DateTime.
 			if (value != null)
-				_InstallDate = ((DateTime)(value));
+				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)(value));
 
 
 			// MaximumAddressSize as a uint
