@@ -41,8 +41,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // wrapper built with the public constructor always targets the local machine
                 // whatever machine its values came from.
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ODBCDriverSpecification WHERE " +
-                    "( CheckID = \"" + m_CheckID + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ODBCDriverSpecification.CheckID=\"" +
+                    m_CheckID + "\"", null);
                 return m_classInstance;
             }
             set
@@ -203,21 +203,18 @@ namespace SolteVo.Management.Platform.Win32.WMI
         // Constructor of wrapper class around ManagementObject.
         internal ODBCDriverSpecification(ManagementScope Scope, string Query)
         {
-            // Turns a path such as "\\HOST\root\cimv2:Class.Key=\"x\"" into "SELECT * FROM Class
-            // WHERE Key=\"x\""; the search ignores case, and 6 is the length of "CIMV2:".
+            // A path such as "\\HOST\root\cimv2:Class.Key=\"x\"" is bound as given; the search
+            // ignores case, and 6 is the length of "CIMV2:".
+            string sPath = Query;
             int iIdxName = Query.ToUpper().IndexOf("CIMV2:");
             if (iIdxName != -1)
             {
                 Query = Query.Substring(iIdxName + 6);
-                // A path without a '.' after the class name makes IndexOf return -1, and Substring
-                // then throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) +
-                    " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // The scope passed in decides the machine, unlike the lazy getter, which is always
             // local.
-            m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
+            m_classInstance = new ManagementObject(Scope, new ManagementPath(sPath), null);
         }
 
         // Destructor of wrapper class around ManagementObject.
