@@ -71,7 +71,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if (m_classInstance == null)
 				{
 					m_classInstance = new ManagementObject("root\\CIMV2", 
-						"SELECT * FROM Win32_OfflineFilesCache WHERE ()", null);
+						"Win32_OfflineFilesCache=@", null);
 				}
 				return m_classInstance;
 			}
@@ -90,9 +90,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			
 		}
 		/// <summary>
-		/// Builds the instance from a path or a query. If the text contains "CIMV2:" (matched in
-		/// any case), it is rewritten into a query. For example,
-		/// "\\\\pc\\root\\cimv2:Win32_X.Key=1" becomes "SELECT * FROM Win32_X WHERE Key=1".
+		/// Builds the instance from a path. If the text contains "CIMV2:" (matched in
+		/// any case), it is reduced to the path relative to the namespace. For example,
+		/// "\\\\pc\\root\\cimv2:Win32_X.Key=1" becomes "Win32_X.Key=1".
 		/// </summary>
 		internal OfflineFilesCache(ManagementScope Scope, string Query)
 		{
@@ -101,12 +101,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			int intLocOfClause = Query.ToUpper().IndexOf("CIMV2:");
 			if (intLocOfClause != -1)
 			{
-				// The offset 6 skips the six characters of "CIMV2:". The text before the first '.'
-				// is the class name and the text after it is the condition. Without a '.',
-				// Substring(0, -1) throws ArgumentOutOfRangeException.
+				// The offset 6 skips the six characters of "CIMV2:". The rest is the class name
+				// with its keys, which is resolved against Scope.
 				Query = Query.Substring(intLocOfClause + 6);
-				Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.'))
-					+ " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
