@@ -104,7 +104,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 if ((m_classInstance == null))
                 {
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_OfflineFilesChangeInfo WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_OfflineFilesChangeInfo", null);
                 }
                 return m_classInstance;
             }
@@ -131,22 +131,16 @@ namespace SolteVo.Management.Platform.Win32.WMI
             //      \\<machine name>\root\cimv2:win32_process.handle="10328"
             //      win32_process.handle="10328"
             // 
+            string ObjectPath = Query;
             int pos = Query.ToUpper().IndexOf("CIMV2:");
             // The prefix is matched case-insensitively. A path without "CIMV2:" is passed to
             // ManagementPath as given.
             if ((pos != -1))
             {
-                // 
-                // Transform the query into a suitable format:
-                //      SELECT * FROM win32_process WHERE handle="10328"
-                // 
+                // Adding 6 skips "CIMV2:".
                 Query = Query.Substring((pos + 6));
-                // Adding 6 skips "CIMV2:". The text is split at the first '.' into class and
-                // condition, e.g. win32_process.handle="10328" becomes SELECT * FROM win32_process
-                // WHERE handle="10328". With no '.', Substring(0, -1) throws.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
-            m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
+            m_classInstance = new ManagementObject(Scope, new ManagementPath(ObjectPath), null);
         }
         
         // 
