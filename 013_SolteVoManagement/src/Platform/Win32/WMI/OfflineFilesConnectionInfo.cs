@@ -36,7 +36,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected System.Management.ManagementObject classInstance {
             get {
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_OfflineFilesConnectionInfo WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_OfflineFilesConnectionInfo", null);
                 }
                 return this.m_classInstance;
             }
@@ -49,18 +49,16 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Turns a path such as `\\HOST\root\CIMV2:Cls.Key="x"` into `SELECT * FROM Cls WHERE
-        /// Key="x"`. The 6 is the length of "CIMV2:". A path without a '.' after the namespace
-        /// makes Substring throw.
+        /// Binds to a path such as `\\HOST\root\CIMV2:Cls.Key="x"` as given. The 6 is the length of
+        /// "CIMV2:".
         /// </summary>
         internal OfflineFilesConnectionInfo(System.Management.ManagementScope Scope, string Query) {
+            string ObjPath = Query;
             int DStart = Query.ToUpper().IndexOf("CIMV2:");
             if ((DStart != -1)) {
                 Query = Query.Substring((DStart + 6));
-                Query = (("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE ")
-                            + Query.Substring((Query.IndexOf('.') + 1)));
             }
-            m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
+            m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(ObjPath), null);
         }
 
         ~OfflineFilesConnectionInfo() {
