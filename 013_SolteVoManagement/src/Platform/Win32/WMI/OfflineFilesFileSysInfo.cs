@@ -276,7 +276,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// Built lazily, only when nothing was assigned first, and always bound to the
 					// local root\CIMV2 namespace with default options.
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_OfflineFilesFileSysInfo WHERE ()", null);
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_OfflineFilesFileSysInfo", null);
 				}
 				return this.m_classInstance;
 			}
@@ -296,17 +296,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		internal OfflineFilesFileSysInfo(System.Management.ManagementScope Scope, string Query)
 		{
-			// Same path-to-query rewrite as the pin-info wrapper: the text after "CIMV2:" up to
-			// the first '.' is the class, and the rest becomes the WHERE clause. For example,
-			// "root\cimv2:Cls.Key=1" becomes "SELECT * FROM Cls WHERE Key=1". A path without a '.'
-			// after "CIMV2:" makes Substring throw.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int count = Query.ToUpper().IndexOf("CIMV2:");
 			if ((count != -1))
 			{
 				Query = Query.Substring((count + 6));
-				Query = (("SELECT * FROM " 
-							+ (Query.Substring(0, Query.IndexOf('.')) + " WHERE "))
-							+ Query.Substring((Query.IndexOf('.') + 1)));
 			}
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}
@@ -420,7 +414,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// Each property is copied only when it is not null. Otherwise the field keeps its default:
 		/// 0 for attributes and sizes, DateTime.MinValue for the times. The casts require uint
-		/// attributes, long sizes and DateTime times; a property delivered in another form throws
+		/// attributes, long sizes and DMTF datetime strings for times; a property delivered in another form throws
 		/// InvalidCastException.
 		/// </summary>
 		private void PopulateMembers(System.Management.ManagementObject classInstance)
@@ -434,22 +428,22 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			val = classInstance["LocalChangeTime"];
 			if ((val != null))
 			{
-				this._LocalChangeTime = ((System.DateTime)(val));
+				this._LocalChangeTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["LocalCreationTime"];
 			if ((val != null))
 			{
-				this._LocalCreationTime = ((System.DateTime)(val));
+				this._LocalCreationTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["LocalLastAccessTime"];
 			if ((val != null))
 			{
-				this._LocalLastAccessTime = ((System.DateTime)(val));
+				this._LocalLastAccessTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["LocalLastWriteTime"];
 			if ((val != null))
 			{
-				this._LocalLastWriteTime = ((System.DateTime)(val));
+				this._LocalLastWriteTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["LocalSize"];
 			if ((val != null))
@@ -464,22 +458,22 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			val = classInstance["OriginalChangeTime"];
 			if ((val != null))
 			{
-				this._OriginalChangeTime = ((System.DateTime)(val));
+				this._OriginalChangeTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["OriginalCreationTime"];
 			if ((val != null))
 			{
-				this._OriginalCreationTime = ((System.DateTime)(val));
+				this._OriginalCreationTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["OriginalLastAccessTime"];
 			if ((val != null))
 			{
-				this._OriginalLastAccessTime = ((System.DateTime)(val));
+				this._OriginalLastAccessTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["OriginalLastWriteTime"];
 			if ((val != null))
 			{
-				this._OriginalLastWriteTime = ((System.DateTime)(val));
+				this._OriginalLastWriteTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["OriginalSize"];
 			if ((val != null))
@@ -494,22 +488,22 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			val = classInstance["RemoteChangeTime"];
 			if ((val != null))
 			{
-				this._RemoteChangeTime = ((System.DateTime)(val));
+				this._RemoteChangeTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["RemoteCreationTime"];
 			if ((val != null))
 			{
-				this._RemoteCreationTime = ((System.DateTime)(val));
+				this._RemoteCreationTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["RemoteLastAccessTime"];
 			if ((val != null))
 			{
-				this._RemoteLastAccessTime = ((System.DateTime)(val));
+				this._RemoteLastAccessTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["RemoteLastWriteTime"];
 			if ((val != null))
 			{
-				this._RemoteLastWriteTime = ((System.DateTime)(val));
+				this._RemoteLastWriteTime = System.Management.ManagementDateTimeConverter.ToDateTime(((string)(val)));
 			}
 			val = classInstance["RemoteSize"];
 			if ((val != null))
