@@ -36,7 +36,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected System.Management.ManagementObject classInstance {
             get {
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_OfflineFilesSuspendInfo WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_OfflineFilesSuspendInfo", null);
                 }
                 return this.m_classInstance;
             }
@@ -49,19 +49,16 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Turns a management path into a WQL query when it contains "CIMV2:". For example,
-        /// `\\HOST\root\CIMV2:Cls.Key="x"` becomes `SELECT * FROM Cls WHERE Key="x"`. The 6 skipped
-        /// characters are the length of "CIMV2:". If the text after the namespace has no '.',
-        /// Substring is given -1 and throws.
+        /// Binds to a management path such as `\\HOST\root\CIMV2:Cls.Key="x"` as given. The 6
+        /// skipped characters are the length of "CIMV2:".
         /// </summary>
         internal OfflineFilesSuspendInfo(System.Management.ManagementScope Scope, string Query) {
+            System.Management.ManagementPath Path = new System.Management.ManagementPath(Query);
             int DStart = Query.ToUpper().IndexOf("CIMV2:");
             if ((DStart != -1)) {
                 Query = Query.Substring((DStart + 6));
-                Query = (("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE ")
-                            + Query.Substring((Query.IndexOf('.') + 1)));
             }
-            m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
+            m_classInstance = new System.Management.ManagementObject(Scope, Path, null);
         }
 
         ~OfflineFilesSuspendInfo() {
