@@ -293,7 +293,7 @@ public class PerfFormattedData_Counters_IPsecAuthIPv6
         get
         {
             if (m_classInstance == null)
-                m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Counters_IPsecAuthIPv6 WHERE ()", null);
+                m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Counters_IPsecAuthIPv6=@", null);
             return m_classInstance;
         }
 
@@ -313,20 +313,15 @@ public class PerfFormattedData_Counters_IPsecAuthIPv6
     /// </summary>
     internal PerfFormattedData_Counters_IPsecAuthIPv6(System.Management.ManagementScope Scope, string Query)
     {
-            // The search for "CIMV2:" is case-insensitive, so a path beginning with either
-            // "root\CIMV2:" or "root\cimv2:" is rewritten; a path without that marker is passed
-            // through unchanged as a WMI object path.
+            // The search for "CIMV2:" is case-insensitive, so the prefix of a path beginning with either
+            // "root\CIMV2:" or "root\cimv2:" is cut off; a path without that marker is passed through
+            // unchanged as a WMI object path.
             int Index = Query.ToUpper().IndexOf("CIMV2:");
             if (Index != -1)
             {
                 // Skipping 6 characters drops exactly "CIMV2:", leaving "Class.Key=Value"; for
                 // example "root\CIMV2:Win32_X.Name='a'" becomes "Win32_X.Name='a'".
                 Query = Query.Substring(Index + 6);
-                // The text before the first dot becomes the class and everything after it the
-                // WHERE clause, so "Win32_X.Name='a'" turns into "SELECT * FROM Win32_X WHERE
-                // Name='a'". A remainder with no dot makes IndexOf return -1 and Substring(0, -1)
-                // throw.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
     }
