@@ -346,7 +346,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // nor the setter supplied one. An instance filled by GetData reaches this only
                 // through classInstance or InvokeMethod.
                 if(m_classInstance == null) {
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Counters_IPsecDriver WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Counters_IPsecDriver=@", null);
                 }
                 return m_classInstance;
             }
@@ -360,14 +360,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         internal PerfFormattedData_Counters_IPsecDriver(ManagementScope Scope, string Query) {
                 // ToUpper makes the "CIMV2:" match case-insensitive, and 6 is the length of that
-                // marker. A path like \\host\root\cimv2:SomeClass.Name="x" becomes SELECT * FROM
-                // SomeClass WHERE Name="x". When the marker is present a '.' must follow it,
-                // otherwise Substring gets length -1 and throws. Without the marker, Query is
-                // passed through unchanged. A null Query throws here.
+                // marker. A path like \\host\root\cimv2:SomeClass.Name="x" becomes the relative path
+                // SomeClass.Name="x". Without the marker, Query is passed through unchanged. A null Query
+                // throws here.
                 int n = Query.ToUpper().IndexOf("CIMV2:");
                 if(n != -1) {
                     Query = Query.Substring(n + 6);
-                    Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
                 }
                 m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
             }
