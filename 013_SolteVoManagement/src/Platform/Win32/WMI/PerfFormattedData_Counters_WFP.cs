@@ -164,7 +164,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // Created lazily the first time it is read, when no instance came from the
                     // scoped constructor. It is bound to the local root\CIMV2 namespace.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Counters_WFP WHERE ()", null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Counters_WFP=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -179,9 +179,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Binds to one instance in the given scope. A path containing "CIMV2:" becomes a query:
-        /// "root\CIMV2:Cls.Key=1" turns into "SELECT * FROM Cls WHERE Key=1". A path with no dot
-        /// after the marker throws from Substring.
+        /// Binds to one instance in the given scope. A path containing "CIMV2:" becomes a relative
+        /// path: "root\CIMV2:Cls.Key=1" turns into "Cls.Key=1".
         /// </summary>
         internal PerfFormattedData_Counters_WFP(ManagementScope Scope, string Query)
         {
@@ -189,7 +188,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (pos != -1)
             {
                 Query = Query.Substring(pos + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
