@@ -42,15 +42,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfFormattedData_Counters_WFPv4(ManagementScope Scope, string Query)
 		{
-			// Converts an object path such as "\\h\root\CIMV2:Class.Name=\"a\"" into "SELECT *
-			// FROM Class WHERE Name=\"a\""; k+6 skips "CIMV2:", and a path with no '.' after the
-			// class throws ArgumentOutOfRangeException.
+			// Converts an object path such as "\\h\root\CIMV2:Class.Name=\"a\"" into the relative
+			// path "Class.Name=\"a\""; k+6 skips "CIMV2:".
 			int k = Query.ToUpper().IndexOf("CIMV2:");
 			if (k != -1)
 			{
 				Query = Query.Substring(k+6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + 
-					" WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			// Sets the field through the setter, so the getter's default query is never built for
 			// this instance.
@@ -514,10 +511,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			get
 			{
-				// Unlike the other wrappers, this default query has an empty WHERE and no name
-				// condition.
+				// Unlike the other wrappers, this default binding has no name key: it is the
+				// singleton instance.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Counters_WFPv4 WHERE ()", null);
+					m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_PerfFormattedData_Counters_WFPv4=@", null);
 				return m_classInstance;
 			}
 			set
