@@ -30,15 +30,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfFormattedData_ESENT_DatabaseTableClasses(ManagementScope Scope, string Query)
 		{
-			// Turns an object path of the form "...cimv2:Class.Key=value" into "SELECT * FROM
-			// Class WHERE Key=value"; the path needs a '.' after the class name, or Substring
-			// throws.
+			// Turns an object path of the form "...cimv2:Class.Key=value" into the relative path
+			// "Class.Key=value".
 			int k = Query.ToUpper().IndexOf("CIMV2:");
 			if (k != -1)
 			{
 				Query = Query.Substring(k+6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + 
-					" WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			// Assigns the backing field directly, so the getter's lazy default is not used for
 			// this instance.
@@ -316,7 +313,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Lazily binds to the local instance that matches the current name, evaluated only
 				// on first access.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_PerfFormattedData_ESENT_DatabaseTableClasses WHERE ( Name = \"" + m_Name +  "\")", null);
+					m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_PerfFormattedData_ESENT_DatabaseTableClasses.Name=\"" + m_Name +  "\"", null);
 				return m_classInstance;
 			}
 			set
