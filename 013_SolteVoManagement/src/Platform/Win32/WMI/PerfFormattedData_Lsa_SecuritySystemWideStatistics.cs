@@ -161,10 +161,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public PerfFormattedData_Lsa_SecuritySystemWideStatistics() { }
 		
 		/// <summary>
-		/// Accepts either a WQL query or a path containing "CIMV2:". A path such as
-		/// "root\CIMV2:Cls.Key='x'" becomes "SELECT * FROM Cls WHERE Key='x'": the text after
-		/// "CIMV2:" is split at its first dot into class and condition. A path without a dot throws
-		/// here.
+		/// Accepts either a relative object path or a path containing "CIMV2:". A path such as
+		/// "root\CIMV2:Cls.Key='x'" becomes "Cls.Key='x'": the text after "CIMV2:" is kept as the
+		/// path relative to the scope.
 		/// </summary>
 		internal PerfFormattedData_Lsa_SecuritySystemWideStatistics(ManagementScope Scope, string Query)
 		{
@@ -173,7 +172,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// The 6 is the length of "CIMV2:". The match is done on an upper-cased copy, so
 				// the index also holds for "cimv2:" in the original casing.
 				Query = Query.Substring(idx + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -372,7 +370,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Built lazily against the local namespace when no instance was supplied. Records
 				// made by GetData never set this field.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Lsa_SecuritySystemWideStatistics WHERE ()", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Lsa_SecuritySystemWideStatistics=@", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
