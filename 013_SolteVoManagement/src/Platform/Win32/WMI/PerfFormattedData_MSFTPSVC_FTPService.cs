@@ -105,7 +105,7 @@ set{m_TotalNonAnonymousUsers = value;} }
                     // front of each quote is not doubled again. Example: a"b becomes a\"b. A null
                     // name gives Name = "", so the object is built without any failure.
                     string escapedName = (m_Name ?? string.Empty).Replace("\\", "\\\\").Replace("\"", "\\\"");
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSFTPSVC_FTPService WHERE ( Name = \"" + escapedName + "\")", null  ); 
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSFTPSVC_FTPService.Name=\"" + escapedName + "\"", null  ); 
                 }
                 return m_classInstance;
             }
@@ -125,22 +125,19 @@ set{m_TotalNonAnonymousUsers = value;} }
 
  
 		/// <summary>
-		/// Query is either a ManagementPath string or a path containing "CIMV2:" that gets
-		/// rewritten into a SELECT. The instance is bound immediately, so _Name plays no part in
-		/// the lookup.
+		/// Query is either a ManagementPath string or a path containing "CIMV2:" that is cut
+		/// to the relative path after it. The instance is bound immediately, so _Name plays no part
+		/// in the lookup.
 		/// </summary>
 		internal PerfFormattedData_MSFTPSVC_FTPService( ManagementScope Scope, string Query  ) 
 		{
-			// An input like "\\host\root\cimv2:Class.Key=..." is rewritten to "SELECT * FROM Class
-			// WHERE Key=...". The index plus 6 skips the six characters of "CIMV2:". A string with
-			// no "CIMV2:" is passed to ManagementPath unchanged.
+			// An input like "\\host\root\cimv2:Class.Key=..." is cut to "Class.Key=...". The index
+			// plus 6 skips the six characters of "CIMV2:". A string with no "CIMV2:" is passed to
+			// ManagementPath unchanged.
 			int findSelectString = Query.ToUpper().IndexOf( "CIMV2:" );
 			if (findSelectString != -1)
 			{
 				Query = Query.Substring(findSelectString+6);
-				// The text after "CIMV2:" must contain a '.'. Without one, IndexOf returns -1 and
-				// Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring( 0, Query.IndexOf('.')) + " WHERE " + Query.Substring( Query.IndexOf('.')+1);
 			}
 			m_classInstance = new ManagementObject( Scope
 													, new ManagementPath( Query )
