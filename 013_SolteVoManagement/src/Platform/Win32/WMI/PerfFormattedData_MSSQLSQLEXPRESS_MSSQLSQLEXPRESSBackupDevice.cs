@@ -206,10 +206,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // the quoted literal.
                     string escapedName = (this.m_Name == null) ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
                     // When Name is null, string concatenation treats it as empty, giving the
-                    // condition Name = "".
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (("SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice WHERE ( Name" +
-                                    " = \"") 
-                                    + (escapedName + "\")")), null);
+                    // key Name="".
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice.Name" +
+                                    "=\"") 
+                                    + (escapedName + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -236,14 +236,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     A WMI query path pointing to the desired WMI object.
         /// </param>
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice(System.Management.ManagementScope Scope, string Query) {
-            // Same path-to-query rewrite as the parameterless form. For example,
-            // "root\cimv2:Cls.Name=\"d\"" becomes "SELECT * FROM Cls WHERE Name=\"d\"". The text
-            // after "CIMV2:" must contain a '.'.
+            // The namespace prefix is dropped, since the scope supplies it. For example,
+            // "root\cimv2:Cls.Name=\"d\"" becomes the relative path "Cls.Name=\"d\"".
             int queryIdx = Query.ToUpper().IndexOf ("CIMV2:");
             if (queryIdx != -1) {
                 Query = Query.Substring (queryIdx + 6);
-                Query = "SELECT * FROM " + Query.Substring (0, Query.IndexOf ('.')) + 
-                        " WHERE " + Query.Substring (Query.IndexOf ('.') + 1);
             }
             // The given scope decides the machine and credentials. The lazy getter would use the
             // local root\CIMV2 instead.
