@@ -244,8 +244,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // first access does not rebuild it.
                 if ((this.m_classInstance == null)) 
                 {
-                    this.m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerActivation WHERE " +
-                        "( Name = \"" + EscapeWql(m_Name) + "\")", null);
+                    this.m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerActivation" +
+                        ".Name=\"" + EscapeWql(m_Name) + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -256,8 +256,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
 		/// <summary>
-		/// Rewrites an object path that contains "CIMV2:" into a WQL query. For example,
-		/// root\CIMV2:SomeClass.Name="x" becomes SELECT * FROM SomeClass WHERE Name="x". Other
+		/// Strips the namespace prefix up to "CIMV2:" from an object path. For example,
+		/// root\CIMV2:SomeClass.Name="x" becomes SomeClass.Name="x", resolved within Scope. Other
 		/// paths are used as given.
 		/// </summary>
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerActivation(System.Management.ManagementScope Scope, string Query) 
@@ -269,10 +269,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
 				// Six is the length of "CIMV2:", so what remains starts with the class name.
 				Query = Query.Substring(i + 6);
-				// The first '.' separates the class from the key filter. If it is missing, IndexOf
-				// yields -1 and Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " 
-					  + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}
