@@ -226,7 +226,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				if (m_classInstance == null)
 				{
 					m_classInstance = new ManagementObject("root\\CIMV2",
-						@"SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferManager WHERE ()", null);
+						@"Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferManager=@", null);
 
 				}
 				return m_classInstance;
@@ -239,9 +239,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 		public PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferManager() {}
 		/// <summary>
-		/// Converts "...CIMV2:Class.Keys" into "SELECT * FROM Class WHERE Keys". The marker match
+		/// Converts "...CIMV2:Class.Keys" into the relative path "Class.Keys". The marker match
 		/// ignores case, and the 6 is the length of "CIMV2:". With no marker, the text is used as
-		/// the path unchanged. With a marker but no following dot, Substring throws.
+		/// the path unchanged.
 		/// </summary>
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferManager(ManagementScope Scope, string Query)
 		{
@@ -249,7 +249,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			if (i != -1)
 			{
 				Query = Query.Substring(i + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// The scope comes from the caller. The lazy getter's default binds to local root\CIMV2
 			// instead.
