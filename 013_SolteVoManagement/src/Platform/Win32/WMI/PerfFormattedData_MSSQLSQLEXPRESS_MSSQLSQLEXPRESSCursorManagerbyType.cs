@@ -203,11 +203,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             get {
                 if ((this.m_classInstance == null)) {
                     // Built lazily from m_Name, so set _Name first. The name is inserted
-                    // unescaped, and a null name gives an empty name in the query.
-                    this.m_classInstance = new System.Management.ManagementObject((((("root" + "\\")) + "CIMV2")), ("SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType WHERE" +
-                                " ( Name = \"" +
+                    // unescaped, and a null name gives an empty name in the path.
+                    this.m_classInstance = new System.Management.ManagementObject((((("root" + "\\")) + "CIMV2")), ("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType" +
+                                ".Name=\"" +
                             this.m_Name +
-                            "\")"), null);
+                            "\""), null);
                 }
                 return this.m_classInstance;
             }
@@ -220,14 +220,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType(System.Management.ManagementScope Scope, string Query) {
-            // Rewrites "...CIMV2:Class.Key=\"x\"" into "SELECT * FROM Class WHERE Key=\"x\""; 6
+            // Rewrites "...CIMV2:Class.Key=\"x\"" into the path "Class.Key=\"x\"" relative to Scope; 6
             // skips past "CIMV2:".
             int queryClassIdx = Query.ToUpper().IndexOf("CIMV2:");
             if ((queryClassIdx != -1)) {
                 Query = Query.Substring((queryClassIdx + 6));
-                // Throws if the text after "CIMV2:" has no '.'.
-                Query = ((("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')))
-                            + " WHERE ") + Query.Substring((Query.IndexOf('.') + 1)));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
