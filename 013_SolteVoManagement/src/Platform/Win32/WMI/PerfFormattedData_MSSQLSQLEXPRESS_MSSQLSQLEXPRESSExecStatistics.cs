@@ -120,9 +120,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 	                {
 		                // Backslashes are escaped before quotes so the quote escapes added next
 		                // are not doubled; a null name becomes an empty match.
-		                m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics WHERE (" +
-				                " Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"" +
-				                ")"), null);
+		                m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics." +
+				                "Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\""), null);
                     }
         			return m_classInstance;
 	        }
@@ -146,8 +145,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Six is the length of "CIMV2:", so the text after it starts with
 				// "Class.Key=Value".
 				Query = Query.Substring(n + 6);
-				// Converts to a select statment
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			// When no "CIMV2:" prefix is found, the query text is passed on unchanged as a path.
