@@ -321,12 +321,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         [XmlIgnore()]
         protected ManagementObject classInstance {
             get {
-                // Built on first use. The WHERE clause has no key condition, so this object does
-                // not use _Name the way the wait statistics class does.
+                // Built on first use. The path has no key: it binds the singleton instance, so this
+                // object does not use _Name the way the wait statistics class does.
                 if (this.m_classInstance == null)
                 {
                     this.m_classInstance = new ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSGeneralStatistics WHERE ()", null);
+                        "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSGeneralStatistics=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -340,7 +340,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Turns a path with a "CIMV2:" prefix into a WQL SELECT; any other string is used
+        /// Turns a path with a "CIMV2:" prefix into a relative object path; any other string is used
         /// unchanged as a ManagementPath.
         /// </summary>
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSGeneralStatistics(ManagementScope Scope, string Query)
@@ -352,10 +352,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
              {
                 // Six skips "CIMV2:", leaving for example "Class.Name=\"x\"".
                 Query = Query.Substring(index + 6);
-                // Splits at the first dot into class and condition, e.g. "SELECT * FROM Class
-                // WHERE Name=\"x\"". Without a dot IndexOf returns -1 and Substring throws.
-                Query = ("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.'))
-                            + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
              }
             this.classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
