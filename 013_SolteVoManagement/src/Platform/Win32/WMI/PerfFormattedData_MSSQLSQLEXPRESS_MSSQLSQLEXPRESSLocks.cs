@@ -238,7 +238,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// be set before classInstance or InvokeMethod is first used, because a later
 				// change to Name does not rebuild the cached object.
 				if (this.m_classInstance == null)
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks WHERE ( Name = \"" +m_Name +"\")", null);
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks.Name=\"" +m_Name +"\"", null);
 				return this.m_classInstance;
 			}
 
@@ -255,8 +255,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Accepts either a ready query or an object path. For a path such as
-		/// "\\h\root\cimv2:Win32_X.Name=\"a\"", the text after "CIMV2:" becomes "SELECT * FROM
-		/// Win32_X WHERE Name=\"a\"".
+		/// "\\h\root\cimv2:Win32_X.Name=\"a\"", the text after "CIMV2:" is used as a path
+		/// relative to Scope, "Win32_X.Name=\"a\"".
 		/// </summary>
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks(System.Management.ManagementScope Scope, string Query) 
         {
@@ -265,9 +265,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if(start!=-1)
 			{
 				Query = Query.Substring(start+6);
-				// A path that has "CIMV2:" must also contain a '.' after it. Otherwise IndexOf
-				// returns -1 and Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new System.Management.ManagementObject(Scope, new ManagementPath(Query), null);
 		}
