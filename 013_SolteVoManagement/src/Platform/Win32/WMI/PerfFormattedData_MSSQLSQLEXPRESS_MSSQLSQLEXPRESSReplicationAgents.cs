@@ -107,7 +107,7 @@ using System.Xml.Serialization;
 					// Lazily built from m_Name only, always on the local root\CIMV2 namespace,
 					// regardless of where the instance was read from; null m_Name yields Name =
 					// "".
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationAgents WHERE ( Name = \"" + escapedName + "\")", null as ObjectGetOptions);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationAgents.Name=\"" + escapedName + "\"", null as ObjectGetOptions);
 				}
 				return m_classInstance;
 			}
@@ -119,15 +119,15 @@ using System.Xml.Serialization;
 		public PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationAgents() { }
 
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationAgents(ManagementScope Scope, string Query) {
-			// Turns an object path like \\host\root\CIMV2:Cls.Name="x" into SELECT * FROM Cls
-			// WHERE Name="x"; text without the case-insensitive "CIMV2:" marker is used as given,
+			// Turns an object path like \\host\root\CIMV2:Cls.Name="x" into the relative path
+			// Cls.Name="x"; text without the case-insensitive "CIMV2:" marker is used as given,
 			// and 6 skips that marker.
 			int indexOfFrom = Query.ToUpper().IndexOf("CIMV2:");
 			if (indexOfFrom != -1) {
 			    Query = Query.Substring(indexOfFrom+6);
 			    // The remainder must contain a '.', otherwise IndexOf gives -1 and Substring
 			    // throws.
-			    Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+			    Query = Query.Substring(0, Query.IndexOf('.')) + "." + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
