@@ -192,10 +192,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// Backslashes are doubled before quotes are escaped, so the backslashes added
 					// in front of quotes are not doubled again. Example: a"b\c becomes a\"b\\c
-					// inside the quoted WQL literal. A null m_Name concatenates as an empty
-					// string, giving Name = "".
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_NETDataProviderforSqlServer_NETDataProviderforS" +
-								"qlServer WHERE ( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+					// inside the quoted key value of the object path. A null m_Name concatenates
+					// as an empty string, giving Name="".
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_NETDataProviderforSqlServer_NETDataProviderforS" +
+								"qlServer.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				}
 				return this.m_classInstance;
 			}
@@ -210,8 +210,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// Scope and Query must both be non-null. Text holding a "CIMV2:" prefix is turned into a
-		/// SELECT statement, and anything else is used as an object path.
+		/// Scope and Query must both be non-null. Text holding a "CIMV2:" prefix is cut to the
+		/// relative path after it, and anything else is used as an object path.
 		/// </summary>
 		internal PerfFormattedData_NETDataProviderforSqlServer_NETDataProviderforSqlServer(System.Management.ManagementScope Scope, string Query)
 		{
@@ -222,11 +222,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if ((num != -1))
 			{
 				// Drops the six characters of "CIMV2:". Example: "root\cimv2:Win32_X.Name='mc'"
-				// becomes "SELECT * FROM Win32_X WHERE Name='mc'". The remainder must contain a
-				// '.', otherwise Substring(0, -1) throws.
+				// becomes "Win32_X.Name='mc'".
 				Query = Query.Substring((num + 6));
-				Query = ("SELECT * FROM " 
-							+ (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}
