@@ -183,9 +183,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // opens no second WMI connection unless classInstance or InvokeMethod is reached.
                 if(m_classInstance == null) {
                     // Backslashes are escaped before quotes, so the backslashes added for quotes
-                    // aren't doubled again. A Name of a"b\c becomes a\"b\\c inside the WQL
-                    // literal. A null Name is queried as an empty one.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_NETFramework_NETCLRExceptions WHERE ( Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+                    // aren't doubled again. A Name of a"b\c becomes a\"b\\c inside the quoted key
+                    // value. A null Name is bound as an empty one.
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRExceptions.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -199,13 +199,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         internal PerfFormattedData_NETFramework_NETCLRExceptions(ManagementScope Scope, string Query) {
                 // ToUpper makes the "CIMV2:" match case-insensitive, and 6 is the length of that
-                // marker. A path like \\host\root\cimv2:SomeClass.Name="x" becomes SELECT * FROM
-                // SomeClass WHERE Name="x". When the marker is present a '.' must follow it,
-                // otherwise Substring gets length -1 and throws. A null Query throws here.
+                // marker. A path like \\host\root\cimv2:SomeClass.Name="x" becomes the relative path
+                // SomeClass.Name="x". A null Query throws here.
                 int n = Query.ToUpper().IndexOf("CIMV2:");
                 if(n != -1) {
                     Query = Query.Substring(n + 6);
-                    Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
                 }
                 m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
             }
