@@ -152,8 +152,8 @@ using System.Xml.Serialization;
 					string escapedName = m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
 					// Built lazily from m_Name alone and always against the local root\CIMV2
 					// namespace, not the scope or credentials an instance came from; null m_Name
-					// gives the literal text Name = "".
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_NETFramework_NETCLRJit WHERE ( Name = \"" + escapedName + "\")", null as ObjectGetOptions);
+					// gives the literal text Name="".
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRJit.Name=\"" + escapedName + "\"", null as ObjectGetOptions);
 				}
 				return m_classInstance;
 			}
@@ -165,15 +165,12 @@ using System.Xml.Serialization;
 		public PerfFormattedData_NETFramework_NETCLRJit() { }
 
 		internal PerfFormattedData_NETFramework_NETCLRJit(ManagementScope Scope, string Query) {
-			// Accepts either a full WQL query or an object path. A path such as
-			// \\host\root\CIMV2:Cls.Name="x" is rewritten to SELECT * FROM Cls WHERE Name="x"; the
+			// Accepts either a relative or a full object path. A path such as
+			// \\host\root\CIMV2:Cls.Name="x" is cut to Cls.Name="x"; the
 			// match ignores case and 6 is the length of "CIMV2:".
 			int indexOfFrom = Query.ToUpper().IndexOf("CIMV2:");
 			if (indexOfFrom != -1) {
 			    Query = Query.Substring(indexOfFrom+6);
-			    // After the prefix there must be a '.'; without one IndexOf returns -1 and
-			    // Substring throws.
-			    Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
