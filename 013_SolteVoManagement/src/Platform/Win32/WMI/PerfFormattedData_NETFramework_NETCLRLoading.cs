@@ -306,9 +306,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Backslashes are doubled before quotes are escaped. Reversing the order would
                     // double the backslashes added for the quotes, so a name a"b would become
                     // a\\"b instead of a\"b. With a null name the concatenation yields an empty
-                    // string, and the query reads Name = "".
+                    // string, and the path reads Name="".
                     string escapedName = (m_Name == null) ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
-                    m_classInstance = new ManagementObject(@"root\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_NETFramework_NETCLRLoading WHERE ( Name = \"" + (escapedName + "\")")), null);
+                    m_classInstance = new ManagementObject(@"root\CIMV2", ("Win32_PerfFormattedData_NETFramework_NETCLRLoading.Name=\"" + (escapedName + "\"")), null);
                 }
                 return m_classInstance;
             }
@@ -324,14 +324,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         internal PerfFormattedData_NETFramework_NETCLRLoading(System.Management.ManagementScope Scope, string Query) {
-            // Turns a path-style query that contains "CIMV2:" into WQL, case-insensitively. The 6
+            // Cuts a path that contains "CIMV2:" to the relative path, case-insensitively. The 6
             // skips the length of "CIMV2:". Example: "root\CIMV2:Win32_X.Name=\"a\"" becomes
-            // "SELECT * FROM Win32_X WHERE Name=\"a\"". The text after the marker must contain a
-            // '.'; otherwise Substring(0, -1) throws ArgumentOutOfRangeException.
+            // "Win32_X.Name=\"a\"".
             int ndx = Query.ToUpper().IndexOf("CIMV2:");
             if ((ndx != -1)) {
                 Query = Query.Substring((ndx + 6));
-                Query = (@"SELECT * FROM " + (Query.Substring(0, Query.IndexOf(".")) + (@" WHERE " + Query.Substring((Query.IndexOf(".") + 1)))));
             }
             // Without the "CIMV2:" marker, the query string is passed through unchanged as a
             // management path. The object binds to the given scope instead of the local default.
