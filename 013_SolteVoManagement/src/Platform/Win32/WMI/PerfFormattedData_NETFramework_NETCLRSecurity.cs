@@ -33,17 +33,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfFormattedData_NETFramework_NETCLRSecurity(ManagementScope Scope, string Query)
 		{
-			// A path such as "\\host\root\cimv2:Class.Name=\"x\"" becomes "SELECT * FROM Class
-			// WHERE Name=\"x\""; the 6 skips the "CIMV2:" text, and the upper-case search makes
+			// A path such as "\\host\root\cimv2:Class.Name=\"x\"" becomes the relative path
+			// "Class.Name=\"x\""; the 6 skips the "CIMV2:" text, and the upper-case search makes
 			// the namespace match case-insensitive.
 			int k = Query.ToUpper().IndexOf("CIMV2:");
 			if (k != -1)
 			{
 				Query = Query.Substring(k+6);
-				// Assumes a '.' follows the class name; with no '.', IndexOf returns -1 and
-				// Substring(0, -1) throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + 
-					" WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			// Assigning here sets the backing field, so the lazy default in the classInstance
 			// getter is skipped for objects built this way.
@@ -389,7 +385,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Binds on first use to the local instance selected by the current name; the name
 				// is read only at that point, so later changes to _Name do not rebind.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_PerfFormattedData_NETFramework_NETCLRSecurity WHERE ( Name = \"" + m_Name +  "\")", null);
+					m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRSecurity.Name=\"" + m_Name + "\"", null);
 				return m_classInstance;
 			}
 			set
