@@ -382,7 +382,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // This is created lazily from m_Name in the local root\CIMV2 namespace,
                     // ignoring any remote scope. Backslashes are escaped before quotes so that the
                     // escape characters added for quotes are not doubled.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_PSched_PacerPipe WHERE ( Name = \"" + (m_Name != null ? m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\")", null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PSched_PacerPipe.Name=\"" + (m_Name != null ? m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -398,16 +398,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         internal PerfFormattedData_PSched_PacerPipe(ManagementScope Scope, string Query)
         {
-			// A path that names the cimv2 namespace is rewritten into a WQL select. For example
-			// "\\host\root\cimv2:Cls.Name=\"q\"" becomes "SELECT * FROM Cls WHERE Name=\"q\"". The
+			// A path that names the cimv2 namespace is cut to the relative path. For example
+			// "\\host\root\cimv2:Cls.Name=\"q\"" becomes "Cls.Name=\"q\"". The
 			// 6 is the length of "CIMV2:". Only the upper-cased copy is searched, so the class
 			// name and the key keep their casing.
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (i != -1) {
 				Query = Query.Substring(i + 6);
-				// The rewrite requires a '.' after the class name. Without one, IndexOf gives -1
-				// and Substring throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
