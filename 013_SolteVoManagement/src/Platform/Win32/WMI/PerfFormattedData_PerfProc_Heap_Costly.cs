@@ -194,12 +194,12 @@ public class  PerfFormattedData_PerfProc_Heap_Costly {
          int iIndex = Query.ToUpper().IndexOf("CIMV2:");
          if (iIndex != -1) {
             Query = Query.Substring(iIndex + 6);
-            // Turns an object path into a query. For example,
-            // "root\CIMV2:Win32_PerfFormattedData_PerfProc_Heap_Costly.Name=\"h\"" becomes "SELECT
-            // * FROM Win32_PerfFormattedData_PerfProc_Heap_Costly WHERE Name=\"h\"". With the
+            // Keeps the relative object path after the prefix. For example,
+            // "root\CIMV2:Win32_PerfFormattedData_PerfProc_Heap_Costly.Name=\"h\"" becomes
+            // "Win32_PerfFormattedData_PerfProc_Heap_Costly.Name=\"h\"". With the
             // prefix present but no '.', IndexOf returns -1 and Substring throws. Without the
             // prefix, the text is passed on as a path unchanged.
-            Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+            Query = Query.Substring(0,Query.IndexOf('.')) + "." + Query.Substring(Query.IndexOf('.') + 1);
          }
          m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);    
       }
@@ -271,8 +271,8 @@ public class  PerfFormattedData_PerfProc_Heap_Costly {
                     // Created on first access, always against the local root\CIMV2 namespace, even
                     // when the record came from a remote machine through GetData.
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                                                           "SELECT * FROM Win32_PerfFormattedData_PerfProc_Heap_Costly WHERE " + 
-                                                           "( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")" , 
+                                                           "Win32_PerfFormattedData_PerfProc_Heap_Costly." + 
+                                                           "Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"" , 
                                                            null);
              }
              return m_classInstance;
