@@ -416,11 +416,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if ((this.m_classInstance == null)) {
                     // Backslashes are doubled first, then quotes are escaped. Reversing the order
                     // would double the backslash added before each quote. For example, a\"b
-                    // becomes a\\\"b. A null name becomes the empty string, so the query then
-                    // matches Name = "".
+                    // becomes a\\\"b. A null name becomes the empty string, so the path then
+                    // reads Name="".
                     string escapedName = (m_Name ?? string.Empty).Replace("\\", "\\\\").Replace("\"", "\\\"");
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_PerfProc_JobObjectDetails WHERE ( " +
-                                "Name = \"" + (escapedName + "\")")), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_PerfProc_JobObjectDetails." +
+                                "Name=\"" + (escapedName + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -433,18 +433,15 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Converts a WMI object path into a query. The case-insensitive "CIMV2:" match and the
+        /// Cuts a WMI object path to the relative path. The case-insensitive "CIMV2:" match and the
         /// offset of 6 work as follows:
         /// "root\\cimv2:Win32_PerfFormattedData_PerfProc_JobObjectDetails.Name=\"j\"" becomes
-        /// "SELECT * FROM Win32_PerfFormattedData_PerfProc_JobObjectDetails WHERE Name=\"j\"".
+        /// "Win32_PerfFormattedData_PerfProc_JobObjectDetails.Name=\"j\"".
         /// </summary>
         internal PerfFormattedData_PerfProc_JobObjectDetails(System.Management.ManagementScope Scope, string Query) {
             int IndexCIMVNumber = Query.ToUpper().IndexOf("CIMV2:");
             if ((IndexCIMVNumber != -1)) {
                 Query = Query.Substring((IndexCIMVNumber + 6));
-                // The first '.' splits class from condition. If there is no '.', Substring(0, -1)
-                // throws ArgumentOutOfRangeException.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // Binds to the caller's scope, so later InvokeMethod calls reach the same machine with
             // the same credentials.
@@ -569,7 +566,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
         /// <summary>
         /// Null properties are skipped, leaving the default or earlier value in place. Each cast is
-        /// an unboxing, so the CIM type must map exactly to the field: uint32 to uint, uint64 to
+        /// an unboxing, so the CIM type must map exactly to the unboxed type: uint32 to uint, uint64 to
         /// ulong. Any mismatch throws InvalidCastException, which GetData turns into an empty
         /// result.
         /// </summary>
@@ -581,7 +578,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             value = classInstance["CreatingProcessID"];
             if ((value != null)) {
-                this._CreatingProcessID = ((ulong)(value));
+                this._CreatingProcessID = ((ulong)((uint)(value)));
             }
             value = classInstance["Description"];
             if ((value != null)) {
@@ -609,7 +606,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             value = classInstance["IDProcess"];
             if ((value != null)) {
-                this._IDProcess = ((ulong)(value));
+                this._IDProcess = ((ulong)((uint)(value)));
             }
             value = classInstance["IODataBytesPersec"];
             if ((value != null)) {
