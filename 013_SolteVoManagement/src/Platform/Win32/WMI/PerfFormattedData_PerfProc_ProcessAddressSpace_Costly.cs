@@ -592,10 +592,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			    // The object is built on first use only, keyed by the current Name, so setting
 			    // _Name after this getter has run does not rebind it. Backslashes are doubled
 			    // before quotes are escaped; reversing the order would double the backslash added
-			    // for each quote. For example, a name of a\b"c becomes a\\b\"c inside the WHERE
-			    // clause. A null name is queried as an empty string.
+			    // for each quote. For example, a name of a\b"c becomes a\\b\"c inside the key
+			    // value. A null name is bound as an empty string.
 			    if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_PerfProc_ProcessAddressSpace_Costly WHERE ( Name = \"" + (m_Name == null ? "" : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")",null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PerfProc_ProcessAddressSpace_Costly.Name=\"" + (m_Name == null ? "" : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"",null);
 				return m_classInstance;
 			}
 			set
@@ -626,9 +626,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			{
 				// The value 6 is the length of "CIMV2:", so the rest starts right after the colon.
 				Query = Query.Substring(IndexPos + 6);
-		
-				// projecting the XML query string into a SQL query string.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			//Create the ManagementObject instance.
@@ -890,12 +887,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				_Frequency_Sys100NS = (UInt64)ByRef;
 			}
 			
-			// The process id is widened to ulong to match the other members. WMI must still box it
-			// as UInt64 for this unboxing cast to succeed.
+			// The process id is widened to ulong to match the other members. WMI may box it as a
+			// 32-bit value, so it is converted rather than unboxed.
 			ByRef = classInstance["IDProcess"];
 			if (ByRef != null)
 			{
-				_IDProcess = (UInt64)ByRef;
+				_IDProcess = Convert.ToUInt64(ByRef);
 			}
 			
 			ByRef = classInstance["ImageSpaceExecReadOnly"];
