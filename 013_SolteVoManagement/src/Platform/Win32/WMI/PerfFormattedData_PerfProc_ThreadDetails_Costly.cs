@@ -81,7 +81,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// again; a"b\c becomes a\"b\\c. A null Name is treated as an empty string.
 					m_classInstance = new ManagementObject(
 						"root\\CIMV2", 
-						"SELECT * FROM Win32_PerfFormattedData_PerfProc_ThreadDetails_Costly WHERE ( Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", 
+						"Win32_PerfFormattedData_PerfProc_ThreadDetails_Costly.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", 
 						null);
 				}
 				return m_classInstance;
@@ -97,13 +97,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfFormattedData_PerfProc_ThreadDetails_Costly(ManagementScope Scope, string Query)
 		{
-			// Rewrites an object path after "CIMV2:" into a SELECT with the class before the first
-			// '.' and the keys after it, which requires a '.' to be present.
+			// Cuts an object path after "CIMV2:", leaving the path relative to the scope, with the
+			// class before the first '.' and the keys after it.
 			int iPos = Query.ToUpper().IndexOf("CIMV2:");
 			if (iPos != -1)
 			{
 				Query = Query.Substring(iPos+6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
