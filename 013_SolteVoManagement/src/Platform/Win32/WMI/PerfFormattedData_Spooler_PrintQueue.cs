@@ -328,7 +328,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // doubled before quotes are escaped, so the backslash added in front of each
                     // quote is not doubled again. When m_Name is null, the concatenation leaves an
                     // empty name between the quotes.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Spooler_PrintQueue WHERE ( Name = \"" + (m_Name != null ? m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\")", null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Spooler_PrintQueue.Name=\"" + (m_Name != null ? m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -344,16 +344,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         internal PerfFormattedData_Spooler_PrintQueue(ManagementScope Scope, string Query)
         {
-			// A path that names the cimv2 namespace is rewritten into a WQL select. For example
-			// "\\host\root\cimv2:Cls.Name=\"q\"" becomes "SELECT * FROM Cls WHERE Name=\"q\"". The
+			// A path that names the cimv2 namespace is cut to the relative path. For example
+			// "\\host\root\cimv2:Cls.Name=\"q\"" becomes "Cls.Name=\"q\"". The
 			// six skipped characters are the length of "CIMV2:". Upper-casing only the copy used
 			// for the search keeps the original casing of the class name and the key.
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (i != -1) {
 				Query = Query.Substring(i + 6);
-				// This assumes a '.' follows the class name. Without one, IndexOf returns -1 and
-				// Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
