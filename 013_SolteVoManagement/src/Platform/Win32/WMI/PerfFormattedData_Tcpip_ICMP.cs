@@ -211,7 +211,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if (m_classInstance == null) {
 					m_classInstance = new ManagementObject(
 						"root\\CIMV2", 
-						"SELECT * FROM Win32_PerfFormattedData_Tcpip_ICMP WHERE ()", 
+						"Win32_PerfFormattedData_Tcpip_ICMP=@", 
 						null);
 				}
 				return m_classInstance;
@@ -225,8 +225,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// Accepts either a WMI object path or a query; a path after "CIMV2:" is turned into a
-		/// query of the form SELECT * FROM class WHERE keys.
+		/// Accepts either a relative or a full WMI object path; a path with "CIMV2:" is cut to the
+		/// relative path after it.
 		/// </summary>
 		internal PerfFormattedData_Tcpip_ICMP(ManagementScope Scope, string Query)
 		{
@@ -237,10 +237,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// 6 is the length of "CIMV2:", so what is left starts at the class name.
 				Query = Query.Substring(iPos+6);
-				// The text before the first '.' is the class and the rest is the key list, e.g.
-				// Win32_X.Name="a" becomes SELECT * FROM Win32_X WHERE Name="a". The path must
-				// contain a '.' after the class name.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
