@@ -1041,7 +1041,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			// makes the next read rebuild it from m_Name.
 			get {
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_W3SVC_WebService WHERE ( Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_W3SVC_WebService.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				return m_classInstance;
 			}
 			set {
@@ -1069,12 +1069,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// Six is the length of "CIMV2:", so only the text after the namespace prefix is
 				// kept.
 				Query = Query.Substring(IndexIndexOfCIMV2 + 6);
-				// Turns an object path into a WQL query by splitting at the first dot. For
-				// example, root\CIMV2:Win32_PerfFormattedData_W3SVC_WebService.Name="_Total"
-				// becomes SELECT * FROM Win32_PerfFormattedData_W3SVC_WebService WHERE
-				// Name="_Total". A path that has the prefix but no dot makes IndexOf return -1,
-				// and Substring then throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM "+Query.Substring(0, Query.IndexOf('.')) +" WHERE "+Query.Substring(Query.IndexOf('.')+1);
 			}
 			// A query without the CIMV2: prefix is passed through unchanged as the management
 			// path.
