@@ -493,9 +493,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // Name does not rebuild an object that already exists.
                 if ((this.m_classInstance == null)) {
                     this.m_classInstance = new System.Management.ManagementObject(
-                            "root\\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_usbhub_USB WHERE ("
-                                + (" Name = \""
-                                + (((this.m_Name == null) ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")"))), null);
+                            "root\\CIMV2", ("Win32_PerfFormattedData_usbhub_USB.Name=\""
+                                + (((this.m_Name == null) ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -517,12 +516,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // The offset 6 is the length of "CIMV2:", so the remainder starts after the
                 // separator. For "\\H\ROOT\CIMV2:Cls.Name=\"x\"" the rest is Cls.Name="x".
                 Query = Query.Substring((index + 6));
-                // The text before the first dot becomes the class and the text after it becomes
-                // the WHERE clause. If the remainder has no dot, Substring(0, -1) throws. A dot
+                // The text before the first dot is the class and the text after it is the key
+                // list of the relative object path. If the remainder has no dot, Substring(0, -1) throws. A dot
                 // inside the key value is not the first dot, because the class name comes before
                 // it.
-                Query = ("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
+                Query = (Query.Substring(0, Query.IndexOf('.')) + ("." + Query.Substring((Query.IndexOf('.') + 1))));
             }
             // The object is bound to the caller's scope. The lazy getter, by contrast, always
             // targets the local root\CIMV2.
