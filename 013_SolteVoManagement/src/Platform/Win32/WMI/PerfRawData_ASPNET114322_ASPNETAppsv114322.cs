@@ -158,16 +158,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // the index is then applied to the unmodified Query.
             int idx = Query.ToUpper().IndexOf("CIMV2:");
 
-            // A path such as root\CIMV2:SomeClass.Name="x" is turned into SELECT * FROM SomeClass
-            // WHERE Name="x". The 6 skipped characters are the length of "CIMV2:". If no "."
-            // follows the prefix, IndexOf returns -1 and Substring throws
-            // ArgumentOutOfRangeException. A null Query throws before any of this runs.
+            // A path such as root\CIMV2:SomeClass.Name="x" is cut to the relative path
+            // SomeClass.Name="x". The 6 skipped characters are the length of "CIMV2:". A null
+            // Query throws before any of this runs.
             if (idx != -1) // Ignore the namespace, we assume that the object exists in the same namespace as the derived classes (e.g. XP, XP SP1)
             {
                 Query = Query.Substring(idx + 6);
-                // Everything before the first "." becomes the class name and everything after it
-                // becomes the WHERE text, unchanged.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // Set the instance
@@ -1065,8 +1061,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Built lazily on first access from the current m_Name, so the Name must be
                     // set before this getter is first read. Once created, the object is kept and
                     // later Name changes do not affect it.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_ASPNET114322_ASPNETAppsv114322 WHERE " +
-                            "( Name = \"" + m_Name + "\")"), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_ASPNET114322_ASPNETAppsv114322." +
+                            "Name=\"" + m_Name + "\""), null);
                 }
                 return this.m_classInstance;
             }
