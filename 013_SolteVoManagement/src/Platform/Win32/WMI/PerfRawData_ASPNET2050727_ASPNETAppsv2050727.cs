@@ -953,7 +953,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             get {
                 if ((this.m_classInstance == null)) {
                     // Backslashes and double quotes are escaped so the name fits inside the quoted
-                    // WQL literal. For example, a name a\b"c becomes a\\b\"c. The backslash pass
+                    // key value. For example, a name a\b"c becomes a\\b\"c. The backslash pass
                     // must run first, or the backslashes added before quotes would be doubled
                     // again.
                     string escapedName = ((this.m_Name == null) ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\""));
@@ -961,8 +961,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // namespace. An instance created by GetData or the copy constructor has no
                     // bound object, so it resolves here by name, not by the object it was read
                     // from.
-                    this.m_classInstance = new ManagementObject(@"root\CIMV2", ((("SELECT * FROM Win32_PerfRawData_ASPNET2050727_ASPNETAppsv2050727 WHERE ( " + "Name = \"" + escapedName)
-                                    + "\")")), null);
+                    this.m_classInstance = new ManagementObject(@"root\CIMV2", ((("Win32_PerfRawData_ASPNET2050727_ASPNETAppsv2050727." + "Name=\"" + escapedName)
+                                    + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -987,11 +987,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			    // Query format: Win32_LogicalDisk.DeviceID="C:",Size=2000
 			    // Remove leading CIMV2 namespace, since it is already set as the scope
 			    Query = Query.Substring(namespaceIndex + 6);
-			    // Change WMI path syntax to SQL Syntax
-			    // From Win32_LogicalDisk.DeviceID="C:",Size=2000
-			    // To SELECT * FROM Win32_LogicalDisk WHERE DeviceID="C:",Size=2000
-			    Query = ((("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.'))) 
-					    + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
 		    }
 		    // This instance is bound to the caller's scope, so the lazy getter of classInstance
 		    // never rebuilds it against the local root\CIMV2 namespace.
