@@ -429,7 +429,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // Created only on first access, and only when nothing was assigned before. A value
                 // set through the setter or by the internal constructor is kept.
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_ASPNET2050727_ASPNETv2050727 WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_ASPNET2050727_ASPNETv2050727=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -454,12 +454,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // The 6 skips the "CIMV2:" marker itself. Anything before it, such as "root\", is
                 // dropped as well.
                 Query = Query.Substring((CimV2Idx + 6));
-                // A '.' must follow the class name. Without one, IndexOf returns -1 and Substring
-                // throws ArgumentOutOfRangeException.
-                string ClassName = Query.Substring(0, Query.IndexOf('.'));
-                // The key part of the path becomes the WHERE clause. For example,
-                // "root\CIMV2:Foo.Name=\"x\"" becomes "SELECT * FROM Foo WHERE Name=\"x\"".
-                Query = ("SELECT * FROM " + (ClassName + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
+                // What remains is a relative path. For example, "root\CIMV2:Foo=@" becomes
+                // "Foo=@", bound under the given scope.
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
@@ -577,10 +573,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 PerfRawData_ASPNET2050727_ASPNETv2050727[] ba = new PerfRawData_ASPNET2050727_ASPNETv2050727[moc.Count];
                 int iba = 0;
                 foreach (System.Management.ManagementObject mo in moc) {
-                    // Each record is a detached copy of the values. Its classInstance is not set
-                    // from mo, so later access builds a fresh object from the getter.
+                    // Each record is a copy of the values. Its classInstance is set to mo, so
+                    // later access uses the instance WMI returned.
                     PerfRawData_ASPNET2050727_ASPNETv2050727 o_PerfRawData_ASPNET2050727_ASPNETv2050727 = new PerfRawData_ASPNET2050727_ASPNETv2050727();
                     o_PerfRawData_ASPNET2050727_ASPNETv2050727.PopulateMembers(mo);
+                    o_PerfRawData_ASPNET2050727_ASPNETv2050727.classInstance = mo;
                     ba[iba] = o_PerfRawData_ASPNET2050727_ASPNETv2050727;
                     iba++;
                 }
@@ -596,7 +593,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
         /// <summary>
         /// Goes through the classInstance property, so calling this on a record built by GetData
-        /// creates that object lazily first.
+        /// uses the instance WMI returned for it.
         /// </summary>
         protected object InvokeMethod(string strMethod, object[] inParams) {
             return this.classInstance.InvokeMethod(strMethod, inParams);
