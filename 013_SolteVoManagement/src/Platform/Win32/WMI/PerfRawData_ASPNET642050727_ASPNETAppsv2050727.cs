@@ -478,7 +478,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// instance. It binds by the current Name, so Name must be set before any
 					// member touches classInstance. Changing Name afterwards does not rebind,
 					// because the cached object is returned from then on.
-					m_classInstance=new ManagementObject("root\\CIMV2","SELECT * FROM Win32_PerfRawData_ASPNET642050727_ASPNETAppsv2050727 WHERE ( Name = \"" + m_Name +"\")",null);
+					m_classInstance=new ManagementObject("root\\CIMV2","Win32_PerfRawData_ASPNET642050727_ASPNETAppsv2050727.Name=\"" + m_Name +"\"",null);
 				}
 				return m_classInstance;
 			}
@@ -504,17 +504,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			int iNamespaceStarts = Query.ToUpper().IndexOf("CIMV2:");
 			if ( iNamespaceStarts != -1)
 			{
-				// The 6 skipped characters are the length of "CIMV2:". The text up to the first
-				// '.' becomes the class and the rest becomes the WHERE clause. For example,
-				// "\\\\srv\\root\\CIMV2:Win32_X.Name=\"app\"" turns into "SELECT * FROM Win32_X
-				// WHERE Name=\"app\"". A path with this prefix must contain a '.', otherwise
-				// IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
+				// The 6 skipped characters are the length of "CIMV2:". For example,
+				// "\\\\srv\\root\\CIMV2:Win32_X.Name=\"app\"" turns into the relative path
+				// "Win32_X.Name=\"app\"".
 				Query = Query.Substring(iNamespaceStarts + 6);
-				Query = "SELECT * FROM " + Query.Substring(0 , Query.IndexOf('.'))
-						+ " WHERE " + Query.Substring(Query.IndexOf('.')+ 1);
 			}
 			
-			// The scope comes from the caller, so a rewritten query is resolved against that
+			// The scope comes from the caller, so a relative path is resolved against that
 			// machine and connection, not against the local default namespace.
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 
