@@ -779,10 +779,10 @@ public uint _SessionSQLServerconnectionstotal {
         protected System.Management.ManagementObject classInstance {
             get {
                 if (m_classInstance == null) {
-                    // Only reached when no instance was set, so the query is built from whatever
+                    // Only reached when no instance was set, so the object path is built from whatever
                     // m_Name holds at first access. Later changes to _Name do not rebind an
                     // instance that already exists.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_ASPNET64_ASPNETApplications WHERE ( Name = \"" + EscapeWqlString(m_Name) + "\")", null);
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_ASPNET64_ASPNETApplications.Name=\"" + EscapeWqlString(m_Name) + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -824,11 +824,8 @@ public uint _SessionSQLServerconnectionstotal {
             int wmiCharPos=Query.ToUpper().IndexOf("CIMV2:");
             if (wmiCharPos!=-1) {
                 Query=Query.Substring(wmiCharPos+6);
-                // Turns an object path such as "\\host\root\cimv2:Class.Name=\"x\"" into "SELECT *
-                // FROM Class WHERE Name=\"x\"", cutting at the first '.' after the namespace
-                // prefix. A path holding "CIMV2:" but no '.' makes IndexOf return -1 and Substring
-                // throw.
-                Query="SELECT * FROM "+Query.Substring(0,Query.IndexOf('.'))+" WHERE "+Query.Substring(Query.IndexOf('.')+1);
+                // Leaves a relative object path such as "Class.Name=\"x\"", which is bound
+                // within the given scope.
             }
             
             // The instance is bound here eagerly through the given scope, while the parameterless
