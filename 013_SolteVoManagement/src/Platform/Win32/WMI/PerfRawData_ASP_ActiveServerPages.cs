@@ -370,7 +370,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Built lazily on first access when no instance was bound by the scoped
 				// constructor.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_ASP_ActiveServerPages WHERE ()", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_ASP_ActiveServerPages=@", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
@@ -388,16 +388,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		internal PerfRawData_ASP_ActiveServerPages (ManagementScope Scope, string Query)
 		{
-			// A case-insensitive search for "CIMV2:" turns a path such as
-			// "\\host\root\cimv2:Class.Key='x'" into a WQL query; the 6 skips the marker itself,
-			// so "Class.Key='x'" becomes "SELECT * FROM Class WHERE Key='x'". A path without the
+			// A case-insensitive search for "CIMV2:" cuts a path such as
+			// "\\host\root\cimv2:Class.Key='x'" down to the relative path after the marker; the 6
+			// skips the marker itself, so "Class.Key='x'" is bound within Scope. A path without the
 			// marker is passed on unchanged as a path.
 			int pos = Query.ToUpper().IndexOf("CIMV2:");
 			if (pos != -1) {
 				Query = Query.Substring(pos + 6);
-				// The text after the marker must contain a '.', otherwise IndexOf returns -1 and
-				// Substring(0, -1) throws before any object is built.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
