@@ -457,7 +457,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Lazily creates a fallback instance bound to the default scope, and only when
                     // nothing was assigned earlier. InvokeMethod relies on this getter, so it
                     // never sees a null instance.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Counters_IPsecAuthIPv6 WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_Counters_IPsecAuthIPv6=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -484,23 +484,19 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <para>Stability        : Unstable.</para>
         /// </remarks>
         internal PerfRawData_Counters_IPsecAuthIPv6(System.Management.ManagementScope Scope, string Query) {
-			// Rewrites a full object path into a WQL query when the text contains the namespace
+			// Cuts a full object path to its relative path when the text contains the namespace
 			// marker "CIMV2:", matched without regard to case. Example:
 			// "\\host\root\cimv2:Win32_PerfRawData_Counters_IPsecAuthIPv6.Name=\"x\"" becomes
-			// "SELECT * FROM Win32_PerfRawData_Counters_IPsecAuthIPv6 WHERE Name=\"x\"". A null
+			// "Win32_PerfRawData_Counters_IPsecAuthIPv6.Name=\"x\"". A null
 			// Query throws here, before any management call is made.
 			int idx = Query.ToUpper().IndexOf("CIMV2:");
 			if (idx != -1) {
 				// The offset of 6 is the length of "CIMV2:", so the remaining text starts at the
 				// class name.
 				Query = Query.Substring(idx + 6);
-				// The class name is taken up to the first dot and the condition is everything
-				// after it. If no dot follows the marker, IndexOf returns -1 and Substring throws
-				// an ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
-			// Whether or not it was rewritten, the text is passed as a ManagementPath bound to the
+			// Whether or not it was cut, the text is passed as a ManagementPath bound to the
 			// caller's scope. No instance data is read here, and none of the counter fields are
 			// filled from it.
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
