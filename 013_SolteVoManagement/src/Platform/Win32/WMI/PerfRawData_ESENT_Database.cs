@@ -751,7 +751,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         internal PerfRawData_ESENT_Database(System.Management.ManagementScope Scope, string Query)
         {
             // Only a path that contains "CIMV2:" (matched case-insensitively through ToUpper) is
-            // rewritten. Any other Query string is passed through unchanged and used as a
+            // cut. Any other Query string is passed through unchanged and used as a
             // management path as given.
             int WQLIndex = Query.ToUpper().IndexOf("CIMV2:");
             if (WQLIndex != -1)
@@ -760,12 +760,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // name. For example, "root\cimv2:Win32_PerfRawData_ESENT_Database.Name=\"x\""
                 // leaves "Win32_PerfRawData_ESENT_Database.Name=\"x\"".
                 Query = Query.Substring(WQLIndex + 6);
-                // The text before the first '.' becomes the class and the text after it becomes
-                // the WHERE clause. For the example above this gives "SELECT * FROM
-                // Win32_PerfRawData_ESENT_Database WHERE Name=\"x\"". If there is no '.' after the
-                // prefix, IndexOf returns -1 and Substring(0, -1) throws
-                // ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // This constructor stores only the bound management object. None of the counter fields
@@ -962,7 +956,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         protected object InvokeMethod(string strMethod, object[] inParams)
         {
             // Using classInstance rather than the field means a method call on an unbound object
-            // first builds a local query from _Name.
+            // first builds a local object path from _Name.
             return this.classInstance.InvokeMethod(strMethod, inParams);
         }
 
@@ -1283,13 +1277,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Backslashes are doubled before quotes are escaped. Doing it the other way
                     // round would double the backslash that the quote step just added. For
                     // example, a\"b becomes a\\\"b. A null m_Name is concatenated as empty text,
-                    // so the clause becomes Name = "".
+                    // so the key becomes Name="".
                     string escapedName = m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
                     // This is built lazily on the first access from the local root\CIMV2 namespace
                     // and m_Name. It uses no machine or credentials, so objects fetched from a
                     // remote machine still resolve their instance locally. Once set, it is not
                     // rebuilt if _Name changes later.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_ESENT_Database WHERE ( Name = \"" + escapedName + "\")", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_ESENT_Database.Name=\"" + escapedName + "\"", null);
                 }
                 return this.m_classInstance;
             }
