@@ -130,9 +130,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // double the backslash added in front of each quote. A null name becomes an
                     // empty string, so the lookup matches Name = "".
                     string escapedName = (this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"");
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_ESENT_DatabaseTableClasses WHERE " +
-                            "( Name = \"" 
-                            + (escapedName + "\")")), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfRawData_ESENT_DatabaseTableClasses.Name=\"" 
+                            + (escapedName + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -145,16 +144,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         internal PerfRawData_ESENT_DatabaseTableClasses(ManagementScope Scope, string Query) {
-            // Turns a path such as "\\host\root\cimv2:Class.Key=1" into "SELECT * FROM Class WHERE
-            // Key=1", splitting at the first dot after "CIMV2:". The match ignores case because
-            // the query is upper-cased only for the search. If the text after the prefix has no
-            // dot, IndexOf returns -1 and Substring throws.
+            // Turns a path such as "\\host\root\cimv2:Class.Key=1" into the relative path
+            // "Class.Key=1", which is resolved against Scope. The match ignores case because
+            // the query is upper-cased only for the search.
             int IndexOfCimV2 = Query.ToUpper().IndexOf("CIMV2:");
             if (IndexOfCimV2 != -1) {
                 Query = Query.Substring((IndexOfCimV2 + 6));
-                Query = ("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " 
-                            + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // A query without the "CIMV2:" prefix is passed on unchanged as the object path.
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -222,12 +217,14 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             try {
                 RetVal = srch.Get();
                 // The array is sized from Count before iterating. Each object is copied into a
-                // detached instance, so no result keeps a reference to the searcher's objects.
+                // detached instance bound by path in the same scope, so no result keeps a
+                // reference to the searcher's objects.
                 PerfRawData_ESENT_DatabaseTableClasses[] RetArr = new PerfRawData_ESENT_DatabaseTableClasses[RetVal.Count];
                 int i = 0;
                 foreach (ManagementObject T in RetVal) {
                     PerfRawData_ESENT_DatabaseTableClasses t = new PerfRawData_ESENT_DatabaseTableClasses();
                     t.PopulateMembers(T);
+                    t.m_classInstance = new ManagementObject(s, T.Path, null);
                     RetArr[i++] = t;
                 }
                 return RetArr;
