@@ -191,17 +191,17 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             get
             {
-                // This builds the instance only on first use, with a query keyed on the name held
+                // This builds the instance only on first use, with a path keyed on the name held
                 // at that time. A name changed later does not rebuild it.
                 if ((this.m_classInstance == null))
                 {
                     // Backslashes and double quotes are escaped so the name sits inside the quoted
-                    // WQL string literal. For example, a\"b becomes a\\\"b.
+                    // object path key value. For example, a\"b becomes a\\\"b.
                     string escapedName = (this.m_Name == null) ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
                     // The scope is the local root\CIMV2 namespace. A null name is concatenated as
-                    // an empty string, so the condition matches an empty name.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Lsa_SecurityPerProcessStatistics WHERE ( " +
-                                "Name = \"" + escapedName + "\")", null);
+                    // an empty string, so the key is an empty name.
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_Lsa_SecurityPerProcessStatistics." +
+                                "Name=\"" + escapedName + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -221,7 +221,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         
         /// <summary>
         /// Query may be a WMI path whose text after "CIMV2:" has the form Class.Key="value". Such a
-        /// path is rewritten into a SELECT statement. Any other text is passed through to
+        /// path is reduced to that relative part, resolved against Scope. Any other text is passed through to
         /// ManagementPath unchanged.
         /// </summary>
         internal PerfRawData_Lsa_SecurityPerProcessStatistics(System.Management.ManagementScope Scope, string Query)
@@ -234,9 +234,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // The 6 skips the length of "CIMV2:". Text after the colon with no '.' makes
                 // IndexOf return -1, and Substring then throws.
                 Query = Query.Substring(locQueryPos + 6);
-                Query = "SELECT * FROM " + 
+                Query = 
                     Query.Substring(0, Query.IndexOf('.')) + 
-                    " WHERE " + 
+                    "." + 
                     Query.Substring(Query.IndexOf('.') + 1);
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
