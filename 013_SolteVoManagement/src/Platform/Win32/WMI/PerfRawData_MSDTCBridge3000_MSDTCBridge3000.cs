@@ -24,7 +24,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get { 
 				// Lazily built against the local root\CIMV2 namespace regardless of the scope a
 				// record came from.
-				if(m_classInstance == null) m_classInstance = new System.Management.ManagementObject ("root\\CIMV2","SELECT * FROM Win32_PerfRawData_MSDTCBridge3000_MSDTCBridge3000 WHERE ()", null);
+				if(m_classInstance == null) m_classInstance = new System.Management.ManagementObject ("root\\CIMV2","Win32_PerfRawData_MSDTCBridge3000_MSDTCBridge3000=@", null);
 				return m_classInstance;
 			}
 			set
@@ -183,15 +183,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		// Constructor taking a Management Path
 		internal PerfRawData_MSDTCBridge3000_MSDTCBridge3000(ManagementScope Scope, string Query) {
-			// Rewrites only paths containing "CIMV2:"; the offset from the upper-cased copy
+			// Cuts only paths containing "CIMV2:"; the offset from the upper-cased copy
 			// matches the original string.
 			int slashpos = Query.ToUpper().IndexOf("CIMV2:");
 			if(slashpos != -1)
 			{
 				Query = Query.Substring(slashpos+6);
-				// Builds "SELECT * FROM Class WHERE Key=Value" from "Class.Key=Value"; a missing
-				// '.' makes Substring throw.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+				// Keeps "Class.Key=Value" (or "Class=@") as an object path relative to Scope.
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
