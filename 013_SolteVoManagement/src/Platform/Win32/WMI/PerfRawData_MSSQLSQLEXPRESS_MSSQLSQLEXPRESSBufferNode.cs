@@ -127,12 +127,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         {
             get
             {
-                // Binds by Name within a double-quoted WQL literal after escaping backslashes and
+                // Binds by Name within a double-quoted key value after escaping backslashes and
                 // quotes. A null Name yields an empty literal.
                 if (m_classInstance == null)
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode WHERE " +
-                        "( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null); return m_classInstance;
+                        "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode." +
+                        "Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null); return m_classInstance;
             }
             set { m_classInstance = value; }
         }
@@ -142,9 +142,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         public PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode() { }
 
         /// <summary>
-        /// Rewrites an object path of the form "...CIMV2:Class.Key=Value" into "SELECT * FROM Class
-        /// WHERE Key=Value". The value 6 skips "CIMV2:", and a missing '.' after it makes Substring
-        /// throw.
+        /// Cuts an object path of the form "...CIMV2:Class.Key=Value" to the relative path
+        /// "Class.Key=Value". The value 6 skips "CIMV2:".
         /// </summary>
         internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode(ManagementScope Scope, string Query)
         {
@@ -152,7 +151,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             if (pos != -1)
             {
                 Query = Query.Substring(pos + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
