@@ -151,8 +151,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     string escapedName = (this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"");
                     // The object is bound lazily on first access and cached, so later changes to
                     // the name do not rebind it unless the instance is reset to null.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition WHERE " +
-                            "( Name = \"" + escapedName + "\")"), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition.Name=\"" +
+                            escapedName + "\""), null);
                 }
                 return this.m_classInstance;
             }
@@ -166,15 +166,15 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition(System.Management.ManagementScope Scope, String Query) {
-            // A path such as "\\host\root\cimv2:Class.Name=\"x\"" is turned into "SELECT * FROM
-            // Class WHERE Name=\"x\""; the 6 skips the length of "CIMV2:". Matching is
+            // A path such as "\\host\root\cimv2:Class.Name=\"x\"" is turned into the relative path
+            // "Class.Name=\"x\""; the 6 skips the length of "CIMV2:". Matching is
             // case-insensitive because only the upper-cased copy is searched.
             int QueryPos = Query.ToUpper().IndexOf("CIMV2:");
             if (QueryPos != -1) {
                 Query = Query.Substring((QueryPos + 6));
                 // The first dot splits the class name from the key clause, so a path with no dot
                 // after the namespace makes Substring throw.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
+                Query = (Query.Substring(0, Query.IndexOf('.')) + ("." + Query.Substring((Query.IndexOf('.') + 1))));
             }
             // Paths without a "CIMV2:" prefix are passed through unchanged as the object path.
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
