@@ -196,7 +196,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 						// would double the backslash that was just added for each quote. For
 						// example a"b\c becomes a\"b\\c. A null name leaves the quotes empty,
 						// giving Name = "".
-						m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType WHERE ( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+						m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 					}		
 					return m_classInstance;
 			}
@@ -220,10 +220,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Six is the length of "CIMV2:", so what remains starts at the class name.
 				Query = Query.Substring(WhereItem + 6);
-				// Only the first dot splits class from key. For example
-				// "cimv2:SomeClass.Name=\"_Total\"" becomes "SELECT * FROM SomeClass WHERE
-				// Name=\"_Total\"". Without a dot, Substring(0, -1) throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
+				// For example "cimv2:SomeClass.Name=\"_Total\"" becomes the relative path
+				// "SomeClass.Name=\"_Total\"".
 			}
 			// Binding here means later calls use this scope and its credentials instead of the
 			// local default.
@@ -474,7 +472,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			obj = classInstance["Name"];
 			if (obj != null )
 			{
-				// The name read here feeds the WHERE clause built by the lazy classInstance
+				// The name read here feeds the object path built by the lazy classInstance
 				// getter.
 				_Name = (String)obj;
 			}
