@@ -63,7 +63,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		/// <summary>
 		/// Binds this object to one instance given either as a plain path or as a
-		/// "CIMV2:Class.Key=Value" reference, which is rewritten into a select query first.
+		/// "CIMV2:Class.Key=Value" reference, which is cut to its relative path first.
 		/// </summary>
 		internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSWaitStatistics(System.Management.ManagementScope Scope, string Query)
 		{
@@ -73,10 +73,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // Adding 6 skips the "CIMV2:" prefix, which is six characters long.
                 Query = Query.Substring(qCase + 6);
-                // For "CIMV2:Foo.Name=\"x\"" this gives "SELECT * FROM Foo WHERE Name=\"x\"". The
-                // text after the prefix must contain a '.', otherwise IndexOf returns -1 and
-                // Substring throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
@@ -380,11 +376,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			get
 			{
-				// Created on first read, selecting the instance whose Name matches the current
-				// m_Name. Set _Name before the first read, because the query is fixed once built.
+				// Created on first read, unless PopulateMembers bound it, as a path to the instance
+				// whose Name matches the current m_Name. Set _Name before the first read, because
+				// the path is fixed once built.
 				if ((this.m_classInstance == null))
-					this.m_classInstance = new ManagementObject(@"root\CIMV2", ("SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSWaitStatistics WHERE " +
-							"( Name = \"" + m_Name + "\")"), null);
+					this.m_classInstance = new ManagementObject(@"root\CIMV2", ("Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSWaitStatistics.Name=\"" +
+							m_Name + "\""), null);
 				return this.m_classInstance;
 			}
 			set
@@ -481,6 +478,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		private void PopulateMembers(ManagementObject classInstance)
 		{
             object value = null;
+            this.m_classInstance = classInstance;
             // The property names must match the counter class exactly, because the indexer looks
             // them up by name.
             value = classInstance["Caption"];
