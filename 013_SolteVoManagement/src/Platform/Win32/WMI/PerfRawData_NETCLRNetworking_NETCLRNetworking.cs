@@ -49,15 +49,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <param name="query">The query string to use to get the object.</param>
 		internal PerfRawData_NETCLRNetworking_NETCLRNetworking(ManagementScope scope, string query)
 		{
-			// A path such as "\\HOST\root\cimv2:Class.Name=\"x\"" becomes "SELECT * FROM Class
-			// WHERE Name=\"x\"". The 6 skips "CIMV2:", which is matched case-insensitively on an
+			// A path such as "\\HOST\root\cimv2:Class.Name=\"x\"" becomes the relative path
+			// "Class.Name=\"x\"". The 6 skips "CIMV2:", which is matched case-insensitively on an
 			// upper-cased copy.
 			int x = query.ToUpper().IndexOf("CIMV2:");
 			if (x != -1) {
 				query = query.Substring(x + 6);
-				// If no dot follows the class name, Substring(0, -1) throws
-				// ArgumentOutOfRangeException.
-				query = "SELECT * FROM " + query.Substring(0, query.IndexOf('.')) + " WHERE " + query.Substring(query.IndexOf('.') + 1);
 			}
 
 			this.m_classInstance = new ManagementObject(scope, new ManagementPath(query), null);
@@ -104,12 +101,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				if (null == this.m_classInstance) {
 					// Backslashes are escaped before quotes so the added escapes are not doubled,
-					// for example a\b"c becomes a\\b\"c. This lets Name sit inside the WQL string
-					// literal.
+					// for example a\b"c becomes a\\b\"c. This lets Name sit inside the object path
+					// string literal.
 					string name = this.m_Name != null ? this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null;
 					// Binding always uses the local root\CIMV2 namespace. A null Name yields Name
 					// = "".
-					this.m_classInstance = new ManagementObject("root\\CIMV2", string.Concat(String.Concat("SELECT * FROM Win32_PerfRawData_NETCLRNetworking_NETCLRNetworking WHERE ( Name = \"", name), "\")"), null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", string.Concat(String.Concat("Win32_PerfRawData_NETCLRNetworking_NETCLRNetworking.Name=\"", name), "\""), null);
 				}
 				return this.m_classInstance;
 			}
