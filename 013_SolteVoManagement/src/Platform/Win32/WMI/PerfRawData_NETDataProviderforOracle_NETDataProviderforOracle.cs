@@ -293,12 +293,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// stands.
 				if (m_classInstance == null)
 				{
-					// m_Name is spliced into the query inside double quotes unescaped, so a name
-					// containing a quote changes the query text.
+					// m_Name is spliced into the object path inside double quotes unescaped, so a name
+					// containing a quote changes the path text.
 					m_classInstance = new ManagementObject(
                         "root\\CIMV2",
-						"SELECT * FROM Win32_PerfRawData_NETDataProviderforOracle_NETDataProviderforOracle WHERE " +
-						"( Name = \"" + m_Name + "\")",null);
+						"Win32_PerfRawData_NETDataProviderforOracle_NETDataProviderforOracle.Name=\"" +
+						m_Name + "\"",null);
 				}
 				return m_classInstance;
 			} 
@@ -311,16 +311,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		internal PerfRawData_NETDataProviderforOracle_NETDataProviderforOracle(ManagementScope Scope, string Query)
 		{
-			// A path such as "\\host\root\cimv2:Class.Key=\"x\"" becomes "SELECT * FROM Class
-			// WHERE Key=\"x\""; the 6 skips the length of "CIMV2:". The search is case-insensitive
+			// A path such as "\\host\root\cimv2:Class.Key=\"x\"" becomes the relative path
+			// "Class.Key=\"x\""; the 6 skips the length of "CIMV2:". The search is case-insensitive
 			// because the upper-cased copy is only used to find the position.
 			int pos = Query.ToUpper().IndexOf("CIMV2:");
 			if (pos != -1) 
 			{
 				Query = Query.Substring(pos + 6);
-				// After the prefix a '.' must be present, otherwise IndexOf returns -1 and
-				// Substring(0, -1) throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// When no "CIMV2:" prefix is found the string is passed on unchanged as a
 			// ManagementPath.
