@@ -67,20 +67,17 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <param name="query">The query string to use to get the object.</param>
 		internal PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer(ManagementScope scope, string query)
 		{
-			// A path such as "\\HOST\root\cimv2:Class.Name=\"x\"" is rewritten into a query. The
-			// text before the first dot becomes the class and the rest becomes the WHERE clause.
-			// For "...cimv2:Foo.Name=\"a\"" this gives "SELECT * FROM Foo WHERE Name=\"a\"".
+			// A path such as "\\HOST\root\cimv2:Class.Name=\"x\"" is reduced to its relative part,
+			// since the scope already names the namespace.
+			// For "...cimv2:Foo.Name=\"a\"" this gives "Foo.Name=\"a\"".
 			int x = query.ToUpper().IndexOf("CIMV2:");
 			// The search is case-insensitive because it runs on an upper-cased copy. The offset x
 			// comes from that copy but is applied to the original string, which keeps the same
 			// length under ToUpper for the usual ASCII paths.
 			if (x != -1) {
 				// The 6 skips the six characters of "CIMV2:", so the substring starts at the class
-				// name.
+				// name and the rest is a path relative to the scope.
 				query = query.Substring(x + 6);
-				// If no dot follows the class name, IndexOf returns -1 and Substring(0, -1) throws
-				// ArgumentOutOfRangeException.
-				query = "SELECT * FROM " + query.Substring(0, query.IndexOf('.')) + " WHERE " + query.Substring(query.IndexOf('.') + 1);
 			}
 
 			// When "CIMV2:" is absent, the query string is handed to ManagementPath unchanged.
@@ -100,8 +97,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <param name="value">The instance to copy the values from.</param>
 		public PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer(PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer value)
 		{
-			// This is a shallow copy of the counter values. The bound ManagementObject is not
-			// copied, so the new instance binds lazily by Name on first use of classInstance.
+			// This is a shallow copy of the counter values. The bound ManagementObject is shared;
+			// if there is none, the new instance binds lazily by Name on first use of classInstance.
+			this.m_classInstance = value.m_classInstance;
 			this._Caption = value._Caption;
 			this._Description = value._Description;
 			this._Frequency_Object = value._Frequency_Object;
@@ -136,14 +134,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				if (null == this.m_classInstance) {
 					// Backslashes and double quotes in Name are escaped so the value can sit
-					// inside the double-quoted WQL string literal below. The backslash goes first;
+					// inside the double-quoted key value of the object path below. The backslash goes first;
 					// otherwise the backslashes added for quotes would be doubled again. For
 					// example, a\b"c becomes a\\b\"c.
 					string name = this.m_Name != null ? this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null;
-					// This lazy binding always targets the local root\CIMV2 namespace, whatever
-					// scope produced the data. A null Name concatenates as an empty string, giving
-					// Name = "".
-					this.m_classInstance = new ManagementObject("root\\CIMV2", string.Concat(String.Concat("SELECT * FROM Win32_PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer WHERE ( Name = \"", name), "\")"), null);
+					// This lazy binding targets the local root\CIMV2 namespace; instances from
+					// GetData are already bound in their own scope. A null Name concatenates as an
+					// empty string, giving Name="".
+					this.m_classInstance = new ManagementObject("root\\CIMV2", string.Concat(String.Concat("Win32_PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer.Name=\"", name), "\""), null);
 				}
 				return this.m_classInstance;
 			}
@@ -340,9 +338,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				foreach (ManagementObject p in results)
 				{
 					Win32.WMI.PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer instance = new Win32.WMI.PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer();
-					// Each record copies the property values immediately. The returned objects do
-					// not keep the search result bound.
+					// Each record copies the property values immediately. The returned objects stay
+					// bound to the search result and its scope.
 					instance.PopulateMembers(p);
+					instance.classInstance = p;
 					classinstances[n++] = instance;
 				}
 				return classinstances;
