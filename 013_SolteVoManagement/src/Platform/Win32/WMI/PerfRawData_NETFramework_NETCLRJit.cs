@@ -211,9 +211,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     string escapedName = (this.m_Name == null) ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
                     // Created once from _Name on first access and cached. A null _Name yields an
                     // empty quoted name.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_NETFramework_NETCLRJit WHERE " +
-                            ("( " +
-                            ("Name = \"" + (escapedName + "\")")))), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_NETFramework_NETCLRJit." +
+                            ("Name=\"" + (escapedName + "\""))), null);
                 }
                 return this.m_classInstance;
             }
@@ -226,9 +225,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Rewrites a path containing "CIMV2:" into a SELECT, or else uses the string as a
-        /// ManagementPath. Example: \\h\root\CIMV2:Cls.Name="x" becomes SELECT * FROM Cls WHERE
-        /// Name="x".
+        /// Rewrites a path containing "CIMV2:" into a path relative to Scope, or else uses the string as a
+        /// ManagementPath. Example: \\h\root\CIMV2:Cls.Name="x" becomes Cls.Name="x".
         /// </summary>
         internal PerfRawData_NETFramework_NETCLRJit(System.Management.ManagementScope Scope, string Query) {
             int pos = Query.ToUpper().IndexOf("CIMV2:");
@@ -237,8 +235,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 Query = Query.Substring(pos + 6);
                 // If no '.' follows the class name, IndexOf yields -1 and Substring throws
                 // ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + 
-                        (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
+                Query = (Query.Substring(0, Query.IndexOf('.')) + 
+                        ("." + Query.Substring((Query.IndexOf('.') + 1))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
