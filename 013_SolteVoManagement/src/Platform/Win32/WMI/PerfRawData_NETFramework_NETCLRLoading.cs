@@ -339,8 +339,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // The lazy instance is bound by Name alone, so it refers to the local
                     // root\CIMV2 namespace even when the data came from a remote machine. Name is
                     // pasted inside double quotes without escaping, so a name holding a quote
-                    // changes the query text.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_NETFramework_NETCLRLoading WHERE ( Name = \"" + m_Name + "\")", null);
+                    // changes the path text.
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_NETFramework_NETCLRLoading.Name=\"" + m_Name + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -357,9 +357,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         /// <summary>
         /// Query is either a ready WMI path or an object path holding "CIMV2:". In that second
-        /// case, the text after the prefix is split at the first dot into class and key. For
-        /// example, "\\\\HOST\\root\\cimv2:Cls.Name=\"x\"" becomes "SELECT * FROM Cls WHERE
-        /// Name=\"x\"". A path with no dot after the prefix throws here.
+        /// case, the text after the prefix is kept as the relative path. For
+        /// example, "\\\\HOST\\root\\cimv2:Cls.Name=\"x\"" becomes "Cls.Name=\"x\"".
         /// </summary>
         internal PerfRawData_NETFramework_NETCLRLoading(ManagementScope Scope, string Query)
         {
@@ -369,7 +368,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // 6 is the length of "CIMV2:", so the class name starts right after the colon. The
                 // search is upper-cased, so any casing of the namespace matches.
                 Query = Query.Substring(cindex + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
