@@ -142,7 +142,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // before first use; the resulting instance is then cached and later name changes
                 // do not change it.
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_NETFramework_NETCLRLocksAndThreads WHERE ( Name = \"" + m_Name + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_NETFramework_NETCLRLocksAndThreads.Name=\"" + m_Name + "\"", null);
                 return m_classInstance;
             }
             set{ m_classInstance = value;}
@@ -162,11 +162,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			int idx = Key.IndexOf("CIMV2:");
 			if ( idx != -1)
 			{
-				// Skips the six characters of "CIMV2:", and the text up to the first dot becomes
-				// the class and the rest the condition; a path without a dot makes Substring(0,
-				// -1) throw.
+				// Skips the six characters of "CIMV2:", and the text up to the first dot is the
+				// class and the rest its keys, which together form the relative object path; a
+				// path without a dot makes Substring(0, -1) throw.
 				Query = Query.Substring(idx + 6);
-				Query = @"SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
+				Query = Query.Substring(0, Query.IndexOf('.')) + "." + Query.Substring(Query.IndexOf('.')+1);
 			}
 
             // When "CIMV2:" is absent the query text is used unchanged as the object path.
