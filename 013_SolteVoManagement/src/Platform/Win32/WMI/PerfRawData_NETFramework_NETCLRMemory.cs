@@ -608,8 +608,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Backslashes are doubled first, then quotes are escaped, so that escape
 					// characters added for quotes are not doubled again. For example, a"b\c
 					// becomes a\"b\\c. A null Name leaves an empty string between the quotes.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_NETFramework_NETCLRMemory" + 
-					" WHERE ( Name = \"" + ((m_Name == null) ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")" ,null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_NETFramework_NETCLRMemory" + 
+					".Name=\"" + ((m_Name == null) ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"" ,null);
 				}
 				return m_classInstance;
 			}
@@ -634,14 +634,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// ToUpper only locates the marker, and Substring cuts the original text at the
 				// same offset. The 6 is the length of "CIMV2:". For example,
-				// \\host\root\cimv2:Cls.Name="x" becomes SELECT * FROM Cls WHERE Name="x".
+				// \\host\root\cimv2:Cls.Name="x" becomes Cls.Name="x".
 				int index = Query.ToUpper().IndexOf("CIMV2:");
 				if (index != -1)
 				{
 					Query = Query.Substring(index+6);
-					// A '.' must follow the class name. Otherwise IndexOf returns -1 and
-					// Substring(0, -1) throws ArgumentOutOfRangeException.
-					Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.'))+" WHERE "+ Query.Substring(Query.IndexOf('.')+1);
 				}
 				// Text without "CIMV2:" is passed to ManagementPath as it stands.
 				m_classInstance = new ManagementObject(Scope , new ManagementPath(Query), null);
