@@ -242,7 +242,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // Created lazily on first use, against the local root\CIMV2 namespace with default
                 // options.
                 if ((m_classInstance == null)) {
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Outlook_Outlook WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Outlook_Outlook=@", null);
                 }
                 return m_classInstance;
             }
@@ -256,7 +256,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         /// <summary>
         /// Accepts either a plain query or a path of the form "...CIMV2:Class.Key=Value". The path
-        /// form is rewritten to "SELECT * FROM Class WHERE Key=Value". The "CIMV2:" match ignores
+        /// form is cut to "Class.Key=Value". The "CIMV2:" match ignores
         /// case because the text is upper-cased only for the search.
         /// </summary>
         internal PerfRawData_Outlook_Outlook(ManagementScope Scope, string Query) {
@@ -265,10 +265,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // Skips the six characters of "CIMV2:" so the class name starts the remaining
                 // text.
                 Query = Query.Substring((index + 6));
-                // Splits at the first dot, e.g. "Win32_X.Name=\"a\"" becomes "SELECT * FROM
-                // Win32_X WHERE Name=\"a\"". The path form must contain a dot, otherwise Substring
-                // receives -1 and throws.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
