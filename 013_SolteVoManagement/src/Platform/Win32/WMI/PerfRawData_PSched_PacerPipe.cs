@@ -53,8 +53,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         private       ulong              m_Timestamp_PerfTime;
         private       ulong              m_Timestamp_Sys100NS;
         /// <summary>
-        /// This stays null after GetData, because this class's PopulateMembers does not assign it.
-        /// The getter then binds lazily by _Name.
+        /// After GetData this holds the instance that was read, as PopulateMembers assigns it.
+        /// Otherwise the getter binds lazily by _Name.
         /// </summary>
         private       ManagementObject   m_classInstance = null;
         
@@ -86,12 +86,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
         public      ulong              _Timestamp_Sys100NS                 { get {  return  m_Timestamp_Sys100NS;                  } set {  m_Timestamp_Sys100NS                  = value; }}
         
         /// <summary>
-        /// The lazy binding uses the local root\CIMV2 namespace and the current _Name, whatever
-        /// machine the data was read from. Once built, it is reused.
+        /// When no instance is held, the lazy binding uses the local root\CIMV2 namespace and the
+        /// current _Name. Once built, it is reused.
         /// </summary>
         [XmlIgnore()]
         [SoapIgnore()]
-        protected    ManagementObject  classInstance                       { get { if(m_classInstance == null) m_classInstance = new  ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_PSched_PacerPipe WHERE ( Name = \"" + m_Name + "\")", null); return m_classInstance; } set { m_classInstance = value; } }
+        protected    ManagementObject  classInstance                       { get { if(m_classInstance == null) m_classInstance = new  ManagementObject("root\\CIMV2", "Win32_PerfRawData_PSched_PacerPipe.Name=\"" + m_Name + "\"", null); return m_classInstance; } set { m_classInstance = value; } }
 
 	    /// <remarks>
 	    /// Default constructor
@@ -105,15 +105,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 	    internal    PerfRawData_PSched_PacerPipe(ManagementScope  Scope, string  Query) 
         {
             // A path such as \\HOST\root\cimv2:Win32_PerfRawData_PSched_PacerPipe.Name="X" becomes
-            // SELECT * FROM Win32_PerfRawData_PSched_PacerPipe WHERE Name="X".
+            // the relative path Win32_PerfRawData_PSched_PacerPipe.Name="X", bound within Scope.
             int    idx            = Query.ToUpper().IndexOf("CIMV2:");
 
             if(idx != -1)
             {
                 Query = Query.Substring(idx + 6);
-                // After "CIMV2:" there must be a '.' separating class and key. Otherwise Substring
-                // receives -1 and throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -247,8 +244,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// </remarks>
         protected             object             InvokeMethod(string  strMethod, object[] inParams)
         {
-            // On a wrapper filled by GetData this binds lazily to the local namespace by _Name
-            // before invoking.
+            // On a wrapper filled by GetData this uses the instance that was read, on its own
+            // machine.
             return     classInstance.InvokeMethod(strMethod, inParams);
         }
         private               void               PopulateMember(ref object  target, object value)
@@ -259,6 +256,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         private               void               PopulateMembers(ManagementObject  classInstance)
         {
             object    val    = null;
+
+            m_classInstance = classInstance;
 
             // Values are copied only when non-null. A missing counter keeps its default of 0,
             // which is indistinguishable from a real zero.
