@@ -669,8 +669,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // This is built lazily, keyed on the current Name, and always against the
                     // local root\CIMV2 namespace rather than the scope GetData used. A null Name
                     // becomes an empty string. Backslashes are doubled and quotes are escaped so
-                    // the name stays inside the WQL string literal, so C:\x becomes "C:\\x".
-                    m_classInstance = new ManagementObject(@"root\CIMV2", @"SELECT * FROM Win32_PerfRawData_PerfDisk_LogicalDisk WHERE ( Name = """ + (m_Name ?? string.Empty).Replace(@"\", @"\\").Replace(@"""", @"\""") + @""")", null);
+                    // the name stays inside the object path key value, so C:\x becomes "C:\\x".
+                    m_classInstance = new ManagementObject(@"root\CIMV2", @"Win32_PerfRawData_PerfDisk_LogicalDisk.Name=""" + (m_Name ?? string.Empty).Replace(@"\", @"\\").Replace(@"""", @"\""") + @"""", null);
                 }
                 return m_classInstance;
             }
@@ -696,12 +696,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (checkWhere != -1)
             {
                 // The 6 skips the length of "CIMV2:". Text before the first '.' is the class name
-                // and text after it becomes the WHERE condition. For example,
-                // "\\host\root\cimv2:Win32_X.Name=\"C:\"" becomes "SELECT * FROM Win32_X WHERE
-                // Name=\"C:\"". If there is no '.', IndexOf returns -1 and Substring throws
-                // ArgumentOutOfRangeException.
+                // and text after it is the key. For example,
+                // "\\host\root\cimv2:Win32_X.Name=\"C:\"" becomes the relative path
+                // "Win32_X.Name=\"C:\"", bound against Scope. If there is no '.', IndexOf returns
+                // -1 and Substring throws ArgumentOutOfRangeException.
                 Query = Query.Substring(checkWhere + 6);
-                Query = @"SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + @" WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+                Query = Query.Substring(0, Query.IndexOf('.')) + @"." + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
