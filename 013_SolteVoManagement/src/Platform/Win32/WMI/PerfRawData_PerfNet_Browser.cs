@@ -344,7 +344,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Created only on first read and then cached, so every later InvokeMethod call
                     // reuses this one ManagementObject. Setting the property to null causes a
                     // fresh one to be built on the next read.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_PerfNet_Browser WHERE ()", ((ObjectGetOptions)(null)));
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfNet_Browser=@", ((ObjectGetOptions)(null)));
                 }
                 return this.m_classInstance;
             }
@@ -364,11 +364,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             int pos = Query.ToUpper().IndexOf("CIMV2:");
             if ((pos != -1)) {
                 Query = Query.Substring((pos + 6));
-                // Turns "Class.Condition" into "SELECT * FROM Class WHERE Condition". With no dot
-                // after "CIMV2:", IndexOf returns -1 and Substring(0, -1) throws
-                // ArgumentOutOfRangeException. With no "CIMV2:" at all, the query is passed on
-                // unchanged as a path.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
+                // With no "CIMV2:" at all, the query is passed on unchanged as a path.
             }
             // Constructor using the scope, query provided.
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), ((ObjectGetOptions)(null)));
