@@ -524,8 +524,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if (m_classInstance == null)
 				{
 					m_classInstance = new ManagementObject("root\\CIMV2", 
-                        "SELECT * FROM Win32_PerfRawData_PerfNet_Server " +
-                        "WHERE ()", null);
+                        "Win32_PerfRawData_PerfNet_Server=@", null);
 				}
                 return m_classInstance;
             }
@@ -542,8 +541,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         public PerfRawData_PerfNet_Server(){}
 
         /// <summary>
-        /// Accepts either a WQL query or an object path that contains "CIMV2:". A path is rewritten
-        /// into a query that is bound to the given scope.
+        /// Accepts an object path, which may contain "CIMV2:". Such a path is cut to its relative
+        /// part, which is bound to the given scope.
         /// </summary>
         internal PerfRawData_PerfNet_Server(ManagementScope Scope, string Query)
         {
@@ -553,15 +552,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (index != -1)
             {
                 // The 6 skips the length of "CIMV2:". For example,
-                // \\HOST\root\cimv2:Win32_PerfRawData_PerfNet_Server.Name="" becomes SELECT * FROM
-                // Win32_PerfRawData_PerfNet_Server WHERE Name="". If there is no '.' after the
-                // marker, IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
+                // \\HOST\root\cimv2:Win32_PerfRawData_PerfNet_Server=@ becomes
+                // Win32_PerfRawData_PerfNet_Server=@.
                 Query = Query.Substring(index + 6);
-                
-                // Convert the rest of the string to a WQL query.
-
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) +
-                    " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 
             }
 
