@@ -351,10 +351,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
         if ((this.m_classInstance == null))
         {
-          // The lazy fallback binds to the local root\CIMV2 namespace with an empty WHERE clause,
+          // The lazy fallback binds to the local root\CIMV2 namespace as "=@" (no key),
           // so it only comes into play when no instance was set by the scoped constructor or the
           // setter; GetData never sets it, so records it returns reach here on first use.
-          this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_PerfOS_Cache WHERE ()", null);
+          this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfOS_Cache=@", null);
         }
         return this.m_classInstance;
       }
@@ -379,10 +379,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
         // The offset 6 is the length of "CIMV2:", so only the text after the marker is kept, for
         // example "Win32_PerfRawData_PerfOS_Cache.Name=\"x\"".
         Query = Query.Substring((idx + 6));
-        // Splits at the first dot: the class name goes before WHERE and the key text after it. If
-        // the path has no dot, IndexOf returns -1 and Substring(0, -1) throws
-        // ArgumentOutOfRangeException.
-        Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
       }
       // When no "CIMV2:" marker was found, the query text is passed through unchanged and treated
       // as an object path.
