@@ -124,8 +124,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// becomes an empty string, so the text is always well formed.
 					m_classInstance = new ManagementObject(
 						"root\\CIMV2",
-						"SELECT * FROM Win32_PerfRawData_PerfOS_PagingFile WHERE (" +
-							" Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")"
+						"Win32_PerfRawData_PerfOS_PagingFile.Name=\"" +
+							(m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\""
 					,null);
 				}
 
@@ -154,11 +154,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// The offset 6 is the length of "CIMV2:", so the text after the prefix starts at
 				// the class name.
 				Query = Query.Substring(n + 6);
-				// Splits at the first dot, turning "Class.Key=Value" into "SELECT * FROM Class
-				// WHERE Key=Value". A path with the prefix but no dot makes IndexOf return -1 and
-				// Substring throw.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) +
-					" WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+				// What remains, "Class.Key=Value", is a relative object path resolved within Scope.
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
