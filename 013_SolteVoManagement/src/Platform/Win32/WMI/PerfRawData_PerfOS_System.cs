@@ -242,7 +242,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get {
 				if(m_classInstance == null)
 				{
-					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_PerfOS_System WHERE ()", null);
+					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfOS_System=@", null);
 				}
 				return m_classInstance;
 			}
@@ -254,10 +254,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public PerfRawData_PerfOS_System() {}
 		
 		/// <summary>
-		/// Query may be a full object path. The text after "CIMV2:" (six characters) becomes a
-		/// select query, split at the first dot. For example, "\\\\h\\root\\CIMV2:Cls.Name='a'"
-		/// becomes "SELECT * FROM Cls WHERE Name='a'". Once "CIMV2:" is present, the rest must
-		/// contain a dot, or Substring throws.
+		/// Query may be a full object path. The text after "CIMV2:" (six characters) is kept as a
+		/// path relative to Scope. For example, "\\\\h\\root\\CIMV2:Cls.Name='a'"
+		/// becomes "Cls.Name='a'".
 		/// </summary>
 		internal PerfRawData_PerfOS_System(ManagementScope Scope, string Query)
 		{
@@ -265,7 +264,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if(indx!=-1)
 			{
 				Query = Query.Substring(indx+6);
-				Query = "SELECT * FROM "+ Query.Substring(0,Query.IndexOf('.'))+ " WHERE "+Query.Substring(Query.IndexOf('.')+1);
 			}
 			this.m_classInstance = new System.Management.ManagementObject(Scope,new System.Management.ManagementPath(Query), null);
 		}
