@@ -218,11 +218,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Replace calls would double the backslashes added for quotes. Example: x"y\z
                     // becomes x\"y\\z.
                     string escapedName = (this.m_Name == null) ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
-                    // The query is taken from _Name at the moment of first access. Changing _Name
+                    // The path is taken from _Name at the moment of first access. Changing _Name
                     // afterwards does not rebuild the cached object.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_PerfProc_FullImage_Costly WHERE " +
-                            ("( " +
-                            ("Name = \"" + (escapedName + "\")")))), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_PerfProc_FullImage_Costly." +
+                            ("Name=\"" + (escapedName + "\""))), null);
                 }
                 return this.m_classInstance;
             }
@@ -235,9 +234,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// A path containing "CIMV2:" is rewritten into a SELECT, and any other string is passed
-        /// through as a ManagementPath. Example: \\h\root\CIMV2:Cls.Name="x" becomes SELECT * FROM
-        /// Cls WHERE Name="x".
+        /// A path containing "CIMV2:" is reduced to its relative class path, and any other string is
+        /// passed through as a ManagementPath. Example: \\h\root\CIMV2:Cls.Name="x" becomes
+        /// Cls.Name="x".
         /// </summary>
         internal PerfRawData_PerfProc_FullImage_Costly(System.Management.ManagementScope Scope, string Query) {
             int pos = Query.ToUpper().IndexOf("CIMV2:");
@@ -246,8 +245,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 Query = Query.Substring(pos + 6);
                 // Requires a '.' between class and key. Without one, IndexOf returns -1 and
                 // Substring throws.
-                Query = "SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + 
-                        (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
+                Query = (Query.Substring(0, Query.IndexOf('.')) + 
+                        ("." + Query.Substring((Query.IndexOf('.') + 1))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
