@@ -293,11 +293,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected  System.Management.ManagementObject  classInstance {
             get {
                 if ((this.m_classInstance == null)) {
-                    // Builds the query from m_Name at first use, with the name inserted between
+                    // Builds the object path from m_Name at first use, with the name inserted between
                     // double quotes without escaping, so a name containing a quote changes the
-                    // query. The query is also fixed once cached, so setting _Name later does not
+                    // path. The path is also fixed once cached, so setting _Name later does not
                     // rebind it. Like the other class, this always reaches the local namespace.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_PerfProc_Image_Costly WHERE ( Name = \"" + m_Name + "\")", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfProc_Image_Costly.Name=\"" + m_Name + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -316,13 +316,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <para>Constructs an instance bound to the given scope and object path.</para>
         /// </summary>
         internal PerfRawData_PerfProc_Image_Costly(System.Management.ManagementScope Scope, string Query) {
-            // Same path rewrite as the other class: an upper-cased match on "CIMV2:", then the
-            // text before the first '.' is the class and the text after it is the WHERE clause. A
-            // path with no '.' throws.
+            // An upper-cased match on "CIMV2:" strips the namespace prefix, leaving a relative
+            // object path that is resolved against Scope.
             int idx = Query.ToUpper().IndexOf("CIMV2:");
             if (idx != -1) {
                 Query = Query.Substring(idx + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
