@@ -65,8 +65,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         private ulong m_TotalmSecUserMode;
 
         /// <summary>
-        /// Lazily built by the classInstance getter when null. GetData leaves it unset, because
-        /// PopulateMembers receives the searcher's object as a parameter.
+        /// Lazily built by the classInstance getter when null. GetData sets it to the searcher's
+        /// object, so it stays bound to the queried machine.
         /// </summary>
         private System.Management.ManagementObject m_classInstance;
         
@@ -282,13 +282,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected System.Management.ManagementObject classInstance {
             get {
                 // Rebuilds the object from m_Name alone, escaping backslashes and then double
-                // quotes so the quoted WQL literal stays closed. A null name becomes an empty
+                // quotes so the quoted key value stays closed. A null name becomes an empty
                 // literal. This path uses the local root\CIMV2 namespace, not the scope of the
                 // original query.
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (("SELECT * FROM Win32_PerfRawData_PerfProc_JobObject WHERE (" +
-                                    (" Name = \"" + (this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"")) 
-                                    + "\")")), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_PerfProc_JobObject.Name=\"" +
+                                    (this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") 
+                                    + "\""), null);
                 }
                 return this.m_classInstance;
             }
@@ -302,18 +302,14 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         /// <summary>
         /// Accepts either a full query or a path such as "...cimv2:Class.Key=\"v\"". The path form
-        /// is rewritten to "SELECT * FROM Class WHERE Key=\"v\"".
+        /// is cut to "Class.Key=\"v\"".
         /// </summary>
         internal PerfRawData_PerfProc_JobObject(System.Management.ManagementScope Scope, string Query) {
             // The match ignores case because the query is upper-cased first. The offset 6 is the
             // length of "CIMV2:".
-            int pos = Query.ToUpper().IndexOf("CIMV2:");
+            int pos = Query.ToUpperInvariant().IndexOf("CIMV2:", StringComparison.Ordinal);
             if ((pos != -1)) {
                 Query = Query.Substring((pos + 6));
-                // Throws ArgumentOutOfRangeException when the text after "CIMV2:" contains no '.',
-                // because IndexOf returns -1.
-                Query = ((("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.'))) + " WHERE ") 
-                            + Query.Substring((Query.IndexOf('.') + 1)));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -409,6 +405,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 foreach (System.Management.ManagementObject obj in List) {
                     PerfRawData_PerfProc_JobObject subsystem = new PerfRawData_PerfProc_JobObject();
                     subsystem.PopulateMembers(obj);
+                    subsystem.m_classInstance = obj;
                     subsystems[i++] = subsystem;
                 }
 
