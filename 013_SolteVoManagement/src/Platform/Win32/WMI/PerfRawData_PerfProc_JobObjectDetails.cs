@@ -676,15 +676,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if(m_classInstance == null) {
                     // Backslashes are doubled first and double quotes escaped second, so the
                     // backslashes added for the quotes are not doubled again. For example the name
-                    // a"b\c becomes a\"b\\c. A null name becomes an empty string, so the query
-                    // then matches Name = "".
+                    // a"b\c becomes a\"b\\c. A null name becomes an empty string, so the path
+                    // then names Name = "".
                     string escapedName = (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"");
                     // No scope is given here, so the object points at root\CIMV2 on the local
                     // machine, whatever machine the record was read from.
                     m_classInstance = new ManagementObject(
                         "root\\CIMV2",
-                        "SELECT * FROM Win32_PerfRawData_PerfProc_JobObjectDetails WHERE " +
-                        "( Name = \"" + escapedName + "\")", null);
+                        "Win32_PerfRawData_PerfProc_JobObjectDetails.Name=\"" +
+                        escapedName + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -700,17 +700,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		internal PerfRawData_PerfProc_JobObjectDetails(ManagementScope Scope,
                                                        string Query) {
 			// Everything before and including the first "CIMV2:" (in any letter case) is dropped,
-			// and the rest is split at its first '.' into a class name and a WHERE condition. For
+			// and the rest is kept as an object path relative to the scope. For
 			// example
 			// "\\\\host\\root\\cimv2:Win32_PerfRawData_PerfProc_JobObjectDetails.Name=\"x\""
-			// becomes "SELECT * FROM Win32_PerfRawData_PerfProc_JobObjectDetails WHERE
-			// Name=\"x\"". The offset 6 is the length of "CIMV2:". A path with "CIMV2:" but no '.'
-			// makes Substring throw ArgumentOutOfRangeException, because IndexOf returns -1.
+			// becomes "Win32_PerfRawData_PerfProc_JobObjectDetails.Name=\"x\"". The offset 6 is
+			// the length of "CIMV2:".
 			int iIndex = Query.ToUpper().IndexOf("CIMV2:");
 			if(iIndex != -1) {
-				Query = Query.Substring(iIndex + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) +
-					" WHERE " + Query.Substring(Query.IndexOf('.') + 1); }
+				Query = Query.Substring(iIndex + 6); }
 			// A query without "CIMV2:" is passed through unchanged and used as a management path.
 			m_classInstance = new ManagementObject(
                 Scope, new ManagementPath(Query), null);  }
