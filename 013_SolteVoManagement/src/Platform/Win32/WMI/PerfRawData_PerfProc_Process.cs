@@ -495,9 +495,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // cached, changing _Name does not rebuild it. Several processes can share a
                     // name, so the key is not guaranteed to pick a single process.
                     m_classInstance =
-                        new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_PerfProc_Process " +
-                        "WHERE " +
-                        "( Name = \"" + m_Name + "\")", null);
+                        new ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfProc_Process." +
+                        "Name=\"" + m_Name + "\"", null);
                 }
 
                 return m_classInstance;
@@ -516,7 +515,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// Accepts either a query or a WMI object path. The text after "CIMV2:" (six characters,
         /// matched case-insensitively) is split at the first '.' into the class name and the
         /// condition. For example, "...cimv2:Win32_PerfRawData_PerfProc_Process.Name=\"x\"" becomes
-        /// "SELECT * FROM Win32_PerfRawData_PerfProc_Process WHERE Name=\"x\"". If there is no '.',
+        /// "Win32_PerfRawData_PerfProc_Process.Name=\"x\"", a path relative to Scope. If there is no '.',
         /// Substring throws.
         /// </summary>
         internal PerfRawData_PerfProc_Process(System.Management.ManagementScope Scope, string Query)
@@ -526,9 +525,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
 
                 Query = Query.Substring(pos + 6);
-                Query = "SELECT * FROM " +
-                    Query.Substring(0, Query.IndexOf('.')) +
-                    " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+                Query = Query.Substring(0, Query.IndexOf('.')) +
+                    "." + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new System.Management.ManagementObject(Scope,
                 new ManagementPath(Query), null);
