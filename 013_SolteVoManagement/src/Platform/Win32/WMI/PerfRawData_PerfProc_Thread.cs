@@ -364,12 +364,12 @@ public System.UInt64 _Timestamp_Sys100NS {
                 if (m_classInstance == null){
                     // Backslashes are doubled before quotes are escaped so that the backslashes
                     // added for the quotes are not doubled again. For example, a\b"c becomes
-                    // a\\b\"c, which keeps the name inside the double-quoted WQL literal. A null
+                    // a\\b\"c, which keeps the name inside the double-quoted key value. A null
                     // name turns into an empty literal, Name = "".
                     string escapedName = (m_Name == null) ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
                     // The object is created once and then cached. Changing the name later does not
                     // rebind it unless the setter is used to clear it.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_PerfProc_Thread WHERE ( Name = \"" + escapedName + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfProc_Thread.Name=\"" + escapedName + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -398,10 +398,10 @@ public System.UInt64 _Timestamp_Sys100NS {
                 Query = Query.Substring(index + 6);
                 // Worked example:
                 // "\\HOST\root\CIMV2:Win32_PerfRawData_PerfProc_Thread.Name=\"p/0\"" becomes
-                // "SELECT * FROM Win32_PerfRawData_PerfProc_Thread WHERE Name=\"p/0\"". The text
+                // "Win32_PerfRawData_PerfProc_Thread.Name=\"p/0\"", a path relative to the scope. The text
                 // after "CIMV2:" must contain a '.'; otherwise Substring throws
                 // ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring((Query.IndexOf('.') + 1));
+                Query = Query.Substring(0, Query.IndexOf('.')) + "." + Query.Substring((Query.IndexOf('.') + 1));
             }    
     	// Assigning through the setter means the name-based default query in the getter is never
     	// built for instances made this way.
