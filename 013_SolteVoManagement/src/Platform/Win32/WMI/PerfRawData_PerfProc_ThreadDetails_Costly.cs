@@ -22,8 +22,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 					// Backslashes are doubled before quotes are escaped so the name stays inside
 					// the quoted literal; a null name becomes an empty string. Later changes to
 					// _Name do not rebind a cached object.
-					m_classInstance = new Wmi::ManagementObject("root\\CIMV2", "SELECT * " +
-						"FROM Win32_PerfRawData_PerfProc_ThreadDetails_Costly WHERE ( Name = \"" + ( m_Name == null ? "" : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") ) + "\")",
+					m_classInstance = new Wmi::ManagementObject("root\\CIMV2",
+						"Win32_PerfRawData_PerfProc_ThreadDetails_Costly.Name=\"" + ( m_Name == null ? "" : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") ) + "\"",
 						null);
 
 				}
@@ -116,11 +116,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			// To clean an input path if default configuration management appends the class name
 			// before the namespace
 			int iLocClassName = Query.ToUpper().IndexOf("CIMV2:");
-			// Rewrites "...CIMV2:Class.Key=value" into a SELECT with a WHERE clause; a path with
-			// "CIMV2:" but no '.' makes Substring throw.
+			// Reduces "...CIMV2:Class.Key=value" to the relative path "Class.Key=value", which
+			// binds within the given scope.
 			if ( iLocClassName != -1 ) {
 				Query = Query.Substring( iLocClassName + 6 );
-				Query = "SELECT * FROM " + Query.Substring( 0, Query.IndexOf('.')) + " WHERE " + Query.Substring( Query.IndexOf('.') + 1 );
 			}
 			
 			m_classInstance = new Wmi::ManagementObject(Scope, new Wmi::ManagementPath( Query ), null);
