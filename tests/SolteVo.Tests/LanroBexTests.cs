@@ -98,6 +98,24 @@ namespace SolteVo.Tests
             Assert.Equal(Second, Msg.Attachments[1].Data);
         }
 
+        [Theory]
+        [InlineData("")]
+        [InlineData("\r\n")]
+        public void NestedMultipartFollowedBySiblingPartKeepsEveryPart(string AfterNested)
+        {
+            string NL = "\r\n";
+            string Raw = "Subject: Nested" + NL + "MIME-Version: 1.0" + NL + "Content-Type: multipart/mixed; boundary=\"XX\"" + NL + NL
+                + "--XX" + NL + "Content-Type: multipart/alternative; boundary=\"YY\"" + NL + NL
+                + "--YY" + NL + "Content-Type: text/plain" + NL + NL + "plain" + NL
+                + "--YY" + NL + "Content-Type: text/html" + NL + NL + "<p>html</p>" + NL + "--YY--" + NL + AfterNested
+                + "--XX" + NL + "Content-Type: application/octet-stream" + NL + "Content-Transfer-Encoding: base64" + NL
+                + "Content-Disposition: attachment; filename=\"a.bin\"" + NL + NL + Base64Lines(First, NL) + "--XX--" + NL;
+
+            var Mime = Parse(Raw);
+            Assert.Equal(new[] { "plain", "<p>html</p>" }, Mime.Bodies.Select(B => B.Text));
+            Assert.Equal(First, new Message(Mime).Attachments.Cast<Attachment>().Single().Data);
+        }
+
         [Fact]
         public void TruncatedMultipartKeepsWhatArrived()
         {
@@ -160,6 +178,15 @@ namespace SolteVo.Tests
             Assert.Equal("eve@example.org", A.BCC[0].ToRFC());
             // Reply-To is not a recipient, though ReplyTo derives from To.
             Assert.Equal(4, A.RECIPIENTS.Count);
+        }
+
+        [Fact]
+        public void EqualAddressesAreOneKey()
+        {
+            var Seen = new System.Collections.Hashtable();
+            Seen[new To("Bob <bob@example.org>")] = 1;
+            Assert.True(Seen.ContainsKey(new Cc("BOB@Example.org")));
+            Assert.Single(new HashSet<Address> { new To("bob@example.org"), new From("Bob@example.org") });
         }
 
         [Fact]

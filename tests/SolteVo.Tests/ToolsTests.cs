@@ -165,6 +165,32 @@ namespace SolteVo.Tests
         }
 
         [Fact]
+        public void ReplacingOneOfSeveralProgramsKeepsTheOthers()
+        {
+            var Local = new Computer(true);
+            Local.Open();
+            var Created = new Win32Services.SolteVo(null);
+            Created.Config = SolteVo.Runtime.Components.Abstract.Config.Construct("3.0", Created);
+            using (var Editor = new FrmServiceEditor(Local, Created, true))
+            {
+                Editor.Show();
+                var Page = (SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages.Programs)Editor.Pages[0];
+                var List = Find<ListView>(Page, "listViewPrograms");
+                var Drop = new DataObject(DataFormats.FileDrop, new[] { "/bin/true", "/bin/sleep" });
+                typeof(Control).GetMethod("OnDragDrop", Any).Invoke(List, new object[] { new DragEventArgs(Drop, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+                List.SelectedItems.Cast<ListViewItem>().ToList().ForEach(I => I.Selected = false);
+                List.Items[1].Selected = true;
+                Program Kept = ((Program)Created.Config.Programs[2]);
+
+                // As the program panel's browse link does, for the selected program.
+                Page.Panel_ApplicationChange(null, "/bin/echo");
+                Assert.Equal(3, List.Items.Count);
+                Assert.Equal(3, Created.Config.Programs.Count);
+                Assert.Contains(Kept, Created.Config.Programs.Cast<Program>());
+            }
+        }
+
+        [Fact]
         public void ServiceEditorCreatesAServiceReopensAndChangesItAndRefusesAFailedCheck()
         {
             var Local = new Computer(true);
