@@ -118,7 +118,7 @@ namespace System.Management
 		}
 
 		/// <summary>
-		/// The part after the namespace: Class[.Key=Value].
+		/// The part after the namespace: Class[.Key=Value], or Class=@ for a singleton.
 		/// </summary>
 		public string RelativePath
 		{
@@ -136,7 +136,7 @@ namespace System.Management
 			get
 			{
 				string rel = RelativePath;
-				int dot = rel.IndexOf('.');
+				int dot = rel.IndexOfAny(new char[] { '.', '=' });
 				return (dot < 0 ? rel : rel.Substring(0, dot)).Trim();
 			}
 		}
