@@ -159,10 +159,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
           get
           {
-              // The lazy query has an empty WHERE clause because this class has no key property to
-              // select one row by; the instance is only built on first use of the getter.
+              // The lazy default binds the singleton instance ("=@") because this class has no key property
+              // to select one row by; the instance is only built on first use of the getter.
               if (this.m_classInstance == null)
-                  this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Counters_GenericIKEandAuthIP WHERE ()", null);
+                  this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Counters_GenericIKEandAuthIP=@", null);
               return this.m_classInstance ;
           }
           set
@@ -176,16 +176,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		internal PerfFormattedData_Counters_GenericIKEandAuthIP(ManagementScope Scope, string Query)
 		{
-			// A WMI path such as "\\HOST\root\cimv2:Class.Key=\"v\"" is rewritten to a query: the
-			// text after "CIMV2:" up to the first dot is the class name, the rest becomes the
-			// WHERE clause. The +6 skips the length of "CIMV2:".
+			// A WMI path such as "\\HOST\root\cimv2:Class.Key=\"v\"" is cut after "CIMV2:", leaving the
+			// relative path "Class.Key=\"v\"" for the scope. The +6 skips the length of "CIMV2:".
 			int iSF = Query.ToUpper().IndexOf("CIMV2:");
 			if (iSF != -1)
 			{
 				Query = Query.Substring(iSF + 6);
-				// Assumes the path holds a dot after the namespace; without one IndexOf returns -1
-				// and Substring throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -145,8 +145,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// first, then quotes; a null name concatenates to empty, so the lookup is Name
 					// = "".
 					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", 
-					"SELECT * FROM Win32_PerfFormattedData_Counters_HTTPServiceRequestQueues WHERE " +
-					"( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")"
+					"Win32_PerfFormattedData_Counters_HTTPServiceRequestQueues" +
+					".Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""
 					, null);
 				}
 
@@ -164,13 +164,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		//Used to initialize an instance of the class from a scope and an object path
 		internal PerfFormattedData_Counters_HTTPServiceRequestQueues(ManagementScope Scope, string Query)
 		{
-			// Rewrites an object path after "CIMV2:" into a SELECT: the text before the first '.'
-			// is the class and the rest the condition. Example: "cimv2:Cls.Name=\"x\"" becomes
-			// "SELECT * FROM Cls WHERE Name=\"x\"". A missing '.' makes Substring throw.
+			// Cuts an object path after "CIMV2:", leaving the path relative to the scope. Example:
+			// "cimv2:Cls.Name=\"x\"" becomes "Cls.Name=\"x\"".
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (i != -1) {
 				Query = Query.Substring(i+6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new System.Management.ManagementObject(Scope, new ManagementPath(Query), null);
 		}

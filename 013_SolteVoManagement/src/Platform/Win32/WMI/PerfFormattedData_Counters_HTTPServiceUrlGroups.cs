@@ -169,8 +169,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// used. Backslashes are escaped before quotes so the quote escapes stay
 					// single; a null name yields Name = "".
 					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", 
-					"SELECT * FROM Win32_PerfFormattedData_Counters_HTTPServiceUrlGroups WHERE " +
-					"( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")"
+					"Win32_PerfFormattedData_Counters_HTTPServiceUrlGroups" +
+					".Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""
 					, null);
 				}
 
@@ -188,13 +188,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		//Used to initialize an instance of the class from a scope and an object path
 		internal PerfFormattedData_Counters_HTTPServiceUrlGroups(ManagementScope Scope, string Query)
 		{
-			// Turns an object path such as "\\host\root\cimv2:Cls.Name=\"x\"" into "SELECT * FROM
-			// Cls WHERE Name=\"x\"". The prefix test is case-insensitive through ToUpper; if no
-			// '.' follows it, Substring throws.
+			// Turns an object path such as "\\host\root\cimv2:Cls.Name=\"x\"" into the relative path
+			// "Cls.Name=\"x\"". The prefix test is case-insensitive through ToUpper.
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (i != -1) {
 				Query = Query.Substring(i+6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new System.Management.ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -67,7 +67,7 @@ public class PerfFormattedData_Counters_IPsecAuthIPv4
 			// by the parameterless constructor. Instances filled by GetData never assign this
 			// field and get this default path.
 			if (m_classInstance == null)
-				m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Counters_IPsecAuthIPv4 WHERE ()", null);
+				m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Counters_IPsecAuthIPv4=@", null);
 			return m_classInstance;
 		}
 		set { m_classInstance = value; }
@@ -319,17 +319,15 @@ public class PerfFormattedData_Counters_IPsecAuthIPv4
 	{
 		// Fix the syntax to the right WMI one
 		int windex = Query.ToUpper().IndexOf("CIMV2:");
-		// The rewrite only applies to a path that contains a "CIMV2:" namespace prefix, matched
+		// The prefix is only cut from a path that contains a "CIMV2:" namespace prefix, matched
 		// regardless of case. Any other string is passed through unchanged as the object path.
 		if (windex != -1) {
 			// Skipping windex + 6 steps over the six characters of "CIMV2:" so that the class name
 			// comes first. The index is found in the upper-cased copy but applied to the original
 			// string, which works because upper-casing these characters keeps the length the same.
 			Query = Query.Substring(windex + 6);
-			// Worked example: "\\host\root\CIMV2:Win32_X.Name='a'" becomes "SELECT * FROM Win32_X
-			// WHERE Name='a'". If no '.' follows the class name, IndexOf returns -1 and Substring
-			// throws ArgumentOutOfRangeException.
-			Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+			// Worked example: "\\host\root\CIMV2:Win32_X.Name='a'" becomes "Win32_X.Name='a'", a path
+			// relative to Scope.
 		}
 
 		m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

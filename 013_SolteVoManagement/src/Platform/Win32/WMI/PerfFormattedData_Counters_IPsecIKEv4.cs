@@ -464,7 +464,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // This builds the handle lazily on first use, so it is only reached when no
                     // handle was set by the binding constructor or the property setter. It uses
                     // the local root\CIMV2 namespace, not the scope the values were read from.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Counters_IPsecIKEv4 WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Counters_IPsecIKEv4=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -480,9 +480,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// A path that contains "CIMV2:" is rewritten as a query, so it must also contain a '.'
-        /// after that marker. Without the '.', Substring is given a length of -1 and throws
-        /// ArgumentOutOfRangeException.
+        /// A path that contains "CIMV2:" is cut after that marker, leaving the path relative to
+        /// the scope.
         /// </summary>
         internal PerfFormattedData_Counters_IPsecIKEv4(System.Management.ManagementScope Scope, string Query)
         {
@@ -493,11 +492,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // Adding 6, the length of "CIMV2:", skips the marker and leaves "Class.Key=Value".
                 Query = Query.Substring((Index + 6));
-                // The class name comes before the first '.' and the key test comes after it. For
-                // example, "Win32_X.Name=\"a\"" becomes "SELECT * FROM Win32_X WHERE Name=\"a\"".
-                // A '.' inside the key value is kept, because only the first '.' is used to split.
-                Query = ("SELECT * FROM " + (
-                            Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // A path without the marker is passed on unchanged.
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);

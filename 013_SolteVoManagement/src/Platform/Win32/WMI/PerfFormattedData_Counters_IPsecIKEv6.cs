@@ -475,7 +475,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // The object is built only on first access and then reused, so later calls to
                 // InvokeMethod go to the same object.
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Counters_IPsecIKEv6 WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Counters_IPsecIKEv6=@", null);
                 return m_classInstance;
             }
             set
@@ -504,11 +504,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Skipping 6 characters drops the "CIMV2:" marker itself, so for
 					// "root\CIMV2:Cls.Key='x'" the rest is "Cls.Key='x'".
 					Query = Query.Substring(Index + 6);
-					
-					// Splits at the first dot into class and key part, so "Cls.Key='x'" becomes
-					// "SELECT * FROM Cls WHERE Key='x'"; if the rest has no dot, IndexOf returns
-					// -1 and Substring throws.
-					Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 				}
 				
 				// With no "CIMV2:" marker the query text is passed through unchanged and used as a

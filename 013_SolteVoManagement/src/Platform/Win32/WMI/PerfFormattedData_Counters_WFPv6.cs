@@ -181,7 +181,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // internal constructor.
                 if (m_classInstance == null)
                 {
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Counters_WFPv6 WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Counters_WFPv6=@", null);
                 }
                 return m_classInstance;
             }
@@ -192,17 +192,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         internal PerfFormattedData_Counters_WFPv6(System.Management.ManagementScope Scope, string Query)
         {
-            // Turns a path of the form "...CIMV2:Class.Filter" into a WQL query. For example
-            // "root\CIMV2:Win32_X.Name='a'" becomes "SELECT * FROM Win32_X WHERE Name='a'". The
-            // match ignores case because the text is upper-cased only for the search; the
-            // substring offsets are then applied to the original text.
+            // Turns a path of the form "...CIMV2:Class.Filter" into the relative path. For example
+            // "root\CIMV2:Win32_X.Name='a'" becomes "Win32_X.Name='a'". The match ignores case because
+            // the text is upper-cased only for the search; the substring offset is then applied to the
+            // original text.
             int m = Query.ToUpper().IndexOf("CIMV2:");
             if (m != -1)
             {
-                // Skipping 6 characters drops "CIMV2:" itself. If the text after it holds no '.',
-                // IndexOf returns -1 and the Substring call throws ArgumentOutOfRangeException.
+                // Skipping 6 characters drops "CIMV2:" itself.
                 Query = Query.Substring(m+6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
             }
             // The resulting text is handed to ManagementPath as the object path. When "CIMV2:" was
             // absent, Query is passed through unchanged.

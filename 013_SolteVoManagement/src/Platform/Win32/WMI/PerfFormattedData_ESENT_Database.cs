@@ -430,9 +430,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // This is created lazily, on first access, from the _Name value at that
                     // moment. Changing _Name afterwards does not rebind the instance, because
                     // m_classInstance is no longer null.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (("SELECT * FROM Win32_PerfFormattedData_ESENT_Database WHERE " +
-                                    "( Name = \"") 
-                                    + (this.m_Name + "\")")), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (("Win32_PerfFormattedData_ESENT_Database" +
+                                    ".Name=\"") 
+                                    + (this.m_Name + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -456,21 +456,14 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// </summary>
         internal PerfFormattedData_ESENT_Database(System.Management.ManagementScope Scope, string Query) {
             // This accepts a full object path such as
-            // "\\host\root\cimv2:Win32_PerfFormattedData_ESENT_Database.Name=\"db\"". It rewrites
-            // that path into "SELECT * FROM Win32_PerfFormattedData_ESENT_Database WHERE
-            // Name=\"db\"". The marker is matched without regard to case, because ToUpper is used
-            // only to locate it.
+            // "\\host\root\cimv2:Win32_PerfFormattedData_ESENT_Database.Name=\"db\"". It cuts that path
+            // to "Win32_PerfFormattedData_ESENT_Database.Name=\"db\"", relative to the scope. The marker
+            // is matched without regard to case, because ToUpper is used only to locate it.
             if ((Query.ToUpper().IndexOf("CIMV2:") != -1)) {
                 // The 6 skips the length of "CIMV2:". The index found in the upper-cased copy is
                 // applied to the original string, which works because upper-casing these ASCII
                 // characters keeps the length unchanged.
                 Query = Query.Substring((Query.ToUpper().IndexOf("CIMV2:") + 6));
-                // The text after the marker must contain a '.' between the class name and the key.
-                // Without one, IndexOf returns -1 and Substring throws
-                // ArgumentOutOfRangeException.
-                Query = (("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " 
-                            + Query.Substring((Query.IndexOf('.') + 1))))));
             }
             // A Query without "CIMV2:" is passed through unchanged as the path.
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);

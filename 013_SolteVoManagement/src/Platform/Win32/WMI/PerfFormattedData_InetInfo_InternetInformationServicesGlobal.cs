@@ -359,7 +359,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// made by the public constructor, or one whose instance was cleared, still has an
 				// object to call into.
 				if ((m_classInstance == null))
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_InetInfo_InternetInformationServicesGlobal WHERE ()", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_InetInfo_InternetInformationServicesGlobal=@", null);
 				return m_classInstance;
 			}
 			set {
@@ -385,13 +385,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Skips the six characters of "CIMV2:", so "root\CIMV2:Cls.Key='x'" leaves
 				// "Cls.Key='x'".
 				Query = Query.Substring((Index + 6));
-				// Splits at the first dot: the text before it becomes the class and the rest
-				// becomes the WHERE clause, e.g. "Cls.Key='x'" gives "SELECT * FROM Cls WHERE
-				// Key='x'". A query with the marker but no dot makes IndexOf return -1 and
-				// Substring throw.
-				Query = ("SELECT * FROM " 
-							+ (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " 
-							+ Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 

@@ -165,7 +165,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				if(m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2","SELECT * FROM Win32_PerfFormattedData_Lsa_SecurityPerProcessStatistics WHERE ( Name = \"" + m_Name + "\")",null);
+					m_classInstance = new ManagementObject("root\\CIMV2","Win32_PerfFormattedData_Lsa_SecurityPerProcessStatistics.Name=\"" + m_Name + "\"",null);
 				return m_classInstance;
 			}
 			set
@@ -185,14 +185,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		// *** Constructor - retrieves an named instance ***
 		internal PerfFormattedData_Lsa_SecurityPerProcessStatistics(ManagementScope Scope, string Query)
 		{
-			// Accepts either a full WMI object path or a query as is. For
+			// Accepts either a full WMI object path or a relative one as is. For
 			// "\\\\HOST\\root\\cimv2:Cls.Name=\"x\"" the text after "CIMV2:" (6 characters,
-			// case-insensitive) becomes "SELECT * FROM Cls WHERE Name=\"x\"".
+			// case-insensitive) is kept: "Cls.Name=\"x\"".
 			int Pos = Query.ToUpper().IndexOf("CIMV2:");
 			if(Pos != -1) {
 				Query = Query.Substring(Pos + 6);
-				// Splits on the first '.'; a path with no '.' makes Substring throw.
-				Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			
 			m_classInstance = new ManagementObject(Scope,new ManagementPath(Query),null);

@@ -283,11 +283,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
             get 
             {
                 // Created lazily in the local root\CIMV2 namespace. Unlike the other counter
-                // classes, this query text does not depend on _Name.
+                // classes, this path does not depend on _Name: it is the singleton instance.
                 if ((this.m_classInstance == null)) 
                 {
-                    this.m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSDTCBridge3000_MSDTCBridge3000 WHERE " +
-                        "()", null);
+                    this.m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "Win32_PerfFormattedData_MSDTCBridge3000_MSDTCBridge3000" +
+                        "=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -298,8 +298,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
 		/// <summary>
-		/// Converts a path containing "CIMV2:" into a WQL query. For example,
-		/// root\CIMV2:SomeClass.Name="x" becomes SELECT * FROM SomeClass WHERE Name="x". Paths
+		/// Converts a path containing "CIMV2:" into a relative path. For example,
+		/// root\CIMV2:SomeClass.Name="x" becomes SomeClass.Name="x". Paths
 		/// without that prefix go to ManagementPath unchanged.
 		/// </summary>
 		internal PerfFormattedData_MSDTCBridge3000_MSDTCBridge3000(System.Management.ManagementScope Scope, string Query) 
@@ -311,10 +311,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
 				// Drops everything up to and including the six characters of "CIMV2:".
 				Query = Query.Substring(i + 6);
-				// The class name ends at the first '.', and the key filter follows it. A path with
-				// no '.' makes Substring throw.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " 
-					  + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}

@@ -45,9 +45,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if( null == m_classInstance )
 				{
 					m_classInstance = new ManagementObject( "root\\CIMV2", 
-						"SELECT * " +
-						"FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods " +
-						"WHERE ()",
+						"Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods" +
+						"=@",
 						null );
 				}
 				return m_classInstance;
@@ -633,11 +632,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Take the text after the 6-character "CIMV2:" marker. The search runs on an
 				// upper-cased copy, so the marker matches in any letter case.
 				Query = Query.Substring(iColon + 6);
-				// Turn "Class.Key=Value" into a WQL query. For example
-				// "...\\root\\CIMV2:Win32_X.Name=\"a\"" becomes "SELECT * FROM Win32_X WHERE
-				// Name=\"a\"". The text after the marker must contain a dot; without one,
-				// Substring gets a length of -1 and throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+				// This leaves the relative path "Class.Key=Value". For example
+				// "...\\root\\CIMV2:Win32_X.Name=\"a\"" becomes "Win32_X.Name=\"a\"".
 			}
 
 			// The object is bound to the caller's scope, so it uses that machine and those

@@ -440,8 +440,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // Created lazily the first time it is read, when no instance came from the
                     // scoped constructor. It is bound to the local root\CIMV2 namespace.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTran" +
-                                "sport WHERE ()"), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTran" +
+                                "sport=@"), null);
                 }
                 return this.m_classInstance;
             }
@@ -456,9 +456,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Binds to one instance in the given scope. A path holding "CIMV2:" is rewritten as a
-        /// query over the part after it. For example "root\CIMV2:Cls.Name='x'" becomes "SELECT *
-        /// FROM Cls WHERE Name='x'".
+        /// Binds to one instance in the given scope. A path holding "CIMV2:" is cut to the
+        /// relative path after it. For example "root\CIMV2:Cls.Name='x'" becomes "Cls.Name='x'".
         /// </summary>
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport(ManagementScope Scope, string Query)
         {
@@ -468,9 +467,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // Six is the length of "CIMV2:", so the text after the namespace marker remains.
                 // The match is case-insensitive because the search ran on an upper-cased copy.
                 Query = Query.Substring(pos + 6);
-                // The text before the first dot is the class name and the text after it is the
-                // key. A path with no dot makes IndexOf return -1, and Substring then throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -257,7 +257,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// makes the next read build it again.
 				if ((m_classInstance == null))
 				{
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerStatistics WHERE ()", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerStatistics=@", null);
 				}
 				return m_classInstance;
 			}
@@ -273,11 +273,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerStatistics() {}
 
 		/// <summary>
-		/// Builds a WQL query from an object path when the text contains "CIMV2:". Everything after
-		/// that 6-character marker is split at the first dot into class name and key. For example,
-		/// "\\host\root\cimv2:Cls.Name='x'" becomes "SELECT * FROM Cls WHERE Name='x'". If no dot
-		/// follows the marker, IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
-		/// Text without the marker is used as the path unchanged.
+		/// Cuts an object path to the relative path after "CIMV2:" when the text contains it. For
+		/// example, "\\host\root\cimv2:Cls.Name='x'" becomes "Cls.Name='x'". Text without the
+		/// marker is used as the path unchanged.
 		/// </summary>
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerStatistics(ManagementScope Scope, string Query)
 		{
@@ -287,7 +285,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (pos != -1) 
 			{
 				Query = Query.Substring(pos + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// The object is bound to the given scope but not fetched here. Fetching happens on
 			// first property access or method call.

@@ -154,8 +154,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// escaped, so the escape added for a quote is not itself doubled. A null name
 					// concatenates as empty, selecting Name = "".
 					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", 
-					"SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode WHERE " +
-					"( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")"
+					"Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode" +
+					".Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""
 					, null);
 				}
 
@@ -173,14 +173,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		//Used to initialize an instance of the class from a scope and an object path
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode(ManagementScope Scope, string Query)
 		{
-			// A path holding "CIMV2:" is split at the first '.' after it: the class name becomes
-			// the FROM target and the key part the WHERE clause. Example:
-			// "\\host\root\cimv2:Cls.Name=\"x\"" becomes "SELECT * FROM Cls WHERE Name=\"x\"".
-			// With no '.' after the prefix, IndexOf returns -1 and Substring throws.
+			// A path holding "CIMV2:" is cut after it, leaving the path relative to the scope.
+			// Example: "\\host\root\cimv2:Cls.Name=\"x\"" becomes "Cls.Name=\"x\"".
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (i != -1) {
 				Query = Query.Substring(i+6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new System.Management.ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -203,8 +203,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // access, because later changes to it do not rebuild the object.
                 if ((this.m_classInstance == null)) 
                 {
-                    this.m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition WHERE " +
-                        "( Name = \"" + EscapeWql(m_Name) + "\")", null);
+                    this.m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition" +
+                        ".Name=\"" + EscapeWql(m_Name) + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -215,9 +215,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
 		/// <summary>
-		/// Turns a WMI object path into a WQL query when the path names the CIMV2 namespace. For
-		/// example, root\CIMV2:SomeClass.Name="x" becomes SELECT * FROM SomeClass WHERE Name="x". A
-		/// path without "CIMV2:" is passed to ManagementPath unchanged.
+		/// Turns a WMI object path into the relative path when the path names the CIMV2 namespace.
+		/// For example, root\CIMV2:SomeClass.Name="x" becomes SomeClass.Name="x". A path without
+		/// "CIMV2:" is passed to ManagementPath unchanged.
 		/// </summary>
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition(System.Management.ManagementScope Scope, string Query) 
         {
@@ -228,10 +228,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
 				// Skips the six characters of "CIMV2:", so Query now starts at the class name.
 				Query = Query.Substring(i + 6);
-				// The text before the first '.' is the class and the rest is the key filter. After
-				// "CIMV2:" there must be a '.', otherwise IndexOf returns -1 and Substring throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " 
-					  + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}

@@ -162,11 +162,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 if ((this.m_classInstance == null))
                 {
-                    // Unlike the other wrappers, this query does not use the name, and its WHERE
-                    // clause is empty. It is built only when no instance was passed to the
+                    // Unlike the other wrappers, this path does not use the name: it binds the
+                    // singleton instance. It is built only when no instance was passed to the
                     // constructor.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR WHE" +
-                            "RE ()", null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR" +
+                            "=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -182,14 +182,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
         
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR(ManagementScope Scope, string Query)
         {
-            // "cimv2:Class.Key=value" becomes "SELECT * FROM Class WHERE Key=value". The offset 6
+            // "cimv2:Class.Key=value" becomes the relative path "Class.Key=value". The offset 6
             // is the length of "CIMV2:".
             int indexOfLastObject = Query.ToUpper().IndexOf("CIMV2:");
             if (indexOfLastObject != -1)
             {
                 Query = Query.Substring(indexOfLastObject + 6);
-                // Throws if no '.' follows the namespace prefix.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -105,8 +105,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     string escapedName = (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\""));
                     // No scope is given, so this targets root\CIMV2 on the local machine, unlike
                     // the remote scope GetData can use.
-                    m_classInstance = new ManagementObject(@"root\CIMV2", (("SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCatalogMetadata WHERE (" + (" Name = \""
-                                + (escapedName + "\")")))), null);
+                    m_classInstance = new ManagementObject(@"root\CIMV2", (("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCatalogMetadata" + (".Name=\""
+                                + (escapedName + "\"")))), null);
                 }
                 return m_classInstance;
             }
@@ -134,12 +134,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             if( wqlIndex != -1 )
             {
                 // Skip past the six characters of "CIMV2:", so a path like
-                // "...CIMV2:Class.Key=\"x\"" leaves "Class.Key=\"x\"". The first '.' then splits
-                // it into the class name and the key clause used as the WHERE condition.
-                Query = Query.Substring( wqlIndex + 6 );
-                // This assumes the remainder contains a '.'; without one, IndexOf returns -1 and
-                // Substring(0, -1) throws.
-                Query = "SELECT * FROM " + Query.Substring( 0, Query.IndexOf( '.' ) ) + " WHERE " + Query.Substring( Query.IndexOf( '.' ) + 1 );
+                // "...CIMV2:Class.Key=\"x\"" leaves the relative path "Class.Key=\"x\"".
             }
             
             m_classInstance = new ManagementObject( Scope, new ManagementPath( Query ), null );

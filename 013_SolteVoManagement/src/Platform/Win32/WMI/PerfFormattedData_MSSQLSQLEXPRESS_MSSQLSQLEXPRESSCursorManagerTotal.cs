@@ -111,9 +111,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 	        get {
 	                if ((m_classInstance == null))
 	                {
-		                // Unlike the execution statistics wrapper, the WHERE clause here is empty
-		                // and ignores the instance name.
-		                m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerTotal WHERE ()", null);
+		                // Unlike the execution statistics wrapper, the path here has no key and
+		                // ignores the instance name: it binds the singleton instance.
+		                m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerTotal=@", null);
                     }
         			return m_classInstance;
 	        }
@@ -137,8 +137,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Six is the length of "CIMV2:", so the text after it starts with
 				// "Class.Key=Value".
 				Query = Query.Substring(n + 6);
-				// Converts to a select statment
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			// When no "CIMV2:" prefix is found, the query text is passed on unchanged as a path.

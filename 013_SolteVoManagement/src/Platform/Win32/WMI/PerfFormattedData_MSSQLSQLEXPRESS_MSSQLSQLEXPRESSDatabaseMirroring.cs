@@ -247,11 +247,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             get {
                 if ((this.m_classInstance == null)) {
                     // Built lazily from m_Name, so set _Name first; a null name is concatenated as
-                    // an empty string and gives a query with an empty name.
-                    this.m_classInstance = new System.Management.ManagementObject((((("root" + "\\")) + "CIMV2")), ("SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabaseMirroring WHERE " +
-                                "( Name = \"" +
+                    // an empty string and gives a path with an empty name.
+                    this.m_classInstance = new System.Management.ManagementObject((((("root" + "\\")) + "CIMV2")), ("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabaseMirroring" +
+                                ".Name=\"" +
                             this.m_Name +
-                            "\")"), null);
+                            "\""), null);
                 }
                 return this.m_classInstance;
             }
@@ -264,16 +264,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabaseMirroring(System.Management.ManagementScope Scope, string Query) {
-            // Turns a path such as "\\host\root\CIMV2:Class.Key=\"x\"" into "SELECT * FROM Class
-            // WHERE Key=\"x\""; 6 is the length of "CIMV2:".
+            // Turns a path such as "\\host\root\CIMV2:Class.Key=\"x\"" into the relative path
+            // "Class.Key=\"x\""; 6 is the length of "CIMV2:".
             int queryClassIdx = Query.ToUpper().IndexOf("CIMV2:");
             // A query without "CIMV2:" is used unchanged as the path.
             if ((queryClassIdx != -1)) {
-                // If the text after "CIMV2:" has no '.', IndexOf returns -1 and Substring(0, -1)
-                // throws ArgumentOutOfRangeException.
                 Query = Query.Substring((queryClassIdx + 6));
-                Query = ((("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')))
-                            + " WHERE ") + Query.Substring((Query.IndexOf('.') + 1)));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

@@ -455,7 +455,7 @@ using System.Xml.Serialization;
                 // set after that first access does not change the object already cached.
                 if (m_classInstance == null)				
 	            {
-                    m_classInstance = new ManagementObject("root\\CIMV2","SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabases WHERE ( Name = \"" + m_Name + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2","Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabases.Name=\"" + m_Name + "\"", null);
 	            }
                 return m_classInstance;
             }
@@ -482,14 +482,6 @@ using System.Xml.Serialization;
                 // example, a path ending in "cimv2:Win32_X.Name=\"db\"" leaves
                 // "Win32_X.Name=\"db\"".
                 Query = Query.Substring(pos + 6);
-                // This turns "Class.Key=value" into a query. The text before the first '.' becomes
-                // the class and the rest becomes the WHERE clause, so the example gives "SELECT *
-                // FROM Win32_X WHERE Name=\"db\"". If there is no '.', IndexOf returns -1 and
-                // Substring throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM "
-                    + Query.Substring(0, Query.IndexOf('.'))
-                    + " WHERE "
-                    + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // When no "CIMV2:" is found, the query string is passed through unchanged as the path.

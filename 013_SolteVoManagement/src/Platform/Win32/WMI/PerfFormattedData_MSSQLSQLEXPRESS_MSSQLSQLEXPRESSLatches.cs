@@ -292,8 +292,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // namespace, not any remote scope used to fetch the data. Nothing is contacted
                 // until a member such as InvokeMethod touches it.
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches WHERE " +
-                            "()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches" +
+                            "=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -320,17 +320,14 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     A WMI query path pointing to the desired WMI object.
         /// </param>
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches(System.Management.ManagementScope Scope, string Query) {
-            // A path of the form "\\host\root\cimv2:Class.Key=\"v\"" is rewritten into a query.
-            // For example, "root\cimv2:Cls.Name=\"x\"" becomes "SELECT * FROM Cls WHERE
-            // Name=\"x\"". The "CIMV2:" marker is matched regardless of case, and text without it
-            // is passed through unchanged as a path.
+            // A path of the form "\\host\root\cimv2:Class.Key=\"v\"" is cut to the relative path.
+            // For example, "root\cimv2:Cls.Name=\"x\"" becomes "Cls.Name=\"x\"". The "CIMV2:" marker
+            // is matched regardless of case, and text without it is passed through unchanged as a
+            // path.
             int queryIdx = Query.ToUpper().IndexOf ("CIMV2:");
             if (queryIdx != -1) {
-                // The 6 skips the length of "CIMV2:". Everything after it must contain a '.',
-                // otherwise IndexOf returns -1 and Substring throws before any object is built.
+                // The 6 skips the length of "CIMV2:".
                 Query = Query.Substring (queryIdx + 6);
-                Query = "SELECT * FROM " + Query.Substring (0, Query.IndexOf ('.')) + 
-                        " WHERE " + Query.Substring (Query.IndexOf ('.') + 1);
             }
             // The scope supplied here, with its machine and credentials, is kept. The lazy getter
             // of classInstance would instead bind to the local root\CIMV2.

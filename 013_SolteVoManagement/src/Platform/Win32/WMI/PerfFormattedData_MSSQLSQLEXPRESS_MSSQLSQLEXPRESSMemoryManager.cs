@@ -320,7 +320,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Only created when nothing has been bound yet; an instance built by the scoped
 				// constructor keeps that binding.
 				if(m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2","SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSMemoryManager WHERE ()",null);
+					m_classInstance = new ManagementObject("root\\CIMV2","Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSMemoryManager=@",null);
 				return m_classInstance;
 			}
 			set
@@ -340,14 +340,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		// *** Constructor - retrieves an named instance ***
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSMemoryManager(ManagementScope Scope, string Query)
 		{
-			// Accepts either a full WMI object path or a query as is. For
+			// Accepts either a full WMI object path or a relative one as is. For
 			// "\\\\HOST\\root\\cimv2:Cls.Name=\"x\"" the text after "CIMV2:" (6 characters,
-			// matched case-insensitively) becomes "SELECT * FROM Cls WHERE Name=\"x\"".
+			// matched case-insensitively) is kept: "Cls.Name=\"x\"".
 			int Pos = Query.ToUpper().IndexOf("CIMV2:");
 			if(Pos != -1) {
 				Query = Query.Substring(Pos + 6);
-				// The split is on the first '.', so a path without one makes Substring throw.
-				Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			
 			m_classInstance = new ManagementObject(Scope,new ManagementPath(Query),null);

@@ -193,9 +193,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // The class name is split across two literals, but the joined text is the full
                     // class name. Backslashes are escaped before quotes so an embedded quote stays
-                    // inside the WQL string. A null name is treated as an empty string.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", (("SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSRepl" +
-                                    ("icationDist WHERE ( Name = \"" + ((this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")")))), null);
+                    // inside the quoted key value. A null name is treated as an empty string.
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", (("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSRepl" +
+                                    ("icationDist.Name=\"" + ((this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"")))), null);
                 }
                 return this.m_classInstance;
             }
@@ -211,15 +211,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
         
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationDist(ManagementScope Scope, string Query)
         {
-            // Rewrites a "...cimv2:Class.Key=value" path into a SELECT. The offset 6 skips
+            // Cuts a "...cimv2:Class.Key=value" path to the relative path. The offset 6 skips
             // "CIMV2:". The match ignores case, but the rest of the text keeps its original case.
             int indexOfLastObject = Query.ToUpper().IndexOf("CIMV2:");
             if (indexOfLastObject != -1)
             {
                 Query = Query.Substring(indexOfLastObject + 6);
-                // A missing '.' after the namespace makes IndexOf return -1, and Substring throws
-                // ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -33,8 +33,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// The instance is built lazily on first access from the current _Name, so setting
 				// _Name after this point does not rebind it.
 				if (this.m_classInstance == null)
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationLogreader WHERE " +
-			"( Name = \"" + EscapeWqlString(this.m_Name) + "\")", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationLogreader" +
+			".Name=\"" + EscapeWqlString(this.m_Name) + "\"", null);
 				return this.m_classInstance;
 			}
 			set
@@ -196,15 +196,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			//Extracting classname from the query
 			int startPosition = Query.ToUpper().IndexOf("CIMV2:");
-			// Only text that contains "CIMV2:" (in any letter case) is rewritten; any other text
+			// Only text that contains "CIMV2:" (in any letter case) is cut; any other text
 			// is passed on unchanged as the path.
 			if (startPosition != -1) 
 			{
 				//Stripping the query till the end of ManagementObject path
 				Query = Query.Substring(startPosition + 6);
-				
-				//modifying query into a select query
-				Query = "SELECT * FROM " + Query.Substring(0 , Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			// The instance is bound to the caller's scope here, so the lazy getter never builds

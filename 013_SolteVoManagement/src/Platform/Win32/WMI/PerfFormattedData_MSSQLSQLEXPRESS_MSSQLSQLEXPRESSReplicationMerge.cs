@@ -175,7 +175,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				if(m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2","SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge WHERE ( Name = \"" + m_Name + "\")",null);
+					m_classInstance = new ManagementObject("root\\CIMV2","Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge.Name=\"" + m_Name + "\"",null);
 				return m_classInstance;
 			}
 			set
@@ -195,15 +195,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		// *** Constructor - retrieves an named instance ***
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge(ManagementScope Scope, string Query)
 		{
-			// Accepts either a full WMI object path or a query as is. For
+			// Accepts either a full WMI object path or a relative one as is. For
 			// "\\\\HOST\\root\\cimv2:Cls.Name=\"x\"" the text after "CIMV2:" (6 characters,
-			// matched case-insensitively) becomes "SELECT * FROM Cls WHERE Name=\"x\"".
+			// matched case-insensitively) is kept: "Cls.Name=\"x\"".
 			int Pos = Query.ToUpper().IndexOf("CIMV2:");
 			if(Pos != -1) {
 				Query = Query.Substring(Pos + 6);
-				// The split is on the first '.', so a path without one makes Substring throw; a
-				// dot inside the key value stays in the WHERE part.
-				Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			
 			m_classInstance = new ManagementObject(Scope,new ManagementPath(Query),null);

@@ -18,14 +18,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             get
             {
-                // The lazy query selects the instance by Name. Backslashes are doubled first and
+                // The lazy path selects the instance by Name. Backslashes are doubled first and
                 // quotes escaped second, so that an escaping backslash added for a quote is not
                 // doubled again. For example, a\b"c becomes a\\b\"c. A null name is treated as
                 // empty.
                 if (null == m_classInstance)
                 {
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationSnapshot WHERE ( Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")",
+                        "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationSnapshot.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"",
                         null);
                 }
                 return m_classInstance;
@@ -176,14 +176,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationSnapshot(ManagementScope Scope, string Query)
 		{
-			// Rewrites "...CIMV2:Class.Key=Value" into a SELECT with a WHERE clause. The 6 is the
-			// length of "CIMV2:". When the marker is present, the remaining text must contain a
-			// '.'.
+			// Cuts "...CIMV2:Class.Key=Value" to the relative path "Class.Key=Value". The 6 is the
+			// length of "CIMV2:".
 			int index = Query.ToUpper().IndexOf("CIMV2:");
 			if (index != -1)
 			{
 				Query = Query.Substring(index + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -164,10 +164,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if ((this.m_classInstance == null))
                 {
                     // Built only when no instance was handed in. It escapes backslashes before
-                    // quotes, so a name holding a quote cannot end the WQL string literal early. A
+                    // quotes, so a name holding a quote cannot end the quoted key value early. A
                     // null name becomes an empty string, not the text "null".
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", (("SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors WHERE " +
-                                    ("( Name = \"" + ((this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")")))), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", (("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors" +
+                                    (".Name=\"" + ((this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"")))), null);
                 }
                 return this.m_classInstance;
             }
@@ -183,16 +183,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
         
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors(ManagementScope Scope, string Query)
         {
-            // Turns a path such as "\\host\root\cimv2:Class.Name=\"x\"" into "SELECT * FROM Class
-            // WHERE Name=\"x\"". The offset 6 is the length of "CIMV2:". ToUpper is used only to
+            // Turns a path such as "\\host\root\cimv2:Class.Name=\"x\"" into the relative path
+            // "Class.Name=\"x\"". The offset 6 is the length of "CIMV2:". ToUpper is used only to
             // find it, so the rest keeps its case.
             int indexOfLastObject = Query.ToUpper().IndexOf("CIMV2:");
             if (indexOfLastObject != -1)
             {
                 Query = Query.Substring(indexOfLastObject + 6);
-                // This needs a '.' after the namespace. Without one, IndexOf returns -1 and
-                // Substring(0, -1) throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             // A query with no "CIMV2:" is passed on as written.
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -39,11 +39,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			int idx = Query.ToUpper().IndexOf("CIMV2:");
 			if ((idx != -1)) {
 				Query = Query.Substring((idx + 6));
-				// A path such as root\CIMV2:SomeClass.Name="x" becomes SELECT * FROM SomeClass
-				// WHERE Name="x". Text after "CIMV2:" must contain a '.'. Without one, IndexOf
-				// returns -1 and Substring throws ArgumentOutOfRangeException.
-				Query = (("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')))
-							+ (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
+				// A path such as root\CIMV2:SomeClass.Name="x" becomes SomeClass.Name="x", relative
+				// to the scope.
 			}
 			// Input without "CIMV2:" is passed through unchanged as the object path.
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -93,8 +90,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// The object is created lazily on first access, so InvokeMethod on an instance
 				// without one triggers this creation.
 				if ((m_classInstance == null)) {
-					m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQL" +
-							"EXPRESSSQLStatistics WHERE ()"), null);
+					m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQL" +
+							"EXPRESSSQLStatistics=@"), null);
 				}
 				return m_classInstance;
 			}

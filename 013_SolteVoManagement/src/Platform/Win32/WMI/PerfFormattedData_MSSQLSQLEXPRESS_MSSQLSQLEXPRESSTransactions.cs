@@ -178,7 +178,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				if (m_classInstance == null)
 				{
 					m_classInstance = new ManagementObject("root\\CIMV2",
-						@"SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions WHERE ()", null);
+						@"Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions=@", null);
 
 				}
 				return m_classInstance;
@@ -191,9 +191,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 		public PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions() {}
 		/// <summary>
-		/// Takes a path of the form "...CIMV2:Class.Keys". Everything after "CIMV2:" is rewritten
-		/// to "SELECT * FROM Class WHERE Keys", split at the first dot after that marker. A path
-		/// without the marker is passed through unchanged.
+		/// Takes a path of the form "...CIMV2:Class.Keys". Everything after "CIMV2:" is kept
+		/// as the relative path "Class.Keys". A path without the marker is passed through
+		/// unchanged.
 		/// </summary>
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions(ManagementScope Scope, string Query)
 		{
@@ -203,8 +203,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			if (i != -1)
 			{
 				Query = Query.Substring(i + 6);
-				// If no dot follows the marker, IndexOf returns -1 and Substring throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// This uses the caller's scope, not the default path that the classInstance getter
 			// builds.

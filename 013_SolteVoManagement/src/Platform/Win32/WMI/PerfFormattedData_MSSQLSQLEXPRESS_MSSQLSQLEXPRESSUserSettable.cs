@@ -109,9 +109,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				get {
 					if ((m_classInstance == null)) {
 						// The object path is built by inserting m_Name into double quotes without
-						// escaping. If m_Name is null, it becomes "Name = """.
-						m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSet" +
-							"table WHERE (" + " Name = \"" + m_Name + "\")", null);
+						// escaping. If m_Name is null, it becomes "Name=""".
+						m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSet" +
+							"table" + ".Name=\"" + m_Name + "\"", null);
 					}
 					return m_classInstance;
 				}
@@ -125,15 +125,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// Converts "...CIMV2:Class.Key=..." into a SELECT in the same way as the network-server
-		/// class. The input must contain a '.' after the class name.
+		/// Cuts "...CIMV2:Class.Key=..." to the relative path "Class.Key=..." in the same way as
+		/// the network-server class.
 		/// </summary>
 		internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable(ManagementScope Scope, string Query)
 		{
 			int idx = Query.ToUpper().IndexOf("CIMV2:");
 			if (idx != -1) {
 				Query = Query.Substring((idx + 6));
-				Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			m_classInstance = new ManagementObject(Scope, (new ManagementPath(Query)), null);
 		}

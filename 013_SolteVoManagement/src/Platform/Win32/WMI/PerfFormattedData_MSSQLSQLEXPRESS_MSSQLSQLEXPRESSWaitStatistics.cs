@@ -237,9 +237,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if (this.m_classInstance == null)
                 {
                     // _Name is escaped so a backslash or double quote inside it cannot end the
-                    // quoted WQL string early; a null name leaves the quotes empty.
+                    // quoted key value early; a null name leaves the quotes empty.
                     this.m_classInstance = new ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSWaitStatistics WHERE ( Name = \"" + EscapeWql(this.m_Name) + "\")", null);
+                        "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSWaitStatistics.Name=\"" + EscapeWql(this.m_Name) + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -253,8 +253,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Accepts either a plain path or one with a "CIMV2:" prefix, which it turns into a WQL
-        /// SELECT before binding to the scope.
+        /// Accepts either a plain path or one with a "CIMV2:" prefix, which it cuts to the
+        /// relative path before binding to the scope.
         /// </summary>
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSWaitStatistics(ManagementScope Scope, string Query)
         {
@@ -266,11 +266,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // Six is the length of "CIMV2:", so this keeps what follows the prefix, e.g.
                 // "Class.Name=\"x\"".
                 Query = Query.Substring(index + 6);
-                // Text before the first dot becomes the class and the rest the WHERE clause,
-                // giving "SELECT * FROM Class WHERE Name=\"x\"". A query with the prefix but no
-                // dot makes IndexOf return -1 and Substring throw.
-                Query = ("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.'))
-                            + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
              }
             this.classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

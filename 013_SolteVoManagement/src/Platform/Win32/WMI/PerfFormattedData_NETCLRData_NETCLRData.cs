@@ -173,8 +173,8 @@ public class PerfFormattedData_NETCLRData_NETCLRData
 				// Backslashes must be escaped before quotes, otherwise the backslash added for
 				// each quote would be doubled again. Example: a\b becomes a\\b.
 				m_classInstance = new ManagementObject("root\\CIMV2", 
-				"SELECT * FROM Win32_PerfFormattedData_NETCLRData_NETCLRData WHERE " +
-				"( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+				"Win32_PerfFormattedData_NETCLRData_NETCLRData" +
+				".Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 			}
 			return m_classInstance;
 		}
@@ -188,19 +188,17 @@ public class PerfFormattedData_NETCLRData_NETCLRData
 	}
 
 	/// <summary>
-	/// Converts a "...CIMV2:Class.Key=value" path into a SELECT with Class and the key clause.
+	/// Cuts a "...CIMV2:Class.Key=value" path to the relative path "Class.Key=value".
 	/// Other strings are used as a path unchanged.
 	/// </summary>
 	internal
 	PerfFormattedData_NETCLRData_NETCLRData(ManagementScope Scope, string Query)
 	{
-		// The +6 skips the "CIMV2:" prefix. Having no '.' after it makes Substring throw.
+		// The +6 skips the "CIMV2:" prefix.
 		int startPos = Query.ToUpper().IndexOf("CIMV2:");
 		if (startPos != -1)
 		{
 			Query = Query.Substring(startPos + 6);
-			Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + 
-				Query.Substring(Query.IndexOf('.') + 1);
 		}
 		this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 	}

@@ -180,7 +180,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Unlike the Outlook wrapper, this instance is keyed by Name and built from
                     // m_Name when first accessed, so _Name should be set before first use. A null
                     // name yields the literal text Name = "".
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_NETCLRNetworking_NETCLRNetworking WHERE ( Name = \"" + (escapedName + "\")")), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_NETCLRNetworking_NETCLRNetworking.Name=\"" + (escapedName + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -193,13 +193,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         internal PerfFormattedData_NETCLRNetworking_NETCLRNetworking(System.Management.ManagementScope Scope, string Query) {
-            // The "CIMV2:" prefix is stripped and "Class.Key=Value" is rewritten as a SELECT. If
-            // the remainder has no '.', Substring throws.
+            // The "CIMV2:" prefix is stripped, leaving the relative path "Class.Key=Value".
             int idx = Query.ToUpper().IndexOf("CIMV2:");
             if ((idx != -1)) {
                 Query = Query.Substring((idx + 6));
-                Query = (("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')))
-                            + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

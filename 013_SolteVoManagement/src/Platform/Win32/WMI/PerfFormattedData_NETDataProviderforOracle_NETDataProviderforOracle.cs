@@ -59,8 +59,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public PerfFormattedData_NETDataProviderforOracle_NETDataProviderforOracle(){}
 		
 		/// <summary>
-		/// Same path-to-query rewrite as the disk counter class. The text after "CIMV2:" must
-		/// contain a '.', or Substring throws ArgumentOutOfRangeException.
+		/// Same path cut as the disk counter class: the text after "CIMV2:" is kept as the path
+		/// relative to the scope.
 		/// </summary>
 		internal PerfFormattedData_NETDataProviderforOracle_NETDataProviderforOracle(ManagementScope Scope, string Query)
 		{
@@ -71,8 +71,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Adding 6 skips the six characters of "CIMV2:". The offset found in the
 				// upper-cased copy holds for the original because the lengths match.
 				Query = Query.Substring(start+6);
-				// For example, 'Win32_Y.Name="p"' becomes 'SELECT * FROM Win32_Y WHERE Name="p"'.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
+				// For example, '...CIMV2:Win32_Y.Name="p"' leaves 'Win32_Y.Name="p"'.
 			}
 			
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -412,8 +411,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// name is quoted but not escaped.
 				if (m_classInstance == null)
 					m_classInstance = new ManagementObject("root\\CIMV2",
-							"SELECT * FROM Win32_PerfFormattedData_NETDataProviderforOracle_NETDataProviderforOracle WHERE " +
-							"( Name = \"" + m_Name + "\")"
+							"Win32_PerfFormattedData_NETDataProviderforOracle_NETDataProviderforOracle" +
+							".Name=\"" + m_Name + "\""
 							, null);
 				return m_classInstance;
 			}

@@ -274,8 +274,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
 					// Built only when no instance was supplied, using the process name as the key,
 					// so the name must be set before this getter is first read. A name holding a
-					// double quote ends the quoted literal early and changes the query text.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_NETFramework_NETCLRLocksAndThreads WHERE ( Name = \"" + this.m_Name + "\")", null);
+					// double quote ends the quoted key value early and changes the path.
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRLocksAndThreads.Name=\"" + this.m_Name + "\"", null);
 				}
 
 				return this.m_classInstance;
@@ -304,12 +304,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// If it found a matching string...
 			if (index != -1)
 			{
-				// Replace it with a CIMV2 specific query.
+				// Keep the path relative to the CIMV2 scope.
 				Query = Query.Substring(index + 6);
-				// Turns a path of the form "Class.Key=Value" into "SELECT * FROM Class WHERE
-				// Key=Value". The text after "CIMV2:" must contain a dot, otherwise IndexOf
-				// returns -1 and Substring throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			// Set the Management Object.

@@ -394,7 +394,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // This always binds to the local root\CIMV2 namespace, even when the snapshot
                     // came from a remote machine.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_NETFramework_NETCLRMemory WHERE ( Name = \"" + m_Name + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRMemory.Name=\"" + m_Name + "\"", null);
                 }
                 return m_classInstance; 
             }
@@ -418,17 +418,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             // Remove MOF qualifier pragma
             int nQualifier = Query.ToUpper().IndexOf("CIMV2:");
-            // Only a path that carries the "CIMV2:" qualifier is converted. Any other text is used
+            // Only a path that carries the "CIMV2:" qualifier is cut. Any other text is used
             // as a management path as it stands.
             if (nQualifier != -1)
             {
                 // The 6 skips the "CIMV2:" marker itself. "\\\\srv\\root\\CIMV2:Cls.Name=\"w\""
                 // becomes "Cls.Name=\"w\"".
                 Query = Query.Substring(nQualifier+6);
-                // The first dot splits the class from the key condition, giving "SELECT * FROM Cls
-                // WHERE Name=\"w\"". Without a dot, Substring throws an
-                // ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // Create WMI management object

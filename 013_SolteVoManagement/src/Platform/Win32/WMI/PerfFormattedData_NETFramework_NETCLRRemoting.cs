@@ -117,14 +117,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get {
 				if (m_classInstance == null)
 				{
-					// Name goes inside a double-quoted WQL string, so backslashes and quotes are
+					// Name goes inside a double-quoted key value, so backslashes and quotes are
 					// escaped, with backslashes first so the ones added for quotes are not doubled
 					// again. For example, a\b"c becomes a\\b\"c.
 					string escapedName = m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
 					// The instance is chosen by Name, so a populated object binds back to the
 					// counter instance it was read from.
 					m_classInstance = new ManagementObject(@"root\CIMV2", 
-					"SELECT * FROM Win32_PerfFormattedData_NETFramework_NETCLRRemoting WHERE ( Name = \"" + escapedName + "\")", null);
+					"Win32_PerfFormattedData_NETFramework_NETCLRRemoting.Name=\"" + escapedName + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -141,20 +141,16 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		// ==========================================
 		internal PerfFormattedData_NETFramework_NETCLRRemoting(ManagementScope Scope, string Query) 
 		{
-			// This constructor expects the query to be a SELECT query, and 
-			// concatenates an "SELECT * FROM Win32_PerfFormattedData_NETFramework_NETCLRRemoting WHERE" to it.
-			// The following code converts the query to the appropriate
-			// format.
+			// This constructor expects an object path, and cuts it
+			// to the path relative to the scope.
 			
 			int v = Query.ToUpper().IndexOf("CIMV2:");
-			// The path is turned into a WQL query by taking the text after "CIMV2:", using what
-			// precedes the first '.' as the class and what follows it as the condition. For
-			// example, root\CIMV2:Cls.Name="x" becomes SELECT * FROM Cls WHERE Name="x".
+			// The path is cut to the text after "CIMV2:", the path relative to the scope. For
+			// example, root\CIMV2:Cls.Name="x" becomes Cls.Name="x".
 			if (v != -1) {
 				// Six is the length of "CIMV2:". The search ran on an upper-cased copy of the same
 				// length, so the offset applies to the original string.
 				Query = Query.Substring(v + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

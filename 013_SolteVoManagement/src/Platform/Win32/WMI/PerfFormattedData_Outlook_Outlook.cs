@@ -262,10 +262,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected global::System.Management.ManagementObject classInstance {
             get {
                 if ((this.m_classInstance == null)) {
-                    // The query has an empty WHERE clause, so this lazily built instance only
+                    // The path binds the singleton instance, so this lazily built instance only
                     // serves as a fallback when no scope-based instance was set; it is created on
                     // first access, not at construction.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Outlook_Outlook WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Outlook_Outlook=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -283,11 +283,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int idx = Query.ToUpper().IndexOf("CIMV2:");
             if ((idx != -1)) {
                 Query = Query.Substring((idx + 6));
-                // Turns a path of the form "Class.Key=Value" into "SELECT * FROM Class WHERE
-                // Key=Value". If the text after "CIMV2:" has no '.', IndexOf returns -1 and
-                // Substring throws ArgumentOutOfRangeException.
-                Query = (("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')))
-                            + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
             }
             // When "CIMV2:" is absent, the query string is handed to ManagementPath unchanged and
             // treated as an object path.

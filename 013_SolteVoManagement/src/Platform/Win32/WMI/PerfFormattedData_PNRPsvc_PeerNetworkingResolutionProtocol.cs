@@ -211,7 +211,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Created on first use against the local root\CIMV2 namespace, so a snapshot only
 				// reaches WMI if InvokeMethod is called.
 				if (this.m_classInstance == null)
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_PNRPsvc_PeerNetworkingResolutionProtocol WHERE ()", null);
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PNRPsvc_PeerNetworkingResolutionProtocol=@", null);
 				return this.m_classInstance;
 			}
 
@@ -227,9 +227,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 	    }
 
 		/// <summary>
-		/// Accepts either a ready query or an object path. For a path such as
-		/// "\\h\root\cimv2:Win32_X.Name=\"a\"", the text after "CIMV2:" becomes "SELECT * FROM
-		/// Win32_X WHERE Name=\"a\"".
+		/// Accepts either a relative or a full object path. For a path such as
+		/// "\\h\root\cimv2:Win32_X.Name=\"a\"", the text after "CIMV2:" is kept:
+		/// "Win32_X.Name=\"a\"".
 		/// </summary>
 		internal PerfFormattedData_PNRPsvc_PeerNetworkingResolutionProtocol(System.Management.ManagementScope Scope, string Query) 
         {
@@ -240,9 +240,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if(start!=-1)
 			{
 				Query = Query.Substring(start+6);
-				// A path that has "CIMV2:" must also contain a '.' after it. Otherwise IndexOf
-				// returns -1 and Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new System.Management.ManagementObject(Scope, new ManagementPath(Query), null);
 		}

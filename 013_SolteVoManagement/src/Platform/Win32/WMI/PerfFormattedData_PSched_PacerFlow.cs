@@ -400,7 +400,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				if(this.m_classInstance == null)
 				{
 					// Backslashes are doubled before quotes are escaped so the name can sit inside
-					// a double-quoted WQL string. The order matters: escaping quotes first would
+					// a double-quoted key value. The order matters: escaping quotes first would
 					// double the backslash added for each quote. For example, a\"b becomes a\\\"b.
 					// A null name gives a null here, and the concatenation below then leaves an
 					// empty literal.
@@ -408,7 +408,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 					// The instance is built lazily, only on first access, and is keyed by the Name
 					// value at that moment. If Name changes later, the cached object does not
 					// follow it unless this property is set back to null.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_PSched_PacerFlow WHERE ( Name = \"" + escapedName + "\")", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PSched_PacerFlow.Name=\"" + escapedName + "\"", null);
 				}
 				return this.m_classInstance;
 			}
@@ -445,10 +445,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// The 6 skips the length of "CIMV2:". For example, \\M\root\CIMV2:Win32_X.Name="f"
 				// leaves Win32_X.Name="f" here.
 				Query = Query.Substring(nameSpaceIndex + 6);
-				// The first '.' splits the class name from the key, so the example becomes SELECT
-				// * FROM Win32_X WHERE Name="f". If there is no '.', IndexOf returns -1 and
-				// Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			// A query with no CIMV2: qualifier is passed to the path unchanged.

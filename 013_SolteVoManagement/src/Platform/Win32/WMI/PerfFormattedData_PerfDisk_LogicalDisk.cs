@@ -77,9 +77,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public PerfFormattedData_PerfDisk_LogicalDisk(){}
 		
 		/// <summary>
-		/// Builds the bound instance from an object path or query. When the text holds "CIMV2:",
-		/// everything up to and including it is dropped. The rest is rewritten as a WQL select, so
-		/// a path and a query can be handled the same way.
+		/// Builds the bound instance from an object path. When the text holds "CIMV2:",
+		/// everything up to and including it is dropped, leaving the path relative to the scope.
 		/// </summary>
 		internal PerfFormattedData_PerfDisk_LogicalDisk(ManagementScope Scope, string Query)
 		{
@@ -91,11 +90,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// upper-cased copy, so "cimv2:" matches too, and the offset still applies to the
 				// original text because upper-casing keeps the length.
 				Query = Query.Substring(start+6);
-				// The text before the first '.' becomes the class and the text after it the
-				// condition. For example, 'Win32_X.Name="C:"' becomes 'SELECT * FROM Win32_X WHERE
-				// Name="C:"'. A remainder with no '.' makes IndexOf return -1, and Substring then
-				// throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -550,12 +544,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				// Created lazily from m_Name in the local root\CIMV2 namespace. _Name must already
-				// hold the instance name; if it is null, the condition reads Name = "". The value
-				// is quoted but not escaped, so a name holding '"' alters the query.
+				// hold the instance name; if it is null, the key reads Name="". The value
+				// is quoted but not escaped, so a name holding '"' alters the path.
 				if (m_classInstance == null)
 					m_classInstance = new ManagementObject("root\\CIMV2",
-							"SELECT * FROM Win32_PerfFormattedData_PerfDisk_LogicalDisk WHERE " +
-							"( Name = \"" + m_Name + "\")"
+							"Win32_PerfFormattedData_PerfDisk_LogicalDisk" +
+							".Name=\"" + m_Name + "\""
 							, null);
 				return m_classInstance;
 			}

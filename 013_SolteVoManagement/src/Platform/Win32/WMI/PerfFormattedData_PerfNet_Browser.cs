@@ -28,7 +28,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (null == m_classInstance)
                 {
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_PerfFormattedData_PerfNet_Browser WHERE ()",
+                        "Win32_PerfFormattedData_PerfNet_Browser=@",
                         null);
                 }
                 return m_classInstance;
@@ -395,17 +395,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		internal PerfFormattedData_PerfNet_Browser(ManagementScope Scope, string Query)
 		{
-			// This turns a path such as "...CIMV2:Class.Key=Value" into "SELECT * FROM Class WHERE
-			// Key=Value". The 6 skips the length of "CIMV2:". The upper-cased copy is used only
-			// for the search, so the class name and key keep their original case.
+			// This cuts a path such as "...CIMV2:Class.Key=Value" to "Class.Key=Value". The 6 skips
+			// the length of "CIMV2:". The upper-cased copy is used only for the search, so the class
+			// name and key keep their original case.
 			int index = Query.ToUpper().IndexOf("CIMV2:");
-			// A query with no "CIMV2:" marker is used as the path unchanged. When the marker is
-			// present, the text after it must contain a '.'; otherwise IndexOf returns -1 and
-			// Substring throws.
+			// A query with no "CIMV2:" marker is used as the path unchanged.
 			if (index != -1)
 			{
 				Query = Query.Substring(index + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

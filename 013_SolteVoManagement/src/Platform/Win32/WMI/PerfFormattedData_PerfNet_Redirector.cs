@@ -490,7 +490,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // a new one.
             get {
                 if ((m_classInstance == null)) {
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_PerfNet_Redirector WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PerfNet_Redirector=@", null);
                 }
                 return m_classInstance;
             }
@@ -507,10 +507,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Query may be either a full WMI object path or a query. If it contains "CIMV2:" in any
-        /// letter case, the text after that marker is read as Class.Key=Value and rewritten as a
-        /// SELECT. For example, "\\m\root\cimv2:Win32_X.Name='a'" becomes "SELECT * FROM Win32_X
-        /// WHERE Name='a'". Anything without the marker is used unchanged as a ManagementPath.
+        /// Query may be either a full or a relative WMI object path. If it contains "CIMV2:" in any
+        /// letter case, the text after that marker is kept as the relative path Class.Key=Value.
+        /// For example, "\\m\root\cimv2:Win32_X.Name='a'" becomes "Win32_X.Name='a'". Anything
+        /// without the marker is used unchanged as a ManagementPath.
         /// </summary>
         internal PerfFormattedData_PerfNet_Redirector(ManagementScope Scope, string Query) {
             int Index = Query.ToUpper().IndexOf("CIMV2:");
@@ -518,12 +518,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // The offset of 6 is the length of "CIMV2:". It skips the marker so that the class
                 // name starts at position 0.
                 Query = Query.Substring((Index + 6));
-                // The first '.' splits the class name from the key part. If no '.' follows the
-                // marker, IndexOf returns -1 and Substring(0, -1) throws
-                // ArgumentOutOfRangeException. If a key value itself contains a '.', only the
-                // first one counts, so everything after it stays in the WHERE part.
-                Query = (("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))))));
             }
             // The instance built here is only stored. No property fields are filled from it by
             // this constructor.

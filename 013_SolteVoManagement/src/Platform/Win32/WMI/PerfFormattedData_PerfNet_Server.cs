@@ -333,10 +333,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			protected ManagementObject classInstance {
 				get {
 					if ((m_classInstance == null)) {
-						// The WHERE clause is built from an empty string, so the lazily created
-						// object path is "WHERE ()"; only instances built by the internal
-						// constructor or assigned through the setter carry a real path.
-						m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_PerfNet_Server WHERE (" + ")", null);
+						// The path has no key, so the lazily created object binds the singleton
+						// instance ("=@"); only instances built by the internal constructor or assigned
+						// through the setter carry another path.
+						m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PerfNet_Server" + "=@", null);
 					}
 					return m_classInstance;
 				}
@@ -351,15 +351,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfFormattedData_PerfNet_Server(ManagementScope Scope, string Query)
 		{
-			// Rewrites a path such as "\\host\root\CIMV2:Class.Key=..." into "SELECT * FROM Class
-			// WHERE Key=...". The +6 skips the six characters of "CIMV2:". The search is
-			// case-insensitive because the query is upper-cased first.
+			// Cuts a path such as "\\host\root\CIMV2:Class.Key=..." to the relative path
+			// "Class.Key=...". The +6 skips the six characters of "CIMV2:". The search is
+			// case-insensitive because the path is upper-cased first.
 			int idx = Query.ToUpper().IndexOf("CIMV2:");
 			if (idx != -1) {
 				Query = Query.Substring((idx + 6));
-				// Assumes a '.' follows the class name. Without one, IndexOf returns -1 and
-				// Substring throws.
-				Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			m_classInstance = new ManagementObject(Scope, (new ManagementPath(Query)), null);
 		}

@@ -289,8 +289,8 @@ public class PerfFormattedData_PerfNet_ServerWorkQueues
 				// the backslash added in front of each quote. Example: a"b becomes a\"b, and a\b
 				// becomes a\\b. A null _Name gives Name = "".
 				m_classInstance = new ManagementObject("root\\CIMV2", 
-				"SELECT * FROM Win32_PerfFormattedData_PerfNet_ServerWorkQueues WHERE " +
-				"( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+				"Win32_PerfFormattedData_PerfNet_ServerWorkQueues" +
+				".Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 			}
 			return m_classInstance;
 		}
@@ -304,20 +304,17 @@ public class PerfFormattedData_PerfNet_ServerWorkQueues
 	}
 
 	/// <summary>
-	/// Turns a path of the form ...CIMV2:Class.Key="x" into SELECT * FROM Class WHERE Key="x". A
+	/// Turns a path of the form ...CIMV2:Class.Key="x" into the relative path Class.Key="x". A
 	/// path without "CIMV2:" is passed on as is.
 	/// </summary>
 	internal
 	PerfFormattedData_PerfNet_ServerWorkQueues(ManagementScope Scope, string Query)
 	{
-		// The match ignores case, and startPos + 6 skips the six characters of "CIMV2:". If the
-		// remainder has no '.', IndexOf returns -1 and Substring(0, -1) throws.
+		// The match ignores case, and startPos + 6 skips the six characters of "CIMV2:".
 		int startPos = Query.ToUpper().IndexOf("CIMV2:");
 		if (startPos != -1)
 		{
 			Query = Query.Substring(startPos + 6);
-			Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + 
-				Query.Substring(Query.IndexOf('.') + 1);
 		}
 		this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 	}

@@ -244,7 +244,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if (this.m_classInstance == null)
 				{
 					this.m_classInstance = new ManagementObject
-						("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_PerfOS_Objects WHERE ()", null);
+						("root\\CIMV2", "Win32_PerfFormattedData_PerfOS_Objects=@", null);
 				}
 				return this.m_classInstance;
 			}
@@ -265,17 +265,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfFormattedData_PerfOS_Objects(ManagementScope Scope, string Query) 
 		{
-			// This converts "root\CIMV2:Cls.Key='v'" into "SELECT * FROM Cls WHERE Key='v'". The
+			// This converts "root\CIMV2:Cls.Key='v'" into the relative path "Cls.Key='v'". The
 			// match on "CIMV2:" ignores case, and 6 is its length.
 			int qIndex = Query.ToUpper().IndexOf("CIMV2:");
 			if (qIndex != -1)
 			{
-				// The remainder must contain a '.'. Otherwise Substring(0, -1) throws
-				// ArgumentOutOfRangeException.
 				Query = Query.Substring(qIndex + 6);
-				Query = "SELECT * FROM " +
-					Query.Substring(0, Query.IndexOf('.')) +
-					" WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new ManagementObject (Scope, new ManagementPath(Query), null);
 		}

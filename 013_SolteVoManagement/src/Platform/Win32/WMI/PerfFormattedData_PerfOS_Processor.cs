@@ -345,12 +345,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// instance it points to.
 				if (m_classInstance==null)
 				{
-					// Escapes backslashes before quotes so the name is a valid WQL double-quoted
-					// literal. For example, 0"x becomes 0\"x.
+					// Escapes backslashes before quotes so the name is a valid double-quoted key
+					// value. For example, 0"x becomes 0\"x.
 					string name=m_Name==null ? null : m_Name.Replace("\\","\\\\").Replace("\"","\\\"");
 					// With no server in the scope, this always binds to the local root\CIMV2 under
 					// the current identity, whatever machine the record came from.
-					m_classInstance=new ManagementObject("root\\CIMV2","SELECT * FROM Win32_PerfFormattedData_PerfOS_Processor WHERE ( Name = \"" + name + "\")" ,null);
+					m_classInstance=new ManagementObject("root\\CIMV2","Win32_PerfFormattedData_PerfOS_Processor.Name=\"" + name + "\"" ,null);
 				}
 				return m_classInstance;
 			}
@@ -365,7 +365,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// Turns text such as ...cimv2:Class.Key="v" into SELECT * FROM Class WHERE Key="v". Text
+		/// Turns text such as ...cimv2:Class.Key="v" into the relative path Class.Key="v". Text
 		/// without the "CIMV2:" prefix, matched in any case, is passed through as is. Query must
 		/// not be null.
 		/// </summary>
@@ -377,9 +377,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Skips the six characters of "CIMV2:".
 				Query=Query.Substring(i+6);
-				// Uses the first '.' as the split between class and key. Without one, Substring
-				// receives -1 and throws ArgumentOutOfRangeException.
-				Query="SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 
 			m_classInstance=new ManagementObject(Scope, new ManagementPath(Query),null);

@@ -210,7 +210,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				if ((this.m_classInstance == null))
 				{
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_PerfOS_System WHERE ()", null);
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PerfOS_System=@", null);
 				}
 				return this.m_classInstance;
 			}
@@ -226,7 +226,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		/// <summary>
 		/// Scope and Query must both be non-null. Query is either a WMI object path or text holding
-		/// a "CIMV2:" prefix, which is rewritten below.
+		/// a "CIMV2:" prefix, which is cut below.
 		/// </summary>
 		internal PerfFormattedData_PerfOS_System(System.Management.ManagementScope Scope, string Query)
 		{
@@ -238,11 +238,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if ((num != -1))
 			{
 				// Skips the six characters of "CIMV2:". Example: "root\cimv2:Win32_X.Name='mc'"
-				// becomes "SELECT * FROM Win32_X WHERE Name='mc'". The text after the prefix must
-				// contain a '.', otherwise Substring(0, -1) throws ArgumentOutOfRangeException.
+				// becomes "Win32_X.Name='mc'".
 				Query = Query.Substring((num + 6));
-				Query = ("SELECT * FROM " 
-							+ (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}

@@ -40,7 +40,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Built lazily from the current name, so _Name must be set before first use. After
 				// that, a change to _Name does not rebuild this object.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_PerfProc_FullImage_Costly WHERE ( Name = \"" + (m_Name == null ? "" : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PerfProc_FullImage_Costly.Name=\"" + (m_Name == null ? "" : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 
 				return m_classInstance;
 			}
@@ -144,12 +144,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		    {
 		        // Take everything from "CIMV2:" on.
 		        Query = Query.Substring(pos + 6);
-
-		        // Correct the query, eg:
-		        //  Win32_PerfFormattedData_PerfProc_Process.Name='idle'
-		        // to correct WMI syntax:
-		        //  SELECT * FROM Win32_PerfFormattedData_PerfProc_Process WHERE Name = 'idle'
-		        Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 		    }
 
 		    // Binds to the caller's scope rather than the local default used by the lazy getter.

@@ -283,14 +283,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             // The object is built only once, from whatever m_Name holds at first access, and then
             // cached. Setting _Name afterwards does not rebind it, and a null name ends up as an
-            // empty string in the WHERE clause.
+            // empty string in the key value.
             get 
             {
                 if (m_classInstance == null)
                 {
                     // This path always targets the local root\CIMV2 namespace with default
                     // options, whatever machine the snapshot came from.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_PerfProc_JobObject WHERE ( Name = \"" + m_Name + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PerfProc_JobObject.Name=\"" + m_Name + "\"", null);
                 }
                 return m_classInstance; 
             }
@@ -314,18 +314,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             // Remove MOF qualifier pragma
             int nQualifier = Query.ToUpper().IndexOf("CIMV2:");
-            // A path qualified with "CIMV2:" is rewritten into a query. The search runs on the
+            // A path qualified with "CIMV2:" is cut to the relative path. The search runs on the
             // upper-cased text, so "cimv2:" matches too.
             if (nQualifier != -1)
             {
                 // The 6 is the length of "CIMV2:". For "\\\\srv\\root\\cimv2:Cls.Name=\"a\"" this
                 // leaves "Cls.Name=\"a\"".
                 Query = Query.Substring(nQualifier+6);
-                // Everything before the first dot becomes the class and everything after it
-                // becomes the condition, so "Cls.Name=\"a\"" becomes "SELECT * FROM Cls WHERE
-                // Name=\"a\"". A remainder without a dot makes Substring throw an
-                // ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // Create WMI management object

@@ -136,10 +136,8 @@ public class  PerfFormattedData_PerfProc_Thread {
          int iIndex = Query.ToUpper().IndexOf("CIMV2:");
          if (iIndex != -1) {
             Query = Query.Substring(iIndex + 6);
-            // Rewrites a path into a query, e.g. "root\CIMV2:Win32_X.Name=\"a\"" becomes "SELECT *
-            // FROM Win32_X WHERE Name=\"a\"". A path with the prefix but no '.' gives IndexOf -1,
-            // and Substring throws ArgumentOutOfRangeException.
-            Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+            // Keeps the relative path, e.g. "root\CIMV2:Win32_X.Name=\"a\"" becomes
+            // "Win32_X.Name=\"a\"".
          }
          m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);    
       }
@@ -198,8 +196,8 @@ public class  PerfFormattedData_PerfProc_Thread {
                     // Bound on first use from m_Name against the local root\CIMV2 namespace. A
                     // null name gives Name = "".
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                                                           "SELECT * FROM Win32_PerfFormattedData_PerfProc_Thread WHERE " + 
-                                                           "( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")" , 
+                                                           "Win32_PerfFormattedData_PerfProc_Thread" + 
+                                                           ".Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"" , 
                                                            null);
              }
              return m_classInstance;

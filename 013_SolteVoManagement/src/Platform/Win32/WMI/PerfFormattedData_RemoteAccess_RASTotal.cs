@@ -313,7 +313,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected ManagementObject classInstance {
             get {
                 if ((m_classInstance == null)) {
-                    m_classInstance = new ManagementObject(@"root\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_RemoteAccess_RASTotal WHERE ()"), null);
+                    m_classInstance = new ManagementObject(@"root\CIMV2", ("Win32_PerfFormattedData_RemoteAccess_RASTotal=@"), null);
                 }
                 return m_classInstance;
             }
@@ -330,7 +330,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             if (Posistion != -1)
             {
                 Query = Query.Substring(Posistion + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf(".")) + " WHERE " + Query.Substring(Query.IndexOf(".") + 1);
             }
             m_classInstance = new System.Management.ManagementObject (Scope, new System.Management.ManagementPath (Query), null);
         }

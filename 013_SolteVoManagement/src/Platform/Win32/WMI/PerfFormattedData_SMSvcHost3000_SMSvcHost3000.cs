@@ -159,7 +159,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get {
 				if (m_classInstance == null)
 					m_classInstance = new ManagementObject(@"root\CIMV2", 
-					"SELECT * FROM Win32_PerfFormattedData_SMSvcHost3000_SMSvcHost3000 WHERE ()", null);
+					"Win32_PerfFormattedData_SMSvcHost3000_SMSvcHost3000=@", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
@@ -175,22 +175,18 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		// ==========================================
 		internal PerfFormattedData_SMSvcHost3000_SMSvcHost3000(ManagementScope Scope, string Query) 
 		{
-			// This constructor expects the query to be a SELECT query, and 
-			// concatenates an "SELECT * FROM Win32_PerfFormattedData_SMSvcHost3000_SMSvcHost3000 WHERE" to it.
-			// The following code converts the query to the appropriate
-			// format.
+			// This constructor expects an object path, and cuts it
+			// to the path relative to the scope.
 			
 			int v = Query.ToUpper().IndexOf("CIMV2:");
-			// The path is turned into a WQL query by taking the text after "CIMV2:", using what
-			// precedes the first '.' as the class and what follows it as the condition. For
-			// example, root\CIMV2:Cls.Name="x" becomes SELECT * FROM Cls WHERE Name="x". A query
+			// The path is cut to the text after "CIMV2:", the path relative to the scope. For
+			// example, root\CIMV2:Cls.Name="x" becomes Cls.Name="x". A path
 			// without "CIMV2:" is passed on unchanged.
 			if (v != -1) {
 				// Six is the length of "CIMV2:", so the cut starts just past the colon. The search
 				// ran on an upper-cased copy, so "cimv2:" in any case is found, and the offset
 				// holds because upper-casing keeps the string the same length.
 				Query = Query.Substring(v + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// The object is bound to the caller's scope, so a remote machine or credentials set
 			// there carry over to later calls on this instance.

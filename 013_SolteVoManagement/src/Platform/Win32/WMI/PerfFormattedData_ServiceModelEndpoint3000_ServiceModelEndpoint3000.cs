@@ -545,12 +545,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
           string escapedName = (this.m_Name == null) ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
           // The lazily built object is keyed on Name, so Name must be set before the first read of
           // classInstance. Later changes to Name do not rebind it, and a null Name yields a
-          // condition on the literal text "null".
-          this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * " +
+          // key on the literal text "null".
+          this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_" +
             (
-              "FROM Win32_PerfFormattedData_ServiceModelEndpoint3000_ServiceModelEndpoint3000 WHE" +
-              "RE ( Name = \"" + 
-              (escapedName + "\")"))), null);
+              "ServiceModelEndpoint3000_ServiceModelEndpoint3000" +
+              ".Name=\"" + 
+              (escapedName + "\""))), null);
         }
         return this.m_classInstance;
       }
@@ -568,9 +568,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
     }
 
     /// <summary>
-    /// Same path rewrite as in the IPv4 class: "CIMV2:" is matched without regard to case and the
-    /// first dot separates the class from the key condition. A dotless remainder throws
-    /// ArgumentOutOfRangeException.
+    /// Same path cut as in the IPv4 class: "CIMV2:" is matched without regard to case and the
+    /// text after it is kept as the path relative to the scope.
     /// </summary>
     internal PerfFormattedData_ServiceModelEndpoint3000_ServiceModelEndpoint3000(ManagementScope Scope, string Query)
     {
@@ -579,7 +578,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
         // Six is the length of "CIMV2:".
         Query = Query.Substring(qInd + 6);
-        Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
       }
       // The machine and credentials come from Scope, not from the query text.
       m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -605,7 +605,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// first read. Later changes to the name have no effect once the object exists.
 					// The name is inserted between double quotes with no escaping, so a quote
 					// inside it changes the text that WMI receives.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_ServiceModelService3000_ServiceModelService3000 WHERE " + ("( Name = \"" + this.m_Name + "\")")), null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_ServiceModelService3000_ServiceModelService3000" + (".Name=\"" + this.m_Name + "\"")), null);
 				}
 				return this.m_classInstance;
 			}
@@ -631,13 +631,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if ((index != -1))
 			{
 				// Drops everything up to and including "CIMV2:", so "root\cimv2:Cls.Name=\"x\""
-				// becomes "Cls.Name=\"x\"". If no '.' follows, IndexOf returns -1 and Substring(0,
-				// -1) throws ArgumentOutOfRangeException.
+				// becomes the relative path "Cls.Name=\"x\"".
 				Query = Query.Substring((index + "CIMV2:".Length));
-				// Rewrites "Cls.Name=\"x\"" as "SELECT * FROM Cls WHERE Name=\"x\"". The split is
-				// at the first '.', so a dot inside the class name would move the WHERE clause.
-				Query = ("SELECT * FROM " 
-							+ (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			// The result is handed to ManagementPath, not to a searcher, so it must still parse as
 			// a path. Nothing is fetched from WMI until a member of the object is first used.

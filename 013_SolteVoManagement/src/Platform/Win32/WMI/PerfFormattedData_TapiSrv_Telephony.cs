@@ -129,7 +129,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if ((this.m_classInstance == null)) {
                     // Used only when no instance was bound by the internal constructor.
                     // InvokeMethod is the only reader of this property.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_TapiSrv_Telephony WHERE ()"), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_TapiSrv_Telephony=@"), null);
                 }
                 return this.m_classInstance;
             }
@@ -142,17 +142,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         internal PerfFormattedData_TapiSrv_Telephony(ManagementScope Scope, String Query)
         {
-			// Turns "...CIMV2:Class.Key=Value" into "SELECT * FROM Class WHERE Key=Value". For
-			// example "root\cimv2:Win32_X.Name='a'" gives "SELECT * FROM Win32_X WHERE Name='a'".
+			// Cuts "...CIMV2:Class.Key=Value" to the relative path "Class.Key=Value". For
+			// example "root\cimv2:Win32_X.Name='a'" gives "Win32_X.Name='a'".
 			// Upper-casing is used only to find the position, so the case of the original text
 			// survives.
 			int posWmiName=Query.ToUpper().IndexOf("CIMV2:");
 			if(posWmiName != -1) {					
 				// Six is the length of "CIMV2:".
 				Query = Query.Substring(posWmiName + 6);
-				// A remainder without '.' makes IndexOf return -1, and Substring then throws
-				// ArgumentOutOfRangeException from this constructor.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);					
 			}
 
             // Input with no "CIMV2:" is used unchanged as the path.

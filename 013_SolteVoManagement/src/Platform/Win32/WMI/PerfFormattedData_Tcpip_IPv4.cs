@@ -522,10 +522,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
         if ((this.m_classInstance == null))
         {
           // Built lazily on first access, only when no instance was supplied by the scoped
-          // constructor. The WHERE clause is empty, so this object is bound to no particular row
+          // constructor. The path has no key, so this object is bound to the singleton instance
           // of the class.
-          this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * " +
-            "FROM Win32_PerfFormattedData_Tcpip_IPv4 WHERE ()"), null);
+          this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_Tcpip_IPv4" +
+            "=@"), null);
         }
         return this.m_classInstance;
       }
@@ -545,7 +545,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
     /// <summary>
     /// Accepts either a plain WMI object path or one carrying a "CIMV2:" namespace prefix,
-    /// rewritten as a SELECT before binding. The match on the prefix ignores case because the
+    /// cut to the relative path before binding. The match on the prefix ignores case because the
     /// search runs on an upper-cased copy while the substring is cut from the original text.
     /// </summary>
     internal PerfFormattedData_Tcpip_IPv4(ManagementScope Scope, string Query)
@@ -555,10 +555,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
         // Skips the six characters of "CIMV2:" so the text starts at the class name.
         Query = Query.Substring(qInd + 6);
-        // Splits at the first dot, class name before it and key condition after it. For
-        // "root\cimv2:Cls.Name=\"x\"" this yields "SELECT * FROM Cls WHERE Name=\"x\"". A
-        // remainder with no dot makes IndexOf return -1 and Substring(0, -1) throw.
-        Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
       }
       // The scope passed in decides the machine and credentials; the path string alone does not.
       m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

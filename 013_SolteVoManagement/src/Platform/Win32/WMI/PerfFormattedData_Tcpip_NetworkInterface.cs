@@ -371,7 +371,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// instance that already exists.
 				if (m_classInstance==null)
 				{
-					// The name is placed inside a double-quoted WQL string, so backslashes are
+					// The name is placed inside a double-quoted key value, so backslashes are
 					// doubled first and quotes escaped second. With that order, the backslash
 					// added before a quote is not doubled again. For example, the name a\b"c
 					// becomes a\\b\"c.
@@ -379,7 +379,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// The scope string has no server part, so this lookup always targets
 					// root\CIMV2 on the local machine and uses the current credentials. It ignores
 					// the machine and credentials that GetData used.
-					m_classInstance=new ManagementObject("root\\CIMV2","SELECT * FROM Win32_PerfFormattedData_Tcpip_NetworkInterface WHERE ( Name = \"" + name + "\")" ,null);
+					m_classInstance=new ManagementObject("root\\CIMV2","Win32_PerfFormattedData_Tcpip_NetworkInterface.Name=\"" + name + "\"" ,null);
 				}
 				return m_classInstance;
 			}
@@ -394,9 +394,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// Accepts either a path or a query. When the text holds "CIMV2:", the class and key after
-		/// it are rewritten as WQL. For example, \\m\root\cimv2:Win32_X.Name="a" becomes SELECT *
-		/// FROM Win32_X WHERE Name="a". Query must not be null.
+		/// Accepts either a full or a relative path. When the text holds "CIMV2:", the class and key
+		/// after it are kept as the relative path. For example, \\m\root\cimv2:Win32_X.Name="a"
+		/// becomes Win32_X.Name="a". Query must not be null.
 		/// </summary>
 		internal PerfFormattedData_Tcpip_NetworkInterface(ManagementScope Scope, string Query)
 		{
@@ -407,9 +407,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// 6 is the length of "CIMV2:", so the remaining text starts at the class name. The
 				// match ignores case because it is made on an upper-cased copy.
 				Query=Query.Substring(i+6);
-				// Splits at the first '.', so class names must not contain one. If no '.' follows
-				// the prefix, IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
-				Query="SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 
 			m_classInstance=new ManagementObject(Scope, new ManagementPath(Query),null);

@@ -217,7 +217,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // constructor, is kept and never rebuilt.
             get {
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Tcpip_TCPv4 WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Tcpip_TCPv4=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -230,20 +230,16 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Accepts a WMI object path and turns it into a query. The "CIMV2:" search runs on an
-        /// upper-cased copy, so any letter case matches, and the index is reused on the original
+        /// Accepts a WMI object path and cuts it to the relative path. The "CIMV2:" search runs on
+        /// an upper-cased copy, so any letter case matches, and the index is reused on the original
         /// string. The 6 skips the length of "CIMV2:". For example,
-        /// "\\\\host\\root\\cimv2:Win32_PerfFormattedData_Tcpip_TCPv4.Name=\"x\"" becomes "SELECT *
-        /// FROM Win32_PerfFormattedData_Tcpip_TCPv4 WHERE Name=\"x\"".
+        /// "\\\\host\\root\\cimv2:Win32_PerfFormattedData_Tcpip_TCPv4.Name=\"x\"" becomes
+        /// "Win32_PerfFormattedData_Tcpip_TCPv4.Name=\"x\"".
         /// </summary>
         internal PerfFormattedData_Tcpip_TCPv4(System.Management.ManagementScope Scope, string Query) {
             int IndexCIMVNumber = Query.ToUpper().IndexOf("CIMV2:");
             if ((IndexCIMVNumber != -1)) {
                 Query = Query.Substring((IndexCIMVNumber + 6));
-                // The text before the first '.' is taken as the class name and the rest as the
-                // condition. A path with no '.' after "CIMV2:" makes IndexOf return -1, and
-                // Substring then throws ArgumentOutOfRangeException.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // A path without "CIMV2:" is passed to ManagementPath unchanged. Only this wrapper's
             // scope is bound here, so the object uses the caller's machine and credentials.

@@ -106,7 +106,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Used only when no instance was bound by the internal constructor;
                     // InvokeMethod is the only reader of this property, so the lazy object is
                     // built on first method call.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_Tcpip_UDPv4 WHERE ()"), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_Tcpip_UDPv4=@"), null);
                 }
                 return this.m_classInstance;
             }
@@ -119,17 +119,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         internal PerfFormattedData_Tcpip_UDPv4(ManagementScope Scope, String Query)
         {
-			// Accepts a path of the form "...CIMV2:Class.Key=Value" and rewrites it as a query.
-			// For example "\\HOST\root\cimv2:Win32_X.Name='a'" becomes "SELECT * FROM Win32_X
-			// WHERE Name='a'". The upper-cased copy is used only to find the position; the
-			// substrings come from the original text, so case in keys and values is kept.
+			// Accepts a path of the form "...CIMV2:Class.Key=Value" and cuts it to the relative path.
+			// For example "\\HOST\root\cimv2:Win32_X.Name='a'" becomes "Win32_X.Name='a'". The
+			// upper-cased copy is used only to find the position; the substring comes from the
+			// original text, so case in keys and values is kept.
 			int posWmiName=Query.ToUpper().IndexOf("CIMV2:");
 			if(posWmiName != -1) {					
 				// Six is the length of "CIMV2:", so the remainder starts at the class name.
 				Query = Query.Substring(posWmiName + 6);
-				// If the remainder has no '.', IndexOf returns -1 and Substring throws
-				// ArgumentOutOfRangeException from this constructor.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);					
 			}
 
             // A query string that had no "CIMV2:" is passed through unchanged as the path.

@@ -421,7 +421,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if (this.m_classInstance == null)
 				{
 					this.m_classInstance = new ManagementObject
-						("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_VMware_VMware WHERE ()", null);
+						("root\\CIMV2", "Win32_PerfFormattedData_VMware_VMware=@", null);
 				}
 				return this.m_classInstance;
 			}
@@ -442,18 +442,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfFormattedData_VMware_VMware(ManagementScope Scope, string Query) 
 		{
-			// This turns a management path into a query. For example, "root\CIMV2:Cls.Name='x'"
-			// becomes "SELECT * FROM Cls WHERE Name='x'". The 6 is the length of "CIMV2:". The
+			// This cuts a management path to the relative path. For example, "root\CIMV2:Cls.Name='x'"
+			// becomes "Cls.Name='x'". The 6 is the length of "CIMV2:". The
 			// match is case-insensitive because Query is upper-cased only for the search.
 			int qIndex = Query.ToUpper().IndexOf("CIMV2:");
 			if (qIndex != -1)
 			{
-				// After the prefix the text must contain a '.'. Without one, IndexOf returns -1
-				// and Substring(0, -1) throws ArgumentOutOfRangeException.
 				Query = Query.Substring(qIndex + 6);
-				Query = "SELECT * FROM " +
-					Query.Substring(0, Query.IndexOf('.')) +
-					" WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// A Query without "CIMV2:" is passed on unchanged as a path. A null Query throws at
 			// ToUpper before this line is reached.

@@ -520,7 +520,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // The handle is created lazily on first read, in the default scope, with no
                     // credentials. It is never created when the instance was built by the scoped
                     // constructor or assigned through the setter.
-                    this.m_classInstance = new ManagementObject(@"root\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_W3SVC_WebServiceCache WHERE ()"), null);
+                    this.m_classInstance = new ManagementObject(@"root\CIMV2", ("Win32_PerfFormattedData_W3SVC_WebServiceCache=@"), null);
                 }
                 return this.m_classInstance;
             }
@@ -552,18 +552,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // has the same length, so the indexes still line up.
             int nIndex = Query.ToUpper().IndexOf("CIMV2:");
             if ((nIndex != -1)) {
-                string strClass;
                 // The 6 is the length of "CIMV2:", so the remainder starts at the class name. For
                 // example, "\\HOST\root\cimv2:Win32_X.Name=\"a\"" leaves "Win32_X.Name=\"a\"".
                 Query = Query.Substring((nIndex + 6));
-                // The class name ends at the first dot. If the remainder has no dot, IndexOf
-                // returns -1 and Substring throws ArgumentOutOfRangeException before any instance
-                // is bound.
-                strClass = Query.Substring(0, Query.IndexOf('.'));
-                // The key part after the dot becomes the WHERE clause verbatim. With the example
-                // above this gives "SELECT * FROM Win32_X WHERE Name=\"a\"". Only the first dot
-                // splits, so a later dot inside a key value stays in the clause.
-                Query = ("SELECT * FROM " + (strClass + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // When the marker is absent, the query text is passed through unchanged as a
             // management path. Scope is handed to ManagementObject as given, so the caller decides
