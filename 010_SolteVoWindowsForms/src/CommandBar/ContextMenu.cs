@@ -14,7 +14,7 @@ namespace SolteVo.Windows.Forms.CommandBar
 	public class ContextMenu:Menu
 	{
 		/// <summary>
-		/// Native menu created once. Bind appends the converted items to it.
+		/// Native menu created once. Bind fills it with the converted items.
 		/// </summary>
 		private CommandBarContextMenu cmenu;
 		public ContextMenu()
@@ -24,9 +24,12 @@ namespace SolteVo.Windows.Forms.CommandBar
 		public override void Bind(System.Windows.Forms.Control target,IResourceManager Resources)
 		{
 			// Converts the item descriptions, with icons from Resources, into native menu items.
+			// A second Bind replaces the items and the handler instead of adding them again.
+			cmenu.Items.Clear();
 			cmenu.Items.AddRange(PopulateMenus(Items,Resources));
 			this.target=target;
 			// The menu opens on mouse-up over the target, not on mouse-down.
+			target.MouseUp-=new MouseEventHandler(target_MouseUp);
 			target.MouseUp+=new MouseEventHandler(target_MouseUp);
 		}
 
