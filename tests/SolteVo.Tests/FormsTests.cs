@@ -119,6 +119,61 @@ namespace SolteVo.Tests
             }
         }
 
+        [Fact]
+        public void CommandBarMenusMergedLaterShowAndRebindWithoutRunningTwice()
+        {
+            string View = "<Menu " + Xsi + " xmlns:q1='CommandBar.Menu' xsi:type='q1:Menu' Name='{0}' xmlns='Abstract.Menu'><Items>" +
+                "<Item xsi:type='q1:Item' Name='&amp;View'><SubItems><Item xsi:type='q1:SubItem' Command='{1}' Name='{1}' Shortcut='{2}' />" +
+                "</SubItems></Item></Items></Menu>";
+            var Menu = Layout<AF.Menu>(string.Format(View, "Menu Bar", "cmdRefresh", "F5"));
+            var Tool = Layout<AF.Menu>(string.Format(View, "Services", "cmdStop", "F6"));
+            var Bar = Layout<AF.ToolBar>(
+                "<ToolBar " + Xsi + " xmlns:q1='CommandBar.ToolBar' xsi:type='q1:ToolBar' Name='Browser' xmlns='Abstract.ToolBar'><Buttons>" +
+                "<Button xsi:type='q1:Button' Command='cmdWebBack' Name='Back' Image='Back.ico' /></Buttons></ToolBar>");
+
+            using (var Form = new KeyForm())
+            {
+                string Log = "";
+                Menu.OnItemClick += (s, e) => Log += e.menuItem.Command + ";";
+                Tool.OnItemClick += (s, e) => Log += e.menuItem.Command + ";";
+                Bar.OnButtonClick += (s, e) => Log += e.toolBarButton.Command + ";";
+                Menu.Bind(Form, new Icons(), true);
+                Form.Show();
+                Assert.False(Form.Press(Keys.F5));
+                Menu.Visible = true;
+                Tool.Bind(Form, new Icons(), true);
+                Tool.Visible = true;
+                Assert.True(Form.Press(Keys.F5));
+
+                // Bound again: each command runs once, and the tool's merged entry stays.
+                Menu.Unbind();
+                Menu.Bind(Form, new Icons());
+                Bar.Bind(Form, new Icons());
+                Bar.Unbind();
+                Bar.Bind(Form, new Icons());
+                Assert.True(Form.Press(Keys.F5));
+                Assert.True(Form.Press(Keys.F6));
+                ((SWF.CommandBar.Control.CommandBarControl)Bar.FindButton("cmdWebBack").ConstructButton()).PerformClick(EventArgs.Empty);
+                Assert.Equal("cmdRefresh;cmdRefresh;cmdStop;cmdWebBack;", Log);
+                Assert.Equal(2, ((SWF.CommandBar.Control.CommandBarMenu)Menu.Items[0].ConstructItem()).Items.Count);
+            }
+            using (var Form = new KeyForm())
+            {
+                // A menu bound at once to a window with no menu bar is its one bar.
+                Layout<AF.Menu>(string.Format(View, "Menu Bar", "cmdRefresh", "F5")).Bind(Form, new Icons());
+                Assert.Single(Form.Controls.OfType<SWF.CommandBar.Control.CommandBarManager>().Single().CommandBars);
+            }
+        }
+
+        [Fact]
+        public void ShortcutTextsMatchTheMenuShortcutKeys()
+        {
+            new SWF.Shortcuts().InternalCheck();
+            Assert.Equal("ALT+UP", SWF.Shortcuts.MapShortcut(Shortcut.AltUpArrow));
+            Assert.Equal((Keys)Shortcut.Ctrl1, SWF.Shortcuts.MapKeys("CTRL+1"));
+            Assert.Equal("ALT+1", SWF.Shortcuts.MapKeys(Keys.Alt | Keys.D1));
+        }
+
         class Tree : SWF.Controls.TreeView
         {
             public void RightClick(Point P) { OnMouseUp(new MouseEventArgs(MouseButtons.Right, 1, P.X, P.Y, 0)); }
@@ -266,6 +321,82 @@ namespace SolteVo.Tests
                 Assert.Equal("ops@localhost", Row.SubItems[1].Text);
                 Assert.Equal("Admin", Row.Text);
                 Assert.False(Editor.Visible);
+            }
+        }
+
+        class Numeric : SWF.Controls.TextBox
+        {
+            public bool Type(Keys Key, char Char)
+            {
+                OnKeyDown(new KeyEventArgs(Key));
+                var E = new KeyPressEventArgs(Char);
+                OnKeyPress(E);
+                return !E.Handled;
+            }
+        }
+
+        class Painted : SWF.Panel
+        {
+            public void Draw(Graphics G) { OnPaint(new PaintEventArgs(G, ClientRectangle)); }
+        }
+
+        [Fact]
+        public void ControlsKeepClipboardKeysSortedRowsAndPaintHandlers()
+        {
+            using (var Box = new Numeric { NumericOnly = true })
+            {
+                Assert.True(Box.Type(Keys.Control | Keys.V, (char)22));
+                Assert.False(Box.Type(Keys.A, 'a'));
+            }
+            using (var Form = new Form())
+            {
+                var List = new SWF.Controls.ListBox { Sorted = true };
+                Form.Controls.Add(List);
+                Form.Show();
+                List.Items.Add("b");
+                List.Items.Add("a");
+                List.Items.Add("c");
+                List.Items.Remove("a");
+                Assert.Equal(new[] { "b", "c" }, ((ListView)List.Controls[0]).Items.Cast<ListViewItem>().Select(I => I.Text));
+            }
+            using (var Panel = new Painted())
+            using (var Image = new Bitmap(10, 10))
+            using (var G = Graphics.FromImage(Image))
+            {
+                bool Handled = false;
+                Panel.Paint += (s, e) => Handled = true;
+                Panel.Draw(G);
+                Assert.True(Handled);
+            }
+        }
+
+        class Matrix : SWF.Controls.ButtonMatrix
+        {
+            public void Click(int R, int C)
+            {
+                var E = new MouseEventArgs(MouseButtons.Left, 1, VerticalSelectorWidth + C * ButtonWidth + ButtonWidth / 2, HorizontalSelectorHeight + R * ButtonHeight + ButtonHeight / 2, 0);
+                OnMouseDown(E);
+                OnMouseUp(E);
+            }
+        }
+
+        [Fact]
+        public void ScrolledButtonMatrixReportsTheClickedCell()
+        {
+            using (var Form = new Form())
+            {
+                var Grid = new Matrix { Rows = 2, Columns = 4 };
+                Form.Controls.Add(Grid);
+                Form.Show();
+                Grid.ZoomColumns = 2;
+                Grid.OffsetColumn = 1;
+                string Log = "";
+                Grid.ButtonSelected += (s, r, c) => Log += "selected " + r + "," + c + ";";
+                Grid.ButtonDeselected += (s, r, c) => Log += "deselected " + r + "," + c + ";";
+
+                Grid.Click(1, 1);
+                Grid.Click(1, 1);
+                Assert.Equal("deselected 1,2;selected 1,2;", Log);
             }
         }
 
