@@ -53,9 +53,12 @@ namespace SolteVo.Web.Http.Server.PageFilters
 		/// <returns>processed page</returns>
 		public Stream ProcessGet(Context Context, Stream srcFile)
 		{
-			ProcessPostGet( Context );
-
-			return ProcessPage(srcFile);
+			// The filter keeps one page of each type: it serves one request at a time
+			lock( this )
+			{
+				ProcessPostGet( Context );
+				return ProcessPage(srcFile);
+			}
 		}
 
 
@@ -67,9 +70,11 @@ namespace SolteVo.Web.Http.Server.PageFilters
 		/// <returns>processed page</returns>
 		public Stream ProcessPost(Context Context, Stream srcFile)
 		{
-			ProcessPostGet( Context );
-
-			return ProcessPage(srcFile);
+			lock( this )
+			{
+				ProcessPostGet( Context );
+				return ProcessPage(srcFile);
+			}
 		}
 
 

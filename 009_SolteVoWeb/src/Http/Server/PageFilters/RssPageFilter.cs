@@ -42,14 +42,21 @@ namespace SolteVo.Web.Http.Server.PageFilters
 
 		public Stream ProcessGet(Context Context, Stream srcFile)
 		{
-			ProcessPostGet(Context);
-			return ProcessPage(srcFile);
+			// The filter keeps one page of each type: it serves one request at a time
+			lock( this )
+			{
+				ProcessPostGet(Context);
+				return ProcessPage(srcFile);
+			}
 		}
 
 		public Stream ProcessPost(Context Context, Stream srcFile)
 		{
-			ProcessPostGet(Context);
-			return ProcessPage(srcFile);
+			lock( this )
+			{
+				ProcessPostGet(Context);
+				return ProcessPage(srcFile);
+			}
 		}
 
 		#endregion

@@ -142,10 +142,15 @@ namespace SolteVo.Web.Http.Server.PageFilters
 				MethodInfo method = Soap.GetMethod(request.GetType());
 
 				object instance = proxy.SoapClassInstance;
+				object result;
 				if( instance is WebService )
-					(instance as WebService).Context = Context;
-
-				object result = method.Invoke(instance, request.Parameters);
+					lock( instance )	// the page's one instance: a call sees its own Context
+					{
+						(instance as WebService).Context = Context;
+						result = method.Invoke(instance, request.Parameters);
+					}
+				else
+					result = method.Invoke(instance, request.Parameters);
 
 				Soap.Message response = (Soap.Message) Activator.CreateInstance(Soap.GetMethodProxies(proxy.proxyAssembly, proxy.SoapClassType.Name, method.Name).Response);
 				response.SetParameters(typeof(void) == method.ReturnType ? new object[0] : new object[] { result });
