@@ -60,6 +60,7 @@ namespace SolteVo.Tests
             string Dir = Path.Combine(Path.GetTempPath(), "webtests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(Dir, "files"));
             File.WriteAllText(Path.Combine(Dir, "files", "site.css"), "body{}");
+            File.WriteAllText(Path.Combine(Dir, "files", "who.htmlx"), "<%=Name%>|<%=Loads%>");
             File.WriteAllText(Path.Combine(Dir, "resource.lst"), "files\t" + Path.Combine(Dir, "files") + "\nsecure\t" + Path.Combine(Dir, "files") + "\n");
 
             var L = new TcpListener(IPAddress.Loopback, 0);
@@ -144,6 +145,39 @@ namespace SolteVo.Tests
         }
 
         [Fact]
+        public void AccessGivenWithATrailingSlashCanBeRemoved()
+        {
+            var Basic = new SolteVo.Web.Http.Server.Auth.Basic();
+            Basic.AddUserAccess("/secure/", "bob", "pw");
+            string Body;
+            Assert.StartsWith("HTTP/1.1 200", Send("GET", "/secure/site.css", Auth("bob", "pw"), null, out Body));
+            Basic.RemoveUserAccess("/secure/", "bob");
+            Assert.StartsWith("HTTP/1.1 401", Send("GET", "/secure/site.css", Auth("bob", "pw"), null, out Body));
+            Assert.StartsWith("HTTP/1.1 200", Send("GET", "/secure/site.css", Auth("alice", "secret"), null, out Body));
+        }
+
+        [Fact]
+        public void ConcurrentRequestsToOnePageEachSeeTheirOwnAndThePageIsKept()
+        {
+            var Bodies = new string[2];
+            var Threads = new Thread[2];
+            for (int i = 0; i < 2; i++)
+            {
+                int n = i;
+                Threads[n] = new Thread(() => Send("GET", "/files/who.htmlx?n=" + n, "", null, out Bodies[n]));
+                Threads[n].Start();
+                Thread.Sleep(50);
+            }
+            foreach (var T in Threads)
+                T.Join();
+            Assert.StartsWith("0|", Bodies[0]);
+            Assert.StartsWith("1|", Bodies[1]);
+            string Body;
+            Send("GET", "/files/who.htmlx?n=2", "", null, out Body);
+            Assert.Equal("2|3", Body);  // one page of each type serves every request, as Fdnet's logout page needs
+        }
+
+        [Fact]
         public void MissingPageGivesTheErrorPageWith404()
         {
             string Body, Head = Send("GET", "/files/none.txt", "", null, out Body);
@@ -173,6 +207,19 @@ namespace SolteVo.Tests
                 for (int i = 0; i < 3; i++) // each answer frees its connection
                     Assert.Equal(2 + i, Calc.Add(2, i));
                 Assert.Equal("no way", Assert.ThrowsAny<Exception>(() => Calc.Fail("no way")).Message);
+
+                // two callers at once: each call sends its own arguments
+                int Wrong = 0;
+                var Callers = new Thread[2];
+                for (int n = 0; n < 2; n++)
+                {
+                    int First = n * 1000;
+                    Callers[n] = new Thread(() => { for (int k = 0; k < 100; k++) if (Calc.Add(First, k) != First + k) Interlocked.Increment(ref Wrong); });
+                    Callers[n].Start();
+                }
+                foreach (var T in Callers)
+                    T.Join();
+                Assert.Equal(0, Wrong);
             }
             finally
             {
@@ -186,6 +233,17 @@ namespace SolteVo.Tests
             Assert.StartsWith("HTTP/1.1 200", Send("GET", "/soap/calc.soap?disco", "", null, out Wsdl));
             Assert.Contains("contractRef ref=\"" + Url + "?wsdl\"", Wsdl);
         }
+    }
+}
+
+namespace SolteVo.Tests.WebContent.files
+{
+    public class who : SolteVo.Web.Http.UI.Page
+    {
+        private int m_Loads;
+        public override void OnLoad() { m_Loads++; System.Threading.Thread.Sleep(300); }
+        public string Name { get { return Context.Request.Variables["n"] as string; } }
+        public int Loads { get { return m_Loads; } }
     }
 }
 
