@@ -52,11 +52,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // "CIMV2:".
             if ((query_index = Query.ToUpper().IndexOf("CIMV2:")) != -1) {
                 Query = Query.Substring(query_index + 6);
-                // Turns "Class.Key=Value" into a query. For example,
-                // "root\cimv2:Win32_PerfRawData_Tcpip_TCPv4.Name=\"x\"" becomes "SELECT * FROM
-                // Win32_PerfRawData_Tcpip_TCPv4 WHERE Name=\"x\"". Text without a '.' after the
-                // namespace makes Substring throw.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
@@ -70,7 +65,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 if ((this.m_classInstance == null))
                 {
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_Tcpip_TCPv4 WHERE ()"), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Tcpip_TCPv4=@", null);
                 }
                 return this.m_classInstance;
             }

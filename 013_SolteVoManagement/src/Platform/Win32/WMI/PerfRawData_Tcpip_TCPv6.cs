@@ -212,7 +212,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		protected ManagementObject classInstance {
 			get {
 				if ((this.m_classInstance == null)) {
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Tcpip_TCPv6 WHERE ()", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Tcpip_TCPv6=@", null);
 				}
 				return this.m_classInstance;
 			}
@@ -240,11 +240,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// "root\CIMV2:Win32_PerfRawData_Tcpip_TCPv6.Name=\"x\"" becomes
 				// "Win32_PerfRawData_Tcpip_TCPv6.Name=\"x\"".
 				Query = Query.Substring((cimv2Loc + 6));
-				// Splits at the first dot into class and key, giving "SELECT * FROM
-				// Win32_PerfRawData_Tcpip_TCPv6 WHERE Name=\"x\"". After the prefix there must be
-				// a dot, otherwise Substring(0, -1) throws ArgumentOutOfRangeException.
-				Query = ("SELECT * FROM " 
-							+ (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

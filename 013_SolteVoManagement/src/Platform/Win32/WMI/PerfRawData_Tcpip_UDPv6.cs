@@ -149,7 +149,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // Created on first access when none was set by a constructor or the setter.
             get {
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Tcpip_UDPv6 WHERE ()", null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Tcpip_UDPv6=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -161,14 +161,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         internal PerfRawData_Tcpip_UDPv6(ManagementScope Scope, string Query) {
             int keyIndex;
-            // Accepts a path such as "\\host\root\cimv2:Win32_PerfRawData_Tcpip_UDPv6.Name='x'"
-            // and rewrites it as "SELECT * FROM Win32_PerfRawData_Tcpip_UDPv6 WHERE Name='x'". The
-            // match ignores case, and 6 is the length of "CIMV2:". After that prefix the text must
-            // contain a dot, or Substring gets a length of -1 and throws.
             keyIndex = Query.ToUpper().IndexOf("CIMV2:");
             if ((keyIndex != -1)) {
                 Query = Query.Substring((keyIndex + 6));
-                Query = (("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.'))) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
             }
             // Without a "CIMV2:" prefix, Query is passed on unchanged as the object path.
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

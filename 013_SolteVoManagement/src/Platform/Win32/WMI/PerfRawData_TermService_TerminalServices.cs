@@ -179,9 +179,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (m_classInstance == null)
                 {
                     m_classInstance =
-                        new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_TermService_TerminalServices " +
-                        "WHERE " +
-                        "()", null);
+                        new ManagementObject("root\\CIMV2", "Win32_PerfRawData_TermService_TerminalServices=@", null);
                 }
 
                 return m_classInstance;
@@ -197,9 +195,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Accepts either a query or a WMI object path. The text after "CIMV2:" (six characters,
-        /// matched case-insensitively) is split at the first '.' into the class name and the WHERE
-        /// condition. A path with no '.' makes Substring throw.
+        /// Accepts a WMI object path. The text after "CIMV2:" (six characters, matched
+        /// case-insensitively) is kept as the path relative to Scope; a path without it is used as
+        /// given.
         /// </summary>
         internal PerfRawData_TermService_TerminalServices(System.Management.ManagementScope Scope, string Query)
         {
@@ -208,9 +206,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
 
                 Query = Query.Substring(pos + 6);
-                Query = "SELECT * FROM " +
-                    Query.Substring(0, Query.IndexOf('.')) +
-                    " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new System.Management.ManagementObject(Scope,
                 new ManagementPath(Query), null);

@@ -604,7 +604,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// The instance is created lazily on first access from the getter, so it exists
 				// only once it is needed and can be replaced through the setter.
 				if (m_classInstance == null)
-	                m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_UGTHRSVC_SearchGatherer WHERE ()", null);
+	                m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_UGTHRSVC_SearchGatherer=@", null);
 				return m_classInstance;
 			}
 			set
@@ -624,26 +624,16 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		// Constructor which takes a ManagementScope and
-		//a query (SELECT query based on the key properties)
+		//an object path (Class.Key=Value, based on the key properties)
 		//The query will return a first-found instance
 		internal PerfRawData_UGTHRSVC_SearchGatherer(System.Management.ManagementScope Scope, string	Query)
 		{
-			// The key path is matched case-insensitively by searching an upper-cased copy; the
-			// index is then used on the original string, which has the same length for ASCII text.
-			// For example "\\\\host\\root\\cimv2:Win32_X.Name=\"a\"" becomes "SELECT * FROM
-			// Win32_X WHERE Name=\"a\"".
 			int indx = Query.ToUpper().IndexOf("CIMV2:");
 			
 			// A query without a "CIMV2:" prefix is passed to ManagementPath unchanged.
 			if (indx != -1)
 			{
 				Query = Query.Substring(indx + 6);
-				// The text before the first '.' after the namespace is taken as the class name and
-				// the rest as the condition. A path with no '.' after "CIMV2:" makes IndexOf
-				// return -1, and Substring then throws ArgumentOutOfRangeException out of this
-				// constructor.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) +
-							" WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			m_classInstance =new System.Management.ManagementObject(Scope,new System.Management.ManagementPath(Query),null);

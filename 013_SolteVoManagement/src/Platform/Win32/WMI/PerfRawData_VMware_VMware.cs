@@ -62,12 +62,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // the length. The value 6 is the length of "CIMV2:".
             if ((query_index = Query.ToUpper().IndexOf("CIMV2:")) != -1) {
                 Query = Query.Substring(query_index + 6);
-                // Rewrites "Class.Key=Value" into a query. For example,
-                // "root\cimv2:Win32_PerfRawData_VMware_VMware.Name=\"vm1\"" becomes "SELECT * FROM
-                // Win32_PerfRawData_VMware_VMware WHERE Name=\"vm1\"". The split is on the first
-                // '.', so the text after the namespace must contain one; otherwise Substring gets
-                // a length of -1 and throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             // A string without "CIMV2:" is passed through unchanged as the path.
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
@@ -82,7 +76,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 if ((this.m_classInstance == null))
                 {
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_VMware_VMware WHERE ()"), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_VMware_VMware=@", null);
                 }
                 return this.m_classInstance;
             }

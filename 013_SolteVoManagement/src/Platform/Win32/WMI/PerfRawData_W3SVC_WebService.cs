@@ -1358,8 +1358,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// The object is built only on first access and then cached, so later changes
 					// to the name do not rebind it. It always targets the local root\CIMV2
 					// namespace, not the scope the data was read from.
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_W3SVC_WebService WHERE " +
-						"( Name = \"" + escapedName + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_W3SVC_WebService.Name=\"" + escapedName + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -1385,13 +1384,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// 6 is the length of "CIMV2:", so only the class-and-key part that follows is
 				// kept.
 				Query = Query.Substring((Pos + 6));
-				// This turns a path of the form Class.Key=Value into a query. For example,
-				// Win32_PerfRawData_W3SVC_WebService.Name="_Total" becomes SELECT * FROM
-				// Win32_PerfRawData_W3SVC_WebService WHERE Name="_Total". The text after the
-				// prefix must contain a dot, because otherwise IndexOf returns -1 and Substring
-				// throws.
-				Query = ("SELECT * FROM " + (((Query.Substring(0, Query.IndexOf('.')) + " WHERE ") 
-								+ Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			// When no "CIMV2:" prefix is present, the text is passed through unchanged and used as
 			// the object path.

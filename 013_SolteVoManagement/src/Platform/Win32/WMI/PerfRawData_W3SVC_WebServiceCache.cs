@@ -112,7 +112,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		[XmlIgnore]
 		[SoapIgnore]
-		protected ManagementObject classInstance { get { if ( null == this.m_classInstance ) { this.m_classInstance = new ManagementObject( "root\\CIMV2", "SELECT * FROM Win32_PerfRawData_W3SVC_WebServiceCache WHERE ()", null ); } return this.m_classInstance; } set { this.m_classInstance = value; } }
+		protected ManagementObject classInstance { get { if ( null == this.m_classInstance ) { this.m_classInstance = new ManagementObject( "root\\CIMV2", "Win32_PerfRawData_W3SVC_WebServiceCache=@", null ); } return this.m_classInstance; } set { this.m_classInstance = value; } }
 
 		/// <summary>
 		/// XmlSerializer needs a public parameterless constructor. GetData also uses it before
@@ -128,12 +128,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if ( -1 != iSchStr )
 			{
 				Query = (Query.Substring( iSchStr + 6 ));
-				// This rewrites an object path into a query. The text before the first '.' becomes
-				// the class and the rest becomes the condition. For example,
-				// "\\host\root\cimv2:Win32_X.Name='_Total'" becomes "SELECT * FROM Win32_X WHERE
-				// Name='_Total'". If there is no '.' after the prefix, IndexOf returns -1 and
-				// Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring( 0, Query.IndexOf( '.' ) ) + " WHERE " + Query.Substring( Query.IndexOf( '.' ) + 1, Query.Length - Query.IndexOf( '.' ) - 1 );
 			}
 			// A query without the "CIMV2:" prefix is passed on unchanged as the path.
 			this.m_classInstance = new ManagementObject( Scope, new ManagementPath( Query ), null );

@@ -547,8 +547,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // The object is built lazily from the current Name, so Name must be set before
                     // the first read. Later changes to Name do not rebuild the cached instance
                     // unless this property is set to null first.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_WindowsWorkflowFoundation3000_WindowsWorkflowFoundation WHERE (" + 
-                            (" Name = \"" + (escapedName + "\")"))), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_WindowsWorkflowFoundation3000_WindowsWorkflowFoundation.Name=\"" + escapedName + "\"", null);
         }
         return this.m_classInstance;
       }
@@ -574,10 +573,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
         // The 6 skips the length of "CIMV2:", leaving "Class.Filter".
         Query = Query.Substring((pos + 6));
-        // Rewrites a path of the form "...CIMV2:Win32_X.Name=\"a\"" into "SELECT * FROM Win32_X
-        // WHERE Name=\"a\"". The text after the prefix must contain a '.'. Without one, IndexOf
-        // returns -1 and Substring throws ArgumentOutOfRangeException.
-        Query = ("SELECT * FROM " + (Query.Substring(0, (Query.IndexOf('.') - 0)) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
       }
       // A Query without the CIMV2: prefix is passed through unchanged and used directly as the
       // management path.

@@ -314,10 +314,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// Builds the instance from a WMI path in the same way as PrintJob. The class name runs up
-		/// to the first dot after "CIMV2:", and the rest becomes the WHERE clause. For example,
-		/// "root\cimv2:Win32_PerfRawData_usbhub_USB.Name=\"_Total\"" becomes "SELECT * FROM
-		/// Win32_PerfRawData_usbhub_USB WHERE Name=\"_Total\"".
+		/// Builds the instance from a WMI path in the same way as PrintJob. The text after "CIMV2:"
+		/// is kept as the path relative to Scope; a path without it is used as given.
 		/// </summary>
 		internal PerfRawData_usbhub_USB(ManagementScope Scope, string Query)
 		{
@@ -327,8 +325,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Extract the query
 				Query = Query.Substring(xiIndex + 6);
-				// Build the select query
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// Attempt to create the instance
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -702,7 +698,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Escapes backslashes before quotes so that the added escape characters are not
 				// escaped again. A null _Name produces an empty name in the query.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_PerfRawData_usbhub_USB WHERE ( Name = \"" + ((m_Name != null) ? m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\")", null);
+					m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_PerfRawData_usbhub_USB.Name=\"" + ((m_Name != null) ? m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\"", null);
 				return m_classInstance;
 			}
 			set

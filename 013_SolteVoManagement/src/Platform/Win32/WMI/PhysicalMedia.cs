@@ -184,7 +184,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// the local machine, not to the scope used by GetData, and a tag containing a
 				// double quote ends the quoted value early.
 				if (m_classInstance == null) 
-				   m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PhysicalMedia WHERE ( Tag = \"" + m_Tag + "\")", null);
+				   m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PhysicalMedia.Tag=\"" + m_Tag + "\"", null);
 				return m_classInstance;
 			}
 			set{ m_classInstance = value; }
@@ -197,13 +197,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		internal PhysicalMedia(ManagementScope Scope, string Query) { 
 			// strip out the prefix
 			int i = Query.ToUpper().IndexOf("CIMV2:"); 
-			// Turns a relative path such as "\\host\root\CIMV2:Win32_PhysicalMedia.Tag=..." into
-			// "SELECT * FROM Win32_PhysicalMedia WHERE Tag=...": the text after "CIMV2:" is split
-			// at its first '.', class name before it, key condition after. The +6 is the length of
-			// "CIMV2:". Without a '.' after the prefix, IndexOf returns -1 and Substring throws.
 			if ( i != -1 ) {
 				Query = Query.Substring(i+6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			// Without the "CIMV2:" prefix the query text is used unchanged as the object path.
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null); 

@@ -232,7 +232,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// Lazily binds by Tag in the local root\CIMV2 namespace, whatever machine the
 					// data came from. The Tag is inserted between double quotes without escaping.
-					m_classInstance = new ManagementObject ("root\\CIMV2", "SELECT * FROM Win32_PhysicalMemory WHERE ( Tag = \"" + m_Tag + "\")", null);
+					m_classInstance = new ManagementObject ("root\\CIMV2", "Win32_PhysicalMemory.Tag=\"" + m_Tag + "\"", null);
 				}
 				return m_classInstance; 
 			}
@@ -243,10 +243,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 		}
 		/// <summary>
-		/// Converts an object path into a query. For example,
-		/// "root\cimv2:Win32_PhysicalMemory.Tag=\"Physical Memory 0\"" becomes "SELECT * FROM
-		/// Win32_PhysicalMemory WHERE Tag=\"Physical Memory 0\"". A string that does not contain
-		/// "CIMV2:" is used as given.
+		/// Binds to an object path. For example,
+		/// "root\cimv2:Win32_PhysicalMemory.Tag=\"Physical Memory 0\"" becomes
+		/// "Win32_PhysicalMemory.Tag=\"Physical Memory 0\"", relative to Scope. A string that does
+		/// not contain "CIMV2:" is used as given.
 		/// </summary>
 		internal PhysicalMemory (ManagementScope Scope, string Query)
 		{
@@ -254,10 +254,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (iCommandLocation != -1)
 			{
 				Query = Query.Substring (iCommandLocation+6);
-				// Splits at the first dot. A path without a dot throws
-				// ArgumentOutOfRangeException, and a dot inside the class part would split in the
-				// wrong place.
-				Query = "SELECT * FROM " + Query.Substring ( 0, Query.IndexOf ('.')) + " WHERE " + Query.Substring ( Query.IndexOf ('.')+1);
 			}
 			ManagementPath Path = new ManagementPath (Query);
 			this.m_classInstance = new ManagementObject (Scope, Path, null);

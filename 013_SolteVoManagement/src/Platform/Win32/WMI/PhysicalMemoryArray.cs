@@ -213,7 +213,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Lazily binds to the live instance by Tag, always in the local root\CIMV2
 					// namespace. The Tag is spliced in between double quotes without escaping, so
 					// an object filled from a remote machine binds locally here.
-					m_classInstance = new ManagementObject ("root\\CIMV2", "SELECT * FROM Win32_PhysicalMemoryArray WHERE ( Tag = \"" + m_Tag + "\")", null);
+					m_classInstance = new ManagementObject ("root\\CIMV2", "Win32_PhysicalMemoryArray.Tag=\"" + m_Tag + "\"", null);
 				}
 				return m_classInstance; 
 			}
@@ -224,10 +224,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 		}
 		/// <summary>
-		/// Accepts either a WMI object path or a query. A path such as
-		/// "\\HOST\root\cimv2:Class.Key=\"x\"" becomes "SELECT * FROM Class WHERE Key=\"x\"" by
-		/// splitting at the first dot after "CIMV2:". Matching is case-insensitive, and +6 is the
-		/// length of "CIMV2:".
+		/// Accepts a WMI object path. A path such as "\\HOST\root\cimv2:Class.Key=\"x\"" becomes
+		/// "Class.Key=\"x\"", relative to Scope; one without "CIMV2:" is used as given. Matching is
+		/// case-insensitive, and +6 is the length of "CIMV2:".
 		/// </summary>
 		internal PhysicalMemoryArray (ManagementScope Scope, string Query)
 		{
@@ -235,9 +234,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (iCommandLocation != -1)
 			{
 				Query = Query.Substring (iCommandLocation+6);
-				// Assumes a dot follows the class name. Without one, IndexOf returns -1 and
-				// Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring ( 0, Query.IndexOf ('.')) + " WHERE " + Query.Substring ( Query.IndexOf ('.')+1);
 			}
 			ManagementPath Path = new ManagementPath (Query);
 			this.m_classInstance = new ManagementObject (Scope, Path, null);

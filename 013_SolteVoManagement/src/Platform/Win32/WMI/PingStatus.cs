@@ -208,21 +208,17 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// classInstance is reset to null.
 					this.m_classInstance = new System.Management.ManagementObject(
 						"root\\CIMV2", 
-						"SELECT * " +
-						"FROM Win32_PingStatus WHERE " +
-						"( " +
-						"Address = \"" + EscapeWqlString(m_Address) + "\" AND " +
-						"BufferSize = \"" + m_BufferSize + "\" AND " +
-						"NoFragmentation = \"" + m_NoFragmentation + "\" AND " +
-						"RecordRoute = \"" + m_RecordRoute + "\" AND " +
-						"ResolveAddressNames = \"" + m_ResolveAddressNames + "\" AND " +
-						"SourceRoute = \"" + EscapeWqlString(m_SourceRoute) + "\" AND " +
-						"SourceRouteType = \"" + m_SourceRouteType + "\" AND " +
-						"Timeout = \"" + m_Timeout + "\" AND " +
-						"TimestampRoute = \"" + m_TimestampRoute + "\" AND " +
-						"TimeToLive = \"" + m_TimeToLive + "\" AND " +
-						"TypeofService = \"" + m_TypeofService + "\"" +
-						")", 
+						"Win32_PingStatus.Address=\"" + EscapeWqlString(m_Address) +
+						"\",BufferSize=\"" + m_BufferSize +
+						"\",NoFragmentation=\"" + m_NoFragmentation +
+						"\",RecordRoute=\"" + m_RecordRoute +
+						"\",ResolveAddressNames=\"" + m_ResolveAddressNames +
+						"\",SourceRoute=\"" + EscapeWqlString(m_SourceRoute) +
+						"\",SourceRouteType=\"" + m_SourceRouteType +
+						"\",Timeout=\"" + m_Timeout +
+						"\",TimestampRoute=\"" + m_TimestampRoute +
+						"\",TimeToLive=\"" + m_TimeToLive +
+						"\",TypeofService=\"" + m_TypeofService + "\"", 
 						null);
 				}
 
@@ -244,17 +240,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PingStatus(System.Management.ManagementScope Scope, string Query)
 		{
-			// Turns a WMI object path into a WQL query.
-			// "\\host\root\CIMV2:Win32_PingStatus.Address=\"x\"" becomes "SELECT * FROM
-			// Win32_PingStatus WHERE Address=\"x\"". The search is case-insensitive, but the index
-			// is applied to the original string.
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (i != -1)
 			{
-				// Skips the six characters of "CIMV2:". The rest must contain a '.' between the
-				// class name and the key list, otherwise Substring(0, -1) throws.
 				Query = Query.Substring(i + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// A path without "CIMV2:" is passed through unchanged as a ManagementPath on the given
 			// scope.

@@ -342,7 +342,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// character is not doubled again; a DeviceID of PCI\VEN"X becomes PCI\\VEN\"X
 					// inside the WQL string literal.
 					string deviceId = (m_DeviceID != null) ? m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"") : null;
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PnPEntity WHERE ( DeviceID = \"" + deviceId + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PnPEntity.DeviceID=\"" + deviceId + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -358,14 +358,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PnPEntity(ManagementScope Scope, string Query)
 		{
-			// A path such as \\HOST\root\cimv2:Win32_PnPEntity.DeviceID="X" is rewritten to SELECT
-			// * FROM Win32_PnPEntity WHERE DeviceID="X"; 6 is the length of "CIMV2:". A path
-			// without that prefix is passed on unchanged, and one without a dot after it throws.
 			int idx = Query.ToUpper().IndexOf("CIMV2:");
 			if (idx != -1) 
 			{
 				Query = Query.Substring(idx+6);
-				Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new ManagementObject(Scope,new ManagementPath(Query),null);
 		}
@@ -599,7 +595,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementBaseObject inParams = null;
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 			inParams["PowerState"] = iPowerState; 
-			inParams["Time"] = iTime; 
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime); 
 			ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams,null);
 			return (uint)(outParams["ReturnValue"]);
 		}

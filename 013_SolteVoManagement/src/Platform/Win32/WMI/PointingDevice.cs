@@ -259,7 +259,7 @@ using System.Xml.Serialization;
 					// Lazily binds to the local root\CIMV2 device whose DeviceID matches
 					// _DeviceID, so _DeviceID must be set before SetPowerState, Reset or
 					// InvokeMethod is used on an object built without a ManagementObject.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PointingDevice " +  ("WHERE ( DeviceID = \"" + (this.m_DeviceID + "\")"))), null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PointingDevice.DeviceID=\"" + this.m_DeviceID + "\"", null);
 				}
 				return this.m_classInstance;
 			}
@@ -274,9 +274,9 @@ using System.Xml.Serialization;
 		}
 		
 		/// <summary>
-		/// Accepts either a WQL query or a WMI object path; a path such as
-		/// "\\host\root\cimv2:Win32_PointingDevice.DeviceID=\"X\"" becomes "SELECT * FROM
-		/// Win32_PointingDevice WHERE DeviceID=\"X\"".
+		/// Accepts a WMI object path; a path such as
+		/// "\\host\root\cimv2:Win32_PointingDevice.DeviceID=\"X\"" becomes
+		/// "Win32_PointingDevice.DeviceID=\"X\"", relative to Scope.
 		/// </summary>
 		internal PointingDevice (ManagementScope Scope, string Query)
 		{
@@ -284,12 +284,7 @@ using System.Xml.Serialization;
 			int ind = Query.ToUpper().IndexOf("CIMV2:");
 			if (ind != -1)
 			{
-				// input is a wbemPath. convert to a WQL SELECT statement
 				Query = Query.Substring(ind + 6);
-				// Assumes the path contains a '.' after the class name; without one IndexOf
-				// returns -1 and Substring throws.
-				Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) +
-					" WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			ManagementPath path = new ManagementPath(Query);
@@ -528,9 +523,8 @@ using System.Xml.Serialization;
 			data = classInstance["InstallDate"];
 			if ((data != null))
 			{
-				// Assumes InstallDate arrives as a DateTime; the cast throws if it arrives in
-				// another form.
-				_InstallDate = ((DateTime)(data));
+				// WMI gives InstallDate as a DMTF datetime string, converted here.
+				_InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(data)));
 			}
 			data = classInstance["IsLocked"];
 			if ((data != null))
@@ -628,7 +622,7 @@ using System.Xml.Serialization;
 			ManagementBaseObject inParams = null;
 			inParams = this.classInstance.GetMethodParameters("SetPowerState");
 			inParams["PowerState"] = iPowerState;
-			inParams["Time"] = iTime;
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 			ManagementBaseObject outParams = this.classInstance.InvokeMethod("SetPowerState", inParams, null);
 			return ((uint)(outParams.Properties["ReturnValue"].Value));
 		}

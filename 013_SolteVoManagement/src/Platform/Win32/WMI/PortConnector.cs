@@ -182,8 +182,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Quotes and backslashes in m_Tag are escaped in the same order as in the
 					// serial-port class, so that a quote's added backslash is not doubled again.
 					m_classInstance = new ManagementObject("root\\CIMV2",
-						"SELECT * FROM Win32_PortConnector WHERE " +
-					"( Tag = \"" + (m_Tag == null ? null : m_Tag.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")"
+						"Win32_PortConnector.Tag=\"" + (m_Tag == null ? null : m_Tag.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""
 
 						, null);
 				}
@@ -200,14 +199,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public PortConnector() { }
 
 		/// <summary>
-		/// Accepts either WQL or an old-style path. Example:
-		/// root\cimv2:Win32_PortConnector.Tag="Port1" becomes SELECT * FROM Win32_PortConnector
-		/// WHERE Tag="Port1".
+		/// Accepts an object path. Example: root\cimv2:Win32_PortConnector.Tag="Port1" becomes
+		/// Win32_PortConnector.Tag="Port1", relative to Scope.
 		/// </summary>
 		internal PortConnector(ManagementScope Scope, string Query)
 		{
-			// Index + 6 skips the "CIMV2:" marker. A path with no '.' after it makes Substring
-			// throw.
 			int Index = Query.ToUpper().IndexOf("CIMV2:");
 
 			// is this an old-style query?
@@ -215,10 +211,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// transform it
 				Query = Query.Substring(Index + 6);
-				Query = "SELECT * FROM " +
-					Query.Substring(0, Query.IndexOf('.')) +
-					" WHERE " +
-					Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -187,7 +187,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Resolved lazily by StartingAddress in the local root\CIMV2 namespace. The
                     // ulong is formatted as decimal inside quotes, so 888 gives "( StartingAddress
                     // = \"888\")".
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PortResource WHERE " + "( StartingAddress = \"" + m_StartingAddress + "\")"
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PortResource.StartingAddress=\"" + m_StartingAddress + "\""
 								, null);
                 }
                 return m_classInstance;
@@ -214,10 +214,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// "Win32_PortResource.StartingAddress=888".
 				Query = Query.Substring(iPos + 6);
 			
-				// Split at the first '.'. The example gives "SELECT * FROM Win32_PortResource
-				// WHERE StartingAddress=888". With no '.', Substring throws
-				// ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
             // Without the marker, Query is used unchanged as the path.
@@ -349,7 +345,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 _EndingAddress = ((ulong)(value));
             value = classInstance["InstallDate"];
             if ((value != null))
-                _InstallDate = ((DateTime)(value));
+                _InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(value)));
             value = classInstance["Name"];
             if ((value != null))
                 _Name = ((string)(value));

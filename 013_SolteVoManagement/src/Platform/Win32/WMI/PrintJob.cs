@@ -335,11 +335,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// Builds the instance from a WMI path. Text after "CIMV2:" is rewritten as a select query:
-		/// the class name runs up to the first dot, and everything after that dot becomes the WHERE
-		/// clause. For example, "\\HOST\root\cimv2:Win32_PrintJob.Name=\"P, 3\"" becomes "SELECT *
-		/// FROM Win32_PrintJob WHERE Name=\"P, 3\"". The 6 skipped characters are the length of
-		/// "CIMV2:".
+		/// Builds the instance from a WMI path. Text after "CIMV2:" is kept as the path relative to
+		/// Scope. For example, "\\HOST\root\cimv2:Win32_PrintJob.Name=\"P, 3\"" becomes
+		/// "Win32_PrintJob.Name=\"P, 3\"". The 6 skipped characters are the length of "CIMV2:".
 		/// </summary>
 		internal PrintJob(ManagementScope Scope, string Query)
 		{
@@ -352,8 +350,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Extract the query
 				Query = Query.Substring(xiIndex + 6);
-				// Build the select query
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// Attempt to create the instance
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -778,7 +774,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Backslashes are doubled before quotes are escaped; reversing the order would
 				// double the backslash added for each quote. For example, a\"b becomes a\\\"b.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_PrintJob WHERE ( Name = \"" + ((m_Name != null) ? m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\")", null);
+					m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_PrintJob.Name=\"" + ((m_Name != null) ? m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\"", null);
 				return m_classInstance;
 			}
 			set

@@ -891,9 +891,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // call to any method. Changing DeviceID later does not retarget an instance
                     // that already exists. The value is inserted between double quotes without any
                     // escaping.
-                    this.m_classInstance = new ManagementObject(("root\\CIMV2"), ("SELECT * " +
-                            ("FROM Win32_Printer WHERE ( " +
-                            ("DeviceID = \"" + (this.m_DeviceID + "\")")))), null);
+                    this.m_classInstance = new ManagementObject(("root\\CIMV2"), ("Win32_Printer." +
+                            ("DeviceID=\"" + (this.m_DeviceID + "\""))), null);
                 }
                 return this.m_classInstance;
             }
@@ -906,20 +905,15 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Turns a WMI object path into a SELECT query before binding. The match on "CIMV2:"
-        /// ignores case because of ToUpper, and 6 is the length of that marker. For example,
-        /// `\\host\root\cimv2:Win32_Printer.DeviceID="P1"` becomes `SELECT * FROM Win32_Printer
-        /// WHERE DeviceID="P1"`. A query without the marker is used unchanged as the path.
+        /// Cuts a WMI object path to the path relative to Scope before binding. The match on
+        /// "CIMV2:" ignores case because of ToUpper, and 6 is the length of that marker. For
+        /// example, `\\host\root\cimv2:Win32_Printer.DeviceID="P1"` becomes
+        /// `Win32_Printer.DeviceID="P1"`. A path without the marker is used unchanged.
         /// </summary>
         internal Printer(ManagementScope Scope, string Query) {
             int posSlash = Query.ToUpper().IndexOf("CIMV2:");
             if ((posSlash != -1)) {
                 Query = Query.Substring((posSlash + 6));
-                // The text before the first '.' is the class name and the rest is the condition.
-                // If there is no '.' after the marker, IndexOf returns -1 and Substring(0, -1)
-                // throws ArgumentOutOfRangeException.
-                Query = (("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.'))) 
-                            + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
             }
             // The scope passed in is kept, so methods invoked later go to the same machine and
             // credentials as the caller's scope.
@@ -1296,7 +1290,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             value = classInstance ["InstallDate"];
             if ((value != null)) {
-                this._InstallDate = ((System.DateTime)(value));
+                this._InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(value)));
             }
             value = classInstance ["JobCountSinceLastReset"];
             if ((value != null)) {
@@ -1440,7 +1434,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             value = classInstance ["StartTime"];
             if ((value != null)) {
-                this._StartTime = ((System.DateTime)(value));
+                this._StartTime = ManagementDateTimeConverter.ToDateTime(((string)(value)));
             }
             value = classInstance ["Status"];
             if ((value != null)) {
@@ -1460,11 +1454,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             value = classInstance ["TimeOfLastReset"];
             if ((value != null)) {
-                this._TimeOfLastReset = ((System.DateTime)(value));
+                this._TimeOfLastReset = ManagementDateTimeConverter.ToDateTime(((string)(value)));
             }
             value = classInstance ["UntilTime"];
             if ((value != null)) {
-                this._UntilTime = ((System.DateTime)(value));
+                this._UntilTime = ManagementDateTimeConverter.ToDateTime(((string)(value)));
             }
             value = classInstance ["VerticalResolution"];
             if ((value != null)) {
@@ -1486,7 +1480,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             ManagementBaseObject methodParameters = null;
             methodParameters = this.classInstance.GetMethodParameters("SetPowerState");
             methodParameters ["PowerState"] = iPowerState;
-            methodParameters ["Time"] = iTime;
+            methodParameters ["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject outParams = this.classInstance.InvokeMethod("SetPowerState", methodParameters, null);
             return ((uint)(outParams ["ReturnValue"]));
         }

@@ -292,8 +292,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Set Name first, because changing it afterwards does not rebuild the lookup.
 				if (m_classInstance == null)
 					m_classInstance = new ManagementObject(@"root\CIMV2", 
-															"SELECT * FROM Win32_PrinterConfiguration WHERE ( " +
-															"Name = \"" + EscapeValue(m_Name) + "\")", null);
+															"Win32_PrinterConfiguration.Name=\"" + EscapeValue(m_Name) + "\"", null);
 
 				return m_classInstance;
 			}
@@ -318,17 +317,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>Constructor for late binding on exsisting WMI instances.</summary>
 		internal PrinterConfiguration(ManagementScope Scope, string Query)
 		{
-			// This rewrites an object path of the form ...CIMV2:Class.Key="v" into SELECT * FROM
-			// Class WHERE Key="v". A path without "CIMV2:", checked case-insensitively, is passed
-			// through unchanged.
 			int iPos = Query.ToUpper().IndexOf("CIMV2:");
 			if (iPos != -1)
 			{
 				// The offset 6 skips the six characters of "CIMV2:".
 				Query = Query.Substring(iPos + 6);
-				// This needs a '.' after the class name. Without one, IndexOf gives -1 and
-				// Substring throws ArgumentOutOfRangeException.
-				Query =	"SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1); 
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

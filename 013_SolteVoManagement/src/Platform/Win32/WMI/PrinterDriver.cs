@@ -79,7 +79,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// </summary>
         [SoapIgnore()]
         [XmlIgnore()]
-        protected   ManagementObject  classInstance               { get { if(m_classInstance == null) m_classInstance = new  ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PrinterDriver WHERE ( Name = \"" + m_Name + "\")", null); return m_classInstance; } set { m_classInstance = value; } }
+        protected   ManagementObject  classInstance               { get { if(m_classInstance == null) m_classInstance = new  ManagementObject("root\\CIMV2", "Win32_PrinterDriver.Name=\"" + m_Name + "\"", null); return m_classInstance; } set { m_classInstance = value; } }
 
         /// <remarks>
         /// Default constructor
@@ -93,19 +93,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// </remarks>
         internal PrinterDriver(ManagementScope Scope, string  Query) 
         {
-            // A management path such as \\HOST\root\cimv2:Win32_PrinterDriver.Name="X" is
-            // rewritten to SELECT * FROM Win32_PrinterDriver WHERE Name="X". Upper-casing only
-            // affects the search, so "cimv2:" in any case matches.
             int    idx            = Query.ToUpper().IndexOf("CIMV2:");
 
             if(idx != -1)
             {
                 // Skip the six characters of "CIMV2:" so that Query starts at the class name.
                 Query = Query.Substring(idx + 6);
-                // Text after "CIMV2:" must contain a '.' between the class and the key. Without it
-                // IndexOf returns -1 and Substring throws ArgumentOutOfRangeException. A string
-                // with no "CIMV2:" is passed to ManagementPath unchanged.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -404,7 +397,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             ManagementBaseObject    inParams    = null;
             // The returned object must contain a ReturnValue that unboxes to uint, or the cast
             // below throws. A null result throws NullReferenceException.
-            ManagementBaseObject    outParams   = classInstance.InvokeMethod("Win32_PrinterDriver", inParams, null);
+            ManagementBaseObject    outParams   = classInstance.InvokeMethod("StartService", inParams, null);
 
             return  (uint)outParams["ReturnValue"];
         }
@@ -415,7 +408,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         public      uint      StopService()
         {
             ManagementBaseObject    inParams    = null;
-            ManagementBaseObject    outParams   = classInstance.InvokeMethod("Win32_PrinterDriver", inParams, null);
+            ManagementBaseObject    outParams   = classInstance.InvokeMethod("StopService", inParams, null);
 
             return  (uint)outParams["ReturnValue"];
         }

@@ -676,7 +676,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// does not rebuild the object. PopulateMembers and the internal constructor fill
 				// this field directly, so no lookup by handle happens for objects made that way.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_Process WHERE ( Handle = \"" + m_Handle + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Process.Handle=\"" + m_Handle + "\"", null);
 				return m_classInstance;
 			}
 			set{ m_classInstance = value;}
@@ -692,17 +692,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// Query may arrive as a management path, not WQL. The search for the namespace prefix
 			// is case-insensitive, but the cut is made on the original text. The offset 6 is the
 			// length of "CIMV2:". For example, "root\CIMV2:Win32_Process.Handle=\"4\"" becomes
-			// "Win32_Process.Handle=\"4\"" and then "SELECT * FROM Win32_Process WHERE
-			// Handle=\"4\"". The text after the prefix must contain a dot, or Substring(0, -1)
-			// throws ArgumentOutOfRangeException.
+			// "Win32_Process.Handle=\"4\"", a path relative to Scope.
 			int tIndex = Query.ToUpper().IndexOf("CIMV2:");
 			if (tIndex != -1)
 			{
 				Query = Query.Substring(tIndex + 6);
-				Query = "SELECT * FROM " +
-				Query.Substring(0, Query.IndexOf('.')) +
-				" WHERE " +
-				Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// The connection is tied to the given Scope. Query is used unchanged when it has no
 			// "CIMV2:" prefix.

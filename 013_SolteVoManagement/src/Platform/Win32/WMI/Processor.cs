@@ -74,8 +74,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 			
 		/// <summary>
-		/// Accepts either WQL or an object path such as root\CIMV2:Win32_Processor.DeviceID="CPU0",
-		/// which is rewritten to SELECT * FROM Win32_Processor WHERE DeviceID="CPU0".
+		/// Accepts an object path such as root\CIMV2:Win32_Processor.DeviceID="CPU0",
+		/// which is cut to Win32_Processor.DeviceID="CPU0", relative to Scope.
 		/// </summary>
 		internal Processor(ManagementScope Scope, string Query)
 		{
@@ -88,8 +88,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Eliminar root\CIMV2
 				Query = Query.Substring(Index + 6);
-				// Remover nombre clase. Usar Where en lugar de punto.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// Only binds the object here; properties are not read into the fields, so they keep
 			// their defaults until PopulateMembers runs.
@@ -528,7 +526,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Lazy binding is used when no object was attached: always on the local
 					// root\CIMV2 namespace and keyed on m_DeviceID. A null DeviceID puts an empty
 					// string between the quotes.
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_Processor WHERE ( DeviceID = \"" + this.m_DeviceID + "\")", (ObjectGetOptions) null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Processor.DeviceID=\"" + this.m_DeviceID + "\"", (ObjectGetOptions) null);
 
 				}
 				return m_classInstance;
@@ -865,7 +863,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementBaseObject inParams = null;
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 			inParams["PowerState"] = iPowerState;
-			inParams["Time"] = iTime;
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 			// Execute the method and obtain the return values.
 			ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
 			// ReturnValue is read as uint, so the method must report it as uint32 or the unboxing

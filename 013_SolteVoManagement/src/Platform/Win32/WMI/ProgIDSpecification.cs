@@ -108,14 +108,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <param name="Scope">System.Management.ManagementScope together with Query determine the object to bind to</param>
         /// <param name="Query">System.Management.ManagementScope together with Query determine the object to bind to</param>
         internal ProgIDSpecification(System.Management.ManagementScope Scope, string Query) {
-            // The search is case-insensitive because it runs on an upper-cased copy. The text
-            // after "CIMV2:" is split at the first dot into class and WHERE clause, and a path
-            // with no dot throws.
             int iL = Query.ToUpper().IndexOf("CIMV2:");
             if (iL!=-1)
             {
                 Query=Query.Substring(iL+6);
-                Query="SELECT * FROM "+ Query.Substring(0,Query.IndexOf('.')) + " WHERE "+Query.Substring(Query.IndexOf('.')+1) ;
             }
             m_classInstance=new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
@@ -336,7 +332,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Backslashes are doubled before quotes are escaped, so that escaping is not
                     // doubled again. A null CheckID queries for an empty CheckID, and this path is
                     // always local root\CIMV2.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ProgIDSpecification WHERE ( CheckID = \"" + (m_CheckID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ProgIDSpecification.CheckID=\"" + (m_CheckID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
                 }
 
                 return m_classInstance;

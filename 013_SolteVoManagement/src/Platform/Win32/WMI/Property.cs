@@ -102,10 +102,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // access. Once the object is cached, changing either value does not rebuild
                     // it.
                     m_classInstance =
-                        new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_Property WHERE " +
-                        "( ProductCode = \"" + m_ProductCode +
-                        "\" AND Property = \"" + m_Property +
-                        "\")", null);
+                        new ManagementObject("root\\CIMV2", "Win32_Property.ProductCode=\"" + m_ProductCode +
+                        "\",Property=\"" + m_Property + "\"", null);
                 }
 
                 return m_classInstance;
@@ -121,10 +119,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Accepts either a query or a WMI object path. The "CIMV2:" search is case-insensitive,
-        /// and the 6 skips exactly those six characters. For example,
-        /// "\\\\h\\root\\cimv2:Win32_Property.Property=\"A\"" becomes "SELECT * FROM Win32_Property
-        /// WHERE Property=\"A\"". A path with no '.' after the namespace makes Substring throw.
+        /// Accepts a WMI object path. The "CIMV2:" search is case-insensitive, and the 6 skips
+        /// exactly those six characters; the text after them is kept as the path relative to Scope.
+        /// A path without "CIMV2:" is used as given.
         /// </summary>
         internal Property(System.Management.ManagementScope Scope, string Query)
         {
@@ -133,9 +130,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
 
                 Query = Query.Substring(pos + 6);
-                Query = "SELECT * FROM " +
-                    Query.Substring(0, Query.IndexOf('.')) +
-                    " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new System.Management.ManagementObject(Scope,
                 new ManagementPath(Query), null);

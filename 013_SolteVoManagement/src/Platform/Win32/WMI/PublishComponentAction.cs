@@ -74,7 +74,7 @@ public class PublishComponentAction
 	{
 	// Lazily rebuilt from ActionID alone; a null ActionID yields the text ActionID = "".
 	if(m_classInstance == null)
-	m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PublishComponentAction WHERE ( ActionID = \"" + m_ActionID + "\")", null);
+	m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PublishComponentAction.ActionID=\"" + m_ActionID + "\"", null);
 	return m_classInstance;	
 	}
 	set
@@ -94,17 +94,10 @@ public class PublishComponentAction
 	internal PublishComponentAction(ManagementScope Scope, string Query)
 	{
 
-	//We've to change the query, from the base format to the 
-	//'select * from class where filter' format for this class to 
-	//populate its memebers from a ManagementObject
 	int i = Query.ToUpper().IndexOf("CIMV2:");
 	if (i != -1)
 	{
-	//select * from class where	.
 	Query = Query.Substring(i+6);
-	// Rewrites "...CIMV2:Class.Key=value" as "SELECT * FROM Class WHERE Key=value". It splits at
-	// the first dot and throws if there is none.
-	Query ="SELECT * FROM "+Query.Substring(0, Query.IndexOf('.')) + " WHERE "+ Query.Substring(Query.IndexOf('.')+1);
 			
 	}
 	this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -263,9 +256,9 @@ public uint Invoke()
 	{
 	ManagementBaseObject inParams = null;
 
-	// Passes the class name as the method name, with no input parameters. A missing ReturnValue,
+	// Calls the class's Invoke method, with no input parameters. A missing ReturnValue,
 	// or a null outParams, throws on the cast below.
-	ManagementBaseObject outParams = classInstance.InvokeMethod("Win32_PublishComponentAction", inParams, null);
+	ManagementBaseObject outParams = classInstance.InvokeMethod("Invoke", inParams, null);
 
 		// ReturnValue is unboxed directly to uint, so any other boxed type throws
 		// InvalidCastException.

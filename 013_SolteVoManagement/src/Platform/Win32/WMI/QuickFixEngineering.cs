@@ -52,7 +52,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get {
 				// Lazily bound by HotFixID and ServicePackInEffect together. Either value left
 				// null becomes an empty string between the quotes.
-				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_QuickFixEngineering WHERE ( HotFixID = \"" + m_HotFixID + "\" AND ServicePackInEffect = \"" + m_ServicePackInEffect + "\")", null);
+				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "Win32_QuickFixEngineering.HotFixID=\"" + m_HotFixID + "\",ServicePackInEffect=\"" + m_ServicePackInEffect + "\"", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
@@ -66,12 +66,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		    // Remove getting properties (before '.')
 		    int a = Query.ToUpper().IndexOf("CIMV2:");
 		    
-		    // Same rewrite of "CIMV2:" paths into a SELECT. A path with no dot throws.
 		    if (a != -1)
 		    {
 		    	Query = Query.Substring(a + 6);
 		    	
-		    	Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 		    }
 		    
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

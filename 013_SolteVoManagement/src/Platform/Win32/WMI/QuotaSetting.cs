@@ -158,8 +158,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// The instance is built only on first use and is keyed on VolumePath. A VolumePath
 				// changed later does not rebind an instance that already exists.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_QuotaSetting WHERE " +
-						"( VolumePath = \"" + EscapeWqlString(m_VolumePath) + "\")", null);
+					m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_QuotaSetting.VolumePath=\"" + EscapeWqlString(m_VolumePath) + "\"", null);
 				
 				return m_classInstance;
 			}
@@ -178,17 +177,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
         internal QuotaSetting(System.Management.ManagementScope Scope, string Query)
 		{
-			// This has the same path-to-query rewrite as SCSIController. The 6 skipped characters
-			// are the length of "CIMV2:", and the class name and condition are split at the first
-			// dot, which must be present.
+			// As in SCSIController, the text after "CIMV2:" (6 characters) is kept as a path
+			// relative to Scope.
 			int index = Query.ToUpper().IndexOf("CIMV2:");
 
 			if(index != -1)
 			{
 				Query = Query.Substring(index + 6);
-				Query = "SELECT * " + "FROM " + 
-					Query.Substring(0,Query.IndexOf('.')) 
-					+ " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 				
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -305,12 +305,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
 				// This object is built lazily from m_DeviceID and is used only when no instance
 				// was attached by PopulateMembers or the Scope constructor. For example, DeviceID
-				// X gives the path text SELECT * FROM Win32_Refrigeration WHERE ( DeviceID = "X").
+				// X gives the path text Win32_Refrigeration.DeviceID="X".
 				if (m_classInstance == null)
 				{
 					m_classInstance = new ManagementObject("root\\CIMV2", 
-                        "SELECT * FROM Win32_Refrigeration WHERE " +
-                        "( DeviceID = \"" + m_DeviceID + "\")", null);
+                        "Win32_Refrigeration.DeviceID=\"" + m_DeviceID + "\"", null);
 				}
                 return m_classInstance;
             }
@@ -327,8 +326,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         public Refrigeration(){}
 
         /// <summary>
-        /// Accepts either a WQL query or an object path that contains "CIMV2:". A path is rewritten
-        /// into a query that is bound to the given scope.
+        /// Accepts an object path. The text after "CIMV2:" is kept as the path relative to the
+        /// given scope; a path without it is used as given.
         /// </summary>
         internal Refrigeration(ManagementScope Scope, string Query)
         {
@@ -337,17 +336,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
             if (index != -1)
             {
-                // The 6 skips the length of "CIMV2:". For example,
-                // \\HOST\root\cimv2:Win32_Refrigeration.DeviceID="X" becomes SELECT * FROM
-                // Win32_Refrigeration WHERE DeviceID="X". The match ignores case because of
-                // ToUpper, but the text after the marker keeps its case. A path with no '.' after
-                // the marker throws ArgumentOutOfRangeException, because IndexOf returns -1.
                 Query = Query.Substring(index + 6);
                 
-                // Convert the rest of the string to a WQL query.
 
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) +
-                    " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 
             }
 
@@ -675,8 +666,8 @@ public static Refrigeration[] GetData(string Machine, string Username, string Pa
 
 			inParams["PowerState"] = iPowerState;
 
-			// A DateTime is passed as is, and WMI does the conversion to its datetime type.
-			inParams["Time"] = iTime;
+			// The DateTime is converted to the DMTF string that WMI's datetime type expects.
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 
             // Execute the method
 			

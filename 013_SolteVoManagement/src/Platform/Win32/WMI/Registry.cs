@@ -138,7 +138,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// A null name becomes an empty string. Backslashes and quotes are escaped so
 					// the name stays inside the quoted WQL literal: a\b"c becomes a\\b\"c.
-					m_classInstance = new System.Management.ManagementObject( "root\\CIMV2", "SELECT * FROM Win32_Registry WHERE ( Name = \"" + (m_Name ?? "").Replace( "\\", "\\\\" ).Replace( "\"", "\\\"" ) + "\")", null );
+					m_classInstance = new System.Management.ManagementObject( "root\\CIMV2", "Win32_Registry.Name=\"" + (m_Name ?? "").Replace( "\\", "\\\\" ).Replace( "\"", "\\\"" ) + "\"", null );
 				}
 				return m_classInstance;
 			}
@@ -174,10 +174,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Skips the six characters of "CIMV2:" and keeps only the class-and-key part after
 				// it.
 				Query = Query.Substring( i + 6 );
-				// Splits at the first dot into a class name and a key condition. For example,
-				// Win32_Registry.Name="x" becomes SELECT * FROM Win32_Registry WHERE Name="x". If
-				// the query has no dot, Substring throws.
-				Query = "SELECT * FROM " + Query.Substring( 0, Query.IndexOf( '.' ) ) + " WHERE " + Query.Substring( Query.IndexOf( '.' ) + 1 );
 			}
 
 			// Binds to the given scope, so this instance can target a remote machine, unlike the

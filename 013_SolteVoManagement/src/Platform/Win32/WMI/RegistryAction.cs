@@ -182,7 +182,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			get {
 				if(m_classInstance == null)
-					m_classInstance = new System.Management.ManagementObject("root\\CIMV2","SELECT * FROM Win32_RegistryAction WHERE ( ActionID = \"" + (m_ActionID == null ? null : m_ActionID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")",null); 
+					m_classInstance = new System.Management.ManagementObject("root\\CIMV2","Win32_RegistryAction.ActionID=\"" + (m_ActionID == null ? null : m_ActionID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"",null); 
 				return m_classInstance;
 			}
 			set {
@@ -259,16 +259,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal RegistryAction(System.Management.ManagementScope Scope, string Query)
 		{
-			// A path such as "...CIMV2:Win32_RegistryAction.ActionID=\"x\"" is rewritten to
-			// "SELECT * FROM Win32_RegistryAction WHERE ActionID=\"x\""; the offset of 6 skips the
-			// length of "CIMV2:".
 			int pos = Query.ToUpper().IndexOf ("CIMV2:");
 			if(pos != -1)
 			{
 				Query = Query.Substring(pos + 6);
-				// Assumes a '.' follows the class name; with none, IndexOf returns -1 and
-				// Substring throws.
-				Query = "SELECT * FROM "+ Query.Substring(0,Query.IndexOf ('.'))  + " WHERE " + Query.Substring(Query.IndexOf ('.') + 1);
 			}
 			// Only the WMI object is bound here; the data fields stay unset until PopulateMembers
 			// runs.
@@ -376,9 +370,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public uint Invoke()
 		{
 			System.Management.ManagementBaseObject inParams = null;
-			// Calls the method named "Win32_RegistryAction" with no input parameters and expects a
+			// Calls the class's Invoke method with no input parameters and expects a
 			// ReturnValue that unboxes to uint; a null result throws NullReferenceException.
-			System.Management.ManagementBaseObject outParams = classInstance.InvokeMethod("Win32_RegistryAction",inParams , null);
+			System.Management.ManagementBaseObject outParams = classInstance.InvokeMethod("Invoke",inParams , null);
 				return (uint) outParams["ReturnValue"];
 		}
 

@@ -127,11 +127,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int iL = Query.ToUpper().IndexOf("CIMV2:");
             if (iL!=-1)
             {
-                // The 6 skips the characters of "CIMV2:". Everything before the first dot is the
-                // class and the rest becomes the WHERE clause. A path with no dot makes Substring
-                // throw.
                 Query=Query.Substring(iL+6);
-                Query="SELECT * FROM "+ Query.Substring(0,Query.IndexOf('.')) + " WHERE "+Query.Substring(Query.IndexOf('.')+1) ;
             }
             m_classInstance=new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
@@ -366,7 +362,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Backslashes are doubled before quotes are escaped, so the quote escapes are
                     // not doubled again. A null CheckID queries for an empty CheckID. This path is
                     // always local root\CIMV2.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ReserveCost WHERE ( CheckID = \"" + (m_CheckID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ReserveCost.CheckID=\"" + (m_CheckID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
                 }
 
                 return m_classInstance;

@@ -528,8 +528,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// that moment, so changing _DeviceID later does not rebind an instance that
 				// already exists.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_SCSIController WHERE " +
-						"( DeviceID = \"" + EscapeWqlString(m_DeviceID) + "\")", null);
+					m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_SCSIController.DeviceID=\"" + EscapeWqlString(m_DeviceID) + "\"", null);
 				
 				return m_classInstance;
 			}
@@ -552,22 +551,16 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
         internal SCSIController(System.Management.ManagementScope Scope, string Query)
 		{
-			// A query given as an object path is turned into a WQL query here. The 6 skipped
+			// An object path is cut to the part after the namespace here. The 6 skipped
 			// characters are the length of "CIMV2:", so a path ending in
-			// "root\CIMV2:Win32_SCSIController.DeviceID=\"X\"" becomes "SELECT * FROM
-			// Win32_SCSIController WHERE DeviceID=\"X\"". Matching uses an upper-cased copy, so
-			// "cimv2:" is found too, while the substrings come from the text as given.
+			// "root\CIMV2:Win32_SCSIController.DeviceID=\"X\"" becomes
+			// "Win32_SCSIController.DeviceID=\"X\"". Matching uses an upper-cased copy, so
+			// "cimv2:" is found too, while the substring comes from the text as given.
 			int index = Query.ToUpper().IndexOf("CIMV2:");
 
 			if(index != -1)
 			{
-				// After the prefix, the text must contain a dot, since the class name is
-				// everything before the first dot and the condition is everything after it. With
-				// no dot, IndexOf returns -1 and Substring throws.
 				Query = Query.Substring(index + 6);
-				Query = "SELECT * " + "FROM " + 
-					Query.Substring(0,Query.IndexOf('.')) 
-					+ " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 				
 			// If no "CIMV2:" prefix was found, the text is passed on unchanged as the path.
@@ -909,7 +902,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// The parameter names must match the method signature of the WMI class exactly, or the
 			// assignment fails.
 			inPar["PowerState"] = iPowerState; 
-			inPar["Time"] = iTime; 
+			inPar["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime); 
 			ManagementBaseObject outPar = classInstance.InvokeMethod("SetPowerState", inPar, null);
 
 			return (uint)(outPar["ReturnValue"]);

@@ -20,14 +20,10 @@ public class SID
 
     internal SID(ManagementScope Scope, string Query)
     {
-      // Same path-to-query rewrite as the other wrappers. "...cimv2:Win32_SID.SID=\"S\"" becomes
-      // "SELECT * FROM Win32_SID WHERE SID=\"S\"". A path without a dot after the prefix throws
-      // ArgumentOutOfRangeException.
       int i = Query.ToUpper().IndexOf("CIMV2:");
       if (i != -1)
       {
         Query = Query.Substring(i + 6);
-        Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
       }
       m_classInstance = new System.Management.ManagementObject(Scope, new ManagementPath(Query), null);
     } //End Constructor ClassName  
@@ -144,8 +140,7 @@ public class SID
                     // Backslashes are escaped before quotes, so the escape added for a quote is
                     // not doubled. A null SID is treated as an empty string.
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                                                            "SELECT * FROM Win32_SID WHERE " +
-                                                            "( SID = \"" + (m_SID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+                                                            "Win32_SID.SID=\"" + (m_SID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
                 }
                 return m_classInstance;
             }

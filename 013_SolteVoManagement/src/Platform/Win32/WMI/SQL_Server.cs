@@ -195,7 +195,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// The name is placed between double quotes without escaping, so a quote inside
 					// the name changes the query text.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCatalogMetadata WHERE ( Name = \"" + this.m_Name + "\")", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCatalogMetadata.Name=\"" + this.m_Name + "\"", null);
 				}
 				return this.m_classInstance;
 			}
@@ -209,18 +209,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCatalogMetadata(ManagementScope Scope, string Query)
 		{
-			// When the path contains "CIMV2:", the text after it is rewritten as a query: the part
-			// before the first '.' becomes the class and the rest becomes the WHERE clause. For
-			// example "root\CIMV2:Cls.Name=\"x\"" turns into "SELECT * FROM Cls WHERE Name=\"x\"".
-			// The index is kept as a string and compared with "-1", so it must be parsed back
-			// before use.
 			string text = Query.ToUpper().IndexOf("CIMV2:").ToString();
 			if (text != "-1")
 			{
-				// The 6 skips the length of "CIMV2:". If no '.' follows it, IndexOf returns -1 and
-				// Substring(0, -1) throws.
 				Query = Query.Substring(int.Parse(text) + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
@@ -868,7 +860,7 @@ public class PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport
 			// no property value is put into it.
 			if (this.m_classInstance == null)
 			{
-				this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport WHERE ()", null);
+				this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport=@", null);
 			}
 			return this.m_classInstance;
 		}
@@ -882,17 +874,10 @@ public class PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport
 	}
 	internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport(ManagementScope Scope, string Query)
 	{
-		// When the path contains "CIMV2:", the text after it is rewritten as a query: the part
-		// before the first '.' becomes the class and the rest becomes the WHERE clause. For
-		// example "root\CIMV2:Cls.Name=\"x\"" turns into "SELECT * FROM Cls WHERE Name=\"x\"". The
-		// index is kept as a string and compared with "-1", so it must be parsed back before use.
 		string text = Query.ToUpper().IndexOf("CIMV2:").ToString();
 		if (text != "-1")
 		{
-			// The 6 skips the length of "CIMV2:". If no '.' follows it, IndexOf returns -1 and
-			// Substring(0, -1) throws.
 			Query = Query.Substring(int.Parse(text) + 6);
-			Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 		}
 		this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 	}

@@ -198,7 +198,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// string literal, e.g. a\"b becomes a\\\"b. A null ActionID concatenates as
 					// empty, so the query compares with "".
 					string actionID = (m_ActionID == null) ? null : m_ActionID.Replace("\\", "\\\\").Replace("\"", "\\\"");
-					m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_SelfRegModuleAction WHERE ( ActionID = \"" + actionID + "\")", null);
+					m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "Win32_SelfRegModuleAction.ActionID=\"" + actionID + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -214,15 +214,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal SelfRegModuleAction(System.Management.ManagementScope Scope, string Query)
 		{
-			// Turns an object path into a query. For
-			// "...CIMV2:Win32_SelfRegModuleAction.ActionID=\"X\"", skipping the 6 characters of
-			// "CIMV2:" and splitting at the first '.' gives "SELECT * FROM
-			// Win32_SelfRegModuleAction WHERE ActionID=\"X\"". A path with no '.' after the prefix
-			// makes Substring throw.
 			int idx = Query.ToUpper().IndexOf("CIMV2:");
 			if (idx != -1) {
 				Query = Query.Substring(idx + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);

@@ -590,7 +590,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // applies to copies made with the copy constructor and to objects built with
                     // the default constructor. Once set, it is reused, so a later change to
                     // _DeviceID does not redirect it.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_SerialPort WHERE ( DeviceID = \"" + m_DeviceID + "\")", null);
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_SerialPort.DeviceID=\"" + m_DeviceID + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -620,11 +620,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if ((QueryLength != -1)) {
                 // Six characters skip the "CIMV2:" marker itself, leaving "ClassName.Key=Value".
                 Query = Query.Substring((QueryLength + 6));
-                // This splits at the first '.', putting the class name before it and the key
-                // bindings after it. For example, Win32_SerialPort.DeviceID="COM1" becomes SELECT
-                // * FROM Win32_SerialPort WHERE DeviceID="COM1". If no '.' follows the marker,
-                // IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // When "CIMV2:" is absent, Query is handed to ManagementPath unchanged. This instance
             // is bound to the given Scope rather than the local default used by the classInstance
@@ -900,9 +895,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             obj = classInstance["InstallDate"];
             if ((obj != null)) {
-                // This cast assumes the boxed value is already a DateTime. If WMI supplies the
-                // DMTF date string instead, the cast throws InvalidCastException.
-                _InstallDate = ((System.DateTime)(obj));
+                // WMI supplies the DMTF date string, which is converted here.
+                _InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(obj)));
             }
             obj = classInstance["LastErrorCode"];
             if ((obj != null)) {
@@ -1038,8 +1032,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             obj = classInstance["TimeOfLastReset"];
             if ((obj != null)) {
-                // The same DateTime cast assumption applies here as for InstallDate.
-                _TimeOfLastReset = ((System.DateTime)(obj));
+                // Converted from the DMTF date string as for InstallDate.
+                _TimeOfLastReset = ManagementDateTimeConverter.ToDateTime(((string)(obj)));
             }
         }
             
@@ -1063,8 +1057,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // PowerState is passed as a uint16. Its meaning is set by the WMI class, not by this
             // code.
             inParams["PowerState"] = iPowerState;
-            // The time is passed as a local DateTime with no time-zone conversion here.
-            inParams["Time"] = iTime;
+            // The time is passed as the DMTF string that the datetime parameter expects.
+            inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             // The call is synchronous and returns the method's output object. WMI errors surface
             // here as ManagementException, which is not caught.
             System.Management.ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);

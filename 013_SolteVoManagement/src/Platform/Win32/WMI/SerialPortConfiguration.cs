@@ -249,8 +249,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// backslash added before each quote would be doubled again. Example: a name
 					// holding a\"b becomes a\\\"b inside the quoted literal.
 					m_classInstance = new ManagementObject("root\\CIMV2",
-						"SELECT * FROM Win32_SerialPortConfiguration WHERE " +
-					"( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")"
+						"Win32_SerialPortConfiguration.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""
 
 						, null);
 				}
@@ -267,8 +266,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public SerialPortConfiguration() { }
 
 		/// <summary>
-		/// Binds to one instance in the given scope. Query may be a WQL string or an old-style path
-		/// containing "CIMV2:".
+		/// Binds to one instance in the given scope. Query may be a relative path or an old-style
+		/// path containing "CIMV2:".
 		/// </summary>
 		internal SerialPortConfiguration(ManagementScope Scope, string Query)
 		{
@@ -281,14 +280,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// transform it
 				Query = Query.Substring(Index + 6);
-				// Rewrites Class.Key=Value as a WQL select. Example:
-				// \\host\root\cimv2:Win32_SerialPortConfiguration.Name="COM1" becomes SELECT *
-				// FROM Win32_SerialPortConfiguration WHERE Name="COM1". If no '.' follows the
-				// marker, IndexOf gives -1 and Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " +
-					Query.Substring(0, Query.IndexOf('.')) +
-					" WHERE " +
-					Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -130,9 +130,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				if (m_classInstance == null)
 					m_classInstance = new ManagementObject(@"root\CIMV2", 
-															"SELECT * FROM Win32_ServerSession WHERE ( " +
-															"ComputerName = \"" + EscapeValue(m_ComputerName) + "\"" +
-															" AND UserName = \"" + EscapeValue(m_UserName) + "\")", null);
+															"Win32_ServerSession.ComputerName=\"" + EscapeValue(m_ComputerName) +
+															"\",UserName=\"" + EscapeValue(m_UserName) + "\"", null);
 
 				return m_classInstance;
 			}
@@ -157,18 +156,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>Constructor for late binding on exsisting WMI instances.</summary>
 		internal ServerSession(ManagementScope Scope, string Query)
 		{
-			// A path containing "CIMV2:" is rewritten into a query. For example,
-			// ...\root\CIMV2:Win32_ServerSession.UserName="x" becomes SELECT * FROM
-			// Win32_ServerSession WHERE UserName="x". A path without that marker is used as given.
 			int iPos = Query.ToUpper().IndexOf("CIMV2:");
 			if (iPos != -1)
 			{
 				// The offset 6 is the length of "CIMV2:", so only the class name and the key part
 				// after the marker remain.
 				Query = Query.Substring(iPos + 6);
-				// The first '.' separates the class name from the key text. If there is no '.',
-				// IndexOf returns -1 and Substring(0, -1) throws ArgumentOutOfRangeException.
-				Query =	"SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1); 
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -73,7 +73,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get {
 				// Built only when no instance is attached, keyed by CheckID quoted as is. A
 				// CheckID holding a quote or backslash changes the path text.
-				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ServiceSpecification WHERE ( CheckID = \"" + m_CheckID + "\")", null);
+				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ServiceSpecification.CheckID=\"" + m_CheckID + "\"", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
@@ -87,14 +87,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		    // Remove getting properties (before '.')
 		    int a = Query.ToUpper().IndexOf("CIMV2:");
 		    
-		    // The same "CIMV2:" rewrite as the other wrappers: the class name before the first dot
-		    // becomes FROM and the text after it becomes WHERE. A path with no dot throws in
-		    // Substring.
 		    if (a != -1)
 		    {
 		    	Query = Query.Substring(a + 6);
 		    	
-		    	Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 		    }
 		    
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -464,7 +464,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             get
             {
                 if (this.m_classInstance == null) {
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_UGTHRSVC_SearchGatherer WHERE ()", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_UGTHRSVC_SearchGatherer=@", null);
 				}
                 return this.m_classInstance;
             }
@@ -475,18 +475,16 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 
         /// <summary>
-        /// Turns a WMI object path into a WQL query. "\\h\root\cimv2:Win32_X.Name=\"a\"" becomes
-        /// "SELECT * FROM Win32_X WHERE Name=\"a\"". The upper-cased copy is used only to find the
-        /// marker, so the casing of the rest is kept. The 6 skipped characters are the length of
-        /// "CIMV2:". Once the marker is found, a '.' must follow it. Without one, IndexOf returns
-        /// -1 and Substring throws ArgumentOutOfRangeException.
+        /// Cuts a WMI object path to the path relative to Scope.
+        /// "\\h\root\cimv2:Win32_X.Name=\"a\"" becomes "Win32_X.Name=\"a\"". The upper-cased copy
+        /// is used only to find the marker, so the casing of the rest is kept. The 6 skipped
+        /// characters are the length of "CIMV2:".
         /// </summary>
         internal PerfFormattedData_UGTHRSVC_SearchGatherer(System.Management.ManagementScope Scope, string Query)
         {
             int idx = Query.ToUpper().IndexOf("CIMV2:");
             if (idx != -1) {
                 Query = Query.Substring(idx + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -1014,11 +1012,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             // Built on first use from the current Name. A null Name is treated as empty.
             // Backslashes are doubled before quotes are escaped, so the escapes added for quotes
-            // are not doubled again. For example, a"b\c becomes "a\"b\\c" inside the WHERE clause.
+            // are not doubled again. For example, a"b\c becomes "a\"b\\c" inside the quoted key.
             get
             {
                 if (this.m_classInstance == null) {
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Tcpip_NBTConnection WHERE ( Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Tcpip_NBTConnection.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				}
                 return this.m_classInstance;
             }
@@ -1029,17 +1027,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 
         /// <summary>
-        /// Turns a WMI object path into a WQL query. "\\h\root\cimv2:Win32_X.Name=\"a\"" becomes
-        /// "SELECT * FROM Win32_X WHERE Name=\"a\"". The marker search is case-insensitive, and the
-        /// 6 skipped characters are the length of "CIMV2:". After the marker a '.' is required, or
-        /// Substring throws ArgumentOutOfRangeException.
+        /// Cuts a WMI object path to the path relative to Scope.
+        /// "\\h\root\cimv2:Win32_X.Name=\"a\"" becomes "Win32_X.Name=\"a\"". The marker search is
+        /// case-insensitive, and the 6 skipped characters are the length of "CIMV2:".
         /// </summary>
         internal PerfFormattedData_Tcpip_NBTConnection(System.Management.ManagementScope Scope, string Query)
         {
             int idx = Query.ToUpper().IndexOf("CIMV2:");
             if (idx != -1) {
                 Query = Query.Substring(idx + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

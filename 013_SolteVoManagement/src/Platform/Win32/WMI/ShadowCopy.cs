@@ -442,7 +442,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Used only when no object has been attached. It looks up the copy by m_ID in
                     // the local root\CIMV2 namespace. On a default-constructed ShadowCopy, m_ID is
                     // still null and the condition compares ID with an empty quoted value.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ShadowCopy WHERE " + "( ID = \"" + m_ID + "\")"
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ShadowCopy.ID=\"" + m_ID + "\""
 								, null);
                 }
                 return m_classInstance;
@@ -469,10 +469,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// "Win32_ShadowCopy.ID=\"{A}\"".
 				Query = Query.Substring(iPos + 6);
 			
-				// The class name is taken up to the first '.', the key condition after it. This
-				// gives "SELECT * FROM Win32_ShadowCopy WHERE ID=\"{A}\"". A string with the
-				// marker but no '.' throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
             // A Query without "CIMV2:" is used as the path exactly as given.
@@ -651,7 +647,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 _Imported = ((bool)(value));
             value = classInstance["InstallDate"];
             if ((value != null))
-                _InstallDate = ((DateTime)(value));
+                _InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(value)));
             value = classInstance["Name"];
             if ((value != null))
                 _Name = ((string)(value));

@@ -149,8 +149,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					m_classInstance = new ManagementObject(
 						"root\\CIMV2",
-						"SELECT * FROM Win32_ShadowProvider WHERE " +
-						"( ID = \"" + m_ID + "\")", null);
+						"Win32_ShadowProvider.ID=\"" + m_ID + "\"", null);
 				}
 			return m_classInstance;
 			}
@@ -164,10 +163,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{}
 
 		/// <summary>
-		/// Turns a WMI object path into a query. For example,
-		/// "...cimv2:Win32_ShadowProvider.ID=\"x\"" becomes "SELECT * FROM Win32_ShadowProvider
-		/// WHERE ID=\"x\"". The 6 skips the length of "CIMV2:". A path without that marker is used
-		/// as given.
+		/// Cuts a WMI object path to the path relative to Scope. For example,
+		/// "...cimv2:Win32_ShadowProvider.ID=\"x\"" becomes "Win32_ShadowProvider.ID=\"x\"". The 6
+		/// skips the length of "CIMV2:". A path without that marker is used as given.
 		/// </summary>
 		internal ShadowProvider(ManagementScope Scope, string Query)
 		{
@@ -175,7 +173,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (pos != -1)
 			{
 				Query = Query.Substring(pos + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -478,7 +478,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 					// are escaped; reversing the order would double the backslash just added
 					// before each quote. Example: C:\a"b becomes C:\\a\"b inside the WQL string. A
 					// null m_Name concatenates as empty, so the lookup becomes Name = "".
-					m_classInstance = new ManagementObject( "root\\CIMV2", "SELECT * FROM Win32_ShortcutFile WHERE ( Name = \"" + ( m_Name == null ? null : m_Name.Replace( "\\", "\\\\" ).Replace( "\"", "\\\"" ) ) + "\")", null );
+					m_classInstance = new ManagementObject( "root\\CIMV2", "Win32_ShortcutFile.Name=\"" + ( m_Name == null ? null : m_Name.Replace( "\\", "\\\\" ).Replace( "\"", "\\\"" ) ) + "\"", null );
 				}
 
 				return m_classInstance;
@@ -502,11 +502,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// Skips past the six characters of "CIMV2:", leaving text of the form
 				// Class.Key=Value.
 				Query = Query.Substring( pos + 6 );
-				// Splits at the first dot: the text before it is the class and the rest is the
-				// WHERE clause. Example: Win32_ShortcutFile.Name="x" gives SELECT * FROM
-				// Win32_ShortcutFile WHERE Name="x". A text with no dot makes IndexOf return -1
-				// and Substring throw.
-				Query = "SELECT * FROM " + Query.Substring( 0, Query.IndexOf( '.' ) ) + " WHERE " + Query.Substring( Query.IndexOf( '.' ) + 1 );
 			}
 			m_classInstance = new ManagementObject( Scope, new ManagementPath( Query ), null );
 
@@ -1091,7 +1086,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 					// Same lazy lookup as the shortcut file, keyed by ActionID instead of Name.
 					// Backslashes are escaped before quotes so the quote escapes are not doubled
 					// again. A null m_ActionID yields ActionID = "".
-					m_classInstance = new ManagementObject( "root\\CIMV2", "SELECT * FROM Win32_ShortcutAction WHERE ( ActionID = \"" + ( m_ActionID == null ? null : m_ActionID.Replace( "\\", "\\\\" ).Replace( "\"", "\\\"" ) ) + "\")", null );
+					m_classInstance = new ManagementObject( "root\\CIMV2", "Win32_ShortcutAction.ActionID=\"" + ( m_ActionID == null ? null : m_ActionID.Replace( "\\", "\\\\" ).Replace( "\"", "\\\"" ) ) + "\"", null );
 				}
 
 				return m_classInstance;
@@ -1115,9 +1110,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// Skips past the six characters of "CIMV2:", leaving text of the form
 				// Class.Key=Value.
 				Query = Query.Substring( pos + 6 );
-				// Splits at the first dot into class and WHERE clause; a key value that itself
-				// holds a dot is cut at the first one, and a text with no dot throws.
-				Query = "SELECT * FROM " + Query.Substring( 0, Query.IndexOf( '.' ) ) + " WHERE " + Query.Substring( Query.IndexOf( '.' ) + 1 );
 			}
 			m_classInstance = new ManagementObject( Scope, new ManagementPath( Query ), null );
 

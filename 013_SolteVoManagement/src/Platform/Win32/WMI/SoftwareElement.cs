@@ -103,7 +103,7 @@ public class SoftwareElement
 	// Built lazily from the five copied key fields. Each value is spliced between double quotes as
 	// it stands, so a Name or Version that holds a quote changes the text that is passed.
 	if(m_classInstance == null)
-	m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_SoftwareElement WHERE ( Name = \"" + m_Name + "\"" + " AND " + "SoftwareElementID = \"" + m_SoftwareElementID + "\"" + " AND " + "SoftwareElementState = \"" + m_SoftwareElementState + "\"" + " AND " + "TargetOperatingSystem = \"" + m_TargetOperatingSystem + "\"" + " AND " + "Version = \"" + m_Version + "\"" + ")", null);
+	m_classInstance = new ManagementObject("root\\CIMV2", "Win32_SoftwareElement.Name=\"" + m_Name + "\",SoftwareElementID=\"" + m_SoftwareElementID + "\",SoftwareElementState=\"" + m_SoftwareElementState + "\",TargetOperatingSystem=\"" + m_TargetOperatingSystem + "\",Version=\"" + m_Version + "\"", null);
 	return m_classInstance;	
 	}
 	set
@@ -123,20 +123,12 @@ public class SoftwareElement
 	internal SoftwareElement(ManagementScope Scope, string Query)
 	{
 
-	//We've to change the query, from the base format to the 
-	//'select * from class where filter' format for this class to 
-	//populate its memebers from a ManagementObject
 	int i = Query.ToUpper().IndexOf("CIMV2:");
 	// IndexOf runs on an upper-cased copy but Substring runs on the original; this only lines up
 	// because upper-casing keeps the length.
 	if (i != -1)
 	{
-	//select * from class where	.
 	Query = Query.Substring(i+6);
-	// Example: "root\CIMV2:Win32_SoftwareElement.Name=\"x\"" becomes "SELECT * FROM
-	// Win32_SoftwareElement WHERE Name=\"x\"". The text is split at the first dot after the
-	// prefix, so a dot inside the class part breaks the split, and no dot at all throws.
-	Query ="SELECT * FROM "+Query.Substring(0, Query.IndexOf('.')) + " WHERE "+ Query.Substring(Query.IndexOf('.')+1);
 			
 	}
 	// With no "CIMV2:" in the text, the string is used unchanged as the management path.

@@ -169,11 +169,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // deserialized or built with the copy constructor. It finds the local feature
                     // through all four key values, each of which must be set.
                     this.m_classInstance = new ManagementObject(@"root\CIMV2",
-                        @"SELECT * FROM Win32_SoftwareFeature WHERE (" +
-                        @" IdentifyingNumber = """ + EscapeQueryValue(this.m_IdentifyingNumber) + @"""" +
-                        @" AND Name = """ + EscapeQueryValue(this.m_Name) + @"""" +
-                        @" AND ProductName = """ + EscapeQueryValue(this.m_ProductName) + @"""" +
-                        @" AND Version = """ + EscapeQueryValue(this.m_Version) + @""")", null);
+                        @"Win32_SoftwareFeature.IdentifyingNumber=""" + EscapeQueryValue(this.m_IdentifyingNumber) +
+                        @""",Name=""" + EscapeQueryValue(this.m_Name) +
+                        @""",ProductName=""" + EscapeQueryValue(this.m_ProductName) +
+                        @""",Version=""" + EscapeQueryValue(this.m_Version) + @"""", null);
                 }
                 return this.m_classInstance;
             }
@@ -189,14 +188,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Converts a "...cimv2:Class.Keys" object path into a SELECT statement. A path that
-        /// contains no dot throws.
+        /// Cuts a "...cimv2:Class.Keys" object path to "Class.Keys", relative to Scope. Other text
+        /// is used as given.
         /// </summary>
         internal SoftwareFeature(System.Management.ManagementScope Scope, string Query) {
             int iQueryPos = Query.ToUpper().IndexOf("CIMV2:");
             if ((iQueryPos != -1)) {
                 Query = Query.Substring((iQueryPos + 6));
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -215,7 +215,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // The object is created lazily on first read. A value set through the setter or by
                 // the internal constructor is kept and reused.
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Tcpip_TCPv6 WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Tcpip_TCPv6=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -240,18 +240,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // their own case.
             stringIndex = Query.ToUpper().IndexOf("CIMV2:");
             if ((stringIndex != -1)) {
-                // The 6 skips the six characters of "CIMV2:". For example,
-                // "root\cimv2:Win32_PerfFormattedData_Tcpip_TCPv6.Name=\"x\"" becomes "SELECT *
-                // FROM Win32_PerfFormattedData_Tcpip_TCPv6 WHERE Name=\"x\"". Everything before
-                // the first '.' is the class, and everything after it is the condition.
                 Query = Query.Substring((stringIndex + 6));
-                // If a path has the "CIMV2:" prefix, it must also contain a '.'. Without one,
-                // IndexOf returns -1 and Substring(0, -1) throws ArgumentOutOfRangeException out
-                // of this constructor. A query without the prefix is passed on unchanged.
-                Query = ("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) 
-                            + (" WHERE " 
-                            + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // The object is only bound to the scope and path here. Nothing is fetched from WMI
             // until a member of the object is used.
@@ -952,7 +941,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // The object is created lazily on first read. A value set through the setter or by
                 // the internal constructor is kept and reused.
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Tcpip_ICMPv6 WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Tcpip_ICMPv6=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -977,17 +966,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // their own case.
             stringIndex = Query.ToUpper().IndexOf("CIMV2:");
             if ((stringIndex != -1)) {
-                // The 6 skips the six characters of "CIMV2:". For example,
-                // "root\cimv2:Win32_PerfFormattedData_Tcpip_ICMPv6.Name=\"x\"" becomes "SELECT *
-                // FROM Win32_PerfFormattedData_Tcpip_ICMPv6 WHERE Name=\"x\"".
                 Query = Query.Substring((stringIndex + 6));
-                // If a path has the "CIMV2:" prefix, it must also contain a '.'. Without one,
-                // Substring(0, -1) throws ArgumentOutOfRangeException. A query without the prefix
-                // is passed on unchanged.
-                Query = ("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) 
-                            + (" WHERE " 
-                            + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // The object is only bound to the scope and path here. Nothing is fetched from WMI
             // until a member of the object is used.

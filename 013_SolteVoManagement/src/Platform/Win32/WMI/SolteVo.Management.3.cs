@@ -64,7 +64,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		[System.Xml.Serialization.SoapIgnore]
 		[System.Xml.Serialization.XmlIgnore]
-		protected ManagementObject classInstance { get { if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", @"SELECT * FROM Win32_Binary WHERE ( Name = """ + m_Name + @""" AND ProductCode = """ + m_ProductCode + @""")", null); return m_classInstance; } set { m_classInstance = value; } }
+		protected ManagementObject classInstance { get { if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", @"Win32_Binary.Name=""" + m_Name + @""",ProductCode=""" + m_ProductCode + @"""", null); return m_classInstance; } set { m_classInstance = value; } }
 
 		public Binary()
 		{
@@ -72,18 +72,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal Binary(ManagementScope Scope, string Query)
 		{
-			// The match is case-insensitive because the upper-cased copy is searched, and the
-			// index is then used on the original string. For example,
-			// "\\H\root\cimv2:Win32_Binary.Name=\"x\"" becomes "SELECT * FROM Win32_Binary WHERE
-			// Name=\"x\"". The 6 skips the "CIMV2:" marker itself.
 			int casepos = Query.ToUpper().IndexOf("CIMV2:");
 			if (casepos != -1)
 			{
 				Query = Query.Substring(casepos + 6);
-				// The text before the first '.' becomes the class and everything after it becomes
-				// the condition. If the path has no '.', IndexOf returns -1 and Substring throws,
-				// so the path must carry a key.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			// A query without a "CIMV2:" marker is passed to ManagementPath unchanged.
@@ -437,7 +429,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnore]
 		[System.Xml.Serialization.SoapIgnore]
-		protected ManagementObject classInstance { get { if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", @"SELECT * FROM Win32_BaseBoard WHERE ( Tag = """ + m_Tag + @""")", null); return m_classInstance; } set { m_classInstance = value; } }
+		protected ManagementObject classInstance { get { if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", @"Win32_BaseBoard.Tag=""" + m_Tag + @"""", null); return m_classInstance; } set { m_classInstance = value; } }
 
 		public BaseBoard()
 		{
@@ -449,9 +441,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (casepos != -1)
 			{
 				Query = Query.Substring(casepos + 6);
-				// This does the same as the Binary constructor: it takes the class before the
-				// first '.' and the condition after it, and a path without '.' throws here.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -161,7 +161,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if ((m_classInstance == null)) {
                     // The lazy path is keyed on m_CheckID. It is only usable once _CheckID is
                     // known, and a double quote in the ID breaks the query.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ODBCTranslatorSpecification WHERE ( CheckID = \"" + m_CheckID + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ODBCTranslatorSpecification.CheckID=\"" + m_CheckID + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -174,8 +174,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Rewrites a path that carries a "CIMV2:" prefix into "SELECT * FROM Class WHERE keys",
-        /// splitting at the first '.'. A prefixed query with no '.' throws.
+        /// Cuts a path that carries a "CIMV2:" prefix to "Class.keys", relative to Scope. A path
+        /// without the prefix is used as given.
         /// </summary>
         internal ODBCTranslatorSpecification(ManagementScope Scope, string Query) {
             // Do a quick and dirty check for a fully specified scope and path; if any
@@ -183,7 +183,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int pos = Query.ToUpper().IndexOf("CIMV2:");
             if ((pos != -1)) {
                 Query = Query.Substring((pos + 6));
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -342,13 +341,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Invokes the method whose name equals the class name, with no input parameters, and
+        /// Invokes the class's Invoke method, with no input parameters, and
         /// returns its ReturnValue. ReturnValue must be a boxed uint or the cast throws, and a null
         /// outParams throws NullReferenceException.
         /// </summary>
         public uint Invoke() {
             ManagementBaseObject inParams = null;
-            ManagementBaseObject outParams = classInstance.InvokeMethod("Win32_ODBCTranslatorSpecification", inParams, null);
+            ManagementBaseObject outParams = classInstance.InvokeMethod("Invoke", inParams, null);
             return ((uint)(outParams.Properties["ReturnValue"].Value));
         }
     }

@@ -257,7 +257,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if ((m_classInstance == null)) {
                     // The lazy path is built from m_Tag. It is only meaningful after _Tag is set,
                     // and it breaks if the tag contains a double quote.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_OnBoardDevice WHERE ( Tag = \"" + m_Tag + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_OnBoardDevice.Tag=\"" + m_Tag + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -270,9 +270,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Used when a caller already holds a scope and a path or query. If the text carries a
-        /// namespace prefix ending in "CIMV2:", it is rebuilt as "SELECT * FROM Class WHERE keys"
-        /// by splitting at the first '.'. A prefixed query without a '.' throws.
+        /// Used when a caller already holds a scope and a path. If the text carries a namespace
+        /// prefix ending in "CIMV2:", only the "Class.keys" part after it is kept, relative to
+        /// Scope.
         /// </summary>
         internal OnBoardDevice(ManagementScope Scope, string Query) {
             // Do a quick and dirty check for a fully specified scope and path; if any
@@ -280,7 +280,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int pos = Query.ToUpper().IndexOf("CIMV2:");
             if ((pos != -1)) {
                 Query = Query.Substring((pos + 6));
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -279,11 +279,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected ManagementObject classInstance {
             get {
                 if ((m_classInstance == null)) {
-                    // Created lazily on first use, only if no instance was set before. The WHERE
-                    // clause here is empty, so this object does not point at any particular
-                    // instance.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_MSDTC_DistributedTransactionCoordinator W" +
-                            "HERE ()", null);
+                    // Created lazily on first use, only if no instance was set before. The class
+                    // has no key, so the path "=@" names its single instance.
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSDTC_DistributedTransactionCoordinator=@", null);
                 }
                 return m_classInstance;
             }
@@ -296,11 +294,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Used when a caller already holds a scope and a path or query. If the text carries a
-        /// namespace prefix ending in "CIMV2:", the part after it is split at the first '.' into a
-        /// class name and a key list and rebuilt as a SELECT. For example "root\CIMV2:Foo.Key=1"
-        /// becomes "SELECT * FROM Foo WHERE Key=1". A prefixed query with no '.' makes IndexOf
-        /// return -1, and Substring then throws.
+        /// Used when a caller already holds a scope and a path. If the text carries a namespace
+        /// prefix ending in "CIMV2:", only the part after it is kept, relative to Scope. For
+        /// example "root\CIMV2:Foo.Key=1" becomes "Foo.Key=1".
         /// </summary>
         internal PerfFormattedData_MSDTC_DistributedTransactionCoordinator(ManagementScope Scope, string Query) {
             // Do a quick and dirty check for a fully specified scope and path; if any
@@ -308,7 +304,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int pos = Query.ToUpper().IndexOf("CIMV2:");
             if ((pos != -1)) {
                 Query = Query.Substring((pos + 6));
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -153,8 +153,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// matched as the empty string.
 				if (m_classInstance == null)
 				m_classInstance = new ManagementObject(@"root\CIMV2", 
-                    "SELECT * FROM Win32_RemoveIniAction WHERE " + 
-                    "( ActionID = \"" + (m_ActionID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+                    "Win32_RemoveIniAction.ActionID=\"" + (m_ActionID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				return m_classInstance; 
 			}
 			set {
@@ -165,20 +164,15 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		public RemoveIniAction() {}
 
 		/// <summary>
-		/// Turns a WMI object path into a query string. For example
-		/// "\\HOST\root\cimv2:Win32_RemoveIniAction.ActionID=\"a\"" becomes "SELECT * FROM
-		/// Win32_RemoveIniAction WHERE ActionID=\"a\"". The prefix is matched without regard to
-		/// case, and 6 is the length of "CIMV2:". A path with no "CIMV2:" is used as given.
+		/// Cuts a WMI object path to the path relative to Scope. For example
+		/// "\\HOST\root\cimv2:Win32_RemoveIniAction.ActionID=\"a\"" becomes
+		/// "Win32_RemoveIniAction.ActionID=\"a\"". The prefix is matched without regard to case,
+		/// and 6 is the length of "CIMV2:". A path with no "CIMV2:" is used as given.
 		/// </summary>
 		internal RemoveIniAction(ManagementScope Scope, string Query) { 
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (i != -1) {
 				Query = Query.Substring(i + 6);			
-				// The text after the prefix must contain a '.' separating the class from the key.
-				// Without one, IndexOf returns -1 and Substring throws
-				// ArgumentOutOfRangeException.
-				Query = "SELECT * FROM "  + Query.Substring(0, Query.IndexOf('.')) + " WHERE "
-					+ Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new ManagementObject(Scope,
 				new System.Management.ManagementPath(@Query), null);
@@ -368,7 +362,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 		public System.UInt32 Invoke() { 
 			ManagementBaseObject inParams = null;
-			ManagementBaseObject outParams = classInstance.InvokeMethod("Win32_RemoveIniAction", inParams, null);
+			ManagementBaseObject outParams = classInstance.InvokeMethod("Invoke", inParams, null);
 			return (System.UInt32) outParams.Properties["ReturnValue"].Value;  
 		}
 	}
@@ -531,8 +525,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// matched as the empty string.
 				if (m_classInstance == null)
 				m_classInstance = new ManagementObject(@"root\CIMV2", 
-                    "SELECT * FROM Win32_RemoveFileAction WHERE " + 
-                    "( ActionID = \"" + (m_ActionID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+                    "Win32_RemoveFileAction.ActionID=\"" + (m_ActionID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				return m_classInstance; 
 			}
 			set {
@@ -543,19 +536,15 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		public RemoveFileAction() {}
 
 		/// <summary>
-		/// Turns a WMI object path into a query string. For example
-		/// "\\HOST\root\cimv2:Win32_RemoveFileAction.ActionID=\"a\"" becomes "SELECT * FROM
-		/// Win32_RemoveFileAction WHERE ActionID=\"a\"". The prefix is matched without regard to
-		/// case, and 6 is the length of "CIMV2:".
+		/// Cuts a WMI object path to the path relative to Scope. For example
+		/// "\\HOST\root\cimv2:Win32_RemoveFileAction.ActionID=\"a\"" becomes
+		/// "Win32_RemoveFileAction.ActionID=\"a\"". The prefix is matched without regard to case,
+		/// and 6 is the length of "CIMV2:".
 		/// </summary>
 		internal RemoveFileAction(ManagementScope Scope, string Query) { 
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (i != -1) {
 				Query = Query.Substring(i + 6);			
-				// The text after the prefix must contain a '.'. Otherwise IndexOf returns -1 and
-				// Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM "  + Query.Substring(0, Query.IndexOf('.')) + " WHERE "
-					+ Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new ManagementObject(Scope,
 				new System.Management.ManagementPath(@Query), null);
@@ -744,7 +733,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 		public System.UInt32 Invoke() { 
 			ManagementBaseObject inParams = null;
-			ManagementBaseObject outParams = classInstance.InvokeMethod("Win32_RemoveFileAction", inParams, null);
+			ManagementBaseObject outParams = classInstance.InvokeMethod("Invoke", inParams, null);
 			return (System.UInt32) outParams.Properties["ReturnValue"].Value;  
 		}
 	}
@@ -1047,8 +1036,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// the empty string.
 				if (m_classInstance == null)
 				m_classInstance = new ManagementObject(@"root\CIMV2", 
-                    "SELECT * FROM Win32_PnPSignedDriver WHERE " + 
-                    "( Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+                    "Win32_PnPSignedDriver.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				return m_classInstance; 
 			}
 			set {
@@ -1059,19 +1047,15 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		public PnPSignedDriver() {}
 
 		/// <summary>
-		/// Turns a WMI object path into a query string. For example
-		/// "\\HOST\root\cimv2:Win32_PnPSignedDriver.Name=\"n\"" becomes "SELECT * FROM
-		/// Win32_PnPSignedDriver WHERE Name=\"n\"". The prefix is matched without regard to case,
-		/// and 6 is the length of "CIMV2:".
+		/// Cuts a WMI object path to the path relative to Scope. For example
+		/// "\\HOST\root\cimv2:Win32_PnPSignedDriver.Name=\"n\"" becomes
+		/// "Win32_PnPSignedDriver.Name=\"n\"". The prefix is matched without regard to case, and 6
+		/// is the length of "CIMV2:".
 		/// </summary>
 		internal PnPSignedDriver(ManagementScope Scope, string Query) { 
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (i != -1) {
 				Query = Query.Substring(i + 6);			
-				// A path after the prefix that has no '.' makes Substring(0, -1) throw
-				// ArgumentOutOfRangeException.
-				Query = "SELECT * FROM "  + Query.Substring(0, Query.IndexOf('.')) + " WHERE "
-					+ Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new ManagementObject(Scope,
 				new System.Management.ManagementPath(@Query), null);
@@ -1377,12 +1361,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 		public uint StartService() { 
 			ManagementBaseObject inParams = null;
-			ManagementBaseObject outParams = classInstance.InvokeMethod("Win32_PnPSignedDriver", inParams, null);
+			ManagementBaseObject outParams = classInstance.InvokeMethod("StartService", inParams, null);
 			return (uint) outParams.Properties["ReturnValue"].Value;  
 		}
 		public uint StopService() { 
 			ManagementBaseObject inParams = null;
-			ManagementBaseObject outParams = classInstance.InvokeMethod("Win32_PnPSignedDriver", inParams, null);
+			ManagementBaseObject outParams = classInstance.InvokeMethod("StopService", inParams, null);
 			return (uint) outParams.Properties["ReturnValue"].Value;  
 		}
 	}

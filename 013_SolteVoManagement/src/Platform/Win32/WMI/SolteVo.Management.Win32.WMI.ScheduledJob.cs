@@ -42,9 +42,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Accepts either a WQL query or an object path containing "CIMV2:". For example,
-        /// "\\host\root\cimv2:Win32_ScheduledJob.JobId=3" becomes "SELECT * FROM Win32_ScheduledJob
-        /// WHERE JobId=3".
+        /// Accepts an object path, with or without "CIMV2:". For example,
+        /// "\\host\root\cimv2:Win32_ScheduledJob.JobId=3" becomes "Win32_ScheduledJob.JobId=3",
+        /// relative to Scope.
         /// </summary>
         internal ScheduledJob(ManagementScope Scope, string Query)
         {
@@ -55,9 +55,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // 6 is the length of "CIMV2:", so only the class and key part remain.
                 Query = Query.Substring(index + 6);
-                // The first '.' splits the class name from the key condition. A path with no '.'
-                // makes Substring throw ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -116,7 +113,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             inParams["DaysOfWeek"] = iDaysOfWeek;
             inParams["InteractWithDesktop"] = iInteractWithDesktop;
             inParams["RunRepeatedly"] = iRunRepeatedly;
-            inParams["StartTime"] = iStartTime;
+            inParams["StartTime"] = ManagementDateTimeConverter.ToDmtfDateTime(iStartTime);
             ManagementBaseObject obj2 = this.classInstance.InvokeMethod("Create", inParams, null);
             oJobId = (uint) obj2["JobId"];
             return (uint) obj2["ReturnValue"];
@@ -550,7 +547,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // with no scope or credentials.
                 if (this.m_classInstance == null)
                 {
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ScheduledJob WHERE ( JobId = \"" + this.m_JobId + "\")", null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ScheduledJob.JobId=\"" + this.m_JobId + "\"", null);
                 }
                 return this.m_classInstance;
             }

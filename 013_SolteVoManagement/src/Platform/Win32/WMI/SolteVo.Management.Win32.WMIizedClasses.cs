@@ -186,7 +186,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Both key values pass through EscapeValue so that a quote or backslash inside
 				// them cannot end the quoted literal early.
 				if (this.m_classInstance == null)
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_Thread WHERE ( Handle = \"" + EscapeValue(this.m_Handle) + "\" AND ProcessHandle = \"" + EscapeValue(this.m_ProcessHandle) + "\")", null);
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_Thread.Handle=\"" + EscapeValue(this.m_Handle) + "\",ProcessHandle=\"" + EscapeValue(this.m_ProcessHandle) + "\"", null);
 
 				return this.m_classInstance;
 			}
@@ -213,11 +213,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// Accepts either a query or an object path. When the path contains CIMV2: (matched
-		/// case-insensitively), the text after it is split at the first dot into class and
-		/// condition. For example, \\H\root\cimv2:Win32_Thread.Handle="4" becomes SELECT * FROM
-		/// Win32_Thread WHERE Handle="4". A path with no dot after CIMV2: makes Substring throw
-		/// ArgumentOutOfRangeException.
+		/// Accepts an object path. When the path contains CIMV2: (matched case-insensitively), only
+		/// the text after it is kept, relative to Scope. For example,
+		/// \\H\root\cimv2:Win32_Thread.Handle="4" becomes Win32_Thread.Handle="4".
 		/// </summary>
 		internal Thread(System.Management.ManagementScope Scope, string Query)
 		{
@@ -225,7 +223,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (position != -1) {
 				// The offset of 6 is the length of "CIMV2:".
 				Query = Query.Substring(position + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}
@@ -565,7 +562,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				if (this.m_classInstance == null)
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ServerConnection WHERE ( ComputerName = \"" + EscapeValue(this.m_ComputerName) + "\" AND ShareName = \"" + EscapeValue(this.m_ShareName) + "\" AND UserName = \"" + EscapeValue(this.m_UserName) + "\")", null);
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_ServerConnection.ComputerName=\"" + EscapeValue(this.m_ComputerName) + "\",ShareName=\"" + EscapeValue(this.m_ShareName) + "\",UserName=\"" + EscapeValue(this.m_UserName) + "\"", null);
 
 				return this.m_classInstance;
 			}
@@ -591,15 +588,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// Turns a ...cimv2:Class.Key="v" path into SELECT * FROM Class WHERE Key="v". Other text
-		/// is used as given. A missing dot after CIMV2: throws ArgumentOutOfRangeException.
+		/// Cuts a ...cimv2:Class.Key="v" path to Class.Key="v", relative to Scope. Other text is
+		/// used as given.
 		/// </summary>
 		internal ServerConnection(System.Management.ManagementScope Scope, string Query)
 		{
 			int position = Query.ToUpper().IndexOf("CIMV2:");
 			if (position != -1) {
 				Query = Query.Substring(position + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}

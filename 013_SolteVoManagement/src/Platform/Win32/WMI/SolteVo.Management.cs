@@ -155,7 +155,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // does not carry m_classInstance, binds to its record on first use. The key
                     // value is placed between double quotes as is, so a CheckID containing a quote
                     // changes the query text. A null CheckID becomes an empty string here.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_SoftwareElementCondition WHERE ( CheckID = \"" + m_CheckID + "\")", null);
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_SoftwareElementCondition.CheckID=\"" + m_CheckID + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -175,11 +175,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (cimv2i != -1)
             {
                 Query = Query.Substring(cimv2i + 6);
-                // Rewrites a path of the form "...CIMV2:Class.Key=Value" into "SELECT * FROM Class
-                // WHERE Key=Value"; the 6 skips the length of "CIMV2:". It assumes a '.' follows
-                // the class name, since IndexOf returning -1 would make Substring throw. Text
-                // without "CIMV2:" passes through unchanged.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
@@ -475,7 +470,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // The lookup needs both ID and ProductCode; both must be set before first use,
                     // since a null one becomes an empty value inside the quotes.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ServiceControl WHERE ( ID = \"" + m_ID + "\" AND ProductCode = \"" + m_ProductCode + "\")", null);
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_ServiceControl.ID=\"" + m_ID + "\",ProductCode=\"" + m_ProductCode + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -495,11 +490,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (cimv2i != -1)
             {
                 Query = Query.Substring(cimv2i + 6);
-                // Same path-to-query rewrite as in SoftwareElementCondition: the text after
-                // "CIMV2:" is split at the first '.', so "CIMV2:Win32_ServiceControl.ID=\"x\""
-                // becomes "SELECT * FROM Win32_ServiceControl WHERE ID=\"x\"". A missing '.' makes
-                // Substring throw.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
@@ -1120,7 +1110,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Rebuilt from DeviceID on first use, so Reset and SetPowerState on a copied
                     // or hand-built object act on whatever record matches that DeviceID in the
                     // local root\CIMV2 namespace, not on the machine the data was read from.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PortableBattery WHERE ( DeviceID = \"" + m_DeviceID + "\")", null);
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PortableBattery.DeviceID=\"" + m_DeviceID + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -1140,10 +1130,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (cimv2i != -1)
             {
                 Query = Query.Substring(cimv2i + 6);
-                // Same rewrite: "CIMV2:Win32_PortableBattery.DeviceID=\"x\"" becomes "SELECT *
-                // FROM Win32_PortableBattery WHERE DeviceID=\"x\"". The query is case-matched only
-                // on the marker through ToUpper; the class and key keep their original case.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
@@ -1406,7 +1392,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             System.Management.ManagementBaseObject inParams = null;
             inParams = classInstance.GetMethodParameters("SetPowerState");
             inParams["PowerState"] = iPowerState;
-            inParams["Time"] = iTime;
+            inParams["Time"] = System.Management.ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             System.Management.ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
             return (uint)outParams.Properties["ReturnValue"].Value;
         }

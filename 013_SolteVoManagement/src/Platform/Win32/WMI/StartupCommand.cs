@@ -113,7 +113,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // empty string inside the quotes, so a null value matches only an empty
                     // property value.
                     this.m_classInstance = new ManagementObject(
-					@"root\CIMV2", @"SELECT * FROM Win32_StartupCommand WHERE ( Command = """ + EscapeQueryValue(this.m_Command) + @""" AND Location = """ + EscapeQueryValue(this.m_Location) + @""" AND Name = """ + EscapeQueryValue(this.m_Name) + @""" AND User = """ + EscapeQueryValue(this.m_User) + @""")", null);
+					@"root\CIMV2", @"Win32_StartupCommand.Command=""" + EscapeQueryValue(this.m_Command) + @""",Location=""" + EscapeQueryValue(this.m_Location) + @""",Name=""" + EscapeQueryValue(this.m_Name) + @""",User=""" + EscapeQueryValue(this.m_User) + @"""", null);
                 }
                 return this.m_classInstance;
             }
@@ -128,14 +128,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Rewrites a "...cimv2:Class.Keys" path as SELECT ... WHERE Keys. Throws if the path has
-        /// no dot.
+        /// Cuts a "...cimv2:Class.Keys" path to "Class.Keys", relative to Scope. Other text is used
+        /// as given.
         /// </summary>
         internal StartupCommand(System.Management.ManagementScope Scope, string Query) {
             int iQueryPos = Query.ToUpper().IndexOf("CIMV2:");
             if ((iQueryPos != -1)) {
                 Query = Query.Substring((iQueryPos + 6));
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -91,7 +91,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// Both key values are escaped, so a quote or backslash in a domain or account
 					// name cannot end the WQL string literal early.
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_SystemAccount WHERE " + ("( Domain = \"" + EscapeWql(m_Domain) + "\"" + " AND " + "Name = \"" + EscapeWql(m_Name) + "\")"), null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_SystemAccount.Domain=\"" + EscapeWql(m_Domain) + "\",Name=\"" + EscapeWql(m_Name) + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -112,13 +112,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			int pos = Query.ToUpper().IndexOf("CIMV2:");
 			if (pos != -1)
 			{
-				// Strips everything up to and including "CIMV2:". The remainder needs a '.'
-				// separating class from keys, or Substring throws.
 				Query = Query.Substring(pos + 6);
-				Query = "SELECT * FROM " +
-					Query.Substring(0, Query.IndexOf('.')) +
-					" WHERE " +
-					Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -196,11 +196,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // "root\CIMV2:Win32_SystemDriver.Name=\"x\"" becomes
                 // "Win32_SystemDriver.Name=\"x\"".
                 Query=Query.Substring(iL+6);
-                // The text before the first dot becomes the class and the rest becomes the WHERE
-                // clause. For example, "Win32_SystemDriver.Name=\"x\"" becomes "SELECT * FROM
-                // Win32_SystemDriver WHERE Name=\"x\"". If there is no dot, IndexOf returns -1 and
-                // Substring throws.
-                Query="SELECT * FROM "+ Query.Substring(0,Query.IndexOf('.')) + " WHERE "+Query.Substring(Query.IndexOf('.')+1) ;
             }
             // The ManagementObject is only constructed here. No WMI call is made until a property
             // or method is first used.
@@ -519,7 +514,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // backslashes that were added for the quotes. A null name becomes "" and
                     // matches an empty Name. This lazy path always targets the local root\CIMV2
                     // namespace, even for objects that were listed from a remote machine.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_SystemDriver WHERE ( Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_SystemDriver.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
                 }
 
                 return m_classInstance;

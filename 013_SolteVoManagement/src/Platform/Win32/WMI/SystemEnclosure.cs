@@ -433,7 +433,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // PopulateMembers never sets m_classInstance, so every object returned by
                     // GetData reaches WMI through this local lookup, even if it was read from a
                     // remote machine.
-                    this.m_classInstance = new ManagementObject(@"root\CIMV2", @"SELECT * FROM Win32_SystemEnclosure WHERE ( Tag = """ + EscapeQueryValue(this.m_Tag) + @""")", null);
+                    this.m_classInstance = new ManagementObject(@"root\CIMV2", @"Win32_SystemEnclosure.Tag=""" + EscapeQueryValue(this.m_Tag) + @"""", null);
                 }
                 return this.m_classInstance;
             }
@@ -448,16 +448,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         internal SystemEnclosure(System.Management.ManagementScope Scope, string Query) {
-            // Accepts a full object path such as \\HOST\root\cimv2:Class.Key="x". Everything after
-            // "CIMV2:" is split at the first dot into class and key list, giving SELECT * FROM
-            // Class WHERE Key="x". The test is case-insensitive because the string is upper-cased,
-            // and the offset 6 is the length of "CIMV2:".
             int iQueryPos = Query.ToUpper().IndexOf("CIMV2:");
             if ((iQueryPos != -1)) {
                 Query = Query.Substring((iQueryPos + 6));
-                // A path with "CIMV2:" but no dot makes IndexOf return -1, and Substring then
-                // throws ArgumentOutOfRangeException.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -395,8 +395,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // already be set; a record made with the parameterless constructor and no Tag
                     // yields a path containing an empty tag. It binds to the local root\CIMV2
                     // namespace, not to the machine the record was read from.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_SystemSlot WHERE ( Tag = \"" 
-                                    + (this.m_Tag + "\")")), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_SystemSlot.Tag=\"" + this.m_Tag + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -419,12 +418,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if ((idx != -1))
             {
                 Query = Query.Substring((idx + 6));
-                // Turns "Class.Key=Value" into "SELECT * FROM Class WHERE Key=Value" by splitting
-                // at the first dot. A query without "CIMV2:" is passed through unchanged. One with
-                // "CIMV2:" but no dot after it makes IndexOf return -1, and Substring then throws.
-                Query = ("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) 
-                            + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // The resulting string is used as a ManagementPath, not run as a query; this
             // constructor never reads any properties, so every field of the record stays at its
@@ -630,9 +623,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             obj = classInstance.Properties["InstallDate"].Value;
             if ((obj != null))
             {
-                // A cast straight to DateTime only works if the value already arrives boxed as
-                // one. A DMTF-formatted string in this property would make the cast throw.
-                this._InstallDate = ((System.DateTime)(obj));
+                // The property arrives as a DMTF-formatted string and is converted here.
+                this._InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(obj)));
             }
             obj = classInstance.Properties["LengthAllowed"].Value;
             if ((obj != null))

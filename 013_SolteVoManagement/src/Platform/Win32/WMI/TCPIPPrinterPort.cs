@@ -279,7 +279,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // GetData never stores the object it read, so on those instances this getter
                     // runs on first use. It then reaches the local machine even when the data came
                     // from a remote one.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_TCPIPPrinterPort WHERE " + "( Name = \"" + m_Name + "\")"
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_TCPIPPrinterPort.Name=\"" + m_Name + "\""
 								, null);
                 }
                 return m_classInstance;
@@ -308,11 +308,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// "Win32_TCPIPPrinterPort.Name=\"IP_1\"".
 				Query = Query.Substring(iPos + 6);
 			
-				// The text before the first '.' becomes the class and the rest becomes the
-				// condition. The example above turns into "SELECT * FROM Win32_TCPIPPrinterPort
-				// WHERE Name=\"IP_1\"". Without a '.', IndexOf returns -1 and Substring throws
-				// ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
             // When the marker is absent, Query is passed through unchanged as the path.
@@ -456,7 +451,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 _HostAddress = ((string)(value));
             value = classInstance["InstallDate"];
             if ((value != null))
-                _InstallDate = ((DateTime)(value));
+                _InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(value)));
             value = classInstance["Name"];
             if ((value != null))
                 _Name = ((string)(value));

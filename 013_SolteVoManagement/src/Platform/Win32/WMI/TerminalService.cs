@@ -217,7 +217,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// _Name is escaped so that a backslash or double quote in it stays inside the
 					// quoted WQL literal. For example, a\"b becomes a\\\"b.
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_TerminalService WHERE " + ("( Name = \"" + EscapeWql(m_Name) + "\")"), null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_TerminalService.Name=\"" + EscapeWql(m_Name) + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -235,7 +235,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Accepts either a plain object path or a "...CIMV2:Class.Key=..." path. The second form
-		/// is rewritten to "SELECT * FROM Class WHERE Key=...".
+		/// is cut to "Class.Key=...", relative to Scope.
 		/// </summary>
 		internal TerminalService(ManagementScope Scope, string Query)
 		{
@@ -244,13 +244,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			int pos = Query.ToUpper().IndexOf("CIMV2:");
 			if (pos != -1)
 			{
-				// 6 is the length of "CIMV2:". The text after it must contain a '.'; without one
-				// IndexOf returns -1 and Substring throws.
 				Query = Query.Substring(pos + 6);
-				Query = "SELECT * FROM " +
-					Query.Substring(0, Query.IndexOf('.')) +
-					" WHERE " +
-					Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

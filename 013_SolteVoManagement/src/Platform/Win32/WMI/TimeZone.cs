@@ -129,7 +129,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// after first access does not rebind the object.
 				if ( m_classInstance == null )
 				{
-					m_classInstance = new ManagementObject( "root\\CIMV2", "SELECT * FROM Win32_TimeZone WHERE ( StandardName = \"" + m_StandardName + "\")", null );
+					m_classInstance = new ManagementObject( "root\\CIMV2", "Win32_TimeZone.StandardName=\"" + m_StandardName + "\"", null );
 				}
 					return m_classInstance;
 			}
@@ -148,10 +148,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
 		/// <summary>
-		/// Accepts either a plain WMI path or one containing "CIMV2:". In the second form, the
-		/// class and key part after the prefix is rewritten into a SELECT. For example,
-		/// "...CIMV2:Win32_TimeZone.StandardName='X'" becomes "SELECT * FROM Win32_TimeZone WHERE
-		/// StandardName='X'".
+		/// Accepts either a plain WMI path or one containing "CIMV2:". In the second form, only the
+		/// class and key part after the prefix is kept, relative to Scope. For example,
+		/// "...CIMV2:Win32_TimeZone.StandardName='X'" becomes "Win32_TimeZone.StandardName='X'".
 		/// </summary>
 		internal TimeZone( ManagementScope Scope, string Query )
 		{
@@ -162,9 +161,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if ( count != -1 )
 			{
 				Query = Query.Substring( count+6 );
-				// Assumes a '.' follows the class name. Without one, IndexOf returns -1 and
-				// Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring( 0, Query.IndexOf( '.' ) ) + " WHERE " + Query.Substring( Query.IndexOf( '.' ) + 1 );	
 			}
 
 			m_classInstance = new ManagementObject( Scope, new ManagementPath( Query ), null );

@@ -39,10 +39,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// Binds by ActionID on the local default scope, not on the machine the data
 					// came from, and escapes quotes and backslashes first.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_TypeLibraryAction WHERE ( " +
-						"ActionID = \"" +
-						(EscapeValue(this.m_ActionID) +
-						"\")")), null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_TypeLibraryAction.ActionID=\"" + EscapeValue(this.m_ActionID) + "\"", null);
 				}
 				return this.m_classInstance;
 
@@ -213,16 +210,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{}
 		internal TypeLibraryAction(ManagementScope Scope, string Query)
 		{
-			// Turns a path such as "\\host\root\cimv2:Class.Key=..." into "SELECT * FROM Class
-			// WHERE Key=...". The offset 6 is the length of "CIMV2:", and the dot is taken as the
-			// boundary between class and key.
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (i != -1)
 			{
 				Query = Query.Substring(i + 6);
-				Query = ("SELECT * FROM " +
-					(Query.Substring(0, Query.IndexOf('.')) + (" WHERE " +
-					Query.Substring(Query.IndexOf('.') + 1))));
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

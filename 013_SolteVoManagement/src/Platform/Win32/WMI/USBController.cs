@@ -27,11 +27,6 @@ public class USBController
       {
         // Skips the six characters of "CIMV2:" and keeps the class and key part of an object path.
         Query = Query.Substring(i + 6);
-        // Turns "Class.Key=value" into a query. For example,
-        // "\\\\HOST\\root\\cimv2:Win32_USBController.DeviceID=\"X\"" becomes "SELECT * FROM
-        // Win32_USBController WHERE DeviceID=\"X\"". If there is no dot after the prefix, IndexOf
-        // returns -1 and Substring throws ArgumentOutOfRangeException.
-        Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
       }
       // This binds to the given scope, so later method calls go to that machine rather than the
       // local default used by the lazy getter.
@@ -361,8 +356,7 @@ public class USBController
                     // backslash added in front of each quote. A null DeviceID is treated as an
                     // empty string.
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                                                            "SELECT * FROM Win32_USBController WHERE " +
-                                                            "( DeviceID = \"" + (m_DeviceID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+                                                            "Win32_USBController.DeviceID=\"" + (m_DeviceID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -655,11 +649,11 @@ protected object InvokeMethod(string strMethod, object[] inParams)
             // Uses the management object bound by the constructor, by PopulateMembers, or lazily
             // by DeviceID, in that order of precedence.
             ManagementBaseObject inParams = null;
-            inParams = classInstance.GetMethodParameters("Win32_USBController");
+            inParams = classInstance.GetMethodParameters("SetPowerState");
             inParams["PowerState"] = (UInt16)iPowerState;
-            inParams["Time"] = (DateTime)iTime;
+            inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject outParams = classInstance.InvokeMethod(
-                    "Win32_USBController", inParams, null);
+                    "SetPowerState", inParams, null);
             // The return value is unboxed straight to uint, so a provider that reports ReturnValue
             // as another type throws here. See the summary for the typical codes, such as 0 for
             // success and 9 for an invalid parameter.

@@ -106,7 +106,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// constructor, so a record filled by hand or deserialized binds lazily through its
 				// DeviceID. The ID is pasted between quotes unescaped, so a DeviceID holding a
 				// quote or backslash changes the path text.
-				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_USBHub WHERE ( DeviceID = \"" + m_DeviceID + "\")", null);
+				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "Win32_USBHub.DeviceID=\"" + m_DeviceID + "\"", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
@@ -120,17 +120,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		    // Remove getting properties (before '.')
 		    int a = Query.ToUpper().IndexOf("CIMV2:");
 		    
-		    // Only a path containing "CIMV2:" is rewritten. For
-		    // "\\host\root\cimv2:Win32_USBHub.DeviceID=\"X\"" the class name before the first dot
-		    // and the key text after it become "SELECT * FROM Win32_USBHub WHERE DeviceID=\"X\"".
-		    // Any other text is used as the path unchanged.
 		    if (a != -1)
 		    {
 		    	Query = Query.Substring(a + 6);
 		    	
-		    	// A path with no dot after "CIMV2:" makes IndexOf return -1, and Substring then
-		    	// throws.
-		    	Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 		    }
 		    
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -416,7 +409,7 @@ _USBVersion = value._USBVersion;
 			ManagementBaseObject inParams = null;
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 			inParams["PowerState"] = iPowerState;
-			inParams["Time"] = iTime;
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 			
 			ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
 			// The casts assume WMI returns exactly these CLR types. A property of another type

@@ -202,7 +202,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 					// Domain and Name are the two keys, and both are escaped and quoted. The
 					// object must hold both before Rename is called, or the lookup runs with empty
 					// literals. The namespace is always the local root\CIMV2.
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_UserAccount WHERE ( Domain = \"" + EscapeQueryValue(m_Domain) + "\" AND Name = \"" + EscapeQueryValue(m_Name) + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_UserAccount.Domain=\"" + EscapeQueryValue(m_Domain) + "\",Name=\"" + EscapeQueryValue(m_Name) + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -222,15 +222,14 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		public UserAccount() { }
 
 		/// <summary>
-		/// Rewrites a fully qualified reference such as Win32_UserAccount.Domain="D",Name="N" into
-		/// a SELECT with the text after the first dot as the WHERE part.
+		/// Cuts a fully qualified reference down to the path relative to Scope, such as
+		/// Win32_UserAccount.Domain="D",Name="N".
 		/// </summary>
 		internal UserAccount(System.Management.ManagementScope Scope, string Query) {
 			// this block of code changed to fix fully-qualified refs
 			int Index = Query.ToUpper().IndexOf("CIMV2:");
 			if(Index != -1) {
 				Query = Query.Substring(Index + "CIMV2:".Length);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

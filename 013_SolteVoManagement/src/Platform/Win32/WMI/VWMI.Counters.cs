@@ -251,7 +251,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // fixed query text. The WMI object is only contacted when it is first used.
             get {
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", @"SELECT * FROM Win32_PerfRawData_Counters_GenericIKEandAuthIP WHERE ()", null) ;
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", @"Win32_PerfRawData_Counters_GenericIKEandAuthIP=@", null) ;
                 }
                 return this.m_classInstance;
             }
@@ -268,20 +268,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         internal PerfRawData_Counters_GenericIKEandAuthIP(System.Management.ManagementScope Scope, string Query) {
-            // The path form "\\HOST\root\cimv2:Class.Key=Value" is turned into a WQL query that
-            // ManagementPath accepts here. The search uses the upper-cased copy so the prefix
-            // matches in any case, and the index found there is applied to the unchanged string.
             int subIndex = Query.ToUpper().IndexOf("CIMV2:");
             if ((subIndex != -1)) {
                 Query = Query.Substring((subIndex + 6));
-                // Worked example:
-                // "\\HOST\root\cimv2:Win32_PerfRawData_Counters_GenericIKEandAuthIP.Name="x""
-                // keeps "Win32_PerfRawData_Counters_GenericIKEandAuthIP.Name="x"" after the
-                // 6-character prefix. It becomes "SELECT * FROM
-                // Win32_PerfRawData_Counters_GenericIKEandAuthIP WHERE Name="x"". If the text
-                // after the prefix has no '.', IndexOf returns -1 and Substring(0, -1) throws
-                // ArgumentOutOfRangeException.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // A query without "CIMV2:" is passed through unchanged. The object is bound to the
             // given scope, unlike the lazy default in classInstance, which uses the local
@@ -927,7 +916,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if ((this.m_classInstance == null)) {
                     // Created lazily on first access, against the local root\CIMV2 namespace with
                     // the fixed query text.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", @"SELECT * FROM Win32_PerfFormattedData_PerfOS_Cache WHERE ()", null) ;
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", @"Win32_PerfFormattedData_PerfOS_Cache=@", null) ;
                 }
                 return this.m_classInstance;
             }
@@ -944,14 +933,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         internal PerfFormattedData_PerfOS_Cache(System.Management.ManagementScope Scope, string Query) {
-            // Same path-to-query rewrite as the IKE class.
-            // "\\HOST\root\cimv2:Win32_PerfFormattedData_PerfOS_Cache.Name="_Total"" becomes
-            // "SELECT * FROM Win32_PerfFormattedData_PerfOS_Cache WHERE Name="_Total"". A path
-            // without '.' after the prefix makes Substring throw ArgumentOutOfRangeException.
             int subIndex = Query.ToUpper().IndexOf("CIMV2:");
             if ((subIndex != -1)) {
                 Query = Query.Substring((subIndex + 6));
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // Binds to the given scope. A query without "CIMV2:" is used as written.
             this.m_classInstance = new ManagementObject(Scope, new System.Management.ManagementPath(Query), null) ;

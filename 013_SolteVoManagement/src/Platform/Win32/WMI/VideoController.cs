@@ -669,7 +669,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // built from its current value.
             get {
                 if ((m_classInstance == null)) {
-                    m_classInstance = new ManagementObject(@"root\CIMV2", ("SELECT * FROM Win32_VideoController WHERE " + ("( DeviceID = \"" + (m_DeviceID + "\")"))), null);
+                    m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_VideoController.DeviceID=\"" + m_DeviceID + "\"", null);
                 };
                 return m_classInstance;
             }
@@ -682,16 +682,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         
         /// <summary>
-        /// Accepts either a WQL query or a management path with a namespace prefix. A path such as
-        /// \\host\root\cimv2:Win32_VideoController.DeviceID="VideoController1" becomes SELECT *
-        /// FROM Win32_VideoController WHERE DeviceID="VideoController1". The text after "CIMV2:"
-        /// must contain a dot, or Substring throws.
+        /// Accepts a management path, with or without a namespace prefix. A path such as
+        /// \\host\root\cimv2:Win32_VideoController.DeviceID="VideoController1" becomes
+        /// Win32_VideoController.DeviceID="VideoController1", relative to Scope.
         /// </summary>
         internal VideoController(ManagementScope Scope, string Query) {
             int idx = Query.ToUpper().IndexOf("CIMV2:");
             if (idx != -1) {
                 Query = Query.Substring(idx + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             // Binds this wrapper to one instance in the given scope, so Reset and SetPowerState
             // act on that instance.
@@ -869,7 +867,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
           // PowerState and Time must match that definition.
           inParams = classInstance.GetMethodParameters("SetPowerState");
           inParams["PowerState"] = (object)iPowerState; 
-          inParams["Time"] = (object)iTime; 
+          inParams["Time"] = (object)ManagementDateTimeConverter.ToDmtfDateTime(iTime); 
           // Runs against classInstance. Without a bound instance, this first resolves the adapter
           // locally by DeviceID.
           ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
@@ -1001,7 +999,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             tmpValue = classInstance["DriverDate"];
             if ((tmpValue != null)) {
-                _DriverDate = ((System.DateTime) (tmpValue));
+                _DriverDate = ManagementDateTimeConverter.ToDateTime(((string) (tmpValue)));
             }
             tmpValue = classInstance["DriverVersion"];
             if ((tmpValue != null)) {
@@ -1033,7 +1031,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             tmpValue = classInstance["InstallDate"];
             if ((tmpValue != null)) {
-                _InstallDate = ((System.DateTime) (tmpValue));
+                _InstallDate = ManagementDateTimeConverter.ToDateTime(((string) (tmpValue)));
             }
             tmpValue = classInstance["InstalledDisplayDrivers"];
             if ((tmpValue != null)) {
@@ -1121,7 +1119,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             tmpValue = classInstance["TimeOfLastReset"];
             if ((tmpValue != null)) {
-                _TimeOfLastReset = ((System.DateTime) (tmpValue));
+                _TimeOfLastReset = ManagementDateTimeConverter.ToDateTime(((string) (tmpValue)));
             }
             tmpValue = classInstance["VideoArchitecture"];
             if ((tmpValue != null)) {

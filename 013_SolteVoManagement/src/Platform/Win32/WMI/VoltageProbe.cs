@@ -412,7 +412,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 					// any method call on an object made with the empty constructor. The query
 					// always targets the local root\CIMV2 namespace, whatever machine the object
 					// first came from.
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_VoltageProbe WHERE ( DeviceID = \"" + EscapeQueryValue(m_DeviceID) + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_VoltageProbe.DeviceID=\"" + EscapeQueryValue(m_DeviceID) + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -439,8 +439,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		public VoltageProbe() { }
 
 		/// <summary>
-		/// Accepts either a plain path or query, or a fully qualified reference. The reference is
-		/// rewritten into a SELECT before the ManagementObject is bound to the given scope.
+		/// Accepts either a plain path or a fully qualified reference. The reference is cut to the
+		/// text after "CIMV2:" before the ManagementObject is bound to the given scope.
 		/// </summary>
 		internal VoltageProbe(System.Management.ManagementScope Scope, string Query) {
 			// this block of code changed to fix fully-qualified refs
@@ -450,11 +450,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			// keeps the length here.
 			if(Index != -1) {
 				Query = Query.Substring(Index + "CIMV2:".Length);
-				// Splits at the first dot, taking the class name before it and the key pairs after
-				// it. For example Win32_VoltageProbe.DeviceID="X" becomes SELECT * FROM
-				// Win32_VoltageProbe WHERE DeviceID="X". A reference with no dot makes IndexOf
-				// return -1, and Substring then throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
@@ -771,7 +766,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			ManagementBaseObject inParams = null;
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 			inParams["PowerState"]=iPowerState;
-			inParams["Time"]=iTime;
+			inParams["Time"]=ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 
 			ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
 

@@ -293,7 +293,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// read from. The DeviceID is placed between double quotes without escaping, so
 					// a DeviceID containing a quote or backslash changes the text handed to
 					// ManagementObject.
-					m_classInstance = new ManagementObject("root\\CIMV2","SELECT * FROM Win32_Volume WHERE ( DeviceID = \"" + this.m_DeviceID + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2","Win32_Volume.DeviceID=\"" + this.m_DeviceID + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -305,18 +305,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public Volume() {}
 		internal Volume(ManagementScope Scope, string Query)
 		{
-			// The internal constructor accepts a WMI object path such as
-			// "\\HOST\root\cimv2:Win32_Volume.DeviceID=..." and, when "CIMV2:" appears (matched
-			// case-insensitively via ToUpper), rewrites the remainder into a WQL SELECT. The six
-			// added to Offset skips the six characters of "CIMV2:" itself.
 			int Offset = Query.ToUpper().IndexOf("CIMV2:");
 			if(Offset != -1) {
 				Query = Query.Substring(Offset+6);
-				// Everything before the first '.' becomes the class name and everything after it
-				// becomes the WHERE clause, so "Win32_Volume.DeviceID=\"X\"" turns into "SELECT *
-				// FROM Win32_Volume WHERE DeviceID=\"X\"". If the text after "CIMV2:" holds no
-				// '.', IndexOf returns -1 and Substring(0, -1) throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			// When "CIMV2:" is absent the query string is passed through unchanged as the
 			// management path.
@@ -697,10 +688,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			propValue = classInstance["InstallDate"];
 			if(propValue!=null)
 			{
-				// The cast assumes the property value already arrives as a DateTime. If WMI
-				// supplies the CIM datetime string instead, this cast throws InvalidCastException,
-				// which aborts the whole GetData loop into its catch block.
-				this._InstallDate = ((DateTime)(propValue));
+				// WMI supplies the CIM datetime string, which is converted here.
+				this._InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(propValue)));
 			}
 			propValue = classInstance["Label"];
 			if(propValue!=null)
@@ -818,7 +807,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementBaseObject inParams = null;
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 			inParams["PowerState"] = iPowerState;
-			inParams["Time"] = iTime;
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 			// The call runs on classInstance, so on an instance that has not been populated it
 			// first triggers the local DeviceID lookup in the getter.
 			ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState",inParams, null);

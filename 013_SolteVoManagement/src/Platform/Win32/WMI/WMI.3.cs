@@ -443,7 +443,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // Always targets root\CIMV2 on the local machine, whatever machine the object
                     // was first read from.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_TapeDrive WHERE ( DeviceID = \"" + (this.m_DeviceID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")"
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_TapeDrive.DeviceID=\"" + (this.m_DeviceID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\""
                                                                 , null);
                 }
                 return this.m_classInstance;
@@ -466,19 +466,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
         // Different ctor that takes in a ManagementScope
         internal TapeDrive(System.Management.ManagementScope Scope, string Query)
         {
-            // Turns an object path into a query. For example,
-            // \\host\root\cimv2:Win32_TapeDrive.DeviceID="T0" becomes SELECT * FROM
-            // Win32_TapeDrive WHERE DeviceID="T0". The match is case-insensitive because it
-            // searches the upper-cased copy, and uses that index on the original text.
             int pos =Query.ToUpper().IndexOf("CIMV2:");
             if(pos != -1)
             {
                 // 6 is the length of "CIMV2:", so the rest starts at the class name.
                 Query = Query.Substring(pos+6);
-                // Needs a '.' after the class name; without one IndexOf returns -1 and Substring
-                // throws ArgumentOutOfRangeException. Input without "CIMV2:" is passed through
-                // unchanged.
-                Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) +" WHERE " + Query.Substring(Query.IndexOf('.')+1)+"";
             }
             // Only the binding is set here; the property fields stay at their defaults because
             // PopulateMembers is not called.
@@ -811,8 +803,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             propValue = classInstance["InstallDate"]; 
 			if ((propValue != null))
 			{
-            // Requires the indexer to return a boxed DateTime, or this cast throws.
-            _InstallDate = ((System.DateTime)(propValue));}
+            // The indexer returns a DMTF datetime string, converted here.
+            _InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(propValue)));}
 			
             // LastErrorCode
             propValue = classInstance["LastErrorCode"]; 
@@ -942,8 +934,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // Time must match it exactly.
             inParams = this.classInstance.GetMethodParameters("SetPowerState");
             inParams["PowerState"] = iPowerState;
-            // iTime is passed as given; no time zone conversion happens here.
-            inParams["Time"] = iTime;
+            // iTime is passed as the DMTF string that the datetime parameter expects.
+            inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             // Execute the method and obtain the return values.
             System.Management.ManagementBaseObject OutParams;
             // Any WMI error surfaces as a ManagementException; it is not caught here.
@@ -1234,7 +1226,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if ((this.m_classInstance == null))
                 {
                     // Always targets root\CIMV2 on the local machine.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_SoundDevice WHERE ( DeviceID = \"" + (this.m_DeviceID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")"
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_SoundDevice.DeviceID=\"" + (this.m_DeviceID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\""
                                                                 , null);
                 }
                 return this.m_classInstance;
@@ -1254,15 +1246,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
         // Different ctor that takes in a ManagementScope
         internal SoundDevice(System.Management.ManagementScope Scope, string Query)
         {
-            // Same path-to-query rewrite as TapeDrive. For example,
-            // ...cimv2:Win32_SoundDevice.DeviceID="S1" becomes SELECT * FROM Win32_SoundDevice
-            // WHERE DeviceID="S1".
             int pos =Query.ToUpper().IndexOf("CIMV2:");
             if(pos != -1)
             {
                 Query = Query.Substring(pos+6);
-                // Throws if no '.' follows the class name.
-                Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) +" WHERE " + Query.Substring(Query.IndexOf('.')+1)+"";
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -1490,7 +1477,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             propValue = classInstance["InstallDate"]; 
 			if ((propValue != null))
 			{
-            _InstallDate = ((System.DateTime)(propValue));}
+            _InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(propValue)));}
 			
             // LastErrorCode
             propValue = classInstance["LastErrorCode"]; 
@@ -1578,7 +1565,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // Parameter names must match the WMI class method definition.
             inParams = this.classInstance.GetMethodParameters("SetPowerState");
             inParams["PowerState"] = iPowerState;
-            inParams["Time"] = iTime;
+            inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             // Execute the method and obtain the return values.
             System.Management.ManagementBaseObject OutParams;
             // WMI errors propagate as ManagementException.

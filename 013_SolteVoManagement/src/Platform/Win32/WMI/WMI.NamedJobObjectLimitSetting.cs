@@ -111,7 +111,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Built lazily, only when no instance was supplied by the scoped constructor
                     // or the setter. It always targets root\CIMV2 with no scope, so the lookup key
                     // comes from the current SettingID.
-                    m_classInstance=new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_NamedJobObjectLimitSetting WHERE ( SettingID = \"" + settingId + "\")", null);
+                    m_classInstance=new ManagementObject("root\\CIMV2", "Win32_NamedJobObjectLimitSetting.SettingID=\"" + settingId + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -124,19 +124,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Accepts either a full WMI path or a short form like
-        /// "CIMV2:Win32_NamedJobObjectLimitSetting.SettingID=\"x\"". The short form becomes "SELECT
-        /// * FROM Win32_NamedJobObjectLimitSetting WHERE SettingID=\"x\"".
+        /// "CIMV2:Win32_NamedJobObjectLimitSetting.SettingID=\"x\"". The short form becomes
+        /// "Win32_NamedJobObjectLimitSetting.SettingID=\"x\"", relative to Scope.
         /// </summary>
         internal NamedJobObjectLimitSetting(ManagementScope Scope, string Query) {
-            // Replace CIMV2:Win32_NamedJobObjectLimitSetting with SELECT 
             int posCIMV2 = (Query.ToUpper()).IndexOf("CIMV2:");
             if (posCIMV2 != -1) {
                 // Six is the length of "CIMV2:". The match is made on an upper-cased copy, so
                 // "cimv2:" is found too, and the offset still lines up with the original string.
                 Query = Query.Substring(posCIMV2 + 6);
-                // The short form must contain a '.' after the class name. Without one, IndexOf
-                // returns -1 and Substring throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance=new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -406,7 +402,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Same escaping as the other key: backslashes are doubled before quotes are
                     // escaped, so the CheckID fits inside a double-quoted WQL literal.
                     string checkId = (m_CheckID == null ? null : m_CheckID.Replace("\\", "\\\\").Replace("\"", "\\\""));
-                    m_classInstance=new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_LaunchCondition WHERE ( CheckID = \"" + checkId + "\")", null);
+                    m_classInstance=new ManagementObject("root\\CIMV2", "Win32_LaunchCondition.CheckID=\"" + checkId + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -418,15 +414,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
         public LaunchCondition() { }
 
         /// <summary>
-        /// Turns "CIMV2:Class.Key=..." into "SELECT * FROM Class WHERE Key=...". The text after the
-        /// prefix must contain a '.', or Substring throws.
+        /// Cuts "CIMV2:Class.Key=..." to "Class.Key=...", relative to Scope. Other text is used as
+        /// given.
         /// </summary>
         internal LaunchCondition(ManagementScope Scope, string Query) {
-            // Replace CIMV2:Win32_LaunchCondition with SELECT 
             int posCIMV2 = (Query.ToUpper()).IndexOf("CIMV2:");
             if (posCIMV2 != -1) {
                 Query = Query.Substring(posCIMV2 + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance=new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -580,7 +574,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         #region "Methods"
 		public uint Invoke () { 
             ManagementBaseObject inParams = null;
-            ManagementBaseObject outParams = classInstance.InvokeMethod("Win32_LaunchCondition",inParams, null);
+            ManagementBaseObject outParams = classInstance.InvokeMethod("Invoke",inParams, null);
             return (uint) outParams["ReturnValue"];        
         }
 		#endregion

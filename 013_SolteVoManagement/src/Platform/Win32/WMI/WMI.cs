@@ -319,7 +319,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected System.Management.ManagementObject classInstance {
             get {
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_ASPNET_ASPNET WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_ASPNET_ASPNET=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -335,8 +335,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int index = Query.ToUpper().IndexOf("CIMV2:");
             if ((index != -1)) {
                 Query = Query.Substring((index + 6));
-                Query = (("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
@@ -624,7 +622,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             get {
 				if ((this.m_classInstance == null)) {
 					m_classInstance = new System.Management.ManagementObject("root\\CIMV2",
-								("SELECT * FROM Win32_ODBCAttribute WHERE ( Attribute = \"" + m_Attribute + "\" AND Driver = \"" + m_Driver + "\")"), null);
+								"Win32_ODBCAttribute.Attribute=\"" + m_Attribute + "\",Driver=\"" + m_Driver + "\"", null);
 				}
                 return this.m_classInstance;
             }
@@ -640,8 +638,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int index = Query.ToUpper().IndexOf("CIMV2:");
             if ((index != -1)) {
                 Query = Query.Substring((index + 6));
-                Query = (("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

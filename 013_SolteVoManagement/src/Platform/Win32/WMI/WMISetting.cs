@@ -186,7 +186,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// local root\CIMV2 namespace.
 			get {
 				if(this.m_classInstance == null) {
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_WMISetting WHERE ()", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_WMISetting=@", null);
 				}
 				return this.m_classInstance;
 			}
@@ -197,18 +197,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public WMISetting() {}
 
 		/// <summary>
-		/// Accepts either a plain WMI path or one containing "CIMV2:"; the latter is turned into
-		/// Class WHERE key form. Example: "root\CIMV2:Win32_WMISetting.x=1" becomes "SELECT * FROM
-		/// Win32_WMISetting WHERE x=1".
+		/// Accepts either a plain WMI path or one containing "CIMV2:"; the latter is cut to the
+		/// text after it. Example: "root\CIMV2:Win32_WMISetting.x=1" becomes
+		/// "Win32_WMISetting.x=1".
 		/// </summary>
 		internal WMISetting(System.Management.ManagementScope Scope, string Query) {
 			// Matching is done on an upper-cased copy so the marker is found in any case, while
 			// the substrings are taken from the original text to keep its case.
 			if(Query.ToUpper().IndexOf("CIMV2:") != -1) {
 				Query = Query.Substring(Query.ToUpper().IndexOf("CIMV2:") + 6);
-				// Assumes a '.' follows the class name; without one IndexOf returns -1 and
-				// Substring throws.
-				Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')-0) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

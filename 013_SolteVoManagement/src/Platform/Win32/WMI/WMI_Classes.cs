@@ -194,8 +194,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
           // This path always targets the local root\CIMV2 namespace with default options, whatever
           // machine the data was read from.
           this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2",
-              "SELECT * FROM Win32_PerfFormattedData_ServiceModelOperation3000_ServiceModelOperation3000 WHERE " +
-              "( Name = \"" + m_Name + "\")", null);
+              "Win32_PerfFormattedData_ServiceModelOperation3000_ServiceModelOperation3000.Name=\"" + m_Name + "\"", null);
         }
         return this.m_classInstance;
       }
@@ -224,11 +223,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         // 6 is the length of "CIMV2:", so Query keeps only the text after the namespace, such as
         // Win32_PerfFormattedData_ServiceModelOperation3000_ServiceModelOperation3000.Name="x".
         Query = Query.Substring(indexOfCIMV2 + 6);
-        // The split is at the first '.', so the text after the marker must contain one. For
-        // example, Cls.Name="a" becomes SELECT * FROM Cls WHERE Name="a". A '.' inside the key
-        // value stays in the WHERE part, because only the first one splits.
-        Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " +
-            Query.Substring(Query.IndexOf('.') + 1);
       }
 
       // The instance is bound to the caller's Scope, not to the local root\CIMV2 that the lazy
@@ -814,8 +808,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
           // Always the local root\CIMV2 namespace with no credentials, even for data read from a
           // remote machine.
           this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2",
-              "SELECT * FROM Win32_PerfFormattedData_PerfProc_Process WHERE " +
-              "( Name = \"" + m_Name + "\")", null);
+              "Win32_PerfFormattedData_PerfProc_Process.Name=\"" + m_Name + "\"", null);
         }
         return this.m_classInstance;
       }
@@ -844,10 +837,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         // 6 skips "CIMV2:", leaving text such as
         // Win32_PerfFormattedData_PerfProc_Process.Name="svchost".
         Query = Query.Substring(indexOfCIMV2 + 6);
-        // Only the first '.' separates class from key, so the remainder must contain one. For
-        // example, Cls.IDProcess=4 becomes SELECT * FROM Cls WHERE IDProcess=4.
-        Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " +
-            Query.Substring(Query.IndexOf('.') + 1);
       }
 
       // The handle uses the caller's Scope, which may be a remote machine, unlike the lazy getter.

@@ -168,8 +168,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// The object is built lazily from _Name on first use, so set _Name before
 					// anything touches classInstance. Once built, changing _Name does not rebuild
 					// it.
-					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationLogreader WHERE (" +
-							" Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")"), null);
+					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationLogreader.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -183,16 +182,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationLogreader(System.Management.ManagementScope Scope, string Query)
 		{
-			// An object path like \\host\root\cimv2:Class.Name="x" is turned into a query. The
-			// text after "CIMV2:" (6 characters) is split at the first '.', giving SELECT * FROM
-			// Class WHERE Name="x". The match ignores case, and a string without the marker is
-			// passed on unchanged.
 			int index = Query.ToUpper().IndexOf("CIMV2:");
 			
 			if (index != -1)
 			{
 				Query = Query.Substring(index + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
@@ -562,8 +556,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				if ((m_classInstance == null))
 				{
-					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerTotal WHERE (" +
-							")", null);
+					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerTotal=@", null);
 				}
 				return m_classInstance;
 			}
@@ -577,16 +570,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerTotal(System.Management.ManagementScope Scope, string Query)
 		{
-			// An object path like \\host\root\cimv2:Class.Name="x" is turned into a query. The
-			// text after "CIMV2:" (6 characters) is split at the first '.', giving SELECT * FROM
-			// Class WHERE Name="x". The match ignores case, and a string without the marker is
-			// passed on unchanged.
 			int index = Query.ToUpper().IndexOf("CIMV2:");
 			
 			if (index != -1)
 			{
 				Query = Query.Substring(index + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
@@ -923,8 +911,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				if ((m_classInstance == null))
 				{
-					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice WHERE (" +
-							" Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")"), null);
+					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -938,16 +925,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice(System.Management.ManagementScope Scope, string Query)
 		{
-			// An object path like \\host\root\cimv2:Class.Name="x" is turned into a query. The
-			// text after "CIMV2:" (6 characters) is split at the first '.', giving SELECT * FROM
-			// Class WHERE Name="x". The match ignores case, and a string without the marker is
-			// passed on unchanged.
 			int index = Query.ToUpper().IndexOf("CIMV2:");
 			
 			if (index != -1)
 			{
 				Query = Query.Substring(index + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);

@@ -352,8 +352,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (m_classInstance == null)
                 {
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                            "SELECT * FROM Win32_IDEController WHERE " +
-                            "( DeviceID = \"" + m_DeviceID + "\")", null);
+                            "Win32_IDEController.DeviceID=\"" + m_DeviceID + "\"", null);
                 }
 
                 return m_classInstance;
@@ -373,8 +372,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Accepts a plain path or a "...CIMV2:Class.Key=Value" path. For example
-        /// "root\CIMV2:Win32_IDEController.DeviceID="Y"" becomes "SELECT * FROM Win32_IDEController
-        /// WHERE DeviceID="Y"".
+        /// "root\CIMV2:Win32_IDEController.DeviceID="Y"" becomes
+        /// "Win32_IDEController.DeviceID="Y"".
         /// </summary>
         internal IDEController(ManagementScope Scope, string Query)
         {
@@ -384,12 +383,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
             if (i != -1)
             {
-                // The 6 is the length of "CIMV2:". A '.' must follow it, or Substring throws on
-                // index -1.
                 Query = Query.Substring(i + 6);
-                Query = "SELECT * FROM " + Query.Substring(0,
-                        Query.IndexOf('.')) + " WHERE " + Query.Substring(
-                            Query.IndexOf('.') + 1);
             }
 
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query),null);
@@ -611,7 +605,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
             if (buf != null)
             {
-                _InstallDate = ((DateTime)(buf));
+                _InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(buf)));
             }
 
             buf = classInstance["LastErrorCode"];
@@ -702,7 +696,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
             if (buf != null)
             {
-                _TimeOfLastReset = ((DateTime)(buf));
+                _TimeOfLastReset = ManagementDateTimeConverter.ToDateTime(((string)(buf)));
             }
         }
 
@@ -717,7 +711,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             inParameters = classInstance.GetMethodParameters(
                                "SetPowerState");
             inParameters["PowerState"] = ((System.UInt16)(iPowerState));
-            inParameters["Time"] = ((System.DateTime)(iTime));
+            inParameters["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject outParameters = classInstance.InvokeMethod(
                     "SetPowerState", inParameters, null);
 

@@ -354,8 +354,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (m_classInstance == null)
                 {
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                            "SELECT * FROM Win32_InfraredDevice WHERE " +
-                            "( DeviceID = \"" + m_DeviceID + "\")", null);
+                            "Win32_InfraredDevice.DeviceID=\"" + m_DeviceID + "\"", null);
                 }
 
                 return m_classInstance;
@@ -375,8 +374,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// The query is accepted either as a plain path or as a "...CIMV2:Class.Key=Value" path.
-        /// For example "root\CIMV2:Win32_InfraredDevice.DeviceID="X"" becomes "SELECT * FROM
-        /// Win32_InfraredDevice WHERE DeviceID="X"".
+        /// For example "root\CIMV2:Win32_InfraredDevice.DeviceID="X"" becomes
+        /// "Win32_InfraredDevice.DeviceID="X"".
         /// </summary>
         internal InfraredDevice(ManagementScope Scope, string Query)
         {
@@ -386,12 +385,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
             if (i != -1)
             {
-                // The 6 skips the length of "CIMV2:". The text after it must contain a '.', or
-                // Substring receives -1 and throws.
                 Query = Query.Substring(i + 6);
-                Query = "SELECT * FROM " + Query.Substring(0,
-                        Query.IndexOf('.')) + " WHERE " + Query.Substring(
-                            Query.IndexOf('.') + 1);
             }
 
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -618,7 +612,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
             if (buf != null)
             {
-                _InstallDate = ((DateTime)(buf));
+                _InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(buf)));
             }
 
             buf = classInstance["LastErrorCode"];
@@ -709,7 +703,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
             if (buf != null)
             {
-                _TimeOfLastReset = ((DateTime)(buf));
+                _TimeOfLastReset = ManagementDateTimeConverter.ToDateTime(((string)(buf)));
             }
         }
 
@@ -724,7 +718,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             inParameters = classInstance.GetMethodParameters(
                                "SetPowerState");
             inParameters["PowerState"] = ((System.UInt16)(iPowerState));
-            inParameters["Time"] = ((System.DateTime)(iTime));
+            inParameters["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject outParameters = classInstance.InvokeMethod(
                     "SetPowerState", inParameters, null);
 

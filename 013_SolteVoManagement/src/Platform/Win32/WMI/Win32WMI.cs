@@ -185,7 +185,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// The DeviceID is escaped so that quotes or backslashes in it cannot end the
 					// quoted value early.
-					this.m_classInstance=new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PCMCIAController WHERE ( DeviceID = \"" + EscapeValue(this.m_DeviceID) + "\")", null);
+					this.m_classInstance=new ManagementObject("root\\CIMV2", "Win32_PCMCIAController.DeviceID=\"" + EscapeValue(this.m_DeviceID) + "\"", null);
 				}
 				return this.m_classInstance;
 			}
@@ -208,9 +208,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		//construct from a specific class instance
 		internal PCMCIAController(ManagementScope Scope , string Query) 
 		{
-			// The "CIMV2:" prefix is matched without regard to case, so "root\cimv2:" and
-			// "ROOT\CIMV2:" are both turned into a query. A string without the prefix goes to
-			// ManagementPath unchanged.
 			int startIndex = Query.ToUpper().IndexOf("CIMV2:");
 			if (startIndex != -1) 
 			{
@@ -218,11 +215,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// "\\HOST\root\CIMV2:Win32_PCMCIAController.DeviceID="X"" becomes
 				// "Win32_PCMCIAController.DeviceID="X"".
 				Query=Query.Substring(startIndex + 6);
-				// The text before the first '.' becomes the class and the rest becomes the
-				// condition. The example gives "SELECT * FROM Win32_PCMCIAController WHERE
-				// DeviceID="X"". After the prefix the text must contain a '.', or Substring
-				// throws.
-				Query="SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// The object is bound to the given scope, so method calls go to that machine rather
 			// than the local default used by the lazy lookup.
@@ -417,7 +409,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// "Time" must match the WMI method signature.
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 			inParams["PowerState"] = iPowerState;
-			inParams["Time"] = iTime;
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 			ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
 			// ReturnValue is cast straight to uint. The code does not interpret the code returned
 			// by the provider.
@@ -556,7 +548,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// The lazy lookup uses Name as the key. It is escaped for the same reason as
 					// in the other classes, and it runs against the local namespace.
-					this.m_classInstance=new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_OSRecoveryConfiguration WHERE ( Name = \"" + EscapeValue(this.m_Name) + "\")", null);
+					this.m_classInstance=new ManagementObject("root\\CIMV2", "Win32_OSRecoveryConfiguration.Name=\"" + EscapeValue(this.m_Name) + "\"", null);
 				}
 				return this.m_classInstance;
 			}
@@ -576,14 +568,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		//construct from a specific class instance
 		internal OSRecoveryConfiguration(ManagementScope Scope , string Query) 
 		{
-			// Same conversion as in PCMCIAController. For example
-			// "root\cimv2:Win32_OSRecoveryConfiguration.Name="X"" becomes "SELECT * FROM
-			// Win32_OSRecoveryConfiguration WHERE Name="X"".
 			int startIndex = Query.ToUpper().IndexOf("CIMV2:");
 			if (startIndex != -1) 
 			{
 				Query=Query.Substring(startIndex + 6);
-				Query="SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// Binds to the given scope instead of the local lazy lookup.
 			m_classInstance=new ManagementObject(Scope , new ManagementPath(Query), null);
@@ -787,7 +775,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// The lazy lookup uses Name as the key in the local root\CIMV2 namespace. The
 					// name is escaped for quotes and backslashes.
-					this.m_classInstance=new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_LoadOrderGroup WHERE ( Name = \"" + EscapeValue(this.m_Name) + "\")", null);
+					this.m_classInstance=new ManagementObject("root\\CIMV2", "Win32_LoadOrderGroup.Name=\"" + EscapeValue(this.m_Name) + "\"", null);
 				}
 				return this.m_classInstance;
 			}
@@ -807,13 +795,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		//construct from a specific class instance
 		internal LoadOrderGroup(ManagementScope Scope , string Query) 
 		{
-			// Same path-to-query conversion. The text after "CIMV2:" must contain a '.' separating
-			// the class from the key.
 			int startIndex = Query.ToUpper().IndexOf("CIMV2:");
 			if (startIndex != -1) 
 			{
 				Query=Query.Substring(startIndex + 6);
-				Query="SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance=new ManagementObject(Scope , new ManagementPath(Query), null);
 		}

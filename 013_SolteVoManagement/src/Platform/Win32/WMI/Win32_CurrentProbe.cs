@@ -408,8 +408,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // moment, on the local root\CIMV2 namespace. Objects returned by GetData
                     // already have an instance set, so this path applies only to probes built
                     // another way.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", (("SELECT * FROM Win32_CurrentProbe WHERE ( DeviceID = \"" 
-                                        + (EscapeWqlString(this.m_DeviceID) + "\")"))), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_CurrentProbe.DeviceID=\"" + EscapeWqlString(this.m_DeviceID) + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -426,12 +425,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int issueFound = Query.ToUpper().IndexOf("CIMV2:");
             if (issueFound != -1) {
                 Query = Query.Substring((issueFound + 6));
-                // Turns "Class.Key=\"v\"" into a query. For example,
-                // "Win32_CurrentProbe.DeviceID=\"P1\"" becomes "SELECT * FROM Win32_CurrentProbe
-                // WHERE DeviceID=\"P1\"". A path with no '.' after the marker makes IndexOf return
-                // -1, and Substring then throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) 
-                            + " WHERE " + Query.Substring((Query.IndexOf('.') + 1));
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -631,7 +624,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             localPopulationObject = classInstance["InstallDate"];
             if ((localPopulationObject != null)) {
-                this._InstallDate = ((System.DateTime)(localPopulationObject));
+                this._InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(localPopulationObject)));
             }
             localPopulationObject = classInstance["IsLinear"];
             if ((localPopulationObject != null)) {
@@ -735,7 +728,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             ManagementBaseObject inPar = null;
             inPar = this.classInstance.GetMethodParameters("SetPowerState");
             inPar["PowerState"] = iPowerState;
-            inPar["Time"] = iTime;
+            inPar["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject OutParams = this.classInstance.InvokeMethod("SetPowerState", inPar, null);
             // Reads ReturnValue from the out-parameters and casts it to uint. Any conversion is
             // left to the management layer.

@@ -318,7 +318,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // the machine it was read from.
                 if ((this.m_classInstance == null))
                 {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Tcpip_IPv6 WHERE ()", null);    
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Tcpip_IPv6=@", null);    
                 }
                 return this.m_classInstance;
             }
@@ -343,11 +343,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // Skips the six characters of "CIMV2:" and keeps the "Class.KeyClause" part.
                 Query = Query.Substring(lastIndex + 6);
 
-                // Splits at the first dot. For example,
-                // Win32_PerfFormattedData_Tcpip_IPv6.Name="x" becomes SELECT * FROM
-                // Win32_PerfFormattedData_Tcpip_IPv6 WHERE Name="x". With no dot, Substring(0, -1)
-                // throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             // When the input holds no "CIMV2:", it is used unchanged as the path.
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);    

@@ -342,7 +342,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // binds here rather than to the machine it was read from.
                 if ((this.m_classInstance == null))
                 {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_ASPNET64_ASPNET WHERE ()", null);    
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_ASPNET64_ASPNET=@", null);    
                 }
                 return this.m_classInstance;
             }
@@ -368,11 +368,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // "Class.KeyClause".
                 Query = Query.Substring(lastIndex + 6);
 
-                // Turns the path into a query by splitting at the first dot. For example,
-                // Win32_PerfRawData_ASPNET64_ASPNET.Name="x" becomes SELECT * FROM
-                // Win32_PerfRawData_ASPNET64_ASPNET WHERE Name="x". If no dot follows "CIMV2:",
-                // IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             // When the input holds no "CIMV2:", it is passed through unchanged as the path.
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);    

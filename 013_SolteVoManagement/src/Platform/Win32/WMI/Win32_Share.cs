@@ -230,8 +230,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// The lazily built object is keyed on m_Name at first access. The share name
 					// must be set before that, and a later rename does not rebuild the object.
 					m_classInstance = new ManagementObject(
-						"root\\CIMV2" , "SELECT * FROM " +
-						"Win32_Share" + " WHERE ( Name = \"" + m_Name + "\")", null);
+						"root\\CIMV2" , "Win32_Share.Name=\"" + m_Name + "\"", null);
 
 				}
 				return m_classInstance;
@@ -261,19 +260,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </remarks>
 		internal Share(ManagementScope Scope, string Query)
 		{
-			// Rewrites a WMI object path into a WQL query. "CIMV2:" is matched upper-cased so any
-			// casing of the namespace prefix is found.
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (-1 != i)
 			{
 				// Skips the six characters of "CIMV2:", so "root\cimv2:Win32_Share.Name=\"C$\""
 				// becomes "Win32_Share.Name=\"C$\"".
 				Query = Query.Substring(i + 6);
-				// Splits at the first dot into class and condition, giving "SELECT * FROM
-				// Win32_Share WHERE Name=\"C$\"". A share name containing a dot still works
-				// because only the first dot splits. Text with no dot throws
-				// ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

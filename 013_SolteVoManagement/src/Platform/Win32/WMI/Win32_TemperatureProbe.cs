@@ -673,8 +673,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// DeviceID must therefore be set before that, and a later change does not
 					// rebuild the object.
 					m_classInstance = new ManagementObject(
-						"root\\CIMV2" , "SELECT * FROM " +
-						"Win32_TemperatureProbe" + " WHERE ( DeviceID = \"" + m_DeviceID + "\")", null);
+						"root\\CIMV2" , "Win32_TemperatureProbe.DeviceID=\"" + m_DeviceID + "\"", null);
 
 				}
 				return m_classInstance;
@@ -704,8 +703,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </remarks>
 		internal TemperatureProbe(ManagementScope Scope, string Query)
 		{
-			// Rewrites a WMI object path into a WQL query. "CIMV2:" is matched upper-cased so any
-			// casing of the namespace prefix is found.
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (-1 != i)
 			{
@@ -713,10 +710,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// "root\cimv2:Win32_TemperatureProbe.DeviceID=\"x\"" becomes
 				// "Win32_TemperatureProbe.DeviceID=\"x\"".
 				Query = Query.Substring(i + 6);
-				// The class name is the text before the first dot and the condition is the rest,
-				// giving "SELECT * FROM Win32_TemperatureProbe WHERE DeviceID=\"x\"". Text with no
-				// dot makes Substring throw ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
@@ -1128,7 +1121,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// "Time" match the WMI method signature.
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 			inParams["PowerState"] = iPowerState;
-			inParams["Time"] = iTime;
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 
 			// Runs on the instance bound to classInstance. A wrapper made with the parameterless
 			// constructor binds lazily through its DeviceID first.

@@ -240,8 +240,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Built only on first access and kept afterwards. Replacing it means assigning
 					// through the setter.
 					m_classInstance = new ManagementObject(
-						"root\\CIMV2" , "SELECT * FROM " +
-						"Win32_UTCTime" + " WHERE ()", null);
+						"root\\CIMV2" , "Win32_UTCTime=@", null);
 
 				}
 				return m_classInstance;
@@ -271,19 +270,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </remarks>
 		internal UTCTime(ManagementScope Scope, string Query)
 		{
-			// Rewrites a WMI object path into a WQL query. "CIMV2:" is matched upper-cased so any
-			// casing of the namespace prefix is found, and the index is then used on the original
-			// string.
 			int i = Query.ToUpper().IndexOf("CIMV2:");
 			if (-1 != i)
 			{
 				// Skips the six characters of "CIMV2:", so "root\cimv2:Win32_UTCTime.Day=1"
 				// becomes "Win32_UTCTime.Day=1".
 				Query = Query.Substring(i + 6);
-				// The part before the first dot is the class and the rest is the condition, giving
-				// "SELECT * FROM Win32_UTCTime WHERE Day=1". If the text holds no dot, IndexOf
-				// returns -1 and Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// A query without a "CIMV2:" prefix is passed on unchanged as the path.
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

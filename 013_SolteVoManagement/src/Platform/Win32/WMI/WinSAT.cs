@@ -103,14 +103,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         internal WinSAT(ManagementScope Scope, string Query) {
-            // Accepts either a WQL query or a management path with a namespace prefix. A path such
-            // as \\host\root\cimv2:Win32_WinSAT.TimeTaken="x" becomes SELECT * FROM Win32_WinSAT
-            // WHERE TimeTaken="x". The text after the six characters "CIMV2:" must contain a dot,
-            // or Substring throws.
             int idx = Query.ToUpper().IndexOf("CIMV2:");
             if (idx != -1) {
                 Query = Query.Substring(idx + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             // Binds this wrapper to one instance in the given scope. InvokeMethod then acts on
             // that instance rather than on the lazy local lookup.
@@ -125,7 +120,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // is first read.
             get {
                 if ((m_classInstance == null)) {
-                    m_classInstance = new ManagementObject(@"root\CIMV2", ("SELECT * FROM Win32_WinSAT WHERE " + ("( TimeTaken = \"" + (m_TimeTaken + "\")"))), null);
+                    m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_WinSAT.TimeTaken=\"" + m_TimeTaken + "\"", null);
                 };
                 return m_classInstance;
             }

@@ -378,7 +378,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// string literal, e.g. PCI\VEN_1 becomes PCI\\VEN_1. A null DeviceID
 					// concatenates as empty, so the query compares with "".
 					string deviceID = (m_DeviceID == null) ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"");
-					m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_1394Controller WHERE ( DeviceID = \"" + deviceID + "\")", null);
+					m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "Win32_1394Controller.DeviceID=\"" + deviceID + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -394,14 +394,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal _1394Controller(System.Management.ManagementScope Scope, string Query)
 		{
-			// Turns an object path into a query. For
-			// "...CIMV2:Win32_1394Controller.DeviceID=\"X\"", skipping the 6 characters of
-			// "CIMV2:" and splitting at the first '.' gives "SELECT * FROM Win32_1394Controller
-			// WHERE DeviceID=\"X\"". A path with no '.' after the prefix makes Substring throw.
 			int idx = Query.ToUpper().IndexOf("CIMV2:");
 			if (idx != -1) {
 				Query = Query.Substring(idx + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			// Paths without the CIMV2: prefix are passed through unchanged.
@@ -667,7 +662,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// are sent.
 			inParams = this.classInstance.GetMethodParameters(@"SetPowerState");
 			inParams[@"PowerState"] = iPowerState;
-inParams[@"Time"] = iTime;
+inParams[@"Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 
 			System.Management.ManagementBaseObject outParams = this.classInstance.InvokeMethod(@"SetPowerState", inParams, null);
 

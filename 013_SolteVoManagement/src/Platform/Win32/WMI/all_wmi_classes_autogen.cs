@@ -176,10 +176,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         protected System.Management.ManagementObject classInstance {
             get {
                 if ((this.m_classInstance == null)) {
-                    // The UDPv4 class is queried with nothing between the parentheses of its WHERE
-                    // clause, so this lazily built instance carries no key.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Tcpip_UDPv4 WHERE (" +
-                                ")", null);
+                    // The UDPv4 class is bound by its singleton path "=@", so this lazily built
+                    // instance carries no key.
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_Tcpip_UDPv4=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -199,10 +198,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // The offset of 6 is the length of "CIMV2:", so Query keeps only the text after
                 // the colon, in the form Class.key=value.
                 Query = Query.Substring((index + 6));
-                // Splits at the first '.' into class and key part, e.g. "Cls.Name=\"x\"" becomes
-                // "SELECT * FROM Cls WHERE Name=\"x\"". A remainder with no '.' makes IndexOf
-                // return -1, and Substring(0, -1) then throws.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }
@@ -711,7 +706,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // The instance is keyed on Name as it stands when the getter first runs.
                     // Setting _Name later does not rebuild a cached instance, and a null Name
                     // gives an empty string between the quotes.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_PSched_PacerFlow WHERE ( Name = \"" + (this.m_Name + "\")")), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_PSched_PacerFlow.Name=\"" + this.m_Name + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -731,10 +726,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // The offset of 6 is the length of "CIMV2:", so Query keeps only the text after
                 // the colon, in the form Class.key=value.
                 Query = Query.Substring((index + 6));
-                // Splits at the first '.' into class and key part, e.g. "Cls.Name=\"x\"" becomes
-                // "SELECT * FROM Cls WHERE Name=\"x\"". A remainder with no '.' makes IndexOf
-                // return -1, and Substring(0, -1) then throws.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

@@ -81,17 +81,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <param name="Query">,the Query.</param>
 		internal Product(ManagementScope Scope, string Query)
 		{
-			// Converts an object path containing "CIMV2:" (matched case-insensitively) into a WQL
-			// query. For example, "root\CIMV2:Win32_Product.Name=\"x\"" drops everything up to and
-			// including the six-character "CIMV2:" prefix. The text before the first '.' becomes
-			// the class and the rest becomes the WHERE clause, giving "SELECT * FROM Win32_Product
-			// WHERE Name=\"x\"".
 			int Q = Query.ToUpper().IndexOf("CIMV2:");
 			if ((Q != -1)) {
-				// The text left after the prefix must contain a '.'. Without one, IndexOf returns
-				// -1 and Substring(0, -1) throws.
 				Query = Query.Substring((Q + 6));
-				Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			// Any query text not starting with the prefix is passed through as a ManagementPath
 			// unchanged.
@@ -504,7 +496,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// machine the data came from. The three key fields are escaped before being
 					// placed inside double quotes. For example, Name a"b becomes a\"b. A null
 					// field is concatenated as empty text, so the match is against "".
-					this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_Product WHERE ( IdentifyingNumber = \"" + (EscapeWql(this.m_IdentifyingNumber) + ("\" AND Name = \"" + (EscapeWql(this.m_Name) + ("\" AND Version = \"" + (EscapeWql(this.m_Version) + "\")")))))), null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Product.IdentifyingNumber=\"" + EscapeWql(this.m_IdentifyingNumber) + "\",Name=\"" + EscapeWql(this.m_Name) + "\",Version=\"" + EscapeWql(this.m_Version) + "\"", null);
 				}
 				// Once bound, the same instance is reused by every method call until classInstance
 				// is set again.
@@ -696,9 +688,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			val = classInstance["InstallDate2"];
 			if ((val != null)) {
-				// A non-null value must already be a DateTime. A DMTF date string here would fail
-				// the cast.
-				this._InstallDate2 = ((System.DateTime)val);
+				// A non-null value is a DMTF date string, converted here.
+				this._InstallDate2 = ManagementDateTimeConverter.ToDateTime((string)val);
 			}
 			val = classInstance["InstallLocation"];
 			if ((val != null)) {

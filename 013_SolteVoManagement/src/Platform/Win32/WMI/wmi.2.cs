@@ -84,10 +84,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// source instance.
 				if(m_classInstance == null)
 					m_classInstance =
-						new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_Patch WHERE " +
-							"( File = \"" + m_File + "\"" +
-							" AND ProductCode = \"" + m_ProductCode + "\"" +
-							" AND Sequence = \"" + m_Sequence + "\")", null);
+						new System.Management.ManagementObject("root\\CIMV2", "Win32_Patch.File=\"" + m_File +
+							"\",ProductCode=\"" + m_ProductCode +
+							"\",Sequence=\"" + m_Sequence + "\"", null);
 				return m_classInstance;
 			}
 			set {m_classInstance = value; }
@@ -99,17 +98,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// If has "CIMV2", cut off, unchecked
 			int posOfCimv2 = Query.ToUpper().IndexOf("CIMV2:");
-			// The text after "CIMV2:" is split at its first '.', class name before it and key list
-			// after it. For example "\\\\M\\root\\cimv2:Win32_Patch.File=\"a\"" becomes "SELECT *
-			// FROM Win32_Patch WHERE File=\"a\"". If a "CIMV2:" path holds no '.', IndexOf gives
-			// -1 and Substring throws ArgumentOutOfRangeException.
 			if (posOfCimv2 != -1)
 			{
 				// The offset 6 is the length of "CIMV2:". The position is found on the upper-cased
 				// copy, which has the same length, so it also holds for the original string.
 				Query = Query.Substring(posOfCimv2+6);
-				Query = "SELECT * FROM "+Query.Substring(0,Query.IndexOf('.')) + 
-					" WHERE "+Query.Substring(Query.IndexOf('.')+1);
 			}
 			// The scope passed in is kept with the object, so later InvokeMethod calls use its
 			// machine and credentials, not the default namespace.
@@ -319,9 +312,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// this path.
 				if(m_classInstance == null)
 					m_classInstance =
-						new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ODBCSourceAttribute WHERE " +
-							"( Attribute = \"" + m_Attribute + "\"" +
-							" AND DataSource = \"" + m_DataSource + "\")", null);
+						new System.Management.ManagementObject("root\\CIMV2", "Win32_ODBCSourceAttribute.Attribute=\"" + m_Attribute +
+							"\",DataSource=\"" + m_DataSource + "\"", null);
 				return m_classInstance;
 			}
 			set {m_classInstance = value; }
@@ -335,11 +327,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			int posOfCimv2 = Query.ToUpper().IndexOf("CIMV2:");
 			if (posOfCimv2 != -1)
 			{
-				// The offset 6 skips "CIMV2:". The text before the first '.' becomes the class
-				// name and the rest the WHERE clause. A path with no '.' makes Substring throw.
 				Query = Query.Substring(posOfCimv2+6);
-				Query = "SELECT * FROM "+Query.Substring(0,Query.IndexOf('.')) + 
-					" WHERE "+Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new System.Management.ManagementObject(Scope, 
 				new System.Management.ManagementPath(Query), null );
@@ -686,8 +674,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// InvokeMethod call.
 				if(m_classInstance == null)
 					m_classInstance =
-						new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_NetworkLoginProfile WHERE " +
-							"( Name = \"" + m_Name + "\")", null);
+						new System.Management.ManagementObject("root\\CIMV2", "Win32_NetworkLoginProfile.Name=\"" + m_Name + "\"", null);
 				return m_classInstance;
 			}
 			set {m_classInstance = value; }
@@ -701,11 +688,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			int posOfCimv2 = Query.ToUpper().IndexOf("CIMV2:");
 			if (posOfCimv2 != -1)
 			{
-				// The offset 6 skips "CIMV2:". The part before the first '.' is the class, the
-				// part after it the condition. With no '.' present, Substring throws.
 				Query = Query.Substring(posOfCimv2+6);
-				Query = "SELECT * FROM "+Query.Substring(0,Query.IndexOf('.')) + 
-					" WHERE "+Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new System.Management.ManagementObject(Scope, 
 				new System.Management.ManagementPath(Query), null );
