@@ -177,8 +177,8 @@ namespace SolteVo.Management.Platform.Win32.CIM
                     // the machine the object was read from. It is only used when no instance was
                     // set by PopulateMembers.
                     this.m_classInstance = new ManagementObject("root\\CIMV2",
-                    "SELECT * FROM CIM_SoftwareLicensingProduct WHERE " +
-                    "( ID = \"" + EscapedID + "\")", null);
+                    "CIM_SoftwareLicensingProduct." +
+                    "ID=\"" + EscapedID + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -201,9 +201,8 @@ namespace SolteVo.Management.Platform.Win32.CIM
         }
 
         /// <summary>
-        /// This converts a WMI path such as "...CIMV2:Class.Key=..." into "SELECT * FROM Class
-        /// WHERE Key=...". The 6 skips the length of "CIMV2:". If there is no '.' after the prefix,
-        /// IndexOf returns -1 and Substring throws. A null Query throws on ToUpper.
+        /// This cuts a WMI path such as "...CIMV2:Class.Key=..." to the relative path "Class.Key=...".
+        /// The 6 skips the length of "CIMV2:". A null Query throws on ToUpper.
         /// </summary>
         internal SoftwareLicensingProduct(ManagementScope Scope, string Query)
         {
@@ -211,7 +210,6 @@ namespace SolteVo.Management.Platform.Win32.CIM
             if (pos != -1)
             {
                 Query = Query.Substring(pos + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // When the prefix is missing, the string is used unchanged as a path.

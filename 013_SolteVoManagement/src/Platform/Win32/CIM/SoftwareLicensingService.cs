@@ -106,11 +106,11 @@ namespace SolteVo.Management.Platform.Win32.CIM
 					// Selects the instance by Version, after escaping backslashes and then double
 					// quotes. For example, a version a"b\c becomes a\"b\\c. Backslashes must be
 					// escaped first, or the backslash added before the quote would be doubled. A
-					// null Version becomes an empty string in the concatenation, so the query
-					// compares against "". The scope is the local root\CIMV2 namespace, whatever
+					// null Version becomes an empty string in the concatenation, so the key value
+					// is "". The scope is the local root\CIMV2 namespace, whatever
 					// machine the data came from.
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM CIM_SoftwareLicensingService WHERE " + 
-						"( Version = \"" + (m_Version == null ? null : m_Version.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "CIM_SoftwareLicensingService." + 
+						"Version=\"" + (m_Version == null ? null : m_Version.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -128,9 +128,9 @@ namespace SolteVo.Management.Platform.Win32.CIM
         public SoftwareLicensingService() { }
 
 		/// <summary>
-		/// Turns a WMI object path into a WQL query. For example,
-		/// \\HOST\root\CIMV2:CIM_SoftwareLicensingService.Version="x" becomes SELECT * FROM
-		/// CIM_SoftwareLicensingService WHERE Version="x". ToUpper makes the search for the prefix
+		/// Cuts a WMI object path to its relative part. For example,
+		/// \\HOST\root\CIMV2:CIM_SoftwareLicensingService.Version="x" becomes
+		/// CIM_SoftwareLicensingService.Version="x". ToUpper makes the search for the prefix
 		/// case-insensitive.
 		/// </summary>
 		internal SoftwareLicensingService(ManagementScope Scope, string Query)
@@ -138,10 +138,8 @@ namespace SolteVo.Management.Platform.Win32.CIM
 			int pos = Query.ToUpper().IndexOf("CIMV2:");
 			if (pos != -1)
 			{
-				// 6 is the length of "CIMV2:". The rest must contain a '.', or Substring(0, -1)
-				// throws ArgumentOutOfRangeException.
+				// 6 is the length of "CIMV2:".
 				Query = Query.Substring(pos+6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// Without the CIMV2: prefix, the query is used unchanged as the path.
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -83,11 +83,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // Created lazily from m_Name on first use, and only when no instance was set
                     // by PopulateMembers or the scope constructor. A name containing a double
-                    // quote would end the WHERE string early. This path uses the default local
+                    // quote would end the quoted key value early. This path uses the default local
                     // namespace, not any remote scope.
                     m_classInstance = new ManagementObject("root\\CIMV2"
-                        , "SELECT * FROM Win32_ApplicationService WHERE " +
-                            "( Name = \"" + m_Name + "\")"
+                        , "Win32_ApplicationService." +
+                            "Name=\"" + m_Name + "\""
                         , null);
                 }
                 return m_classInstance;
@@ -98,23 +98,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
         public ApplicationService() { }
         internal ApplicationService(ManagementScope Scope, string Query)
         {
-            // A path such as "\\HOST\root\cimv2:Win32_ApplicationService.Name=\"X\"" is turned
-            // into "SELECT * FROM Win32_ApplicationService WHERE Name=\"X\"". The 6 skips the
-            // length of "CIMV2:". The match ignores case because the query is upper-cased only for
-            // the search.
             int index = Query.ToUpper().IndexOf("CIMV2:");
             if(index != -1)
             {
                 Query = Query.Substring(index + 6);
-                // Everything before the first '.' becomes the class name and everything after it
-                // becomes the condition. A path with no '.' makes IndexOf return -1, so Substring
-                // throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+                // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
             }
 
-            // The string is passed as a ManagementPath even after it has been rewritten into a
-            // SELECT statement. The object binds to the given scope, not to a default local
-            // namespace.
+            // The object binds to the given scope, not to a default local namespace.
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
         /// <summary>

@@ -379,7 +379,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Built lazily from the key fields now held, so those fields must be set before
 				// first use; later changes to them do not rebuild the instance.
 				if (this.m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM " + "Win32_BIOS" + " WHERE ( Name = \"" + m_Name + "\" AND SoftwareElementID = \"" + m_SoftwareElementID + "\" AND SoftwareElementState = \"" + m_SoftwareElementState + "\" AND TargetOperatingSystem = \"" + m_TargetOperatingSystem + "\" AND Version = \"" + m_Version + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_BIOS" + ".Name=\"" + m_Name + "\",SoftwareElementID=\"" + m_SoftwareElementID + "\",SoftwareElementState=\"" + m_SoftwareElementState + "\",TargetOperatingSystem=\"" + m_TargetOperatingSystem + "\",Version=\"" + m_Version + "\"", null);
 				return m_classInstance;
 			}
 			set
@@ -400,10 +400,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (index != -1)
 			{
 				Query = Query.Substring(index + 6);
-				// Rewrites a path like "Win32_BIOS.Name=..." found after "CIMV2:" into "SELECT *
-				// FROM Win32_BIOS WHERE Name=...", splitting at the first '.'; with no '.' after
-				// the prefix, Substring gets -1 and throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+				// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			}
 			// Only binds the instance to the scope and path; no properties are read, so the public
 			// members keep their defaults until populated elsewhere.

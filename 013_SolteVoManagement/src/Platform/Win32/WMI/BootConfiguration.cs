@@ -165,8 +165,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // Backslashes are escaped before quotes so the added quote escapes are not
                     // doubled.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_BootConfiguration WHERE ( Name = \"" + 
-                        (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_BootConfiguration.Name=\"" + 
+                        (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -188,24 +188,17 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// An instance of a ManagementScope object indicating the WMI server, namespace and impersonation level.
         /// </param>
         /// <param name="Query">
-        /// An object query string corresponding to a WMI object (instance or class).  This could be agnostic 
-        /// of the WMI server or CIMOM version (e.g. SELECT LongProperty FROM ClassX) or it could be a path, relative
-        /// or full (= can be in forward slash syntax) or include fully qualified credential information. 
+        /// A path containing "CIMV2:" is cut after that marker, which leaves the relative path
+        /// "Class.Key=...", bound within Scope. Other text is used as the path unchanged.
         /// </param>
         internal BootConfiguration( System.Management.ManagementScope Scope, string Query) 
 		{
             // Find the store name in the Query
             int NamespacePos = Query.ToUpper().IndexOf("CIMV2:");
-            // Only "CIMV2:" paths are turned into a SELECT. The remainder must hold a '.' between
-            // the class and the key, or Substring throws.
             if (NamespacePos != -1) // Query does contain namespace info + CIM Class name; need to trim this as WMi Path doesn't accecpt this
             {
                 // Now trim the store name from the query.
                 Query = Query.Substring(NamespacePos + 6);
-
-                // Make it a valid query.
-                // Query startes directly with the class name
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             } 
             // Setting the instance here bypasses the name-based lookup in the getter.
             classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);  

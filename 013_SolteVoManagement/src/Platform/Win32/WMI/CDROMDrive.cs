@@ -332,8 +332,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			get {
 				if (m_classInstance == null) {
 					// DeviceID is placed inside double quotes without escaping, so an ID that
-					// contains a quote or backslash changes the query text.
-					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_CDROMDrive WHERE ( DeviceID = \"" + m_DeviceID + "\")", null);			
+					// contains a quote or backslash changes the path text.
+					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_CDROMDrive.DeviceID=\"" + m_DeviceID + "\"", null);			
 				}
 				return m_classInstance;
 			}
@@ -345,9 +345,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		}
 
 		/// <summary>
-		/// Accepts either a plain WMI path or one containing "CIMV2:", which is rewritten as a
-		/// SELECT. For example, "\\HOST\root\CIMV2:Win32_CDROMDrive.DeviceID='X'" becomes "SELECT *
-		/// FROM Win32_CDROMDrive WHERE DeviceID='X'".
+		/// Accepts either a plain WMI path or one containing "CIMV2:", which is cut after that
+		/// marker. For example, "\\HOST\root\CIMV2:Win32_CDROMDrive.DeviceID='X'" becomes
+		/// "Win32_CDROMDrive.DeviceID='X'".
 		/// </summary>
 		internal CDROMDrive(System.Management.ManagementScope Scope, string Query) {
 			// The match ignores case through ToUpper, and the 6 skipped characters are the length
@@ -355,9 +355,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			int p = Query.ToUpper().IndexOf("CIMV2:");
 			if (p != -1) {
 				Query = Query.Substring(p+6);
-				// Splits on the first '.' after the namespace. If there is no '.', IndexOf returns
-				// -1 and Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);			
 		}
@@ -727,7 +724,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             ManagementBaseObject	inParams = null;
             inParams = classInstance.GetMethodParameters("SetPowerState");
             inParams["PowerState"] = iPowerState;
-            inParams["Time"] = iTime;
+            inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
             return (uint)(outParams.Properties["ReturnValue"].Value);
         }

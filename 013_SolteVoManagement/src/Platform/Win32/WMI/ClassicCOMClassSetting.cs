@@ -231,8 +231,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if ((m_classInstance == null)) {
 					// Created lazily on first use. The lookup is by ComponentId against the local
 					// root\CIMV2 namespace only. Backslashes are doubled before quotes are
-					// escaped, and a null ComponentId is queried as an empty string.
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ClassicCOMClassSetting WHERE (" + " ComponentId = \"" + (m_ComponentId ?? string.Empty).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+					// escaped, and a null ComponentId gives an empty key value.
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ClassicCOMClassSetting." + "ComponentId=\"" + (m_ComponentId ?? string.Empty).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -244,15 +244,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// Accepts either a query or an object path. A path containing "CIMV2:" is rewritten into a
-		/// query by splitting at the first dot after the colon. A path with no dot throws.
+		/// Accepts either a query or an object path. A path containing "CIMV2:" is cut after the
+		/// colon, leaving the relative path "Class.Key=...".
 		/// </summary>
 		internal ClassicCOMClassSetting(ManagementScope Scope, string Query)
 		{
 			int idx = Query.ToUpper().IndexOf("CIMV2:");
 			if ((idx != -1)) {
 				Query = Query.Substring((idx + 6));
-				Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((1 + Query.IndexOf('.'))))));
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -91,7 +91,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		        // Binds by CategoryId alone, so it must be set before a method is invoked; the
 		        // bind targets the local root\CIMV2 namespace whatever machine supplied the data.
 		        if (this.m_classInstance == null)
-		            this.m_classInstance = new ManagementObject("root\\CIMV2", @"SELECT * FROM Win32_ComponentCategory WHERE ( CategoryId = """ + EscapeWql(m_CategoryId) + @""")", null);
+		            this.m_classInstance = new ManagementObject("root\\CIMV2", @"Win32_ComponentCategory.CategoryId=""" + EscapeWql(m_CategoryId) + @"""", null);
 		        return this.m_classInstance;
 		    }
 		    set
@@ -113,13 +113,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal ComponentCategory(ManagementScope Scope, string Query)
 		{
-            // Converts "...cimv2:Class.Key=value" into "SELECT * FROM Class WHERE Key=value"; 6 is
-            // the length of "CIMV2:".
+            // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
             int Temp = Query.ToUpper().IndexOf("CIMV2:");
             if (Temp != -1)
             {
                 Query = Query.Substring(Temp + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -443,12 +443,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (this.m_classInstance == null)
                 {
                     // The name is placed between double quotes with no escaping. For example,
-                    // m_Name "PC01" gives SELECT * FROM Win32_ComputerSystem WHERE ( Name =
-                    // "PC01").
+                    // m_Name "PC01" gives Win32_ComputerSystem.Name="PC01".
                     this.m_classInstance = new ManagementObject("root\\CIMV2", 
-                                                                "SELECT * FROM Win32_ComputerSystem WHERE ( Name = \"" + 
+                                                                "Win32_ComputerSystem.Name=\"" + 
                                                                 this.m_Name + 
-                                                                "\")", 
+                                                                "\"", 
                                                                 null);
                 }
                 // Returns the cached object, so the first lookup decides the binding for the life
@@ -467,7 +466,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         
         /// <summary>
         /// Accepts either a ready path or a full object path containing "CIMV2:". The second form
-        /// is rewritten into a WQL query before the ManagementObject is created.
+        /// is cut to its relative path before the ManagementObject is created.
         /// </summary>
         internal ComputerSystem(ManagementScope Scope, string Query)
         {
@@ -479,11 +478,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // \\HOST\root\CIMV2:Win32_ComputerSystem.Name="PC01" becomes
                 // Win32_ComputerSystem.Name="PC01".
                 Query = Query.Substring(pos + 6);
-                // Everything before the first '.' becomes the class and everything after it
-                // becomes the WHERE clause. The example gives SELECT * FROM Win32_ComputerSystem
-                // WHERE Name="PC01". If the text after "CIMV2:" has no '.', IndexOf returns -1 and
-                // Substring(0, -1) throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             // Only m_classInstance is set here. All property fields keep their defaults until
             // something populates them.
@@ -1081,9 +1075,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         	// if no instance matches.
         	inParams = this.classInstance.GetMethodParameters("SetPowerState");
             inParams["PowerState"] = iPowerState ;
-            // The DateTime is passed as it is. The WMI comment above treats a time value of 0 as
-            // allowing an immediate change.
-            inParams["Time"] = iTime ;
+            // The DateTime is passed as a DMTF datetime string. The WMI comment above treats a
+            // time value of 0 as allowing an immediate change.
+            inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime) ;
 
             System.Management.ManagementBaseObject outParams = this.classInstance.InvokeMethod("SetPowerState", inParams, null);
             // Unboxing to uint requires ReturnValue to be boxed as UInt32. A null outParams or a

@@ -60,10 +60,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
           get
           {
-              // AppID is escaped for the quoted WQL literal, backslashes before quotes so the
-              // added escapes stay single; a null AppID queries for "".
+              // AppID is escaped for the quoted key value, backslashes before quotes so the
+              // added escapes stay single; a null AppID gives the key "".
               if (this.m_classInstance == null)
-                  this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_DCOMApplication WHERE ( AppID = \"" + (m_AppID == null ? null : m_AppID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+                  this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_DCOMApplication.AppID=\"" + (m_AppID == null ? null : m_AppID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
               return this.m_classInstance ;
           }
           set
@@ -77,13 +77,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		internal DCOMApplication(ManagementScope Scope, string Query)
 		{
-			// "...cimv2:Class.Key=value" becomes "SELECT * FROM Class WHERE Key=value"; 6 is the
-			// length of "CIMV2:".
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int iSF = Query.ToUpper().IndexOf("CIMV2:");
 			if (iSF != -1)
 			{
 				Query = Query.Substring(iSF + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -212,12 +212,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			get
 			{
 				// Built from m_DMAChannel alone and always in the local root\CIMV2 namespace.
-				// Channel 4 gives SELECT * FROM Win32_DMAChannel WHERE ( DMAChannel = "4"). An
-				// unset channel number is 0, which gives DMAChannel = "0".
+				// Channel 4 gives Win32_DMAChannel.DMAChannel="4". An unset channel number is 0,
+				// which gives DMAChannel="0".
 				if (null == m_classInstance)
 					m_classInstance = new ManagementObject("root\\CIMV2",
-								"SELECT * FROM Win32_DMAChannel WHERE " + 
-								"( DMAChannel = \"" + m_DMAChannel + "\")"
+								"Win32_DMAChannel." + 
+								"DMAChannel=\"" + m_DMAChannel + "\""
 								, null);
 
 				return m_classInstance;
@@ -241,16 +241,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		/// </summary>
 		internal DMAChannel(ManagementScope Scope, string Query)
 		{
-			// Same path-to-query rewrite as in LogicalDisk. For example,
-			// "root\cimv2:Win32_DMAChannel.DMAChannel=2" becomes "SELECT * FROM Win32_DMAChannel
-			// WHERE DMAChannel=2".
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int iWQLS = Query.ToUpper().IndexOf("CIMV2:");
 			if (iWQLS != -1) {
 				//Remove potential WQL pragma
 				Query = Query.Substring(iWQLS + 6);
-				// The remainder after "CIMV2:" must contain a '.'. Without one, Substring(0, -1)
-				// throws ArgumentOutOfRangeException.
-				Query = ("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1));
 			}
 			m_classInstance = new ManagementObject(Scope , new ManagementPath(Query), null);
 		}

@@ -345,10 +345,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // Backslashes are doubled before quotes are escaped so the quote escapes added
                     // next are not themselves doubled; for example a"b\c becomes a\"b\\c inside
-                    // the WQL string literal. A null name concatenates as an empty string, giving
-                    // Name = "".
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_Desktop WHERE ( Name = \"" + 
-                        (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+                    // the quoted key value. A null name concatenates as an empty string, giving
+                    // Name="".
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Desktop.Name=\"" + 
+                        (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -370,24 +370,17 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// An instance of a ManagementScope object indicating the WMI server, namespace and impersonation level.
         /// </param>
         /// <param name="Query">
-        /// An object query string corresponding to a WMI object (instance or class).  This could be agnostic 
-        /// of the WMI server or CIMOM version (e.g. SELECT LongProperty FROM ClassX) or it could be a path, relative
-        /// or full (= can be in forward slash syntax) or include fully qualified credential information. 
+        /// A path containing "CIMV2:" is cut after that marker, which leaves the relative path
+        /// "Class.Key=...", bound within Scope. Other text is used as the path unchanged.
         /// </param>
         internal Desktop( System.Management.ManagementScope Scope, string Query) 
 		{
             // Find the store name in the Query
             int NamespacePos = Query.ToUpper().IndexOf("CIMV2:");
-            // Only a path containing "CIMV2:" is rewritten; every other query string is handed to
-            // ManagementPath unchanged.
             if (NamespacePos != -1) // Query does contain namespace info + CIM Class name; need to trim this as WMi Path doesn't accecpt this
             {
                 // Now trim the store name from the query.
                 Query = Query.Substring(NamespacePos + 6);
-
-                // Make it a valid query.
-                // Query startes directly with the class name
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             } 
             // Assigning through the property sets the backing field, so the lazy name-based lookup
             // in the getter is never used for this object.

@@ -395,7 +395,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if (m_classInstance == null)
 					m_classInstance = new System.Management.ManagementObject(
 						@"root\CIMV2", 
-						@"SELECT * FROM Win32_DesktopMonitor WHERE ( DeviceID = """ + m_DeviceID + @""")", 
+						@"Win32_DesktopMonitor.DeviceID=""" + m_DeviceID + @"""", 
 						null);
 					
 				return m_classInstance;
@@ -417,10 +417,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if(startOfTargetName != -1)
 			{
 				Query = Query.Substring(startOfTargetName + 6);
-				// The first dot separates the class name from the key clause. A path with no dot
-				// makes Substring throw.
-				string target = Query.Substring(0, Query.IndexOf('.'));
-				Query = "SELECT * FROM " + target + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			} 	
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);	
 		}
@@ -696,7 +692,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			System.Management.ManagementBaseObject inParams = null;
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 			inParams.Properties["PowerState"].Value = iPowerState;
-			inParams.Properties["Time"].Value = iTime;
+			inParams.Properties["Time"].Value = System.Management.ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 			
 			System.Management.ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
 			return (uint) (outParams.Properties["ReturnValue"].Value);

@@ -78,8 +78,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
     {                
         get {
             if (null == m_classInstance)
-                m_classInstance = new ManagementObject("root\\CIMV2","SELECT * FROM Win32_DeviceMemoryAddress WHERE " +
-                    "( StartingAddress = \"" + m_StartingAddress + "\")",null);
+                m_classInstance = new ManagementObject("root\\CIMV2","Win32_DeviceMemoryAddress." +
+                    "StartingAddress=\"" + m_StartingAddress + "\"",null);
             return m_classInstance;
         }
         set { m_classInstance = value; }
@@ -90,8 +90,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
     {
     }
     /// <summary>
-    /// Same conversion as DiskPartition: the object-path text after "CIMV2:" becomes Class WHERE
-    /// Key. It throws if no dot follows.
+    /// Same cut as DiskPartition: the object-path text after "CIMV2:" is used as the relative path.
     /// </summary>
     internal DeviceMemoryAddress(ManagementScope Scope, string Query)
     {
@@ -99,8 +98,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
         if (iPos != -1)
         {
             Query = Query.Substring(iPos+6);
-            Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) 
-                  + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
         }
         m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
     }

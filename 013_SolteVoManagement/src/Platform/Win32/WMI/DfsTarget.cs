@@ -129,7 +129,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		        // ShareName must be set before any method invocation. The bind runs against the
 		        // local root\CIMV2 namespace, not the machine the data was read from.
 		        if (this.m_classInstance == null)
-		            this.m_classInstance = new ManagementObject("root\\CIMV2", @"SELECT * FROM Win32_DfsTarget WHERE ( LinkName = """ + EscapeWql(m_LinkName) + @""" AND ServerName = """ + EscapeWql(m_ServerName) + @""" AND ShareName = """ + EscapeWql(m_ShareName) + @""")", null);
+		            this.m_classInstance = new ManagementObject("root\\CIMV2", @"Win32_DfsTarget.LinkName=""" + EscapeWql(m_LinkName) + @""",ServerName=""" + EscapeWql(m_ServerName) + @""",ShareName=""" + EscapeWql(m_ShareName) + @"""", null);
 		        return this.m_classInstance;
 		    }
 		    set
@@ -151,15 +151,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal DfsTarget(ManagementScope Scope, string Query)
 		{
-            // Turns an object path such as "\\host\root\cimv2:Win32_DfsTarget.LinkName=..." into a
-            // SELECT query: the text after "CIMV2:" up to the first dot is the class, the rest
-            // becomes the WHERE clause. The offset 6 is the length of "CIMV2:". Paths without that
-            // marker are used as given.
+            // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
             int Temp = Query.ToUpper().IndexOf("CIMV2:");
             if (Temp != -1)
             {
                 Query = Query.Substring(Temp + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -435,7 +435,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if (m_classInstance == null)
 					m_classInstance = new System.Management.ManagementObject(
 						@"root\CIMV2", 
-						@"SELECT * FROM Win32_Directory WHERE ( Name = """ + m_Name + @""")", 
+						@"Win32_Directory.Name=""" + m_Name + @"""", 
 						null);
 					
 				return m_classInstance;
@@ -457,13 +457,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// This search will be case-insensitive.
 			if(startOfTargetName != -1)
 			{
-				// For "root\cimv2:Win32_Directory.Name=\"C:\\x\"" the text after "CIMV2:" is split
-				// at the first dot into class "Win32_Directory" and the rest "Name=...". A key
-				// value that itself contains a dot before the class part would split wrongly, and
-				// a missing dot makes IndexOf return -1 and Substring throw.
+				// For "root\cimv2:Win32_Directory.Name=\"C:\\x\"" this leaves
+				// "Win32_Directory.Name=\"C:\\x\"".
 				Query = Query.Substring(startOfTargetName + 6);
-				string target = Query.Substring(0, Query.IndexOf('.'));
-				Query = "SELECT * FROM " + target + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			} 	
 			// Without "CIMV2:" the query is passed through untouched as the object path.
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);	

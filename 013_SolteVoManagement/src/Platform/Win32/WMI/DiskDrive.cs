@@ -548,14 +548,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             get {
                 // Built on first use from m_DeviceID. SetPowerState and Reset on a record made by
                 // the default or copy constructor act on whatever drive this lookup resolves to. A
-                // null DeviceID gives an empty quoted value in the query text.
+                // null DeviceID gives an empty quoted value in the path text.
                 if (m_classInstance == null) {
                     // The object is constructed with the local root\CIMV2 namespace. Any machine
                     // or credentials used by GetData are not carried over to this lookup.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * " +
-                            "FROM Win32_DiskDrive WHERE (" +
-                            " DeviceID = \"" + m_DeviceID + "\"" +
-                            ")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_DiskDrive." +
+                            "DeviceID=\"" + m_DeviceID + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -573,23 +571,16 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Query may be a full WMI object path. When it contains "CIMV2:" in any case, the part
-        /// after it is rewritten as text. The class name becomes the text before the first '.', and
-        /// the key list becomes everything after it.
+        /// Query may be a full WMI object path. When it contains "CIMV2:" in any case, only the part
+        /// after it is kept.
         /// </summary>
         internal DiskDrive(ManagementScope Scope, string Query) {
-            // Split the query string to extract out the last piece
-            // for example in     "\\NS2\ROOT\CIMV2:Win32_DiskDrive.SystemName=\"PC003\",Name=\"1\""
-            //                 we'll have SELECT * FROM Win32_DiskDrive WHERE SystemName="PC003",Name="1"
             int splitpoint = Query.ToUpper().IndexOf("CIMV2:");
             if (splitpoint != -1) {
-                // The 6 skips the length of "CIMV2:". For the example above, this leaves
-                // Win32_DiskDrive.SystemName="PC003",Name="1".
+                // The 6 skips the length of "CIMV2:", so "\\NS2\ROOT\CIMV2:Win32_DiskDrive.DeviceID=\"X\""
+                // leaves Win32_DiskDrive.DeviceID="X".
                 Query = Query.Substring(splitpoint + 6);
-                // If no '.' follows the prefix, IndexOf returns -1 and Substring(0, -1) throws
-                // ArgumentOutOfRangeException. Without the prefix, Query is passed through
-                // unchanged.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+                // Without the prefix, Query is passed through unchanged.
             }
 
             // The scope is kept on this object, so later method calls go to the machine the scope
@@ -917,8 +908,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             ManagementBaseObject inParams = null;
             inParams = classInstance.GetMethodParameters("SetPowerState");
             inParams["PowerState"] = iPowerState;
-            // The DateTime is passed to WMI as is, with no conversion to the WMI date string form.
-            inParams["Time"] = iTime;
+            // The DateTime is converted to the WMI date string form.
+            inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject OutParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
             // ReturnValue is the provider's status code; zero is success by WMI convention. It is
             // unboxed directly, so a non-UInt32 value throws.

@@ -195,10 +195,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
         get {
             // The lazy build connects to root\CIMV2 on the local machine, not to the machine the
             // record came from. It embeds m_DeviceID in double quotes, so a DeviceID that holds a
-            // quote changes the query text.
+            // quote changes the path text.
             if (null == m_classInstance)
-                m_classInstance = new ManagementObject("root\\CIMV2","SELECT * FROM Win32_DiskPartition WHERE " +
-                    "( DeviceID = \"" + m_DeviceID + "\")",null);
+                m_classInstance = new ManagementObject("root\\CIMV2","Win32_DiskPartition." +
+                    "DeviceID=\"" + m_DeviceID + "\"",null);
             return m_classInstance;
         }
         set { m_classInstance = value; }
@@ -209,9 +209,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
     {
     }
     /// <summary>
-    /// Query may be a full WMI object path. The text after "CIMV2:" is split at the first dot, so
-    /// "...CIMV2:Win32_DiskPartition.DeviceID=\"X\"" becomes "SELECT * FROM Win32_DiskPartition
-    /// WHERE DeviceID=\"X\"".
+    /// Query may be a full WMI object path. Only the text after "CIMV2:" is kept, so
+    /// "...CIMV2:Win32_DiskPartition.DeviceID=\"X\"" becomes "Win32_DiskPartition.DeviceID=\"X\"".
     /// </summary>
     internal DiskPartition(ManagementScope Scope, string Query)
     {
@@ -222,10 +221,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // copy, so any casing of the namespace matches, but the substrings are cut from the
             // text as given.
             Query = Query.Substring(iPos+6);
-            // If the remaining text has no dot, IndexOf returns -1 and Substring(0, -1) throws
-            // ArgumentOutOfRangeException.
-            Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) 
-                  + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
         }
         m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
     }
@@ -512,7 +507,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         ManagementBaseObject inParams = null;
         inParams = classInstance.GetMethodParameters("SetPowerState");
         inParams["PowerState"] = iPowerState;
-        inParams["Time"] = iTime;
+        inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
         ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
         return (uint)outParams["ReturnValue"];
     }

@@ -49,12 +49,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // quoted strings, for example SoftwareElementState 3 becomes "3", and a null
                 // string key becomes an empty string.
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_DriverVXD WHERE " +
-                    "( Name = \"" + m_Name + "\"" + " AND " +
-                    "SoftwareElementID = \"" + m_SoftwareElementID + "\"" + " AND " +
-                    "SoftwareElementState = \"" + m_SoftwareElementState + "\"" + " AND " +
-                    "TargetOperatingSystem = \"" + m_TargetOperatingSystem + "\"" + " AND " +
-                    "Version = \"" + m_Version + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_DriverVXD." +
+                    "Name=\"" + m_Name + "\"," +
+                    "SoftwareElementID=\"" + m_SoftwareElementID + "\"," +
+                    "SoftwareElementState=\"" + m_SoftwareElementState + "\"," +
+                    "TargetOperatingSystem=\"" + m_TargetOperatingSystem + "\"," +
+                    "Version=\"" + m_Version + "\"", null);
                 return m_classInstance;
             }
             set
@@ -323,14 +323,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
         // Constructor of wrapper class around ManagementObject.
         internal DriverVXD(ManagementScope Scope, string Query)
         {
-            // Rewrites a path into a SELECT query: the class is the text between "CIMV2:" and the
-            // first '.', and the rest becomes the WHERE clause.
+            // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
             int iIdxName = Query.ToUpper().IndexOf("CIMV2:");
             if (iIdxName != -1)
             {
                 Query = Query.Substring(iIdxName + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) +
-                    " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // The machine comes from Scope; the lazy getter only looks on the local machine.

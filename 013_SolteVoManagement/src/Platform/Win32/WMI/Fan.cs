@@ -47,10 +47,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             get
             {
                 // Builds the lazy lookup from DeviceID against the local root\CIMV2 namespace
-                // only; if m_DeviceID is null the query compares against an empty string.
+                // only; if m_DeviceID is null the key value is an empty string.
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_Fan WHERE " +
-                    "( DeviceID = \"" + m_DeviceID + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Fan." +
+                    "DeviceID=\"" + m_DeviceID + "\"", null);
                 return m_classInstance;
             }
             set
@@ -331,14 +331,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
         // Constructor of wrapper class around ManagementObject.
         internal Fan(ManagementScope Scope, string Query)
         {
-            // Same path-to-query rewrite as the other wrappers: the class comes before the first
-            // '.' and the key list after it; 6 is the length of "CIMV2:".
+            // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
             int iIdxName = Query.ToUpper().IndexOf("CIMV2:");
             if (iIdxName != -1)
             {
                 Query = Query.Substring(iIdxName + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) +
-                    " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // The machine is taken from Scope here, so methods go to the machine the path names.
@@ -583,7 +580,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             inParams = classInstance.GetMethodParameters("SetPowerState");
 
             inParams["PowerState"] = (ushort)iPowerState;
-            inParams["Time"] = (DateTime)iTime;
+            inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 
             // Execute the method and obtain the return values.
             ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);

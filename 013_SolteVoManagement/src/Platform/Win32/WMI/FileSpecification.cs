@@ -266,7 +266,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				if(m_classInstance == null)
 				{
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_FileSpecification WHERE ( CheckID = \"" + m_CheckID + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_FileSpecification.CheckID=\"" + m_CheckID + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -281,9 +281,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// An object path containing "CIMV2:" becomes "SELECT * FROM Class WHERE key=value", using
-		/// the first '.' after the prefix as the split point. Any other string is used as the path
-		/// unchanged.
+		/// An object path containing "CIMV2:" is cut to "Class.Key=Value" after the prefix. Any
+		/// other string is used as the path unchanged.
 		/// </summary>
 		internal FileSpecification(ManagementScope Scope, string Query)
 		{
@@ -291,7 +290,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if(QueryIdx != -1)
 			{
 				Query = Query.Substring(QueryIdx + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -206,7 +206,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 if ((m_classInstance == null))
                 {
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_PerfOS_Objects WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfOS_Objects=@", null);
                 }
                 return m_classInstance;
             }
@@ -339,17 +339,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
         // Another constructor that binds the object to a path within the given scope
         internal PerfRawData_PerfOS_Objects(ManagementScope Scope, string Query)
         {
-			// Turns a WMI object path into a WQL query. For example,
-			// "\\\\h\\root\\cimv2:Cls.Name=\"x\"" loses everything through "CIMV2:" (the 6 added
-			// to the index is that prefix's length) and becomes "SELECT * FROM Cls WHERE
-			// Name=\"x\"". The text before the first '.' is the class and the text after it is the
-			// condition. If a path has the prefix but no '.', IndexOf returns -1 and Substring
-			// throws. Query without the prefix is used as it stands.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int index = (Query.ToUpper().IndexOf("CIMV2:"));
 			if ((index != -1))
 			{
 				Query = Query.Substring((index + 6));
-				Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -634,15 +628,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // The bound instance is selected by the current Name. Backslashes are doubled
                 // first and quotes escaped second, so a name like a\"b becomes a\\\"b inside the
-                // double-quoted WQL literal. Reversing the order would double the backslashes
+                // double-quoted key value. Reversing the order would double the backslashes
                 // added for the quotes. A null Name concatenates as an empty string, giving Name =
                 // "".
                 if ((m_classInstance == null))
                 {
                     string escapedName = (m_Name == null) ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
                     m_classInstance = new ManagementObject("root\\CIMV2", 
-                        ("SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics WHERE ( Name = \"" 
-                                    + (escapedName + "\")")), null);
+                        ("Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics.Name=\"" 
+                                    + (escapedName + "\"")), null);
                 }
                 return m_classInstance;
             }
@@ -758,14 +752,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
         // Another constructor that binds the object to a path within the given scope
         internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics(ManagementScope Scope, string Query)
         {
-			// Same path-to-query conversion as the other class. The class name is taken up to the
-			// first '.' and the key condition follows it. A path that has "CIMV2:" but no '.'
-			// makes Substring throw.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int index = (Query.ToUpper().IndexOf("CIMV2:"));
 			if ((index != -1))
 			{
 				Query = Query.Substring((index + 6));
-				Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -171,8 +171,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// or the setter. It is keyed on m_LogonId, so LogonId has to be set before
 				// anything reads this property.
 				if (m_classInstance == null)
-				    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_LogonSession WHERE " +
-						"( LogonId = \"" + (m_LogonId == null ? null : m_LogonId.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+				    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_LogonSession." +
+						"LogonId=\"" + (m_LogonId == null ? null : m_LogonId.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 
@@ -196,12 +196,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// The offset of 6 is the length of "CIMV2:", so Query now begins at the class
 				// name.
 				Query = Query.Substring(loc + 6);
-				// The text before the first '.' becomes the class and the rest becomes the
-				// condition. For example, Win32_LogonSession.LogonId="5" becomes SELECT * FROM
-				// Win32_LogonSession WHERE LogonId="5". If there is no '.', IndexOf returns -1 and
-				// Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) 
- 						+ " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+				// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			}
 
 			// When "CIMV2:" is absent, Query is passed through unchanged as the object path.
@@ -472,8 +467,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				if (m_classInstance == null)
-				    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_LogicalShareSecuritySetting WHERE " +
-						"( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+				    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_LogicalShareSecuritySetting." +
+						"Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 
@@ -489,14 +484,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		internal LogicalShareSecuritySetting(ManagementScope Scope, string Query)
 		{
-			// This parses the same way as the other wrappers. A path with "CIMV2:" but no '.'
-			// after it throws ArgumentOutOfRangeException.
+			// This parses the same way as the other wrappers.
 			int loc = Query.ToUpper().IndexOf("CIMV2:");
 			if (loc != -1)
 			{
 				Query = Query.Substring(loc + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) 
- 						+ " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			m_classInstance = new System.Management.ManagementObject(Scope, 
@@ -723,8 +715,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				if (m_classInstance == null)
-				    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_LogicalProgramGroupItem WHERE " +
-						"( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+				    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_LogicalProgramGroupItem." +
+						"Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 
@@ -740,13 +732,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		internal LogicalProgramGroupItem(ManagementScope Scope, string Query)
 		{
-			// The class is taken as the text up to the first '.', and the condition as the rest.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int loc = Query.ToUpper().IndexOf("CIMV2:");
 			if (loc != -1)
 			{
 				Query = Query.Substring(loc + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) 
- 						+ " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			m_classInstance = new System.Management.ManagementObject(Scope, 
@@ -1107,8 +1097,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				if (m_classInstance == null)
-				    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_DisplayControllerConfiguration WHERE " +
-						"( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+				    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_DisplayControllerConfiguration." +
+						"Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 
@@ -1124,14 +1114,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		internal DisplayControllerConfiguration(ManagementScope Scope, string Query)
 		{
-			// The text after "CIMV2:" is split at the first '.' into class and condition. A
-			// missing '.' throws.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int loc = Query.ToUpper().IndexOf("CIMV2:");
 			if (loc != -1)
 			{
 				Query = Query.Substring(loc + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) 
- 						+ " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			m_classInstance = new System.Management.ManagementObject(Scope, 

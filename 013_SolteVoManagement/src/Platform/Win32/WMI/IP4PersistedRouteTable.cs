@@ -74,11 +74,11 @@ public class IP4PersistedRouteTable {
             // Built on first use from Destination, Mask, Metric1 and NextHop, always against the
             // local root\CIMV2 namespace, whatever machine the record was read from.
             // PopulateMembers here does not store the fetched instance, so records returned by
-            // GetData always resolve through this query.
+            // GetData always resolve through this path.
             if (m_classInstance == null)
-                m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_IP4PersistedRouteTable WHERE (" +
- " Destination = \"" + m_Destination + "\" AND Mask = \"" + m_Mask +
- "\" AND Metric1 = \"" + m_Metric1 + "\" AND NextHop = \"" + m_NextHop + "\")", null);
+                m_classInstance = new ManagementObject("root\\CIMV2", "Win32_IP4PersistedRouteTable." +
+ "Destination=\"" + m_Destination + "\",Mask=\"" + m_Mask +
+ "\",Metric1=\"" + m_Metric1 + "\",NextHop=\"" + m_NextHop + "\"", null);
             return m_classInstance;
         }
 
@@ -89,15 +89,10 @@ public class IP4PersistedRouteTable {
 
     // Constructs a object from WMI class Win32_IP4PersistedRouteTable.
     internal IP4PersistedRouteTable(ManagementScope Scope, string Query) {
-        // If this is a full CIM object path, translate it into a browsable query
+        // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
         int t = Query.ToUpper().IndexOf("CIMV2:");
-        // A full object path is turned into a query. For example,
-        // "\\host\root\cimv2:Win32_X.Key=1" drops everything up to and including the six
-        // characters of "CIMV2:", giving "Win32_X.Key=1", and becomes "SELECT * FROM Win32_X WHERE
-        // Key=1". A path with "CIMV2:" but no '.' after it makes Substring throw.
         if (t != -1) {
             Query = Query.Substring(t + 6);
-            Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
         }
 
         m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

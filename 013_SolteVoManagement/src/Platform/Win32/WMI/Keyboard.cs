@@ -241,8 +241,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // This fallback always targets the local root\CIMV2 namespace. The DeviceID is
                     // inserted between double quotes as it stands.
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_Keyboard WHERE " +
-                        "( DeviceID = \"" + m_DeviceID + "\")", null);
+                        "Win32_Keyboard." +
+                        "DeviceID=\"" + m_DeviceID + "\"", null);
                 }
 
                 return m_classInstance;
@@ -264,7 +264,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Turns an object path containing "CIMV2:" into a SELECT query, or uses Query unchanged
+        /// Cuts an object path containing "CIMV2:" to its relative path, or uses Query unchanged
         /// when the prefix is absent.
         /// </summary>
         internal Keyboard(ManagementScope Scope, string Query)
@@ -278,11 +278,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // "root\cimv2:Win32_Keyboard.DeviceID=\"X\"" leaves
                 // "Win32_Keyboard.DeviceID=\"X\"".
                 Query = Query.Substring(cimv2Index + 6);
-                // The text before the first dot becomes the class and the rest becomes the WHERE
-                // condition. A remainder without a dot makes Substring throw
-                // ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " +
-                        Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // Binds the handle to the caller's scope, so calls go to that machine and not to the
@@ -519,7 +514,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // The parameter names come from the WMI method definition and must match it.
             inParams = classInstance.GetMethodParameters("SetPowerState");
             inParams["PowerState"] = (object)iPowerState;
-            inParams["Time"] = (object)iTime;
+            inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
             // ReturnValue follows the WMI convention where 0 means success; other values are
             // provider status codes.

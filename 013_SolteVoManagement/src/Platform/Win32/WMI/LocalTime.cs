@@ -174,7 +174,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Created on first access against the local root\CIMV2 namespace when no instance
 				// was set by a constructor.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject( "root\\CIMV2" ,"SELECT * FROM Win32_LocalTime WHERE ()", null);
+					m_classInstance = new ManagementObject( "root\\CIMV2" ,"Win32_LocalTime=@", null);
 				return m_classInstance;
 			}
 			set
@@ -193,15 +193,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal LocalTime(ManagementScope Scope, string Query)
 		{
-			// A path such as "\\HOST\root\cimv2:Class.Key=1" becomes "SELECT * FROM Class WHERE
-			// Key=1"; the 6 skips the length of "CIMV2:".
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int idx = Query.ToUpper().IndexOf("CIMV2:");
 			if(idx != -1)
 			{
 				Query = Query.Substring(6 + idx);
-				// A path that has "CIMV2:" but no '.' makes IndexOf return -1, and Substring then
-				// throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);	
 		}

@@ -423,12 +423,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			{
 				// Built on first use when no WMI object was attached by PopulateMembers, the
 				// internal constructor or the setter. It always targets the local root\CIMV2
-				// namespace and is keyed only by m_DeviceID. With DeviceID "C:" the path is SELECT
-				// * FROM Win32_LogicalDisk WHERE ( DeviceID = "C:").
+				// namespace and is keyed only by m_DeviceID. With DeviceID "C:" the path is
+				// Win32_LogicalDisk.DeviceID="C:".
 				if (null == m_classInstance)
 					m_classInstance = new ManagementObject("root\\CIMV2",
-								"SELECT * FROM Win32_LogicalDisk WHERE " + 
-								"( DeviceID = \"" + m_DeviceID + "\")"
+								"Win32_LogicalDisk." + 
+								"DeviceID=\"" + m_DeviceID + "\""
 								, null);
 
 				return m_classInstance;
@@ -452,18 +452,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		/// </summary>
 		internal LogicalDisk(ManagementScope Scope, string Query)
 		{
-			// Turns a WMI object path into a query the ManagementObject can resolve. For example,
-			// "\\M\root\cimv2:Win32_LogicalDisk.DeviceID="C:"" becomes "SELECT * FROM
-			// Win32_LogicalDisk WHERE DeviceID="C:"". The match ignores case because the text is
-			// upper-cased only for the search, while the substrings come from the original.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int iWQLS = Query.ToUpper().IndexOf("CIMV2:");
 			if (iWQLS != -1) {
 				//Remove potential WQL pragma
 				Query = Query.Substring(iWQLS + 6);
-				// The text before the first '.' is the class and everything after it is the key
-				// condition. Only the first '.' splits them, so a dot inside a key value stays in
-				// the WHERE part.
-				Query = ("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1));
 			}
 			// Binds this instance to the given scope and path. The fields stay at their defaults
 			// until something reads them from the object.
@@ -850,7 +843,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 			inParams["PowerState"] = (System.UInt16)iPowerState;
 			// Time is passed for every call, whatever the power state.
-			inParams["Time"] = (System.DateTime)iTime;
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 			// The call is synchronous and returns the method's output parameters. ReturnValue is
 			// cast to UInt32, so it must come back as a uint32 or InvalidCastException is thrown.
 			ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState",inParams, null);

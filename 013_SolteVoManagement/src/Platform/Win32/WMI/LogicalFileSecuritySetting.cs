@@ -77,10 +77,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if ((this.m_classInstance == null)) {
                     // Backslashes are doubled first and quotes escaped second, so the backslashes
                     // added for quotes are not doubled again. For example, C:\a"b becomes C:\\a\"b
-                    // inside the WQL string literal.
+                    // inside the quoted key value.
                     string EscapedPath = ((this.m_Path == null) ? null : this.m_Path.Replace("\\", "\\\\").Replace("\"", "\\\""));
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_LogicalFileSecuritySetting WHERE ( Path = \"" 
-                                        + (EscapedPath + "\")")), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_LogicalFileSecuritySetting.Path=\"" 
+                                        + (EscapedPath + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -93,15 +93,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Turns `\\HOST\root\CIMV2:Cls.Path="x"` into `SELECT * FROM Cls WHERE Path="x"`. The 6 is
-        /// the length of "CIMV2:". A missing '.' makes Substring throw.
+        /// Turns `\\HOST\root\CIMV2:Cls.Path="x"` into `Cls.Path="x"`. The 6 is the length of
+        /// "CIMV2:".
         /// </summary>
         internal LogicalFileSecuritySetting(System.Management.ManagementScope Scope, string Query) {
             int DStart = Query.ToUpper().IndexOf("CIMV2:");
             if ((DStart != -1)) {
                 Query = Query.Substring((DStart + 6));
-                Query = (("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE ")
-                            + Query.Substring((Query.IndexOf('.') + 1)));
             }
             m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

@@ -100,14 +100,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public LogicalProgramGroup() { }
 		internal LogicalProgramGroup(ManagementScope Scope, string Query)
 		{
-			// Turns a WMI object path into a query. "CIMV2:" is matched case-insensitively, and
-			// index + 6 skips its six characters.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int index = Query.ToUpper().IndexOf("CIMV2:");
-			// The text left after the namespace must hold a '.' between class and key, or
-			// Substring(0, -1) throws. For example,
-			// "\\H\root\cimv2:Win32_LogicalProgramGroup.Name=\"G\"" becomes "SELECT * FROM
-			// Win32_LogicalProgramGroup WHERE Name=\"G\"".
-			if (index != -1) { Query = Query.Substring(index + 6);	Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1); }
+			if (index != -1) { Query = Query.Substring(index + 6); }
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
 		/// <summary>
@@ -250,7 +245,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Built lazily from the local root\CIMV2 namespace and the Name key, with the
 				// value placed between double quotes.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_LogicalProgramGroup WHERE ( Name = \"" + m_Name + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_LogicalProgramGroup.Name=\"" + m_Name + "\"", null);
 
 				return m_classInstance;
 			}

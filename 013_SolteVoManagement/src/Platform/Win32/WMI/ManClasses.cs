@@ -391,8 +391,8 @@ public class PerfFormattedData_PerfDisk_PhysicalDisk{
 				System.Text.StringBuilder tmpQuery = new System.Text.StringBuilder();
 				// Backslashes are doubled before quotes are escaped. The other order would double
 				// the backslash that was just added in front of each quote. For example, a name of
-				// a\b"c becomes a\\b\"c inside the WQL string literal.
-				tmpQuery.Append("SELECT * FROM Win32_PerfFormattedData_PerfDisk_PhysicalDisk WHERE ( Name = \"" +  (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\""))  + "\")" );
+				// a\b"c becomes a\\b\"c inside the quoted key value.
+				tmpQuery.Append("Win32_PerfFormattedData_PerfDisk_PhysicalDisk.Name=\"" +  (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\""))  + "\"" );
 				m_classInstance = new ManagementObject("root\\CIMV2", tmpQuery.ToString(),null );
 			}
 			return m_classInstance;
@@ -408,18 +408,11 @@ public class PerfFormattedData_PerfDisk_PhysicalDisk{
 	}
 	internal PerfFormattedData_PerfDisk_PhysicalDisk (ManagementScope Scope, string Query)
 	{
-		// Accepts a WMI object path such as "\\host\root\cimv2:Class.Name=\"x\"" and rewrites it
-		// as a WQL SELECT. The search for "CIMV2:" is case-insensitive because the path is
-		// upper-cased first; 6 is the length of "CIMV2:".
+		// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 		int index= Query.ToUpper().IndexOf("CIMV2:");
 		if (index!= (-1))
 		{
 			Query= Query.Substring(index+6);
-			// The text before the first '.' becomes the class name and everything after it becomes
-			// the WHERE clause, so "Win32_X.Name=\"C:\"" gives "SELECT * FROM Win32_X WHERE
-			// Name=\"C:\"". A path that has "CIMV2:" but no '.' makes IndexOf return -1, and
-			// Substring(0, -1) then throws.
-			Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) +" WHERE " + Query.Substring(Query.IndexOf('.')+1);
 		}
 		// When no "CIMV2:" prefix is found, Query is passed through unchanged as a management
 		// path.
@@ -931,7 +924,7 @@ public class PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache{
 				System.Text.StringBuilder tmpQuery = new System.Text.StringBuilder();
 				// This follows the same escaping order and lazy local binding as the disk class.
 				// The instance is keyed by Name, so _Name must be set before the first access.
-				tmpQuery.Append("SELECT * FROM Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache WHERE ( Name = \"" +  (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\""))  + "\")" );
+				tmpQuery.Append("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache.Name=\"" +  (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\""))  + "\"" );
 				m_classInstance = new ManagementObject("root\\CIMV2", tmpQuery.ToString(),null );
 			}
 			return m_classInstance;
@@ -943,13 +936,11 @@ public class PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache{
 	}
 	internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache (ManagementScope Scope, string Query)
 	{
-		// This follows the same path-to-WQL rewrite as the disk class, including the exception
-		// thrown when there is no '.' after "CIMV2:".
+		// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 		int index= Query.ToUpper().IndexOf("CIMV2:");
 		if (index!= (-1))
 		{
 			Query= Query.Substring(index+6);
-			Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) +" WHERE " + Query.Substring(Query.IndexOf('.')+1);
 		}
 		m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 	}

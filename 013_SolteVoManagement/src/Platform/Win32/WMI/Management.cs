@@ -224,7 +224,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Created lazily on first access, on the local root\CIMV2 namespace, unless a
 				// constructor or the setter has already supplied one.
 				if (this.m_classInstance == null)
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_Tcpip_UDPv6 WHERE ()", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_Tcpip_UDPv6=@", null);
 				return this.m_classInstance;
 			}
 			set
@@ -246,22 +246,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		///</summary>
 		internal PerfFormattedData_Tcpip_UDPv6(ManagementScope Scope, string Query)
 		{
-			// Rewrites a path of the form "namespace:CIMV2:Class.Key=Value" into a query. The
-			// search is case-insensitive because it runs on the upper-cased copy, and 6 is the
-			// length of "CIMV2:". For example, "\\\\HOST\\root\\cimv2:Win32_X.Name=\"a\"" becomes
-			// "SELECT * FROM Win32_X WHERE Name=\"a\"". Without the prefix, the string is passed
-			// on unchanged as a path.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int CimPrefix = Query.ToUpper().IndexOf("CIMV2:");
 			if (CimPrefix != -1)
 			{
 				// Keeps only the text after "CIMV2:", so the class name starts at index 0 of what
 				// remains.
 				Query = Query.Substring(CimPrefix + 6);
-				// Splits at the first '.' only. Everything before it is the class name and
-				// everything after it is the condition, so key values may contain further dots. If
-				// there is no '.', IndexOf returns -1 and Substring throws
-				// ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// This object is tied to the caller's scope and is not connected here; binding happens
 			// when it is first used.
@@ -1100,7 +1091,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Created lazily for the local namespace if neither a constructor nor the setter
 				// provided one.
 				if (this.m_classInstance == null)
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_PerfOS_Memory WHERE ()", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PerfOS_Memory=@", null);
 				return this.m_classInstance;
 			}
 			set
@@ -1122,14 +1113,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		///</summary>
 		internal PerfFormattedData_PerfOS_Memory(ManagementScope Scope, string Query)
 		{
-			// Same path-to-query rewrite as in PerfFormattedData_Tcpip_UDPv6. For example,
-			// "...cimv2:Win32_X.Name=\"a\"" becomes "SELECT * FROM Win32_X WHERE Name=\"a\"". A
-			// path with "CIMV2:" but no '.' after it throws ArgumentOutOfRangeException.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int CimPrefix = Query.ToUpper().IndexOf("CIMV2:");
 			if (CimPrefix != -1)
 			{
 				Query = Query.Substring(CimPrefix + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// Bound to the caller's scope and connected only on first use.
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -513,7 +513,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				if(m_classInstance == null)
 				{
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_MappedLogicalDisk WHERE ( DeviceID = \"" + m_DeviceID + "\" AND SessionID = \"" + m_SessionID + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_MappedLogicalDisk.DeviceID=\"" + m_DeviceID + "\",SessionID=\"" + m_SessionID + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -528,11 +528,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// Accepts either a query or an object path. A path containing "CIMV2:" is rewritten into a
-		/// query; 6 skips the length of "CIMV2:". For example,
-		/// "root\CIMV2:Win32_MappedLogicalDisk.DeviceID=\"Z:\"" becomes "SELECT * FROM
-		/// Win32_MappedLogicalDisk WHERE DeviceID=\"Z:\"". The part after "CIMV2:" must contain a
-		/// '.', which separates the class from the key.
+		/// Accepts either a query or an object path. A path containing "CIMV2:" is cut after it;
+		/// 6 skips the length of "CIMV2:". For example,
+		/// "root\CIMV2:Win32_MappedLogicalDisk.DeviceID=\"Z:\"" becomes
+		/// "Win32_MappedLogicalDisk.DeviceID=\"Z:\"".
 		/// </summary>
 		internal MappedLogicalDisk(ManagementScope Scope, string Query)
 		{
@@ -540,7 +539,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if(QueryIdx != -1)
 			{
 				Query = Query.Substring(QueryIdx + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
@@ -939,7 +937,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementBaseObject inParams = null;
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 			inParams["PowerState"] = (ushort)iPowerState;
-			inParams["Time"] = (System.DateTime)iTime;
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 			
 			ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
 			return (uint)(outParams.Properties["ReturnValue"].Value);

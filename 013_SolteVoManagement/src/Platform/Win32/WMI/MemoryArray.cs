@@ -560,17 +560,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		public MemoryArray() { }
 		/// <summary>
-		/// Turns a WMI object path into a query. "CIMV2:" is matched case-insensitively, and index
-		/// + 6 skips its six characters.
+		/// Cuts a WMI object path to its relative part. "CIMV2:" is matched case-insensitively,
+		/// and index + 6 skips its six characters.
 		/// </summary>
 		internal MemoryArray(ManagementScope Scope, string Query)
 		{
 			int index = Query.ToUpper().IndexOf("CIMV2:");
-			// The text left after the namespace must hold a '.' between class and key, or
-			// Substring(0, -1) throws. For example,
-			// "\\H\root\cimv2:Win32_MemoryArray.DeviceID=\"M1\"" becomes "SELECT * FROM
-			// Win32_MemoryArray WHERE DeviceID=\"M1\"". A path without "CIMV2:" is used unchanged.
-			if (index != -1) { Query = Query.Substring(index + 6);	Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1); }
+			if (index != -1) { Query = Query.Substring(index + 6); }
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
 		/// <summary>
@@ -836,7 +832,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// value placed between double quotes. This path is taken only when no instance was
 				// stored by PopulateMembers or the internal constructor.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_MemoryArray WHERE ( DeviceID = \"" + m_DeviceID + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_MemoryArray.DeviceID=\"" + m_DeviceID + "\"", null);
 
 				return m_classInstance;
 			}
@@ -883,7 +879,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// built instance is created here before the call.
 			inParams = classInstance.GetMethodParameters("SetPowerState");
 			inParams["PowerState"] = iPowerState;
-			inParams["Time"] = iTime;
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 
 			ManagementBaseObject OutParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
 			// ReturnValue is cast to UInt32, and 0 means success. The codes listed above are

@@ -268,8 +268,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                // DeviceID is escaped so a quote or backslash cannot terminate the quoted literal
                // early.
                m_classInstance = new ManagementObject("root\\CIMV2"
-                  , "SELECT * FROM Win32_MemoryDevice WHERE ( DeviceID = \""
-                  + EscapeWql(m_DeviceID) + "\")"
+                  , "Win32_MemoryDevice.DeviceID=\""
+                  + EscapeWql(m_DeviceID) + "\""
                   , null);
             }
             return m_classInstance;
@@ -289,16 +289,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
          // Check if "CIMV2:" was prefixed to the "Query" param...
          int iCIMV2 = Query.ToUpper().IndexOf("CIMV2:");
-         // Matching is case-insensitive, but the original text is what gets cut. Example:
-         // "CIMV2:Win32_MemoryDevice.DeviceID=\"Memory0\"" becomes "SELECT * FROM
-         // Win32_MemoryDevice WHERE DeviceID=\"Memory0\"". With the prefix but no '.',
-         // Substring(0, -1) throws.
+         // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
          if(iCIMV2 != -1)
          {
           // ...strip it off...
           Query = Query.Substring(iCIMV2 + 6);
-          // ...translate prefixed params like "Class.Key='Value'" into a WHERE clause... 
-          Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
          }
          // Init the classInstance with the constructed "Query" param...
          m_classInstance = new System.Management.ManagementObject(Scope, new ManagementPath(Query), null);
@@ -670,7 +665,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 			// Fill in input parameter values...
 			inParams["PowerState"] = iPowerState;
-			inParams["Time"] = iTime;
+			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 
 			// Execute the method and obtain the return values...
 			ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);

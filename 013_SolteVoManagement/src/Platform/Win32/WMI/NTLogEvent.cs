@@ -226,15 +226,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		protected ManagementObject classInstance
 		{
 			// Builds the instance from Logfile and RecordNumber, so both must be set before first
-			// use. For example, Logfile "Application" and RecordNumber 42 give "SELECT * FROM
-			// Win32_NTLogEvent WHERE ( Logfile = "Application" AND RecordNumber = "42")".
+			// use. For example, Logfile "Application" and RecordNumber 42 give
+			// "Win32_NTLogEvent.Logfile="Application",RecordNumber="42"".
 			get
 			{
 				if (m_classInstance == null)
 				{
 					m_classInstance = new ManagementObject("root\\CIMV2", 
-						"SELECT * FROM Win32_NTLogEvent WHERE ( " +
-						"Logfile = \"" + m_Logfile + "\" AND RecordNumber = \"" + m_RecordNumber + "\")" 
+						"Win32_NTLogEvent." +
+						"Logfile=\"" + m_Logfile + "\",RecordNumber=\"" + m_RecordNumber + "\"" 
 					,null);
 				}
 				return m_classInstance;
@@ -254,8 +254,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			
 		}
 		/// <summary>
-		/// Same path-to-query rewrite as the other wrappers. The offset 6 is the length of
-		/// "CIMV2:", and the first '.' separates the class from the condition.
+		/// Same path cut as the other wrappers. The offset 6 is the length of "CIMV2:".
 		/// </summary>
 		internal NTLogEvent(ManagementScope Scope, string Query)
 		{
@@ -263,8 +262,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (intLocOfClause != -1)
 			{
 				Query = Query.Substring(intLocOfClause + 6);
-				Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.'))
-					+ " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -399,8 +399,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // machine the record originally came from. The DeviceID value is pasted into
                     // the string as it stands, between double quotes.
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_NetworkAdapter WHERE " +
-                        "( DeviceID = \"" + m_DeviceID + "\")", null);
+                        "Win32_NetworkAdapter." +
+                        "DeviceID=\"" + m_DeviceID + "\"", null);
                 }
 
                 return m_classInstance;
@@ -424,8 +424,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Accepts either a ready query or an object path containing "CIMV2:". A path is rewritten
-        /// into a query before the handle is created.
+        /// Accepts either a ready path or an object path containing "CIMV2:". A path is cut to its
+        /// relative part before the handle is created.
         /// </summary>
         internal NetworkAdapter(ManagementScope Scope, string Query)
         {
@@ -439,12 +439,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // "\\HOST\root\cimv2:Win32_NetworkAdapter.DeviceID=\"1\"" becomes
                 // "Win32_NetworkAdapter.DeviceID=\"1\"".
                 Query = Query.Substring(cimv2Index + 6);
-                // The text before the first dot becomes the class and the rest becomes the
-                // condition. The example above turns into SELECT * FROM Win32_NetworkAdapter WHERE
-                // DeviceID="1". The remainder must contain a dot; with none, IndexOf returns -1
-                // and Substring throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " +
-                        Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // The handle is bound to the caller's scope here, so later method calls go to that
@@ -756,7 +750,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             inParams = classInstance.GetMethodParameters("SetPowerState");
             inParams["PowerState"] = (object)iPowerState;
             // Time is always sent, even though it only matters when the power state is 5.
-            inParams["Time"] = (object)iTime;
+            inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
             // ReturnValue is unboxed to uint. By WMI convention 0 means success, and any other
             // value is a provider-specific status.

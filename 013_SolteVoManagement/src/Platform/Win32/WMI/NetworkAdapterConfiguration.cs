@@ -455,13 +455,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get {
 				// The object is built lazily, on the local root\CIMV2 namespace, and keyed only by
 				// m_Index. _Index must therefore be set before the first method call. Otherwise
-				// the query selects the adapter whose Index equals the default 0.
+				// the path selects the adapter whose Index equals the default 0.
 				if (m_classInstance == null) {
-					// The Index value is written between double quotes inside the WHERE text. For
-					// example, Index 7 gives "SELECT * FROM Win32_NetworkAdapterConfiguration
-					// WHERE ( Index = "7")".
+					// The Index value is written between double quotes. For example, Index 7 gives
+					// "Win32_NetworkAdapterConfiguration.Index="7"".
 					m_classInstance = new ManagementObject("root\\CIMV2",
-									   "SELECT * FROM Win32_NetworkAdapterConfiguration WHERE (" + " Index = \"" + m_Index + "\")", null);
+									   "Win32_NetworkAdapterConfiguration." + "Index=\"" + m_Index + "\"", null);
 
 				}
 				return m_classInstance;
@@ -473,11 +472,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 		}
 		/// <summary>
-		/// Builds the bound object from a WMI object path or from a plain query. Only the part
-		/// after "CIMV2:" is rewritten into a SELECT. Everything before the first '.' becomes the
-		/// class, and everything after it becomes the WHERE text. For example,
-		/// "\\\\host\\root\\CIMV2:Win32_NetworkAdapterConfiguration.Index=1" becomes "SELECT * FROM
-		/// Win32_NetworkAdapterConfiguration WHERE Index=1".
+		/// Builds the bound object from a WMI object path. Only the part after "CIMV2:" is kept.
+		/// For example, "\\\\host\\root\\CIMV2:Win32_NetworkAdapterConfiguration.Index=1" becomes
+		/// "Win32_NetworkAdapterConfiguration.Index=1".
 		/// </summary>
 		internal NetworkAdapterConfiguration(ManagementScope Scope, string Query) {
 			// The upper-cased copy is used only to find the marker, so the match ignores case. The
@@ -486,12 +483,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			int cimv2Position = Query.ToUpper().IndexOf("CIMV2:");
 			if (cimv2Position != -1)
 			{
-				// 6 is the length of "CIMV2:", so this keeps only the text after the colon. If
-				// that text has no '.', the IndexOf calls below return -1 and Substring throws
-				// ArgumentOutOfRangeException.
+				// 6 is the length of "CIMV2:", so this keeps only the text after the colon.
 				Query = Query.Substring(cimv2Position + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " +
-					Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// No property values are read here. All the fields keep their defaults until
 			// PopulateMembers runs on some instance.

@@ -62,9 +62,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
           {
               // Backslashes are doubled before quotes are escaped so the added escape backslashes
               // are not doubled again; e.g. a\"b becomes a\\\"b. A null Name yields the empty key
-              // "" in the query.
+              // "" in the path.
               if (this.m_classInstance == null)
-                  this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_NetworkClient WHERE ( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+                  this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_NetworkClient.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
               return this.m_classInstance ;
           }
           set
@@ -78,13 +78,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		internal NetworkClient(ManagementScope Scope, string Query)
 		{
-			// Rewrites a "...cimv2:Class.Key=value" path into "SELECT * FROM Class WHERE
-			// Key=value"; the +6 skips "CIMV2:".
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int iSF = Query.ToUpper().IndexOf("CIMV2:");
 			if (iSF != -1)
 			{
 				Query = Query.Substring(iSF + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

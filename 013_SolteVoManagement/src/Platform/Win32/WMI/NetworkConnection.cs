@@ -140,8 +140,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                // remote machine. Name is escaped so a quote or backslash inside it cannot end the
                // literal.
                m_classInstance = new ManagementObject("root\\CIMV2"
-                  , "SELECT * FROM Win32_NetworkConnection WHERE ( Name = \""
-                  + EscapeWql(m_Name) + "\")"
+                  , "Win32_NetworkConnection.Name=\""
+                  + EscapeWql(m_Name) + "\""
                   , null);
             }
             return m_classInstance;
@@ -161,16 +161,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
          // Check if "CIMV2:" was prefixed to the "Query" param...
          int iCIMV2 = Query.ToUpper().IndexOf("CIMV2:");
-         // The search is case-insensitive, but the cut keeps the original casing of the key value.
-         // Example: "CIMV2:Win32_NetworkConnection.Name=\"z\"" becomes "SELECT * FROM
-         // Win32_NetworkConnection WHERE Name=\"z\"". With the prefix but no '.', Substring(0, -1)
-         // throws.
+         // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
          if(iCIMV2 != -1)
          {
           // ...strip it off...
           Query = Query.Substring(iCIMV2 + 6);
-          // ...translate prefixed params like "Class.Key='Value'" into a WHERE clause... 
-          Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
          }
          // Init the classInstance with the constructed "Query" param...
          m_classInstance = new System.Management.ManagementObject(Scope, new ManagementPath(Query), null);

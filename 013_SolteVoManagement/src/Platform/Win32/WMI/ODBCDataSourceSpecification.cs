@@ -197,7 +197,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// path is used only for instances made by the default or copy constructor. CheckID
 				// is inserted between double quotes exactly as stored.
 				if(this.m_classInstance == null)
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_ODBCDataSourceSpecification WHERE ( CheckID = \""+ this.m_CheckID+"\")", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ODBCDataSourceSpecification.CheckID=\""+ this.m_CheckID+"\"", null);
 
 				return this.m_classInstance;
 			}
@@ -245,11 +245,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Adding 6 skips exactly the six characters of "CIMV2:", leaving
 				// "Class.Key=Value".
 				Query = Query.Substring(iIndex + 6);
-				// Splits at the first '.', so "Win32_ODBCDataSourceSpecification.CheckID=\"a.b\""
-				// becomes "SELECT * FROM Win32_ODBCDataSourceSpecification WHERE CheckID=\"a.b\"".
-				// Later dots in the key value are kept. With no '.', Substring(0, -1) throws
-				// ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 	
 			// Without a "CIMV2:" prefix, Query is used as the object path unchanged. No property
@@ -440,10 +435,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{ 
 			System.Management.ManagementBaseObject inParams = null;
 
-			// The class name is passed as the method name with no input parameters. Whatever WMI
-			// reports for the call surfaces as an exception from this line, not through the return
-			// value.
-			System.Management.ManagementBaseObject outParams = classInstance.InvokeMethod("Win32_ODBCDataSourceSpecification", inParams, null);
+			// The Invoke method is called with no input parameters. Whatever WMI reports for
+			// the call surfaces as an exception from this line, not through the return value.
+			System.Management.ManagementBaseObject outParams = classInstance.InvokeMethod("Invoke", inParams, null);
 			// Assumes the output object is non-null and that ReturnValue is boxed as UInt32. A
 			// null output object throws NullReferenceException, and another boxed type throws
 			// InvalidCastException.

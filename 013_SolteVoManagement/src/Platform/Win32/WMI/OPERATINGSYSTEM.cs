@@ -870,11 +870,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				// When no instance was set by the query path or by PopulateMembers, it is created
-				// on first use against the local root\CIMV2 namespace.
+				// on first use against the local root\CIMV2 namespace, keyed by Name.
 				if (m_classInstance == null)
 				{
 					m_classInstance = new ManagementObject("root\\CIMV2", 
-							                               "SELECT * FROM Win32_OperatingSystem WHERE ()", 
+							                               "Win32_OperatingSystem.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"",
 							                               null);
 				}
 
@@ -904,16 +904,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// Strip off any namespace.class stuff.
 			int index = Query.ToUpper().IndexOf( "CIMV2:" );
 
-			// Only paths that carry a "CIMV2:" prefix are rewritten. Any other string is handed to
-			// ManagementPath exactly as given.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			if (index != -1)
 			{
 				Query = Query.Substring(index+6);
-				// The six characters skipped are "CIMV2:". The rest is split at the first '.', so
-				// "Win32_OperatingSystem.Name=\"x\"" becomes "SELECT * FROM Win32_OperatingSystem
-				// WHERE Name=\"x\"". A path with "CIMV2:" but no '.' after it makes IndexOf return
-				// -1, and Substring(0, -1) then throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1); 
 			}
 			
 			// Initialize instance using given scope and query.

@@ -94,7 +94,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// Built lazily, only when nothing was assigned first, and always bound to the
 					// local root\CIMV2 namespace with default options.
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_OfflineFilesPinInfo WHERE ()", null);
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_OfflineFilesPinInfo", null);
 				}
 				return this.m_classInstance;
 			}
@@ -114,17 +114,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		internal OfflineFilesPinInfo(System.Management.ManagementScope Scope, string Query)
 		{
-			// If the path contains "CIMV2:", the text after it is rewritten as a query: the part
-			// before the first '.' becomes the class and the rest becomes the WHERE clause. For
-			// example, "root\cimv2:Cls.Key=1" becomes "SELECT * FROM Cls WHERE Key=1". A path
-			// without a '.' after "CIMV2:" makes Substring throw.
+			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 			int count = Query.ToUpper().IndexOf("CIMV2:");
 			if ((count != -1))
 			{
 				Query = Query.Substring((count + 6));
-				Query = (("SELECT * FROM " 
-							+ (Query.Substring(0, Query.IndexOf('.')) + " WHERE "))
-							+ Query.Substring((Query.IndexOf('.') + 1)));
 			}
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}

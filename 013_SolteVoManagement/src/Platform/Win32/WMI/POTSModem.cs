@@ -103,19 +103,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             // Check that we direct at CIMV2
             int iIndex = Query.ToUpper().IndexOf("CIMV2:");
-            // Only a path that names the CIMV2 namespace is rewritten into a query. Any other
-            // string is passed on as a path unchanged. The match uses the upper-cased copy but
-            // slices the original, so the two must keep the same length.
+            // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
             if (iIndex != -1)
             {
                 // This skips the six characters of "CIMV2:", leaving text such as
                 // Win32_POTSModem.DeviceID="COM3".
                 Query = Query.Substring(iIndex + 6);
-                // The first '.' splits the class name from the key condition. For example,
-                // Win32_POTSModem.DeviceID="COM3" becomes SELECT * FROM Win32_POTSModem WHERE
-                // DeviceID="COM3". The text must contain a '.', because IndexOf returns -1
-                // otherwise and Substring then throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             // The object is only built from the path here. WMI is contacted when a property or
@@ -1300,8 +1293,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // double the backslash added in front of each quote. For example, a\b"c
                     // becomes a\\b\"c. A null DeviceID leaves the quotes empty.
                     m_classInstance = new System.Management.ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_POTSModem WHERE " +
-                        "( DeviceID = \"" + (m_DeviceID != null ? m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\")", null);
+                        "Win32_POTSModem." +
+                        "DeviceID=\"" + (m_DeviceID != null ? m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -2088,7 +2081,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             oInParams = classInstance.GetMethodParameters("SetPowerState");
             oInParams["PowerState"] = iPowerState;
             // Time is passed on even when the chosen power state does not use it.
-            oInParams["Time"] = iTime;
+            oInParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             System.Management.ManagementBaseObject oOutParams = classInstance.InvokeMethod("SetPowerState", oInParams, null);
             // The cast assumes the method returns an unsigned 32-bit ReturnValue. A missing value
             // makes the unboxing throw.

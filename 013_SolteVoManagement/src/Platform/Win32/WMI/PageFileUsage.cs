@@ -154,7 +154,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// change to _Name does not rebuild it unless the property is set back to null
 				// first. The name is inserted between double quotes exactly as stored.
 				if(this.m_classInstance == null)
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PageFileUsage WHERE ( Name = \""+ this.m_Name+"\")", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PageFileUsage.Name=\""+ this.m_Name+"\"", null);
 
 				return this.m_classInstance;
 			}
@@ -202,11 +202,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Adding 6 skips exactly the six characters of "CIMV2:", leaving
 				// "Class.Key=Value".
 				Query = Query.Substring(iIndex + 6);
-				// Turns "Win32_PageFileUsage.Name=\"C:\\pagefile.sys\"" into "SELECT * FROM
-				// Win32_PageFileUsage WHERE Name=\"C:\\pagefile.sys\"". Only the first '.' splits
-				// class from condition, so dots in the key value stay intact. With no '.' at all,
-				// IndexOf gives -1 and Substring throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 	
 			// When no "CIMV2:" prefix is found, Query is passed through unchanged and used as the

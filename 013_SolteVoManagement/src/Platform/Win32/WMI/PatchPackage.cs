@@ -64,8 +64,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                // queried. Escaping keeps a quote or backslash inside a key from ending the quoted
                // literal early.
                m_classInstance = new ManagementObject("root\\CIMV2"
-                  , "SELECT * FROM Win32_PatchPackage WHERE ( PatchID = \""
-                  + EscapeWql(m_PatchID) + "\" AND ProductCode = \"" + EscapeWql(m_ProductCode) + "\")"
+                  , "Win32_PatchPackage.PatchID=\""
+                  + EscapeWql(m_PatchID) + "\",ProductCode=\"" + EscapeWql(m_ProductCode) + "\""
                   , null);
             }
             return m_classInstance;
@@ -85,17 +85,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
          // Check if "CIMV2:" was prefixed to the "Query" param...
          int iCIMV2 = Query.ToUpper().IndexOf("CIMV2:");
-         // The search runs on an upper-cased copy, but the cut is made on the original string, so
-         // the casing of the key values survives. Example:
-         // "cimv2:Win32_PatchPackage.PatchID=\"x\"" becomes "SELECT * FROM Win32_PatchPackage
-         // WHERE PatchID=\"x\"". 6 is the length of "CIMV2:". With the prefix but no '.',
-         // Substring(0, -1) throws ArgumentOutOfRangeException.
+         // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
          if(iCIMV2 != -1)
          {
           // ...strip it off...
           Query = Query.Substring(iCIMV2 + 6);
-          // ...translate prefixed params like "Class.Key='Value'" into a WHERE clause... 
-          Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
          }
          // Init the classInstance with the constructed "Query" param...
          m_classInstance = new System.Management.ManagementObject(Scope, new ManagementPath(Query), null);

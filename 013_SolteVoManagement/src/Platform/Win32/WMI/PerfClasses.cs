@@ -412,8 +412,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         // name is pasted between double quotes with no escaping.
         if (m_classInstance == null)
           m_classInstance = new System.Management.ManagementObject("root\\CIMV2",
-                                                  "SELECT * FROM Win32_PerfRawData_ESENT_DatabaseInstances" +
-                                                   " WHERE ( Name = \"" +m_Name + "\")", null);
+                                                  "Win32_PerfRawData_ESENT_DatabaseInstances" +
+                                                   ".Name=\"" +m_Name + "\"", null);
         return m_classInstance;
       }
       set
@@ -441,18 +441,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
     /// <param name="Query">Valid WMI filter query</param>
     internal PerfRawData_ESENT_DatabaseInstances(System.Management.ManagementScope Scope, string Query)
     {
-      // Turns a WMI object path such as "root\CIMV2:Class.Key=Value" into a WQL query. The offset
-      // 6 is the length of "CIMV2:", so everything after the namespace prefix is kept. A query
-      // that does not contain "CIMV2:" in any letter case is passed through unchanged as a path.
+      // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
       int startposition = Query.ToUpper().IndexOf("CIMV2:");
       if (startposition != -1)
       {
           Query = Query.Substring(startposition + 6);
-          // Splits at the first '.', so the class name is the text before it and the key filter is
-          // the text after it. For "X.Name=\"a\"" this gives "SELECT * FROM X WHERE Name=\"a\"".
-          // If there is no '.' after the prefix, IndexOf returns -1 and Substring throws
-          // ArgumentOutOfRangeException.
-          Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
       }
       // The resulting string is given to ManagementPath as a path, not run as a query, so only
       // strings that parse as a valid path get through here.
@@ -926,12 +919,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
     {
       get
       {
-        // Unlike the database class, this lazy instance has an empty WHERE clause and does not
-        // depend on any member value.
+        // Unlike the database class, this lazy instance uses the singleton path "=@" and does
+        // not depend on any member value.
         if (m_classInstance == null)
           m_classInstance = new System.Management.ManagementObject("root\\CIMV2",
-                                                  "SELECT * FROM Win32_PerfFormattedData_TermService_TerminalServices" +
-                                                   " WHERE ()", null);
+                                                  "Win32_PerfFormattedData_TermService_TerminalServices" +
+                                                   "=@", null);
         return m_classInstance;
       }
       set
@@ -963,7 +956,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
       if (startposition != -1)
       {
           Query = Query.Substring(startposition + 6);
-          Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
       }
       m_classInstance = new System.Management.ManagementObject(Scope,
                                                   new System.Management.ManagementPath(Query),

@@ -1158,8 +1158,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Built lazily on first access, from the current m_Name, and bound to the
                     // local root\CIMV2 namespace with no scope. Later changes to _Name do not
                     // rebuild an instance that already exists.
-                    this.m_classInstance = new ManagementObject(("root\\CIMV2"), ("SELECT * FROM Win32_PerfFormattedData_ASPNET114322_ASPNETAppsv114322 WHERE ( " +
-                                "Name = \"" + this.m_Name + "\")"), null);
+                    this.m_classInstance = new ManagementObject(("root\\CIMV2"), ("Win32_PerfFormattedData_ASPNET114322_ASPNETAppsv114322." +
+                                "Name=\"" + this.m_Name + "\""), null);
                 }
                 return this.m_classInstance;
             }
@@ -1194,12 +1194,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // Skipping index + 6 drops exactly the six characters of "CIMV2:", leaving
                 // "Class.Key=Value".
                 Query = Query.Substring((index + 6));
-                // Turns a relative object path into WQL. The text before the first dot becomes the
-                // class and the rest becomes the condition. For example,
-                // "\\\\m\\root\\cimv2:Win32_X.Name=\"a\"" becomes "SELECT * FROM Win32_X WHERE
-                // Name=\"a\"". Once the prefix is found, the remainder must contain a dot, or
-                // Substring(0, -1) throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring((Query.IndexOf('.') + 1));
             }
             // Only the ManagementObject is bound here. No counter fields are filled, so they keep
             // their defaults until they are set.

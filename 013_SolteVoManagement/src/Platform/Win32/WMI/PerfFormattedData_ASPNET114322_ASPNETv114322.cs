@@ -409,7 +409,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // Created on first use and then kept, so every later InvokeMethod call uses the
                 // same object.
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_ASPNET114322_ASPNETv114322 WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_ASPNET114322_ASPNETv114322=@", null);
                 return m_classInstance;
             }
             set
@@ -436,9 +436,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Adding 6 skips the length of "CIMV2:".
 					Query = Query.Substring(Index + 6);
 					
-					// Turns "Cls.Key='x'" into "SELECT * FROM Cls WHERE Key='x'"; text without a
-					// dot throws ArgumentOutOfRangeException.
-					Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
+					// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
 				}
 				
 				m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

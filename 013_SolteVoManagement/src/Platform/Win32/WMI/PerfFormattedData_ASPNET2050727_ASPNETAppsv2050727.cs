@@ -1173,11 +1173,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // Backslashes are doubled before quotes are escaped. Reversing the order would
                     // double the backslash that quote escaping adds. For example, a"b\c becomes
-                    // a\"b\\c. A null name yields the condition Name = "".
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfFormattedData_ASPNET2050727_ASPNETAppsv2050727 WHERE (" +
-                                " Name = \"" +
+                    // a\"b\\c. A null name yields the key Name="".
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_ASPNET2050727_ASPNETAppsv2050727." +
+                                "Name=\"" +
                                 ((this.m_Name != null) ? this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) +
-                                "\")"), null);
+                                "\""), null);
                 }
                 return this.m_classInstance;
             }
@@ -1209,11 +1209,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // The offset 6 skips the six characters of "CIMV2:". For example, a path ending in
                 // CIMV2:ClassX.Name="a" leaves ClassX.Name="a".
                 Query = Query.Substring((index + 6));
-                // This turns an object path of the form Class.Key=Value into a WQL query. For
-                // example, ClassX.Name="a" becomes SELECT * FROM ClassX WHERE Name="a". Once the
-                // prefix is found, a '.' must follow it. Without one, IndexOf returns -1 and
-                // Substring(0, -1) throws ArgumentOutOfRangeException.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // Text without the CIMV2: prefix is passed to ManagementPath unchanged.
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

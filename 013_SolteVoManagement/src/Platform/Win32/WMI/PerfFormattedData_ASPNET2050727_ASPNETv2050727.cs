@@ -414,7 +414,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 if ((m_classInstance == null))
                 {
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_ASPNET2050727_ASPNETv2050727 WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_ASPNET2050727_ASPNETv2050727=@", null);
                 }
                 return m_classInstance;
             }
@@ -442,22 +442,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             //      win32_process.handle="10328"
             // 
             int pos = Query.ToUpper().IndexOf("CIMV2:");
-            // The prefix is matched case-insensitively, so "cimv2:" and "CIMV2:" both select the
-            // rewrite branch; a query without it is handed to ManagementPath unchanged.
+            // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
             if ((pos != -1))
             {
-                // 
-                // Transform the query into a suitable format:
-                //      SELECT * FROM win32_process WHERE handle="10328"
-                // 
                 Query = Query.Substring((pos + 6));
-                // Adding 6 skips the "CIMV2:" text itself. The split is at the first '.', so the
-                // class name must not contain one, and a value after the key may. For example,
-                // \\host\root\cimv2:win32_process.handle="10328" becomes
-                // win32_process.handle="10328" and then SELECT * FROM win32_process WHERE
-                // handle="10328". If no '.' follows the prefix, IndexOf returns -1 and Substring
-                // throws ArgumentOutOfRangeException.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // The object is bound to the caller's scope. Its properties are not copied into the
             // typed fields here; only PopulateMembers fills those.

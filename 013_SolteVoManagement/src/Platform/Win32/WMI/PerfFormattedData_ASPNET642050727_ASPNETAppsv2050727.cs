@@ -536,8 +536,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// change to _Name has no effect once this is cached.
 					m_classInstance = new ManagementObject(
 						"root\\CIMV2", 
-						"SELECT * FROM Win32_PerfFormattedData_ASPNET642050727_ASPNETAppsv2050727 WHERE " +
-						"( Name = \"" + (m_Name != null ? m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\")", null);
+						"Win32_PerfFormattedData_ASPNET642050727_ASPNETAppsv2050727." +
+						"Name=\"" + (m_Name != null ? m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\"", null);
 				}
 				return m_classInstance;
 			}
@@ -558,7 +558,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// Query is either a WMI object path or a full query. The first branch only rewrites path
+		/// Query is either a WMI object path or a full query. The first branch only cuts path
 		/// text that contains "CIMV2:".
 		/// </summary>
 		internal PerfFormattedData_ASPNET642050727_ASPNETAppsv2050727(ManagementScope Scope, string Query)
@@ -572,12 +572,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// The 6 skips the six characters of "CIMV2:". For example,
 				// "\\\\host\\root\\cimv2:Win32_X.Name=\"a\"" leaves "Win32_X.Name=\"a\"".
 				Query = Query.Substring(p + 6);
-				// Split at the first dot only. The text before it becomes the class and everything
-				// after it becomes the WHERE clause, so "Win32_X.Name=\"a\"" becomes "SELECT *
-				// FROM Win32_X WHERE Name=\"a\"". Dots later in the key stay in the WHERE part. If
-				// the remainder has no dot, IndexOf returns -1 and Substring throws
-				// ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// If Query has no "CIMV2:" marker, it reaches the path unchanged. The object is bound
 			// to the given Scope here, so the lazy getter of classInstance never replaces it.

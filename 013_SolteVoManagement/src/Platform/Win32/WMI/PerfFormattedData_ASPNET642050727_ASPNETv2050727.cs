@@ -218,9 +218,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		/// <summary>
 		/// Accepts either a WQL query or a path containing "CIMV2:". A path such as
-		/// "root\CIMV2:Cls.Key='x'" is rewritten to "SELECT * FROM Cls WHERE Key='x'" by splitting
-		/// the text after "CIMV2:" at its first dot. A path containing "CIMV2:" but no dot throws
-		/// ArgumentOutOfRangeException.
+		/// "root\CIMV2:Cls.Key='x'" is cut to "Cls.Key='x'".
 		/// </summary>
 		internal PerfFormattedData_ASPNET642050727_ASPNETv2050727(ManagementScope Scope, string Query)
 		{
@@ -229,7 +227,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// The 6 skips the characters of "CIMV2:". The index comes from an upper-cased
 				// copy, which has the same length, so it applies to the original string as well.
 				Query = Query.Substring(idx + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -465,7 +462,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Lazy fallback to a local instance, used only if nothing assigned m_classInstance
 				// first, as the internal constructor does.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_ASPNET642050727_ASPNETv2050727 WHERE ()", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_ASPNET642050727_ASPNETv2050727=@", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }

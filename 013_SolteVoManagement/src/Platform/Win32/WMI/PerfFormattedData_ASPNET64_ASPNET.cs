@@ -204,7 +204,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Built lazily on first access, so instances made by the default constructor
 					// or by GetData have no bound object until InvokeMethod needs one.
 					m_classInstance = new ManagementObject("root\\CIMV2",
-						"SELECT * FROM Win32_PerfFormattedData_ASPNET64_ASPNET WHERE ()", null);
+						"Win32_PerfFormattedData_ASPNET64_ASPNET=@", null);
 				}
 
 				return m_classInstance;
@@ -228,10 +228,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (index != -1)
             {
                 Query = Query.Substring(index + 6);
-
-                // Splits at the first dot: "Cls.Key='x'" becomes "SELECT * FROM Cls WHERE
-                // Key='x'". With no dot after the marker, IndexOf returns -1 and Substring throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
             }
 
             // Without the "CIMV2:" marker the query is passed through unchanged as the object

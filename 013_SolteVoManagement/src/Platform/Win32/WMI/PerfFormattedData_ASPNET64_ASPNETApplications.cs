@@ -334,7 +334,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             set { m_MembershipAuthenticationSuccess = value; }
         }
         /// <summary>
-        /// Setting _Name also changes the WHERE clause that classInstance builds the next time it
+        /// Setting _Name also changes the key of the path that classInstance builds the next time it
         /// is created.
         /// </summary>
         public string _Name
@@ -556,14 +556,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // until classInstance is set back to null.
                 if (m_classInstance == null)
                 {
-                    // Name is escaped for a WQL string literal, with backslashes doubled first and
+                    // Name is escaped for a quoted key value, with backslashes doubled first and
                     // quotes escaped second. For example, a"b\c becomes a\"b\\c. Reversing the
                     // order would double the backslash added in front of each quote. A null Name
-                    // becomes the empty literal, so the query matches only an instance whose Name
+                    // becomes the empty literal, so the path matches only an instance whose Name
                     // is empty.
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_PerfFormattedData_ASPNET64_ASPNETApplications WHERE " +
-                        "( Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);					
+                        "Win32_PerfFormattedData_ASPNET64_ASPNETApplications." +
+                        "Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);					
                 }
                 // The object is only described here. No WMI call happens until a property is read
                 // or a method is invoked on it.
@@ -599,12 +599,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// 6 is the length of "CIMV2:". For example, root\CIMV2:Win32_X.Name="app" leaves
 				// Win32_X.Name="app" after this cut.
 				Query = Query.Substring(wcv + 6);
-				// The text before the first dot becomes the class and everything after it becomes
-				// the WHERE condition. Continuing the example, this gives SELECT * FROM Win32_X
-				// WHERE Name="app". If the text has no dot, IndexOf returns -1 and Substring
-				// throws ArgumentOutOfRangeException. A Query without "CIMV2:" is passed through
-				// unchanged as a path.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			// This binds the instance to the given scope, unlike the lazy getter, which always
 			// uses the local root\CIMV2 namespace.

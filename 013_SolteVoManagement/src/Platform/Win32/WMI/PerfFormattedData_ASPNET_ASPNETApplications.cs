@@ -437,7 +437,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			get
 			{
 				if (m_classInstance == null)
-					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_ASPNET_ASPNETApplications WHERE ( Name = \"" + m_Name + "\")", null);
+					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_ASPNET_ASPNETApplications.Name=\"" + m_Name + "\"", null);
 				return m_classInstance;
 			}
 			// Setting null forces the next read to rebuild the object from the current name.
@@ -453,7 +453,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		public PerfFormattedData_ASPNET_ASPNETApplications() {}
 		
 		/// <summary>
-		/// Takes a WMI object path and rewrites it as a query when it names the cimv2 namespace.
+		/// Takes a WMI object path and keeps its relative part when it names the cimv2 namespace.
 		/// Any other string is passed to ManagementPath unchanged.
 		/// </summary>
 		internal PerfFormattedData_ASPNET_ASPNETApplications(System.Management.ManagementScope Scope, string Query)
@@ -464,14 +464,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int start = Query.ToUpper().IndexOf("CIMV2:");
             if (start != -1)
             {
-                // Example: a path ending in "root\cimv2:Win32_X.Name=\"app\"" is cut to
-                // "Win32_X.Name=\"app\"". The text before the first '.' becomes the class, and the
-                // text after it becomes the condition, giving "SELECT * FROM Win32_X WHERE
-                // Name=\"app\"".
+                // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
                 Query = Query.Substring(start + "CIMV2:".Length);
-                // Once "CIMV2:" is found, the rest must contain a '.'. Without one, IndexOf
-                // returns -1 and Substring(0, -1) throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
 			// The object is created here but not bound, so nothing is fetched from WMI until it is

@@ -530,7 +530,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // The default instance is created lazily on first access and then cached, so later
                 // reads reuse the same object until the setter replaces it.
                 if (this.m_classInstance == null) {
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_ASP_ActiveServerPages WHERE ()", null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_ASP_ActiveServerPages=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -552,11 +552,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // The skip of 6 is the length of "CIMV2:"; changing the marker string means
                 // changing this offset too.
                 Query = Query.Substring(start + 6);
-                // The part before the first dot becomes the class and everything after it becomes
-                // the condition, so "Win32_X.Name='a'" turns into "SELECT * FROM Win32_X WHERE
-                // Name='a'". If no dot follows the marker, IndexOf returns -1 and Substring(0, -1)
-                // throws an ArgumentOutOfRangeException out of the constructor.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             
             }
             // When no "CIMV2:" marker is present, the query string is passed on unchanged as the

@@ -146,8 +146,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 	        get {
 	                if ((m_classInstance == null))
 	                {
-		                // The WHERE clause here is empty and ignores the instance name.
-		                m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfFormattedData_BITS_BITSNetUtilization WHERE ()", null);
+		                // The singleton path "=@" ignores the instance name.
+		                m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_BITS_BITSNetUtilization=@", null);
                     }
         			return m_classInstance;
 	        }
@@ -171,8 +171,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Six is the length of "CIMV2:", so the text after it starts with
 				// "Class.Key=Value".
 				Query = Query.Substring(n + 6);
-				// Converts to a select statment
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			// When no "CIMV2:" prefix is found, the query text is passed on unchanged as a path.
