@@ -53,9 +53,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Binds to one object path in the given scope. A path holding "CIMV2:" is turned into a
-        /// query. For example "\\h\root\cimv2:Cls.Name=\"a\"" becomes "SELECT * FROM Cls WHERE
-        /// Name=\"a\"".
+        /// Binds to one object path in the given scope. A path holding "CIMV2:" is cut to its
+        /// relative part. For example "\\h\root\cimv2:Cls.Name=\"a\"" becomes "Cls.Name=\"a\"".
         /// </summary>
         internal PerfRawData_ASPNET114322_ASPNETv114322(ManagementScope Scope, string Query)
         {
@@ -64,9 +63,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 	        {
 		        // 6 skips past the "CIMV2:" marker itself.
 		        Query=Query.Substring(IdxOF+6);
-		        // A '.' must follow the class name once the marker is found. Otherwise Substring
-		        // receives -1 and throws.
-		        Query="SELECT * FROM "+Query.Substring(0, Query.IndexOf('.'))+" WHERE "+Query.Substring(Query.IndexOf('.')+1);
 	        }
 
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -391,7 +387,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             get
             {
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_ASPNET114322_ASPNETv114322 WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_ASPNET114322_ASPNETv114322=@", null);
 
                 return m_classInstance;
             }

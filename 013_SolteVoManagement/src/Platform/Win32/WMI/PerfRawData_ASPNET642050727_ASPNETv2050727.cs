@@ -61,8 +61,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Builds an instance bound to one object path in the given scope. A path holding "CIMV2:"
-        /// is rewritten into a query. For example "\\host\root\cimv2:Cls.Name=\"x\"" becomes
-        /// "SELECT * FROM Cls WHERE Name=\"x\"".
+        /// is cut to its relative part. For example "\\host\root\cimv2:Cls.Name=\"x\"" becomes
+        /// "Cls.Name=\"x\"".
         /// </summary>
         internal PerfRawData_ASPNET642050727_ASPNETv2050727(ManagementScope Scope, string Query)
         {
@@ -73,9 +73,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 	        {
 		        // 6 is the length of "CIMV2:", so only the class-and-key part is kept.
 		        Query=Query.Substring(IdxOF+6);
-		        // Once "CIMV2:" is found, a '.' must follow it. Otherwise IndexOf returns -1 and
-		        // Substring throws ArgumentOutOfRangeException.
-		        Query="SELECT * FROM "+Query.Substring(0, Query.IndexOf('.'))+" WHERE "+Query.Substring(Query.IndexOf('.')+1);
 	        }
 
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -465,7 +462,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             get
             {
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_ASPNET642050727_ASPNETv2050727 WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_ASPNET642050727_ASPNETv2050727=@", null);
 
                 return m_classInstance;
             }

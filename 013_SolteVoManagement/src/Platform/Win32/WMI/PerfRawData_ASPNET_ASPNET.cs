@@ -507,11 +507,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // The fallback object is created only on first access when nothing was assigned.
                 // It uses the local root\CIMV2 namespace whatever machine the data came from.
                 if ((this.m_classInstance == null)) {
-                    // The WHERE clause here has empty parentheses, so this path text does not name
-                    // any particular instance. Anything invoked through it depends on how
-                    // ManagementObject resolves that text.
+                    // The class has no key, so the path names its single instance with "=@".
                     this.m_classInstance = new System.Management.ManagementObject(
-                            "root\\CIMV2", @"SELECT * FROM Win32_PerfRawData_ASPNET_ASPNET WHERE ()", null);
+                            "root\\CIMV2", @"Win32_PerfRawData_ASPNET_ASPNET=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -526,7 +524,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
         // Constructor used to construct using valid Query earlier received by search for instances of this class
         internal PerfRawData_ASPNET_ASPNET(System.Management.ManagementScope Scope, string Query) {
-            // Only a path containing "CIMV2:" is rewritten. Any other string is passed on
+            // Only a path containing "CIMV2:" is cut. Any other string is passed on
             // unchanged as a management path, so a caller must supply either such a path or a
             // value ManagementPath accepts.
             int index = Query.ToUpper().IndexOf("CIMV2:");
@@ -534,14 +532,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // The offset 6 is the length of "CIMV2:", so the substring starts right after the
                 // namespace separator. For "\\HOST\ROOT\CIMV2:Cls.Key=1" the rest is "Cls.Key=1".
                 Query = Query.Substring((index + 6));
-                // The text before the first dot becomes the class and the text after it becomes
-                // the WHERE clause. "Cls.Key=1" turns into "SELECT * FROM Cls WHERE Key=1". If
-                // there is no dot, IndexOf returns -1 and Substring(0, -1) throws.
-                Query = ("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
-            // The rebuilt query text is handed over as a management path rather than as a query
-            // object. The instance is bound to the given scope, not to the local default namespace
+            // The relative path is handed over as a management path. The instance is bound to the given scope, not to the local default namespace
             // used by the lazy getter.
             m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

@@ -223,7 +223,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <value>The WMI object.</value>
 		[System.Xml.Serialization.XmlIgnore]
 		[System.Xml.Serialization.SoapIgnore]
-		protected System.Management.ManagementObject classInstance { get { if( m_classInstance == null ) m_classInstance = new System.Management.ManagementObject( "root\\CIMV2", "SELECT * FROM Win32_PerfRawData_ASPNET_ASPNETApplications WHERE ( Name = \"" + ( m_Name == null ? null : m_Name.Replace( "\\", "\\\\" ).Replace( "\"", "\\\"" ) ) + "\")", null ); return m_classInstance; } set { m_classInstance = value; } }
+		protected System.Management.ManagementObject classInstance { get { if( m_classInstance == null ) m_classInstance = new System.Management.ManagementObject( "root\\CIMV2", "Win32_PerfRawData_ASPNET_ASPNETApplications.Name=\"" + ( m_Name == null ? null : m_Name.Replace( "\\", "\\\\" ).Replace( "\"", "\\\"" ) ) + "\"", null ); return m_classInstance; } set { m_classInstance = value; } }
 		#endregion
 		#region Constructors
 
@@ -247,15 +247,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Six is the length of "CIMV2:", so the namespace prefix and the colon are both
 				// dropped.
 				Query = Query.Substring( pos + 6 );
-				// The part after "CIMV2:" is read as "Class.Condition" and split at the first dot
-				// into a class name and a WHERE clause. For example
-				// "root\CIMV2:Win32_PerfRawData_ASPNET_ASPNETApplications.Name=\"App\"" becomes
-				// "SELECT * FROM Win32_PerfRawData_ASPNET_ASPNETApplications WHERE Name=\"App\"".
-				// A path with "CIMV2:" but no dot makes Substring(0, -1) throw
-				// ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring( 0, Query.IndexOf( '.' ) ) + " WHERE " + Query.Substring( Query.IndexOf( '.' ) + 1 );
+				// The part after "CIMV2:" is the relative path, for example
+				// "Win32_PerfRawData_ASPNET_ASPNETApplications.Name=\"App\"".
 			}
-			// Whether or not it was rewritten, the text is passed as a ManagementPath. Nothing is
+			// Whether or not it was cut, the text is passed as a ManagementPath. Nothing is
 			// fetched here; the object binds on first use.
 			m_classInstance = new System.Management.ManagementObject( Scope, new System.Management.ManagementPath( Query ), null );
 		}

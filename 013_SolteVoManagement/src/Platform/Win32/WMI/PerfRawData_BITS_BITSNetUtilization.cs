@@ -229,7 +229,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Built lazily on first access, so instances made by the public constructors only
 				// touch WMI when the object is actually used through this property.
 				if (this.m_classInstance == null)
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_BITS_BITSNetUtilization WHERE ()", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_BITS_BITSNetUtilization=@", null);
 				return this.m_classInstance;
 			}
 			set
@@ -242,17 +242,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		internal PerfRawData_BITS_BITSNetUtilization(ManagementScope Scope, string Query)
 		{
-			// Turns a path form such as "...CIMV2:Class.Key=Value" into "SELECT * FROM Class WHERE
-			// Key=Value"; the 6 skipped characters are the length of "CIMV2:". The match is
+			// Turns a path form such as "...CIMV2:Class.Key=Value" into the relative path
+			// "Class.Key=Value"; the 6 skipped characters are the length of "CIMV2:". The match is
 			// case-insensitive because the query is upper-cased only for the search.
 			int indexOfComputerName = Query.ToUpper().IndexOf("CIMV2:");
 			if (indexOfComputerName != -1)
 			{
 				Query = Query.Substring(indexOfComputerName + 6);
-				// The text before the first '.' becomes the class name and everything after it
-				// becomes the condition. Input that contains "CIMV2:" but no '.' makes IndexOf
-				// return -1 and Substring throw.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -204,9 +204,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // added for the quotes are not doubled again; e.g. a\"b becomes a\\\"b.
                     string escapedName = (this.m_Name == null) ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
                     // Built once and cached, so a later change to _Name does not move an existing
-                    // binding; a null Name gives an empty name in the query.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Counters_HTTPServiceRequestQueues WHERE (" +
-                            " Name = \"" + escapedName + "\")", null);
+                    // binding; a null Name gives an empty name in the path.
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Counters_HTTPServiceRequestQueues." +
+                            "Name=\"" + escapedName + "\"", null);
                 }
                 return this.m_classInstance;
             }
@@ -229,8 +229,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int i = Query.ToUpper().IndexOf("CIMV2:");
             if ((i != -1)) {
                 Query = Query.Substring((i + 6));
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf(".")) + (" WHERE " + Query.Substring((Query.IndexOf(".") 
-                                + 1)))));
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -280,13 +280,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             get
             {
-                // The lazy query filters on m_Name, so Name must already hold the instance's name
+                // The lazy path is keyed on m_Name, so Name must already hold the instance's name
                 // before classInstance is first read. A null name yields Name = "", which matches
                 // nothing.
                 if ((this.m_classInstance == null))
                 {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_Counters_HTTPServiceUrlGroups WHERE ( Name =" +
-                                " \"" + (this.m_Name + "\")")), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_Counters_HTTPServiceUrlGroups.Name=" +
+                                "\"" + (this.m_Name + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -305,10 +305,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Same path-to-query conversion as the broker record. For example,
-        /// ...CIMV2:Win32_PerfRawData_Counters_HTTPServiceUrlGroups.Name="g" becomes SELECT * FROM
-        /// Win32_PerfRawData_Counters_HTTPServiceUrlGroups WHERE Name="g". A path without a '.'
-        /// after the marker throws.
+        /// A path is cut after the marker. For example,
+        /// ...CIMV2:Win32_PerfRawData_Counters_HTTPServiceUrlGroups.Name="g" becomes
+        /// Win32_PerfRawData_Counters_HTTPServiceUrlGroups.Name="g".
         /// </summary>
         internal PerfRawData_Counters_HTTPServiceUrlGroups(System.Management.ManagementScope Scope, string Query)
         {
@@ -316,9 +315,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (slashPos != -1)
             {
                 Query = Query.Substring(slashPos + 6);
-                // The class name is taken up to the first '.', and the rest is used verbatim as
-                // the WHERE condition.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

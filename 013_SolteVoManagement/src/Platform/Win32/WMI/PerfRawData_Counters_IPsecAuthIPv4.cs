@@ -440,7 +440,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected ManagementObject classInstance {
             get {
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Counters_IPsecAuthIPv4 WHERE ()", null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Counters_IPsecAuthIPv4=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -454,7 +454,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
         /// <summary>
         /// Accepts either a full WMI object path or a plain query. Only a path that contains
-        /// "CIMV2:" is rewritten into a SELECT statement; any other text is passed to
+        /// "CIMV2:" is cut to its relative path; any other text is passed to
         /// ManagementPath unchanged.
         /// </summary>
         internal PerfRawData_Counters_IPsecAuthIPv4(ManagementScope Scope, string Query) {
@@ -466,12 +466,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // The offset of 6 is the length of "CIMV2:", so only the text after the prefix is
                 // kept, for example "Win32_PerfRawData_Counters_IPsecAuthIPv4.Name=\"x\"".
                 Query = Query.Substring((pos + 6));
-                // Splits a "Class.Key=Value" path at the first dot into a query. The example above
-                // becomes "SELECT * FROM Win32_PerfRawData_Counters_IPsecAuthIPv4 WHERE
-                // Name=\"x\"". If the remaining text has no dot, IndexOf returns -1 and
-                // Substring(0, -1) throws ArgumentOutOfRangeException.
-                Query = ((("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.'))) 
-                            + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // Query is not checked for null, so a null Query throws at the ToUpper call above
             // before this line is reached. The bound object is stored directly, so the lazy

@@ -369,7 +369,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // The object is bound to the local root\CIMV2 namespace, so InvokeMethod on an
                     // instance made by the parameterless constructor always targets the local
                     // machine.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Counters_IPsecDriver WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_Counters_IPsecDriver=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -385,16 +385,14 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         internal PerfRawData_Counters_IPsecDriver(System.Management.ManagementScope Scope, string Query) {
-            // Trim Query to WHERE clause portion only
+            // Trim Query to the relative path portion only
             int fromPos = Query.ToUpper().IndexOf("CIMV2:");
             if (fromPos != -1) {
                 // remove noise from where clause.
                 Query = Query.Substring((fromPos + "CIMV2:".Length));
-                // Turns a path such as "...CIMV2:Class.Key=Value" into "SELECT * FROM Class WHERE
-                // Key=Value" by splitting at the first dot after "CIMV2:". If no dot follows,
-                // IndexOf returns -1 and Substring(0, -1) throws ArgumentOutOfRangeException. A
-                // query without "CIMV2:" is passed through unchanged as the path.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + (Query.Substring((Query.IndexOf('.') + 1))))));
+                // Leaves a path such as "...CIMV2:Class.Key=Value" as the relative path
+                // "Class.Key=Value". A query without "CIMV2:" is passed through unchanged as the
+                // path.
             }
             // The object is only bound to the path here. Nothing is fetched until a member of the
             // ManagementObject is used, so a bad path surfaces later and not in this constructor.

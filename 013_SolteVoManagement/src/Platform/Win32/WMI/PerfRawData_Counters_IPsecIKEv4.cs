@@ -62,7 +62,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // supplied by a constructor or setter.
             get {
                 if ((m_classInstance == null)) {
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Counters_IPsecIKEv4 WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Counters_IPsecIKEv4=@", null);
                 }
                 return m_classInstance;
             }
@@ -320,17 +320,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         // ManagementClass constructor
         internal PerfRawData_Counters_IPsecIKEv4(ManagementScope Scope, string Query) {
-            // Turns a path of the form "...CIMV2:Class.Key=value" into "SELECT * FROM Class WHERE
-            // Key=value". The match is case-insensitive because the query is upper-cased for the
+            // Turns a path of the form "...CIMV2:Class.Key=value" into the relative path
+            // "Class.Key=value". The match is case-insensitive because the query is upper-cased for the
             // search, and the offset of 6 skips exactly "CIMV2:". A query with no "CIMV2:" is
             // passed through unchanged as a path.
             int i = Query.ToUpper().IndexOf("CIMV2:");
             if ((i != -1)) {
                 Query = Query.Substring((i + 6));
-                // Splits at the first '.' only, so a key value that itself holds a dot stays whole
-                // in the WHERE part. If "CIMV2:" is present but no '.' follows, IndexOf returns -1
-                // and Substring throws.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -212,7 +212,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // time a method call needs it. One assigned through the setter or the internal
                 // constructor is kept as is.
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Counters_IPsecIKEv6 WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Counters_IPsecIKEv6=@", null);
                 return m_classInstance;
             }
             set { m_classInstance = value; }
@@ -224,8 +224,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         internal PerfRawData_Counters_IPsecIKEv6(ManagementScope Scope, string Query)
         {
-            // Accepts a WMI object path such as "\\HOST\root\cimv2:Class.Key=Value" and rewrites
-            // it into a WQL query. Matching is done on an upper-cased copy, so the prefix is found
+            // Accepts a WMI object path such as "\\HOST\root\cimv2:Class.Key=Value" and cuts
+            // it to its relative path. Matching is done on an upper-cased copy, so the prefix is found
             // whatever its case, but the slicing is applied to the original string. If "CIMV2:" is
             // absent the text is used unchanged as the path.
             int pos = Query.ToUpper().IndexOf("CIMV2:");
@@ -233,12 +233,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // Skips the six characters of "CIMV2:", leaving "Class.Key=Value".
                 Query = Query.Substring(pos + 6);
-                // The text before the first dot becomes the class and the rest becomes the WHERE
-                // clause. For "Win32_X.Name=\"a\"" this yields SELECT * FROM Win32_X WHERE
-                // Name="a". With no dot in the remainder, IndexOf returns -1 and Substring(0, -1)
-                // throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.'))
-                    + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -123,10 +123,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected ManagementObject classInstance {
             get {
                 if ((this.m_classInstance == null)) {
-                    // The lazy binding query has an empty WHERE clause, so binding depends on the
-                    // object being set by the scoped constructor or the setter first.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Counters_WFP WHERE (" +
-                            ")", null);
+                    // The lazy binding names the class's single instance ("=@"), as the class has
+                    // no key.
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_Counters_WFP=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -140,14 +139,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         internal PerfRawData_Counters_WFP(System.Management.ManagementScope Scope, String Query) {
-            // The same conversion as elsewhere: "root\cimv2:Class.Key=1" becomes "SELECT * FROM
-            // Class WHERE Key=1", with 6 being the length of "CIMV2:".
+            // The same cut as elsewhere: "root\cimv2:Class.Key=1" becomes the relative path
+            // "Class.Key=1", with 6 being the length of "CIMV2:".
             int QueryPos = Query.ToUpper().IndexOf("CIMV2:");
             if (QueryPos != -1) {
                 Query = Query.Substring((QueryPos + 6));
-                // Without a dot after the namespace prefix, IndexOf returns -1 and Substring
-                // throws.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

@@ -65,7 +65,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		/// <summary>
 		/// Binds this object to one instance given either as a plain path or as a
-		/// "CIMV2:Class.Key=Value" reference, which is rewritten into a select query first.
+		/// "CIMV2:Class.Key=Value" reference, which is cut to its relative path first.
 		/// </summary>
 		internal PerfRawData_Counters_WFPv4(System.Management.ManagementScope Scope, string Query)
 		{
@@ -75,10 +75,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // Adding 6 skips the "CIMV2:" prefix, which is six characters long.
                 Query = Query.Substring(qCase + 6);
-                // For "CIMV2:Foo.Name=\"x\"" this gives "SELECT * FROM Foo WHERE Name=\"x\"". The
-                // text after the prefix must contain a '.', otherwise IndexOf returns -1 and
-                // Substring throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
@@ -398,8 +394,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Created only on the first read while the field is still null. After that the
 				// same object is returned until it is set again.
 				if ((this.m_classInstance == null))
-					this.m_classInstance = new ManagementObject(@"root\CIMV2", ("SELECT * FROM Win32_PerfRawData_Counters_WFPv4 WHERE " +
-							"()"), null);
+					this.m_classInstance = new ManagementObject(@"root\CIMV2", ("Win32_PerfRawData_Counters_WFPv4=@"), null);
 				return this.m_classInstance;
 			}
 			set

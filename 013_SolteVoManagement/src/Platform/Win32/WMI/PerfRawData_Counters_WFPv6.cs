@@ -312,9 +312,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// This is created lazily on first read, so an instance built by the
 					// parameterless constructor or by GetData still has a ManagementObject when
-					// InvokeMethod is called. The WHERE clause is empty, so anything bound to this
-					// default has no instance key.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Counters_WFPv6 WHERE ()", null);
+					// InvokeMethod is called. The class has no key, so this default
+					// names its single instance ("=@").
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Counters_WFPv6=@", null);
 				}
 				return this.m_classInstance;
 			}
@@ -341,10 +341,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Skip the 6 characters of "CIMV2:". For example, "root\CIMV2:Class.Key='x'"
 				// becomes "Class.Key='x'".
 				Query = Query.Substring(idx + 6);
-				// The text before the first '.' becomes the class and the rest becomes the WHERE
-				// clause. "Class.Key='x'" turns into "SELECT * FROM Class WHERE Key='x'". With no
-				// '.', IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
-				Query = ("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1));
 			}
 			// A path without "CIMV2:" is passed through unchanged, so the caller must supply a
 			// valid path or query.

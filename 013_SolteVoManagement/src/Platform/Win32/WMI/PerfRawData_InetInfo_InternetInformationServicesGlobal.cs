@@ -617,13 +617,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             get
             {
-                // The lazy query has an empty WHERE clause and no key, unlike the per-process
-                // class.
+                // The lazy path names the single instance ("=@"), as there is no key, unlike
+                // the per-process class.
                 if ((this.m_classInstance == null))
                 {
                     // The scope is the local root\CIMV2 namespace.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_InetInfo_InternetInformationServicesGlobal" +
-                            " WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_InetInfo_InternetInformationServicesGlobal" +
+                            "=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -641,20 +641,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         
         /// <summary>
-        /// A WMI path after "CIMV2:" in the form Class.Key=value is rewritten to a SELECT
-        /// statement. Other text is passed to ManagementPath as it stands.
+        /// A WMI path is cut after "CIMV2:" to the relative form Class.Key=value. Other text is passed to ManagementPath as it stands.
         /// </summary>
         internal PerfRawData_InetInfo_InternetInformationServicesGlobal(System.Management.ManagementScope Scope, string Query)
         {
             int locQueryPos = Query.ToUpper().IndexOf("CIMV2:");
             if (locQueryPos != -1)
             {
-                // The 6 is the length of "CIMV2:". If no '.' follows, Substring throws.
+                // The 6 is the length of "CIMV2:".
                 Query = Query.Substring(locQueryPos + 6);
-                Query = "SELECT * FROM " + 
-                    Query.Substring(0, Query.IndexOf('.')) + 
-                    " WHERE " + 
-                    Query.Substring(Query.IndexOf('.') + 1);
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

@@ -396,7 +396,7 @@ public class PerfRawData_Lsa_SecuritySystemWideStatistics {
 			// The management object is created lazily on first use. Objects made by the public
 			// constructor or the copy constructor are bound to the local root\CIMV2 namespace.
 			if (m_classInstance == null) {
-				m_classInstance = new ManagementObject("root\\CIMV2", $"SELECT * FROM Win32_PerfRawData_Lsa_SecuritySystemWideStatistics WHERE ()", null);
+				m_classInstance = new ManagementObject("root\\CIMV2", $"Win32_PerfRawData_Lsa_SecuritySystemWideStatistics=@", null);
 			}
 			return m_classInstance;
 		}
@@ -414,8 +414,8 @@ public class PerfRawData_Lsa_SecuritySystemWideStatistics {
 	}
 
 	internal PerfRawData_Lsa_SecuritySystemWideStatistics(System.Management.ManagementScope Scope, String Query) : base () {
-		// Paths like "\\\\host\\root\\cimv2:Win32_X.Name=\"a\"" become "SELECT * FROM Win32_X
-		// WHERE Name=\"a\"". The match is case-insensitive because the search runs on an
+		// Paths like "\\\\host\\root\\cimv2:Win32_X.Name=\"a\"" become the relative path
+		// "Win32_X.Name=\"a\"". The match is case-insensitive because the search runs on an
 		// upper-cased copy. The index it finds is then applied to the original string, so both
 		// strings must have the same length.
 		var idx = Query.ToUpper().IndexOf("CIMV2:");
@@ -423,9 +423,6 @@ public class PerfRawData_Lsa_SecuritySystemWideStatistics {
 		// path.
 		if (idx != -1) {
 			Query = Query.Substring(idx + "CIMV2:".Length);
-			// Only the first '.' after the namespace splits the class name from the key clause.
-			// Any later dots stay inside the WHERE part.
-			Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 		}
 		// The object is bound to the given scope, so later calls through classInstance reach the
 		// same machine and use the same credentials.

@@ -201,7 +201,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				if (m_classInstance == null)
-					 m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSDTC_DistributedTransactionCoordinator WHERE ()", null);
+					 m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSDTC_DistributedTransactionCoordinator=@", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
@@ -213,14 +213,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfRawData_MSDTC_DistributedTransactionCoordinator(ManagementScope Scope, string Query) 
 		{
-			// A path containing "CIMV2:" is rewritten to "SELECT * FROM Class WHERE rest",
-			// splitting at the first dot after the namespace; a path with no dot makes Substring
-			// throw because IndexOf returns -1.
+			// A path containing "CIMV2:" is cut to the relative path after the namespace.
 			int intIndex = Query.ToUpper().IndexOf("CIMV2:");
 			if (intIndex != -1)
 			{
 				Query = Query.Substring(intIndex+6);
-				Query="SELECT * FROM "+Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			// Without "CIMV2:" the string goes through unchanged as a management path.
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -213,7 +213,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				 // Built lazily from Name against the local root\CIMV2 namespace, so a name must
 				 // be set before methods are invoked. A null Name is queried as the empty string.
 				 if (this.m_classInstance == null)
-						this.m_classInstance = new ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_PerfRawData_MSFTPSVC_FTPService WHERE ( Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+						this.m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_PerfRawData_MSFTPSVC_FTPService.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				return this.m_classInstance;
 			}
 			set { this.m_classInstance = value; }
@@ -233,17 +233,14 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		{
 					// Remove any leading CIMV2: string.
                     int intLocateCIMV2 = Query.ToUpper().IndexOf("CIMV2:");
-                    // Converts an object path of the form ...cimv2:Class.Key="x" into SELECT *
-                    // FROM Class WHERE Key="x". The match ignores case because the text is
+                    // Cuts an object path of the form ...cimv2:Class.Key="x" to the relative path
+                    // Class.Key="x". The match ignores case because the text is
                     // upper-cased only for the search. Without CIMV2:, the query is used as the
                     // path as given.
                     if (intLocateCIMV2 != -1)
                     {
-                        // 6 skips the six characters of "CIMV2:". The remainder must contain a
-                        // '.', because the class name is taken up to the first dot and the key
-                        // follows it.
+                        // 6 skips the six characters of "CIMV2:".
                         Query = Query.Substring(intLocateCIMV2 + 6);
-						Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 
                     }
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

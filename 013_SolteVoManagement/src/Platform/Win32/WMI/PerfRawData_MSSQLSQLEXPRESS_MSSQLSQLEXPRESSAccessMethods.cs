@@ -747,8 +747,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // constructor is kept.
                 if ((this.m_classInstance == null))
                 {
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMe" +
-                            "thods WHERE ()", null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMe" +
+                            "thods=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -765,13 +765,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
         
         /// <summary>
         /// Accepts either a plain query or a WMI object path. When the text contains "CIMV2:"
-        /// (matched case-insensitively), the path is rewritten into a WQL SELECT. Any other text is
+        /// (matched case-insensitively), the path is cut to its relative part. Any other text is
         /// passed on unchanged as the path.
         /// </summary>
         internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods(ManagementScope Scope, string Query)
         {
             // The search runs on an upper-cased copy, so the index it returns also applies to the
-            // original string, whose casing is kept for the rest of the rewrite.
+            // original string, whose casing is kept.
             int index = Query.ToUpper().IndexOf("CIMV2:");
             if ((index != -1))
             {
@@ -779,10 +779,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // the path. For example, "\\\\host\\root\\CIMV2:Win32_X.Name=\"a\"" leaves
                 // "Win32_X.Name=\"a\"".
                 Query = Query.Substring((index + 6));
-                // The text before the first '.' becomes the class and the rest becomes the WHERE
-                // condition. The example above turns into "SELECT * FROM Win32_X WHERE
-                // Name=\"a\"". A '.' must follow the prefix, or Substring throws on the -1 index.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // The Scope comes from the caller and decides which machine and credentials this
             // instance uses. The parameterless constructor leaves the instance to be built lazily

@@ -131,7 +131,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				 // Built lazily from Name against the local root\CIMV2 namespace, so a name must
 				 // be set before methods are invoked. A null Name is queried as the empty string.
 				 if (this.m_classInstance == null)
-						this.m_classInstance = new ManagementObject(@"root\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerActivation WHERE ( Name = \"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+						this.m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerActivation.Name=\"" + (m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				return this.m_classInstance;
 			}
 			set { this.m_classInstance = value; }
@@ -151,15 +151,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		{
 					// Remove any leading CIMV2: string.
                     int intLocateCIMV2 = Query.ToUpper().IndexOf("CIMV2:");
-                    // Turns an object path such as ...cimv2:Class.Key="x" into SELECT * FROM Class
-                    // WHERE Key="x". The search is case-insensitive because of ToUpper. A query
+                    // Turns an object path such as ...cimv2:Class.Key="x" into the relative path
+                    // Class.Key="x". The search is case-insensitive because of ToUpper. A query
                     // with no CIMV2: is used as the path unchanged.
                     if (intLocateCIMV2 != -1)
                     {
-                        // 6 is the length of "CIMV2:". The text after it must contain a '.',
-                        // because the class name is everything before the first dot.
+                        // 6 is the length of "CIMV2:".
                         Query = Query.Substring(intLocateCIMV2 + 6);
-						Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 
                     }
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

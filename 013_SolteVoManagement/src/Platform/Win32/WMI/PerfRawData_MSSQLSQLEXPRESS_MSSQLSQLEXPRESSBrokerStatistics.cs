@@ -475,8 +475,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 if ((this.m_classInstance == null))
                 {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerStatistic" +
-                        "s WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerStatistic" +
+                        "s=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -496,10 +496,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Binds this record to a single management object, given either a full object path or a
-        /// query. A path containing "CIMV2:" is turned into a query. For example,
-        /// \\host\root\CIMV2:SomeClass.Name="x" becomes SELECT * FROM SomeClass WHERE Name="x". The
-        /// text after "CIMV2:" must contain a '.', or Substring receives -1 and throws
-        /// ArgumentOutOfRangeException.
+        /// query. A path containing "CIMV2:" is cut to its relative part. For example,
+        /// \\host\root\CIMV2:SomeClass.Name="x" becomes SomeClass.Name="x".
         /// </summary>
         internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerStatistics(System.Management.ManagementScope Scope, string Query)
         {
@@ -509,9 +507,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (slashPos != -1)
             {
                 Query = Query.Substring(slashPos + 6);
-                // Everything before the first '.' is taken as the class name, and everything after
-                // it becomes the WHERE clause unchanged, including any quotes.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

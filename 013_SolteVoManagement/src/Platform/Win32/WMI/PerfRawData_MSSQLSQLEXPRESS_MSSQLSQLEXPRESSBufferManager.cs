@@ -372,13 +372,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         [XmlIgnore, SoapIgnore]
         protected ManagementObject classInstance {
             get {
-                // The query is built once and cached, so later reads of this property keep the
+                // The object is built once and cached, so later reads of this property keep the
                 // first binding.
                 if ((this.m_classInstance == null)) {
-                    // The WHERE clause is empty parentheses because this class carries no key
-                    // value to select one instance by.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferManager WHERE " +
-                            "()", null);
+                    // The path ends in "=@" because this class carries no key; it names the single
+                    // instance.
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferManager=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -404,8 +403,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int i = Query.ToUpper().IndexOf("CIMV2:");
             if ((i != -1)) {
                 Query = Query.Substring((i + 6));
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf(".")) + (" WHERE " + Query.Substring((Query.IndexOf(".") 
-                                + 1)))));
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -167,9 +167,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 if ((this.m_classInstance == null))
                 {
-                    // Built only when nothing was assigned earlier. The WHERE clause is empty, so
-                    // no particular row is selected here.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM " + (PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR.CreatedClassName + " WHERE ()")), null);
+                    // Built only when nothing was assigned earlier. The class has no key, so the
+                    // path names its single instance with "=@".
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR.CreatedClassName + "=@"), null);
                 }
                 return this.m_classInstance;
             }
@@ -184,9 +184,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// A string containing "CIMV2:" in any case is turned from class-dot-key form into a
-        /// SELECT. For example "CIMV2:Cls.Name='x'" gives "SELECT * FROM Cls WHERE Name='x'". A
-        /// string with no '.' after the prefix makes Substring throw.
+        /// A string containing "CIMV2:" in any case is cut to its class-dot-key form. For example
+        /// "CIMV2:Cls.Name='x'" gives "Cls.Name='x'".
         /// </summary>
         internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR(System.Management.ManagementScope Scope, string Query)
         {
@@ -194,7 +193,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if ((i != -1))
             {
                 Query = Query.Substring((i + 6));
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

@@ -195,7 +195,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// The object is built lazily from the current name, so if the name changes after
 				// the first read the instance still points at the old row.
 				if (m_classInstance == null)
-					 m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabaseMirroring WHERE ( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+					 m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabaseMirroring.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
@@ -207,14 +207,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabaseMirroring(ManagementScope Scope, string Query) 
 		{
-			// A path containing "CIMV2:" is turned into "SELECT * FROM Class WHERE rest",
-			// splitting at the first dot after the namespace; a path with no dot makes IndexOf
-			// return -1 and Substring throws.
+			// A path containing "CIMV2:" is cut to the relative path after the namespace.
 			int intIndex = Query.ToUpper().IndexOf("CIMV2:");
 			if (intIndex != -1)
 			{
 				Query = Query.Substring(intIndex+6);
-				Query="SELECT * FROM "+Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			// Without "CIMV2:" the string is passed through unchanged and used as a path.
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

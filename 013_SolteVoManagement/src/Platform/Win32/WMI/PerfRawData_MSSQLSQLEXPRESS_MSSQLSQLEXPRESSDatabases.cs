@@ -392,7 +392,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// before first access; a null name becomes an empty string and the bound
 					// instance is fixed from then on.
 					if (m_classInstance == null)
-						m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabases WHERE ( Name = \"" + (m_Name == null ? "" : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+						m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabases.Name=\"" + (m_Name == null ? "" : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 					return m_classInstance;
 				}
 				set
@@ -416,9 +416,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Skips the six characters of "CIMV2:", leaving "Class.Key=Value" with the
 					// class name before the first dot.
 					Query = Query.Substring(landmark + 6);
-					// Turns "Class.Key=Value" into a WQL SELECT with that WHERE condition. A path
-					// with no dot after the marker makes Substring throw.
-					Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 				}
 				// When the marker is absent, the query text is used unchanged as the object path.
 				m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -25,7 +25,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get { 
 				// Built lazily on first read against the local root\CIMV2 namespace, ignoring any
 				// scope used to fetch the record; the path text is passed as given.
-				if(m_classInstance == null) m_classInstance = new System.Management.ManagementObject ("root\\CIMV2","SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSGeneralStatistics WHERE ()", null);
+				if(m_classInstance == null) m_classInstance = new System.Management.ManagementObject ("root\\CIMV2","Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSGeneralStatistics=@", null);
 				return m_classInstance;
 			}
 			set
@@ -249,7 +249,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		// Constructor taking a Management Path
 		internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSGeneralStatistics(ManagementScope Scope, string Query) {
-			// Only a path containing "CIMV2:" is rewritten; any other text goes to ManagementPath
+			// Only a path containing "CIMV2:" is cut; any other text goes to ManagementPath
 			// unchanged. The match is on the upper-cased copy, so the offset also fits the
 			// original string.
 			int slashpos = Query.ToUpper().IndexOf("CIMV2:");
@@ -257,9 +257,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Skips the six characters of "CIMV2:", leaving "Class.Key=Value".
 				Query = Query.Substring(slashpos+6);
-				// Turns "Class.Key=Value" into "SELECT * FROM Class WHERE Key=Value". If no '.'
-				// follows, IndexOf returns -1 and Substring throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

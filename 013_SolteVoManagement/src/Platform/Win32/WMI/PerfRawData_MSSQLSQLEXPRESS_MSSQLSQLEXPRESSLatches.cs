@@ -213,7 +213,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// The binding is built only on first access, so objects made by GetData create
 					// no WMI object unless InvokeMethod is called.
 					if (m_classInstance == null)
-						m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches WHERE ()", null);
+						m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches=@", null);
 					return m_classInstance;
 				}
 				set
@@ -237,10 +237,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Skips the six characters of "CIMV2:", leaving a path such as
 					// "SomeClass.Name=\"x\"" in which the class name comes before the first dot.
 					Query = Query.Substring(landmark + 6);
-					// Rewrites "Class.Key=Value" as "SELECT * FROM Class WHERE Key=Value". This
-					// assumes a dot follows the marker; with no dot, IndexOf returns -1 and
-					// Substring throws.
-					Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 				}
 				// When the marker is absent, the query text is used unchanged as the object path.
 				m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -221,9 +221,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if ((this.m_classInstance == null)) {
                     // Backslashes are escaped before double quotes. Reversing the order would
                     // double the escape added for each quote.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (("SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks WHE" +
-                                    "RE ( Name = \"" 
-                                    + ((this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")"))), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (("Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks" +
+                                    ".Name=\"" 
+                                    + ((this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\""))), null);
                 }
                 return this.m_classInstance;
             }
@@ -236,15 +236,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Turns a "...cimv2:Class.Key=value" path into a SELECT with a WHERE clause. If no '.'
-        /// follows "CIMV2:", it throws.
+        /// Cuts a "...cimv2:Class.Key=value" path to its relative part "Class.Key=value".
         /// </summary>
         internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks(System.Management.ManagementScope Scope, string Query) {
             int pos = Query.ToUpper().IndexOf("CIMV2:");
             if ((pos != -1)) {
                 Query = Query.Substring((pos + 6));
-                Query = ((("SELECT * FROM " + Query.Substring(0, Query.IndexOf('.'))) + " WHERE ") 
-                            + Query.Substring((Query.IndexOf('.') + 1)));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new ManagementPath(Query), null);
         }

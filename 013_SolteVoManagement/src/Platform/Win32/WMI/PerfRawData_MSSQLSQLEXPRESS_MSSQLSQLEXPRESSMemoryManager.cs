@@ -291,13 +291,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				// The lazy binding uses the local root\CIMV2 namespace with no credentials, and
-				// this query carries an empty "WHERE ()" clause with no key.
+				// this path names the single instance ("=@"), as there is no key.
 				if (m_classInstance == null)
 				{
 					m_classInstance = new ManagementObject(
                         "root\\CIMV2",
-						"SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSMemoryManager WHERE " +
-						"()",null);
+						"Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSMemoryManager=@",null);
 				}
 				return m_classInstance;
 			} 
@@ -310,15 +309,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSMemoryManager(ManagementScope Scope, string Query)
 		{
-			// A path such as "\\host\root\cimv2:Class.Key=\"x\"" becomes "SELECT * FROM Class
-			// WHERE Key=\"x\""; the 6 skips the length of "CIMV2:", found case-insensitively.
+			// A path such as "\\host\root\cimv2:Class.Key=\"x\"" becomes the relative path
+			// "Class.Key=\"x\""; the 6 skips the length of "CIMV2:", found case-insensitively.
 			int pos = Query.ToUpper().IndexOf("CIMV2:");
 			if (pos != -1) 
 			{
 				Query = Query.Substring(pos + 6);
-				// After the prefix a '.' must be present, otherwise Substring(0, -1) throws
-				// ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

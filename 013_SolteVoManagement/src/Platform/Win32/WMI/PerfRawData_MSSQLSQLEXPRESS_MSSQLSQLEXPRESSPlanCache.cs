@@ -111,7 +111,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // an empty comparison. The name is quoted without escaping.
                 if (this.m_classInstance == null)
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache WHERE ( Name = \"" + m_Name + "\")", null);
+                        "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache.Name=\"" + m_Name + "\"", null);
                 return this.m_classInstance;
             }
             set
@@ -130,10 +130,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Drops everything up to and including "CIMV2:", which is six characters, so the
 				// rest begins with the class name. Only the case of the search is ignored.
 				Query = Query.Substring(pos + 6); 
-				// Turns "Class.Key=\"x\"" into "SELECT * FROM Class WHERE Key=\"x\"". The text
-				// after the first dot becomes the WHERE clause as it is. A path without a dot
-				// makes Substring throw.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

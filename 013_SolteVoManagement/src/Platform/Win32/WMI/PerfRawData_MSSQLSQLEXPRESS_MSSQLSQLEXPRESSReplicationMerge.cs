@@ -172,7 +172,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // Binds by Name only, to local root\CIMV2, whatever machine the data came
                     // from. Name is inserted between double quotes without escaping.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge WHERE ( Name = \"" + m_Name + "\")", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge.Name=\"" + m_Name + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -188,8 +188,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
         }
         /// <summary>
-        /// Object paths containing "CIMV2:" are rewritten as a SELECT by splitting at the first dot
-        /// after the prefix. The skip of 6 is the length of "CIMV2:". A path without a dot throws.
+        /// Object paths containing "CIMV2:" are cut to the relative path after the prefix. The
+        /// skip of 6 is the length of "CIMV2:".
         /// </summary>
         internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge(ManagementScope Scope, string Query)
         {
@@ -197,7 +197,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (cindex != -1)
             {
                 Query = Query.Substring(cindex + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

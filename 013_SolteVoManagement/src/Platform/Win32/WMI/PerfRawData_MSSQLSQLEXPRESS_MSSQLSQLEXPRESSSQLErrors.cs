@@ -21,12 +21,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			get
 			{
-				// Builds a WHERE Name = "..." filter and escapes backslashes before quotes, so
+				// Builds a Name="..." key and escapes backslashes before quotes, so
 				// that a quote escaped by the second step is not escaped again: a\"b becomes
 				// a\\\"b.
 				if (m_classInstance == null)
 					m_classInstance = new ManagementObject(@"root\CIMV2",
-								"SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors WHERE ( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+								"Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 
 				return m_classInstance;
 			}
@@ -37,8 +37,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors() {}
 
 		/// <summary>
-		/// Same rewriting as in the memory wrapper: "...CIMV2:Cls.Name=x" becomes "SELECT * FROM
-		/// Cls WHERE Name=x", and a rewritten string needs a dot.
+		/// Same cut as in the memory wrapper: "...CIMV2:Cls.Name=x" becomes the relative path
+		/// "Cls.Name=x".
 		/// </summary>
 		internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors(ManagementScope Scope, string Query)
 		{
@@ -46,7 +46,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (i!= -1)
 			{
 				Query = Query.Substring(i + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath (Query), null);
 		}

@@ -194,7 +194,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					{
 						// Created lazily against the local root\CIMV2 namespace only when no
 						// instance was bound by the scoped constructor or the setter.
-						m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLStatistics WHERE ()", null);
+						m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLStatistics=@", null);
 					}		
 					return m_classInstance;
 			}
@@ -218,11 +218,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Skips the six characters of "CIMV2:", leaving "Class.Key=Value".
 				Query = Query.Substring(WhereItem + 6);
-				// Splits at the first dot into class and key. For example
-				// "...\root\cimv2:SomeClass.Name=\"x\"" becomes "SELECT * FROM SomeClass WHERE
-				// Name=\"x\"". If no dot follows the prefix, IndexOf returns -1 and Substring
-				// throws ArgumentOutOfRangeException.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 			// The instance is bound to the caller's scope, so a remote machine and credentials
 			// carry over to later calls through classInstance.

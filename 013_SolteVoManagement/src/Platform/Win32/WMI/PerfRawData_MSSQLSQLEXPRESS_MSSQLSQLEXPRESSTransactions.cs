@@ -355,9 +355,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // constructor or a caller.
                 if ((this.m_classInstance == null))
                 {
-                    // This path leaves the WHERE clause empty, so a method call through it depends
-                    // on how WMI treats that path rather than on any filter set here.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM " + (PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions.CreatedClassName + " WHERE ()")), null);
+                    // The class has no key, so the path names its single instance with "=@".
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions.CreatedClassName + "=@"), null);
                 }
                 return this.m_classInstance;
             }
@@ -373,7 +372,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Builds the management object from a path or query. A string holding "CIMV2:" is
-        /// rewritten from class-dot-key form into a SELECT.
+        /// cut to its class-dot-key form.
         /// </summary>
         internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions(System.Management.ManagementScope Scope, string Query)
         {
@@ -385,9 +384,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // Skips the six characters of "CIMV2:" so the text begins at the class name.
                 Query = Query.Substring((i + 6));
-                // Example: "CIMV2:Cls.Name='x'" becomes "SELECT * FROM Cls WHERE Name='x'". With
-                // no '.' after the prefix, IndexOf returns -1 and Substring throws.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
+                // Example: "CIMV2:Cls.Name='x'" becomes "Cls.Name='x'".
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

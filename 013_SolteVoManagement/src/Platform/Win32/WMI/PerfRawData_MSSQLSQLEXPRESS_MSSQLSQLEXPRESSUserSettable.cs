@@ -104,13 +104,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
         if ((this.m_classInstance == null))
         {
           // The Name is escaped, with backslashes first and then quotes, so it can sit inside the
-          // double-quoted WQL literal; doing the quotes first would double the backslashes they
+          // double-quoted key value; doing the quotes first would double the backslashes they
           // add. A null Name joins as empty text, giving Name = "".
           string escapedName = (this.m_Name != null) ? this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null;
           // The lazy instance is keyed on the current Name, so Name has to be set before first
           // use; changing it later does not rebuild an instance already made.
-          this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (("SELECT * FROM Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable " + "WHERE ( Name = \"") 
-                      + (escapedName + "\")")), null);
+          this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", (("Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable" + ".Name=\"") 
+                      + (escapedName + "\"")), null);
         }
         return this.m_classInstance;
       }
@@ -134,9 +134,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
         // The offset 6 skips "CIMV2:".
         Query = Query.Substring((idx + 6));
-        // Text before the first dot becomes the class name and the text after it the WHERE
-        // condition. A path with no dot throws ArgumentOutOfRangeException.
-        Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
       }
       // Without the marker, the query is used unchanged as the object path.
       m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);

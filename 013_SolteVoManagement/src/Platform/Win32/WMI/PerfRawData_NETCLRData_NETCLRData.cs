@@ -274,8 +274,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // This is built lazily from Name, always against local root\CIMV2. A null Name
                     // becomes an empty string, and backslashes and quotes are escaped to fit the
-                    // WQL string literal, so a\b becomes "a\\b".
-                    m_classInstance = new ManagementObject(@"root\CIMV2", @"SELECT * FROM Win32_PerfRawData_NETCLRData_NETCLRData WHERE ( Name = """ + (m_Name ?? string.Empty).Replace(@"\", @"\\").Replace(@"""", @"\""") + @""")", null);
+                    // quoted key value, so a\b becomes "a\\b".
+                    m_classInstance = new ManagementObject(@"root\CIMV2", @"Win32_PerfRawData_NETCLRData_NETCLRData.Name=""" + (m_Name ?? string.Empty).Replace(@"\", @"\\").Replace(@"""", @"\""") + @"""", null);
                 }
                 return m_classInstance;
             }
@@ -300,11 +300,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             int checkWhere = Query.ToUpper().IndexOf(@"CIMV2:");
             if (checkWhere != -1)
             {
-                // The 6 skips "CIMV2:". The class name is the text before the first '.', and the
-                // rest becomes the WHERE condition. With no '.', Substring throws
-                // ArgumentOutOfRangeException.
+                // The 6 skips "CIMV2:", leaving the relative path Class.Key=Value.
                 Query = Query.Substring(checkWhere + 6);
-                Query = @"SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + @" WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

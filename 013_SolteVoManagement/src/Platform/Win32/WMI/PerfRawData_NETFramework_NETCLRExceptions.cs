@@ -165,9 +165,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // a\b becomes a\\b.
                     string escapedName = (m_Name == null) ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
                     // Selects the one instance whose Name matches the current m_Name. It should be
-                    // read after Name is set, because the query text is fixed on first use.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_NETFramework_NETCLRExceptions WHERE ( Name" +
-                            " = \"" + escapedName + "\")", null);
+                    // read after Name is set, because the path text is fixed on first use.
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_NETFramework_NETCLRExceptions.Name" +
+                            "=\"" + escapedName + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -180,16 +180,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Accepts a plain query or a "...CIMV2:Class.Key=Value" path, which is rewritten into a
-        /// SELECT with a WHERE clause. The "CIMV2:" search ignores case.
+        /// Accepts a plain query or a "...CIMV2:Class.Key=Value" path, which is cut to the
+        /// relative path "Class.Key=Value". The "CIMV2:" search ignores case.
         /// </summary>
         internal PerfRawData_NETFramework_NETCLRExceptions(ManagementScope Scope, string Query) {
             int index = Query.ToUpper().IndexOf("CIMV2:");
             if ((index != -1)) {
                 Query = Query.Substring((index + 6));
-                // Splits at the first dot: "Win32_X.Name=\"a\"" becomes "SELECT * FROM Win32_X
-                // WHERE Name=\"a\"". Without a dot, Substring gets -1 and throws.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

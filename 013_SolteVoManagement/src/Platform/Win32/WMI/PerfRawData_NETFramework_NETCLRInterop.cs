@@ -131,7 +131,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Backslashes are escaped before quotes so the escape added for a quote is not
 				// doubled. A null name becomes an empty match.
 				if (m_classInstance == null)
-				  m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_NETFramework_NETCLRInterop WHERE ( Name = \"" + (this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+				  m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_NETFramework_NETCLRInterop.Name=\"" + (this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				return m_classInstance;
 			}
 			set	{ m_classInstance = value;}
@@ -145,14 +145,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		// Constructor binding to a WMI object by path
 		internal PerfRawData_NETFramework_NETCLRInterop(ManagementScope Scope, string Query)
 		{
-			// Turns "...CIMV2:Class.Key=..." into a query, with the class before the first dot and
-			// the key filter after it. The value 6 is the length of "CIMV2:". A path with no dot
-			// after it makes Substring throw.
+			// Turns "...CIMV2:Class.Key=..." into the relative path "Class.Key=...". The value 6
+			// is the length of "CIMV2:".
 			var AbsPath = Query.ToUpper().IndexOf("CIMV2:");
 			if (AbsPath != -1)
 			{
         Query = Query.Substring((AbsPath + 6));
-        Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

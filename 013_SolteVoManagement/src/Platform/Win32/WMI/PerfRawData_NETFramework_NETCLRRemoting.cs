@@ -147,7 +147,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// so the backslash added for a quote is not doubled again. A null name becomes an
 				// empty match.
 				if (m_classInstance == null)
-				  m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_NETFramework_NETCLRRemoting WHERE ( Name = \"" + (this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\")", null);
+				  m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_NETFramework_NETCLRRemoting.Name=\"" + (this.m_Name ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
 				return m_classInstance;
 			}
 			set	{ m_classInstance = value;}
@@ -161,14 +161,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		// Constructor binding to a WMI object by path
 		internal PerfRawData_NETFramework_NETCLRRemoting(ManagementScope Scope, string Query)
 		{
-			// A full path such as "...CIMV2:Class.Key=..." is rewritten into a query, with the
-			// class before the first dot and the key filter after it. The offset of 6 skips
-			// "CIMV2:". A path with no dot after that point makes Substring throw.
+			// A full path such as "...CIMV2:Class.Key=..." is cut to the relative path
+			// "Class.Key=...". The offset of 6 skips "CIMV2:".
 			var AbsPath = Query.ToUpper().IndexOf("CIMV2:");
 			if (AbsPath != -1)
 			{
         Query = Query.Substring((AbsPath + 6));
-        Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -113,11 +113,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
             get
             {
                 // The instance is created lazily from m_Name when first used. If the name has not
-                // been set yet, the WHERE clause compares against an empty name. The name is put
+                // been set yet, the path key is an empty name. The name is put
                 // between the quotes without escaping.
                 if (this.m_classInstance == null)
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_PerfRawData_NETFramework_NETCLRSecurity WHERE ( Name = \"" + m_Name + "\")", null);
+                        "Win32_PerfRawData_NETFramework_NETCLRSecurity.Name=\"" + m_Name + "\"", null);
                 return this.m_classInstance;
             }
             set
@@ -139,10 +139,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// rest begins with the class name. Only the case of the search is ignored, and the
 				// cut is made on the string as given.
 				Query = Query.Substring(pos + 6); 
-				// Turns a path such as "Class.Key=\"x\"" into "SELECT * FROM Class WHERE
-				// Key=\"x\"". The part after the first dot becomes the WHERE clause as it is. A
-				// path without a dot makes IndexOf return -1, and Substring then throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

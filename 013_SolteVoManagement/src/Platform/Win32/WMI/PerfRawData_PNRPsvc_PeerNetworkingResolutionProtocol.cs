@@ -137,7 +137,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get {
 				if(m_classInstance == null)
 				{
-					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol WHERE ()", null);
+					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol=@", null);
 				}
 				return m_classInstance;
 			}
@@ -149,11 +149,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		public PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol() {}
 		
 		/// <summary>
-		/// Query may be a full object path. The text after "CIMV2:" (six characters) becomes a
-		/// select query, split at the first dot. For example, "\\\\h\\root\\CIMV2:Cls.Name='a'"
-		/// becomes "SELECT * FROM Cls WHERE Name='a'". Once "CIMV2:" is present, the rest must
-		/// contain a dot, or Substring is given a length of -1 and throws
-		/// ArgumentOutOfRangeException.
+		/// Query may be a full object path. The text after "CIMV2:" (six characters) is kept as a
+		/// path relative to Scope. For example, "\\\\h\\root\\CIMV2:Cls.Name='a'"
+		/// becomes "Cls.Name='a'".
 		/// </summary>
 		internal PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol(ManagementScope Scope, string Query)
 		{
@@ -162,7 +160,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if(indx!=-1)
 			{
 				Query = Query.Substring(indx+6);
-				Query = "SELECT * FROM "+ Query.Substring(0,Query.IndexOf('.'))+ " WHERE "+Query.Substring(Query.IndexOf('.')+1);
 			}
 			this.m_classInstance = new System.Management.ManagementObject(Scope,new System.Management.ManagementPath(Query), null);
 		}

@@ -253,12 +253,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             get
             {
                 // The instance is bound lazily by Name. Backslashes and quotes in the name are
-                // escaped before it goes inside the double-quoted WQL literal. A null Name gives
+                // escaped before it goes inside the double-quoted key value. A null Name gives
                 // an empty literal.
                 if (m_classInstance == null)
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                        "SELECT * FROM Win32_PerfRawData_PerfDisk_PhysicalDisk WHERE " +
-                        "( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null); return m_classInstance;
+                        "Win32_PerfRawData_PerfDisk_PhysicalDisk." +
+                        "Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null); return m_classInstance;
             }
             set { m_classInstance = value; }
         }
@@ -269,19 +269,16 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
         /// <summary>
         /// Query may be a full object path that contains "CIMV2:". The text after that marker has
-        /// the form Class.Key=Value, and it is rewritten into "SELECT * FROM Class WHERE
-        /// Key=Value". For example "\\host\root\CIMV2:Cls.Name=\"C:\"" becomes "SELECT * FROM Cls
-        /// WHERE Name=\"C:\"".
+        /// the form Class.Key=Value, and it is kept as the relative path. For example
+        /// "\\host\root\CIMV2:Cls.Name=\"C:\"" becomes "Cls.Name=\"C:\"".
         /// </summary>
         internal PerfRawData_PerfDisk_PhysicalDisk(ManagementScope Scope, string Query)
         {
             int pos = Query.ToUpper().IndexOf("CIMV2:");
             if (pos != -1)
             {
-                // The value 6 is the length of "CIMV2:". The class name ends at the first '.'
-                // after the marker, so a path with no '.' there makes Substring throw.
+                // The value 6 is the length of "CIMV2:".
                 Query = Query.Substring(pos + 6);
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -347,14 +347,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				// The handle is built on first use and cached. Unlike the paging-file class, its
-				// text has no key value between the parentheses of the WHERE clause, and it never
+				// path has no key value and names the single instance ("=@"), and it never
 				// depends on any field of this object.
 				if (m_classInstance == null)
 				{
 					m_classInstance = new ManagementObject(
 						"root\\CIMV2",
-						"SELECT * FROM Win32_PerfRawData_PerfNet_Redirector WHERE (" +
-							")"
+						"Win32_PerfRawData_PerfNet_Redirector=@"
 					,null);
 				}
 
@@ -383,11 +382,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// The offset 6 is the length of "CIMV2:", so the text after the prefix starts at
 				// the class name.
 				Query = Query.Substring(n + 6);
-				// Splits at the first dot, turning "Class.Key=Value" into "SELECT * FROM Class
-				// WHERE Key=Value". A path with the prefix but no dot makes IndexOf return -1 and
-				// Substring throw.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) +
-					" WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -486,8 +486,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Backslashes are doubled before quotes are escaped. In the other order, the
 					// backslash added for each quote would be doubled too. For example, a"b\c
 					// becomes a\"b\\c. A null Name concatenates as empty text.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_PerfNet_ServerWorkQueues" + 
-					" WHERE ( Name = \"" + ((m_Name == null) ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")" ,null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfNet_ServerWorkQueues" + 
+					".Name=\"" + ((m_Name == null) ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"" ,null);
 				}
 				return m_classInstance;
 			}
@@ -512,14 +512,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// ToUpper is used only to find the marker, and the substring is taken from the
 				// unchanged text. The offset 6 is the length of "CIMV2:". For example,
-				// \\host\root\cimv2:Cls.Name="x" becomes SELECT * FROM Cls WHERE Name="x".
+				// \\host\root\cimv2:Cls.Name="x" becomes Cls.Name="x".
 				int index = Query.ToUpper().IndexOf("CIMV2:");
 				if (index != -1)
 				{
 					Query = Query.Substring(index+6);
-					// The path must contain a '.' after the class name. Without one, IndexOf
-					// returns -1 and Substring throws ArgumentOutOfRangeException.
-					Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.'))+" WHERE "+ Query.Substring(Query.IndexOf('.')+1);
 				}
 				// When the text has no "CIMV2:", it is handed to ManagementPath unchanged.
 				m_classInstance = new ManagementObject(Scope , new ManagementPath(Query), null);

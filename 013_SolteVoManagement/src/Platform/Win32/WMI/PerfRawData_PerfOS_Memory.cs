@@ -25,7 +25,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// machine, whichever machine the data came from.
 				if (m_classInstance == null)
 					m_classInstance = new ManagementObject(@"root\CIMV2",
-								"SELECT * FROM Win32_PerfRawData_PerfOS_Memory WHERE ()", null);
+								"Win32_PerfRawData_PerfOS_Memory=@", null);
 
 				return m_classInstance;
 			}
@@ -37,7 +37,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Accepts either a full WMI path or a query; only a string containing "CIMV2:" is
-		/// rewritten, and anything else is passed to ManagementPath unchanged.
+		/// cut, and anything else is passed to ManagementPath unchanged.
 		/// </summary>
 		internal PerfRawData_PerfOS_Memory(ManagementScope Scope, string Query)
 		{
@@ -49,9 +49,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Skips the six characters of "CIMV2:", so "...root\cimv2:Cls.Key=1" leaves
 				// "Cls.Key=1".
 				Query = Query.Substring(i + 6);
-				// Splits at the first dot into class and condition: "Cls.Key=1" becomes "SELECT *
-				// FROM Cls WHERE Key=1"; with no dot, IndexOf returns -1 and Substring throws.
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath (Query), null);
 		}

@@ -419,9 +419,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if ((this.m_classInstance == null))
                 {
                     // This binding always targets local root\CIMV2, even for data read from a
-                    // remote machine. For example, _Name = "0" gives WHERE ( Name = "0").
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_PerfOS_Processor WHERE ( Name = \"" 
-                                    + (m_Name + "\")")), null);
+                    // remote machine. For example, _Name = "0" gives Name="0".
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_PerfOS_Processor.Name=\"" 
+                                    + (m_Name + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -450,12 +450,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // Skipping 6 characters drops "CIMV2:" and everything before it.
                 Query = Query.Substring((colonLoc
                                 + 6));
-                // For example, Win32_PerfRawData_PerfOS_Processor.Name="0" becomes SELECT * FROM
-                // Win32_PerfRawData_PerfOS_Processor WHERE Name="0". A '.' must follow the prefix,
-                // or Substring throws.
-                Query = ("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " 
-                            + Query.Substring((Query.IndexOf('.') + 1)))));
+                // For example, ...cimv2:Win32_PerfRawData_PerfOS_Processor.Name="0" becomes
+                // Win32_PerfRawData_PerfOS_Processor.Name="0".
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

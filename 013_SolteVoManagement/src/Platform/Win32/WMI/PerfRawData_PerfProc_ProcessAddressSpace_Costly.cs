@@ -310,7 +310,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// Only the first access builds the object, so changing _Name afterwards does not
 				// re-target an instance that already exists.
 				if (null == m_classInstance)
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_PerfProc_ProcessAddressSpace_Costly WHERE ( Name = \"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfProc_ProcessAddressSpace_Costly.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }
@@ -324,15 +324,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		/// </summary>
 		internal PerfRawData_PerfProc_ProcessAddressSpace_Costly(System.Management.ManagementScope Scope, string Query) 
 		{
-			// Rewrites an object path such as "...CIMV2:Class.Key=Value" into "SELECT * FROM Class
-			// WHERE Key=Value". The match is case-insensitive because of ToUpper, and the 6 skips
-			// the length of "CIMV2:". If the text after the prefix has no '.', IndexOf returns -1
-			// and Substring(0, -1) throws ArgumentOutOfRangeException.
+			// Cuts an object path such as "...CIMV2:Class.Key=Value" to the relative path
+			// "Class.Key=Value". The match is case-insensitive because of ToUpper, and the 6 skips
+			// the length of "CIMV2:".
 			int nIdx = Query.ToUpper().IndexOf("CIMV2:");
 			if (nIdx != -1) 
 			{
 				Query = Query.Substring(nIdx+6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -297,8 +297,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             if ((this.m_classInstance == null)) {
                // Backslashes are doubled before quotes are escaped, so the backslash added before
                // each quote is not doubled again. For example, a\b"c becomes a\\b\"c.
-               this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_RemoteAccess_RASPort WHERE " +
-                       "( Name = \"" + ((this.m_Name != null) ? this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\")"), null);
+               this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfRawData_RemoteAccess_RASPort." +
+                       "Name=\"" + ((this.m_Name != null) ? this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\""), null);
             }
             return this.m_classInstance;
          }
@@ -315,8 +315,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
       }
       
       /// <summary>
-      /// An object path such as \\host\root\cimv2:Win32_X.Name="p1" is rewritten to SELECT * FROM
-      /// Win32_X WHERE Name="p1".
+      /// An object path such as \\host\root\cimv2:Win32_X.Name="p1" is cut to the relative path
+      /// Win32_X.Name="p1".
       /// </summary>
       internal PerfRawData_RemoteAccess_RASPort(ManagementScope Scope, string Query) {
          // The match is case-insensitive. The position found in the upper-cased copy is applied to
@@ -325,9 +325,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
          if (pos != -1) { 
             // The 6 skips the characters of "CIMV2:".
             Query = Query.Substring(pos+6);
-            // The remainder must contain a '.' after the class name, or IndexOf returns -1 and
-            // Substring throws.
-            Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) + " WHERE " + (Query.Substring(Query.IndexOf('.')+1));
          }
 
          // A query without the "CIMV2:" marker is used unchanged as the path.

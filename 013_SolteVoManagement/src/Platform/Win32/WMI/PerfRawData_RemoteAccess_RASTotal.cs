@@ -458,7 +458,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // machine or credentials used by GetData, so calls through it always reach the
                     // local host. Instances built by GetData never set m_classInstance, so they
                     // take this path on first use.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_RemoteAccess_RASTotal WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_RemoteAccess_RASTotal=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -477,7 +477,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <para>Constructs an instance bound to the given scope and object path.</para>
         /// </summary>
         internal PerfRawData_RemoteAccess_RASTotal(System.Management.ManagementScope Scope, string Query) {
-            // Only paths containing "CIMV2:" are rewritten; the match runs on an upper-cased copy,
+            // Only paths containing "CIMV2:" are cut; the match runs on an upper-cased copy,
             // so "cimv2:" matches too, while the slice still comes from the original so the case
             // of class and key text is kept. Any other string goes to ManagementPath unchanged.
             int idx = Query.ToUpper().IndexOf("CIMV2:");
@@ -485,12 +485,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // Skips the six characters of "CIMV2:" so the text starts at the class name.
                 // Example: "\\host\root\cimv2:Win32_X.Name=\"a\"" becomes "Win32_X.Name=\"a\"".
                 Query = Query.Substring(idx + 6);
-                // Splits at the first '.', so "Win32_X.Name=\"a\"" becomes "SELECT * FROM Win32_X
-                // WHERE Name=\"a\"". A path with no '.' after the prefix makes IndexOf return -1
-                // and Substring throw ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
-            // The rewritten query text is passed as a ManagementPath, and this is the only place
+            // The relative path is passed as a ManagementPath, and this is the only place
             // the scope argument is kept; the lazy getter does not reuse it.
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

@@ -294,12 +294,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// "root\CIMV2:Wip16_GhteStfNemi_JTMxlDemj5011_BJJzaYfkf9320.Name=\"x\"" becomes
 				// "Wip16_GhteStfNemi_JTMxlDemj5011_BJJzaYfkf9320.Name=\"x\"".
 				Query = Query.Substring((cimv2Loc + 6));
-				// Splits at the first dot into class and key, giving "SELECT * FROM
-				// Win32_PerfRawData_SMSvcHost3000_SMSvcHost3000 WHERE Name=\"x\"". After the
-				// prefix there must be a dot, otherwise Substring(0, -1) throws
-				// ArgumentOutOfRangeException.
-				Query = ("SELECT * FROM " 
-							+ (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
 			}
 			
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

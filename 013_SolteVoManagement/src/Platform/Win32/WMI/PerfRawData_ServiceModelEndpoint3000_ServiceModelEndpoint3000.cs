@@ -483,11 +483,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // access does not rebind; the cached object is kept until the setter replaces it.
                 if ((this.m_classInstance == null))
                 {
-                    // The name goes between double quotes, so _Name = "ep1" gives ... WHERE ( Name
-                    // = "ep1"). This binding always targets root\CIMV2 on the local default scope,
+                    // The name goes between double quotes, so _Name = "ep1" gives ....Name="ep1". This binding always targets root\CIMV2 on the local default scope,
                     // whatever machine the data came from.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_ServiceModelEndpoint3000_ServiceModelEndpoint3000 WHERE ( Name = \"" 
-                                    + (m_Name + "\")")), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_ServiceModelEndpoint3000_ServiceModelEndpoint3000.Name=\"" 
+                                    + (m_Name + "\"")), null);
                 }
                 return this.m_classInstance;
             }
@@ -518,12 +517,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // before the prefix, such as \\host\root\, is dropped.
                 Query = Query.Substring((colonLoc
                                 + 6));
-                // This turns Class.Key="v" into a WQL query, for example Win32_X.Name="0" becomes
-                // SELECT * FROM Win32_X WHERE Name="0". Precondition: a '.' must follow the
-                // prefix, or Substring(0, -1) throws ArgumentOutOfRangeException.
-                Query = ("SELECT * FROM " 
-                            + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " 
-                            + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // The scope here is the caller's, unlike the lazy getter, which always uses local
             // root\CIMV2. A query without the CIMV2: prefix is passed through unchanged.

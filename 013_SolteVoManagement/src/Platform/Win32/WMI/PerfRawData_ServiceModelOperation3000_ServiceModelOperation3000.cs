@@ -75,16 +75,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Binds to a single instance from a path such as CIMV2:Class.Name="value", rewriting it
-        /// into a WQL SELECT. Any other text is passed to ManagementPath unchanged.
+        /// Binds to a single instance from a path such as CIMV2:Class.Name="value", cutting it
+        /// to the relative path. Any other text is passed to ManagementPath unchanged.
         /// </summary>
         internal PerfRawData_ServiceModelOperation3000_ServiceModelOperation3000(ManagementScope Scope, string Query)
         {
-            // convert CIMV2:ServiceModelOperation3000.Name="value"
-
-            // to something like
-            // SELECT * FROM ServiceModelOperation3000 WHERE Name="value"
-
             int pos = Query.ToUpper().IndexOf("CIMV2:");
 
             // The match is case-insensitive because the search runs on an uppercased copy, but the
@@ -93,9 +88,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // Skips the six characters of "CIMV2:", leaving Class.Key="value".
                 Query = Query.Substring(pos + 6);
-                // Splits at the first dot, so "Op.Name=\"x\"" becomes SELECT * FROM Op WHERE
-                // Name="x". If there is no dot, IndexOf returns -1 and Substring throws.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
             }
 
             m_classInstance = new ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
@@ -110,8 +102,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // root\CIMV2 namespace. That means _Name must be set before the first use.
                 if (m_classInstance == null) {
                     // m_Name is inserted between double quotes without escaping, so a name
-                    // containing a quote changes the query text.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_ServiceModelOperation3000_ServiceModelOperation3000 WHERE ( " + "Name" + " = \"" + m_Name + "\")", null);
+                    // containing a quote changes the path text.
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_ServiceModelOperation3000_ServiceModelOperation3000." + "Name" + "=\"" + m_Name + "\"", null);
                 }
                 return m_classInstance;
             }

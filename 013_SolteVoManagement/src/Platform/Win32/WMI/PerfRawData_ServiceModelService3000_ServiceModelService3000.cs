@@ -23,12 +23,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		protected Wmi::ManagementObject classInstance {
 			get {
 				if (m_classInstance == null) {
-					// Builds a query keyed on m_Name, doubling backslashes first and then escaping
+					// Builds a path keyed on m_Name, doubling backslashes first and then escaping
 					// quotes so the value stays inside the quoted literal; a null name becomes an
 					// empty string. Once created, the object is cached and later changes to _Name
 					// do not rebind it.
-					m_classInstance = new Wmi::ManagementObject("root\\CIMV2", "SELECT * " +
-						"FROM Win32_PerfRawData_ServiceModelService3000_ServiceModelService3000 WHERE ( Name = \"" + ( m_Name == null ? "" : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") ) + "\")",
+					m_classInstance = new Wmi::ManagementObject("root\\CIMV2", "Win32_PerfRawData_ServiceModelService3000_ServiceModelService3000.Name=\"" + ( m_Name == null ? "" : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") ) + "\"",
 						null);
 
 				}
@@ -327,13 +326,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			// To clean an input path if default configuration management appends the class name
 			// before the namespace
 			int iLocClassName = Query.ToUpper().IndexOf("CIMV2:");
-			// Rewrites a path such as "...CIMV2:Class.Key=value" into "SELECT * FROM Class WHERE
-			// Key=value". A path containing "CIMV2:" but no '.' makes Substring throw because
-			// IndexOf returns -1.
+			// Reduces a path such as "...CIMV2:Class.Key=value" to the relative path
+			// "Class.Key=value".
 			if ( iLocClassName != -1 ) {
 				// Six is the length of "CIMV2:", so the remainder starts with the class name.
 				Query = Query.Substring( iLocClassName + 6 );
-				Query = "SELECT * FROM " + Query.Substring( 0, Query.IndexOf('.')) + " WHERE " + Query.Substring( Query.IndexOf('.') + 1 );
 			}
 			
 			// A query without "CIMV2:" is passed through unchanged as a path.

@@ -74,7 +74,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// for a quote is not itself doubled again. A null name is concatenated as an
 					// empty string, giving Name = "".
 					string escapedName = (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\""));
-					m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Spooler_PrintQueue WHERE ( Name = \"" + escapedName + "\")", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Spooler_PrintQueue.Name=\"" + escapedName + "\"", null);
 				}
 
 				return m_classInstance;
@@ -89,7 +89,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Accepts either a full WMI object path or a ready query; paths containing "CIMV2:" are
-		/// turned into a SELECT before binding to the given scope.
+		/// cut to their relative part before binding to the given scope.
 		/// </summary>
 		internal PerfRawData_Spooler_PrintQueue(ManagementScope Scope, string Query)
 		{
@@ -97,10 +97,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (tempIndex != (-1))
 			{
 				// Skip past "CIMV2:" (six characters) so only the class-qualified path remains. A
-				// path such as "...CIMV2:Cls.Name=\"X\"" is rewritten to "SELECT * FROM Cls WHERE
-				// Name=\"X\""; a path without a dot makes IndexOf return -1 and Substring throw.
+				// path such as "...CIMV2:Cls.Name=\"X\"" becomes "Cls.Name=\"X\"".
 				Query = Query.Substring(tempIndex + 6);
-				Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

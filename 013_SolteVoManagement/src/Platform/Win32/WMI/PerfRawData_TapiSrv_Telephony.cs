@@ -251,7 +251,7 @@ public System.UInt64 _Timestamp_Sys100NS {
                 if (m_classInstance == null){
                     // This is built only on first access, when no scope-bound object was assigned,
                     // and it always targets the local root\CIMV2 namespace.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_TapiSrv_Telephony WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_TapiSrv_Telephony=@", null);
                 }
                 return m_classInstance;
             }
@@ -275,16 +275,13 @@ public System.UInt64 _Timestamp_Sys100NS {
         // Format the intenal object query
             int index = Query.ToUpper().IndexOf("CIMV2:");
             // The match ignores case because of ToUpper. The offset of 6 skips exactly the
-            // characters "CIMV2:", so only a query holding that marker is rewritten; any other
+            // characters "CIMV2:", so only a query holding that marker is cut; any other
             // text is passed on unchanged as a path.
             if (!(index == -1)) {
                 Query = Query.Substring(index + 6);
                 // Worked example:
                 // "\\HOST\root\CIMV2:Win32_PerfRawData_TapiSrv_Telephony.Name=\"x\"" becomes
-                // "SELECT * FROM Win32_PerfRawData_TapiSrv_Telephony WHERE Name=\"x\"". The split
-                // is at the first '.', so the text after "CIMV2:" must contain one; otherwise
-                // IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring((Query.IndexOf('.') + 1));
+                // "Win32_PerfRawData_TapiSrv_Telephony.Name=\"x\"".
             }    
     	// The bound object is assigned through the property setter, so the lazily built default in
     	// the getter is never created for instances made here.

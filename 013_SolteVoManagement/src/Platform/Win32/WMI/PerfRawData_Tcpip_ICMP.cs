@@ -437,7 +437,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // created.
             get {
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Tcpip_ICMP WHERE ()", null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Tcpip_ICMP=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -463,13 +463,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             int pathSepIdx = Query.ToUpper().IndexOf("CIMV2:");
             if (pathSepIdx != -1) {
                 Query = Query.Substring((pathSepIdx + 6));
-                
-                // The text after "CIMV2:" must contain a '.'; without one IndexOf returns -1 and
-                // Substring(0, -1) throws ArgumentOutOfRangeException. For example,
-                // "\\\\host\\root\\CIMV2:Win32_PerfRawData_Tcpip_ICMP.Name=\"x\"" becomes "SELECT
-                // * FROM Win32_PerfRawData_Tcpip_ICMP WHERE Name=\"x\"". The class name is the
-                // part before the first dot, and everything after that dot becomes the condition.
-                Query = "SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring((Query.IndexOf('.') + 1));
             }
 
             // This constructor only binds the instance. It never calls PopulateMembers, so every

@@ -486,7 +486,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // The object is created lazily on first access when none was set. A constructor or
                 // setter that stores an object first means this default is never built.
                 if ((this.m_classInstance == null)) {
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Tcpip_ICMPv6 WHERE ()", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_Tcpip_ICMPv6=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -505,8 +505,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         internal PerfRawData_Tcpip_ICMPv6(System.Management.ManagementScope Scope, string Query)
         {
-            // A path such as \\host\root\CIMV2:Win32_X.Name="a" becomes SELECT * FROM Win32_X
-            // WHERE Name="a". The search for "CIMV2:" ignores case because it runs on an
+            // A path such as \\host\root\CIMV2:Win32_X.Name="a" becomes Win32_X.Name="a". The
+            // search for "CIMV2:" ignores case because it runs on an
             // upper-cased copy, but the cut is made on the original string, so class and key text
             // keep their case.
             System.Int32 _intIndex = Query.ToUpper().IndexOf("CIMV2:");
@@ -516,10 +516,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // The 6 skips the length of "CIMV2:", so the remainder starts at the class name.
                 Query = Query.Substring((_intIndex + 6));
-                // Everything before the first '.' is the class name and everything after it is the
-                // WHERE clause. If the remainder has no '.', IndexOf returns -1 and Substring(0,
-                // -1) throws ArgumentOutOfRangeException out of this constructor.
-                Query = ("SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + (" WHERE " + Query.Substring((Query.IndexOf('.') + 1)))));
             }
             // The wrapped object is bound to the caller's scope, so later InvokeMethod calls use
             // that connection and its credentials.

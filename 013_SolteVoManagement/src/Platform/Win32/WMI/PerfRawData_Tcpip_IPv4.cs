@@ -212,10 +212,10 @@ using System.Xml.Serialization;
 			{
 				if ((this.m_classInstance == null))
 				{
-					// The empty WHERE clause gives no key to find an instance, so this fallback
-					// binding is only a default; objects from GetData replace it through the
+					// The class has no key, so this fallback names its single instance ("=@");
+					// it is only a default; objects from GetData replace it through the
 					// constructor path or the setter.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_Tcpip_IPv4 " +  "WHERE ()"), null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfRawData_Tcpip_IPv4=@"), null);
 				}
 				return this.m_classInstance;
 			}
@@ -230,18 +230,15 @@ using System.Xml.Serialization;
 		}
 		
 		/// <summary>
-		/// Converts a WMI object path to WQL the same way the pointing device class does; the path
-		/// must contain a '.' after the class name or Substring throws.
+		/// Cuts a WMI object path to its relative part the same way the pointing device class does.
 		/// </summary>
 		internal PerfRawData_Tcpip_IPv4 (ManagementScope Scope, string Query)
 		{
 			int ind = Query.ToUpper().IndexOf("CIMV2:");
 			if (ind != -1)
 			{
-				// input is a wbemPath. convert to a WQL SELECT statement
+				// input is a wbemPath. keep the part relative to the namespace
 				Query = Query.Substring(ind + 6);
-				Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) +
-					" WHERE " + Query.Substring(Query.IndexOf('.') + 1);
 			}
 			
 			ManagementPath path = new ManagementPath(Query);

@@ -183,7 +183,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // Built lazily on first use against the local root\CIMV2 namespace; a value set
                 // through the setter or by the internal constructor is kept instead.
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "SELECT * FROM Win32_PerfRawData_Tcpip_IPv6 WHERE ()", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_Tcpip_IPv6=@", null);
                 return m_classInstance;
             }
             set{ m_classInstance = value;}
@@ -204,13 +204,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if ( idx != -1)
 			{
 				// Skips the six characters of "CIMV2:" so the remainder begins with the class
-				// name, as in "Win32_PerfRawData_Tcpip_IPv6.Name=\"x\"" giving "SELECT * FROM
-				// Win32_PerfRawData_Tcpip_IPv6 WHERE Name=\"x\"".
+				// name, as in "Win32_PerfRawData_Tcpip_IPv6.Name=\"x\"".
 				Query = Query.Substring(idx + 6);
-				// Everything before the first dot becomes the class and everything after it the
-				// condition; a path with no dot makes IndexOf return -1 and Substring(0, -1)
-				// throws.
-				Query = @"SELECT * FROM " + Query.Substring(0, Query.IndexOf('.')) + " WHERE " + Query.Substring(Query.IndexOf('.')+1);
 			}
 
             // When "CIMV2:" is absent the query text is passed through unchanged as the object

@@ -167,9 +167,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     string escapedName = (this.m_Name == null) ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"");
                     // Built lazily from the current _Name, so set _Name before the first read. A
                     // null name becomes an empty string in the concatenation.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_Tcpip_NBTConnection WHERE " +
-                            ("( " +
-                            ("Name = \"" + (escapedName + "\")")))), null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_Tcpip_NBTConnection." +
+                            ("Name=\"" + (escapedName + "\""))), null);
                 }
                 return this.m_classInstance;
             }
@@ -183,7 +182,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         /// <summary>
         /// Accepts either a plain object path or a path containing "CIMV2:". Example:
-        /// \\h\root\CIMV2:Cls.Name="x" becomes SELECT * FROM Cls WHERE Name="x".
+        /// \\h\root\CIMV2:Cls.Name="x" becomes Cls.Name="x".
         /// </summary>
         internal PerfRawData_Tcpip_NBTConnection(System.Management.ManagementScope Scope, string Query) {
             int pos = Query.ToUpper().IndexOf("CIMV2:");
@@ -191,10 +190,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // The offset 6 is the length of "CIMV2:", so the remainder starts at the class
                 // name.
                 Query = Query.Substring(pos + 6);
-                // A path with no '.' after "CIMV2:" makes IndexOf return -1, and Substring then
-                // throws ArgumentOutOfRangeException.
-                Query = "SELECT * FROM " + (Query.Substring(0, Query.IndexOf('.')) + 
-                        (" WHERE " + Query.Substring((Query.IndexOf('.') + 1))));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

@@ -297,8 +297,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                // Backslashes are doubled before quotes are escaped, so the backslash added before
                // each quote is not doubled again. For example, a\b"c becomes a\\b\"c inside the
                // quoted literal.
-               this.m_classInstance = new ManagementObject("root\\CIMV2", ("SELECT * FROM Win32_PerfRawData_Tcpip_NetworkInterface WHERE " +
-                       "( Name = \"" + ((this.m_Name != null) ? this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\")"), null);
+               this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfRawData_Tcpip_NetworkInterface." +
+                       "Name=\"" + ((this.m_Name != null) ? this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\""), null);
             }
             return this.m_classInstance;
          }
@@ -316,7 +316,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
       
       /// <summary>
       /// The query may come as an object path such as \\host\root\cimv2:Win32_X.Name="eth0". It is
-      /// rewritten to SELECT * FROM Win32_X WHERE Name="eth0".
+      /// cut to Win32_X.Name="eth0".
       /// </summary>
       internal PerfRawData_Tcpip_NetworkInterface(ManagementScope Scope, string Query) {
          // Upper-casing makes the "CIMV2:" match case-insensitive. The found position is then
@@ -325,9 +325,6 @@ namespace SolteVo.Management.Platform.Win32.WMI {
          if (pos != -1) { 
             // The 6 skips the six characters of "CIMV2:", which leaves "Class.key=value".
             Query = Query.Substring(pos+6);
-            // Once the namespace marker is found, the rest must contain a '.' after the class
-            // name. Otherwise IndexOf returns -1 and Substring throws.
-            Query = "SELECT * FROM " + Query.Substring(0,Query.IndexOf('.')) + " WHERE " + (Query.Substring(Query.IndexOf('.')+1));
          }
 
          // If no "CIMV2:" marker was found, the query string is passed through unchanged as the
