@@ -69,6 +69,8 @@ namespace SolteVo.Config
                     return false;
 
                 lkKey.SetValue("Fdnet Configuration", configFile);
+                // Written through at once, as on Windows; Mono would write it seconds later.
+                lkKey.Flush();
 
                 bool result = Serialization.SaveAsXml(this, configFile);
 
