@@ -293,11 +293,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// Retrieve the property value, casting it to the expected type.
 			tempValue = (object)classInstance["ActiveTime"];
 			// A null WMI value leaves the field at its previous value. For a new object this is 0,
-			// null or DateTime.MinValue, so a missing value and a real zero look the same. The
-			// casts assume the boxed value has exactly this CLR type; any other type throws
-			// InvalidCastException.
+			// null or DateTime.MinValue, so a missing value and a real zero look the same. Apart
+			// from the 64-bit time values, the casts assume the boxed value has exactly this CLR
+			// type; any other type throws InvalidCastException.
 			if (tempValue != null)
-				_ActiveTime = (uint)tempValue;
+				_ActiveTime = (uint)Convert.ToUInt64(tempValue);
 
 			// Retrieve the property value, casting it to the expected type.
 			tempValue = (object)classInstance["Caption"];
@@ -322,7 +322,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// Retrieve the property value, casting it to the expected type.
 			tempValue = (object)classInstance["IdleTime"];
 			if (tempValue != null)
-				_IdleTime = (uint)tempValue;
+				_IdleTime = (uint)Convert.ToUInt64(tempValue);
 
 			// Retrieve the property value, casting it to the expected type.
 			tempValue = (object)classInstance["InstallDate"];
