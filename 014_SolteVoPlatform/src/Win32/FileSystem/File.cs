@@ -42,10 +42,10 @@ namespace SolteVo.Platform.Win32.FileSystem {
 			try {
 				string DriveLetter = global::System.IO.Path.GetPathRoot(Path); 
 				if ((DriveLetter != null) && DriveLetter.Length>0 && DriveLetter[DriveLetter.Length-1] == global::System.IO.Path.DirectorySeparatorChar) {
-					DriveLetter.Remove(DriveLetter.Length - 1);
+					DriveLetter = DriveLetter.Remove(DriveLetter.Length - 1);
 				}
-				// Drops the root so Path is relative to the drive. For "C:\Temp" the root is
-				// "C:\", 3 characters long, which leaves "Temp".
+				// Drops the root so Path is relative to the drive. For "C:\Temp" the drive is
+				// "C:", 2 characters long, which leaves "\Temp".
 				Path = Path.Substring( DriveLetter.Length );
 				SolteVo.Platform.Win32.CIM.FileSystem.DataFile[] Files = SolteVo.Platform.Win32.CIM.FileSystem.DataFile.GetDataFiles(Machine,null, null, DriveLetter, Path); 
 				if (Files != null) {
