@@ -79,7 +79,10 @@ namespace SolteVo.Runtime.Admin.Connection.Win32
 				impersonationContext.Undo();
 							
 				if(token!= System.IntPtr.Zero)
+				{
 					Kernel.CloseHandle(token);
+					token = System.IntPtr.Zero;
+				}
 			}
 		}
 
@@ -126,7 +129,7 @@ namespace SolteVo.Runtime.Admin.Connection.Win32
 			else if(Username.Contains("@") && Domain == null)
 
 				Domain = Username.Substring(Username.IndexOf("@")+1);
-			else
+			else if(Domain == null)
 				Domain = ".";
 		
 			this.isUserLoggedOn = this.impersonationContext.Impersonate(Username, Password, Domain);
@@ -135,7 +138,10 @@ namespace SolteVo.Runtime.Admin.Connection.Win32
 		public void Close()
 		{
 			if(this.isUserLoggedOn)
+			{
 				this.impersonationContext.UnImpersonate();
+				this.isUserLoggedOn = false;
+			}
 		}
 
 			#endregion
