@@ -115,8 +115,8 @@ namespace SolteVo.Runtime.Components.Config.Versions
          LoadProgram();
          LoadSettings(this.Programs[0]);
          LoadEvents(this.Programs[0]);
-         LoadRedirection(this.Programs[0]);
          LoadLogging(this.Programs[0]);
+         LoadRedirection(this.Programs[0]);
          LoadEnvironment(this.Programs[0]);
          return this;
       }
@@ -243,7 +243,7 @@ namespace SolteVo.Runtime.Components.Config.Versions
          // prefix "P", "P Svc" becomes "Svc" in the first step, and "PSvc" becomes "Svc" in the
          // second. Both steps run, so "P PSvc" ends up as "Svc".
          Settings.Service.DisplayNamePrefix = getString("DisplayNamePrefix", Runtime.Components.Service.Win32.SolteVo.DefaultPrefix);
-         if (Settings.Service.DisplayNamePrefix != null) {
+         if (Settings.Service.DisplayNamePrefix != null && Settings.Service.DisplayName != null) {
             if (Settings.Service.DisplayName.IndexOf(Settings.Service.DisplayNamePrefix + " ") == 0)
                Settings.Service.DisplayName = Settings.Service.DisplayName.Substring(Settings.Service.DisplayNamePrefix.Length + 1);
             if (Settings.Service.DisplayName.IndexOf(Settings.Service.DisplayNamePrefix) == 0)
@@ -557,12 +557,13 @@ namespace SolteVo.Runtime.Components.Config.Versions
       }
 
       /// <summary>
-      /// Only Int32 is accepted, and its bits are reinterpreted: an Int32 of -1 becomes
+      /// A uint is returned as is. An Int32 has its bits reinterpreted: an Int32 of -1 becomes
       /// uint.MaxValue. This is the reverse of the (int)(uint) cast that SetRegistryValue does.
       /// </summary>
       protected uint getUInt(ReadWriteKey Key, uint Default)
       {
          Object Value = Key.Value;
+         if (Value is UInt32) return (uint)Value;
          if (Value == null || !(Value is Int32)) return Default;
          return (uint)(Int32)Value;
       }
