@@ -54,10 +54,11 @@ namespace SolteVo.Runtime.Components.Process.Win32
                 get
                 {
                     // A null or empty Parameters yields the bare Filename with no trailing space.
+                    string Name = ((Filename == null) || (Filename.IndexOf(' ') == -1)) ? Filename : "\"" + Filename + "\"";
                     if ((Parameters != null) && (Parameters.Length > 0))
-                        return Filename + " " + Parameters;
+                        return Name + " " + Parameters;
                     else
-                        return Filename;
+                        return Name;
                 }
                 set
                 {
