@@ -377,8 +377,8 @@ namespace SolteVo.Runtime.Components.Service.Win32
 
                 Win32Platform.Security.Account Account = new Win32Platform.Security.Account(this.Machine, StartName);
 
-                // Logon as a service is always granted; the remaining rights depend on
-                // DesktopInteract.
+                // Logon as a service and the local system privilege are always granted; the
+                // remaining rights depend on DesktopInteract.
                 SecurityPolicy.AddAccountPriviledge(Account, "SeServiceLogonRight");
 
                 // Add local system priviledge
@@ -448,9 +448,10 @@ namespace SolteVo.Runtime.Components.Service.Win32
             }
             catch (Exception x)
             {
-                // On failure the service is removed; this also happens on Change, deleting an
-                // existing service.
-                base.Delete();
+                // On failure a newly created service is removed; on Change the existing service
+                // is kept.
+                if (createService)
+                    base.Delete();
                 throw;
             }
 
