@@ -72,28 +72,27 @@ namespace SolteVo.Runtime
 						updateCheck = false;
 						try
 						{
-							List<float> versions = new List<float>();
+							List<string> versions = new List<string>();
 							using (RegistryKey rootKey = topRegKey.CreateSubKey(regKey, RegistryKeyPermissionCheck.ReadWriteSubTree))
 							{
 								foreach (string sub in rootKey.GetSubKeyNames())
 								{
-									float r;
-									// Subkey names are parsed as floats, so "1.10" and "1.1" are
-									// the same number and are formatted back as "1.1".
-									if (float.TryParse(sub, out r))
-										versions.Add(r);
+									// Subkey names of the form major.minor are collected and
+									// ordered by their numeric version parts.
+									if (Regex.IsMatch(sub, @"^\d+\.\d+$"))
+										versions.Add(sub);
 								}
 
-								versions.Sort();
+								versions.Sort(CompareVersionStrings);
 								if (versions.Count > 0)
 								{
 									// The copy runs only when the highest existing version differs
 									// from the current major.minor, and old values are copied into
 									// the new key without deleting the old one.
-									if (versions[versions.Count - 1].ToString("#.0#").CompareTo(ProductKeyMajor) != 0)
+									if (versions[versions.Count - 1].CompareTo(ProductKeyMajor) != 0)
 									{
 										// need to create a new key and then migrate the old keys to the new key
-										using (RegistryKey oldRootKey = rootKey.OpenSubKey(versions[versions.Count - 1].ToString("#.0#"), RegistryKeyPermissionCheck.ReadSubTree))
+										using (RegistryKey oldRootKey = rootKey.OpenSubKey(versions[versions.Count - 1], RegistryKeyPermissionCheck.ReadSubTree))
 										using (RegistryKey newRootKey = rootKey.CreateSubKey(ProductKeyMajor, RegistryKeyPermissionCheck.ReadWriteSubTree))
 											RecurseCopyKey(oldRootKey, newRootKey);
 
@@ -126,8 +125,13 @@ namespace SolteVo.Runtime
 		public static bool RenameSubKey(RegistryKey parentKey, string subKeyName, string newSubKeyName)
 		{
 			CopyKey(parentKey, subKeyName, newSubKeyName);
-			// The source is deleted after the copy even if some values or subkeys failed to copy,
+			// The source is deleted only when every value and subkey is present in the copy,
 			// since RecurseCopyKey swallows per-item errors.
+			bool copied;
+			using (RegistryKey src = parentKey.OpenSubKey(subKeyName), dst = parentKey.OpenSubKey(newSubKeyName))
+				copied = src != null && dst != null && KeyCopied(src, dst);
+			if (!copied)
+				return false;
 			parentKey.DeleteSubKeyTree(subKeyName);
 			return true;
 		}
@@ -274,19 +278,19 @@ namespace SolteVo.Runtime
 				else
 					topRegKey = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, Machine);
 
-				// The dot is unescaped, so any single character matches there; the sort is by
-				// string, so "1.10" sorts before "1.9".
-				Regex versionRegex = new Regex(@"^\d+.\d+$");
+				// Version keys are major.minor and are sorted by their numeric parts, so "1.10"
+				// sorts after "1.9".
+				Regex versionRegex = new Regex(@"^\d+\.\d+$");
 				// The candidate roots are tried in a fixed order and the first one that exists
 				// wins.
 				if (rootKey == null)
-					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\SolteVo Technologies\SolteVo", RegistryKeyPermissionCheck.ReadWriteSubTree);
+					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\SolteVo Technologies\SolteVo", RegistryKeyPermissionCheck.ReadSubTree);
 				if (rootKey == null)
-					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\TorbeLio\SolteVo", RegistryKeyPermissionCheck.ReadWriteSubTree);
+					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\TorbeLio\SolteVo", RegistryKeyPermissionCheck.ReadSubTree);
 				if (rootKey == null)
-					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\Wow6432Node\SolteVo Technologies\SolteVo", RegistryKeyPermissionCheck.ReadWriteSubTree);
+					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\Wow6432Node\SolteVo Technologies\SolteVo", RegistryKeyPermissionCheck.ReadSubTree);
 				if (rootKey == null)
-					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\Wow6432Node\TorbeLio\SolteVo", RegistryKeyPermissionCheck.ReadWriteSubTree);
+					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\Wow6432Node\TorbeLio\SolteVo", RegistryKeyPermissionCheck.ReadSubTree);
 				if (rootKey == null)
 					return null;
 
@@ -294,7 +298,7 @@ namespace SolteVo.Runtime
 				foreach (string key in rootKey.GetSubKeyNames())
 					if (versionRegex.Match(key).Success)
 						versions.Add(key);
-				versions.Sort();
+				versions.Sort(CompareVersionStrings);
 				if (versions.Count > 0)
 					return versions[versions.Count - 1];
 			}
@@ -347,6 +351,26 @@ namespace SolteVo.Runtime
 			finally { if (topRegKey != null) topRegKey.Close(); }
 			return null;
 		}
+		private static int CompareVersionStrings(string a, string b)
+		{
+			return new System.Version(a).CompareTo(new System.Version(b));
+		}
+
+		private static bool KeyCopied(RegistryKey sourceKey, RegistryKey destinationKey)
+		{
+			string[] destValues = destinationKey.GetValueNames();
+			foreach (string valueName in sourceKey.GetValueNames())
+				if (Array.IndexOf(destValues, valueName) < 0)
+					return false;
+			foreach (string subName in sourceKey.GetSubKeyNames())
+			{
+				using (RegistryKey src = sourceKey.OpenSubKey(subName), dst = destinationKey.OpenSubKey(subName))
+					if (src == null || dst == null || !KeyCopied(src, dst))
+						return false;
+			}
+			return true;
+		}
+
 		private static Object updateMutex = new Object();
 		private static bool updateCheck = true;
 	}
