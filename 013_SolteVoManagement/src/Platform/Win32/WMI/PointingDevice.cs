@@ -259,7 +259,7 @@ using System.Xml.Serialization;
 					// Lazily binds to the local root\CIMV2 device whose DeviceID matches
 					// _DeviceID, so _DeviceID must be set before SetPowerState, Reset or
 					// InvokeMethod is used on an object built without a ManagementObject.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PointingDevice.DeviceID=\"" + this.m_DeviceID + "\"", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PointingDevice.DeviceID=\"" + ((this.m_DeviceID != null) ? this.m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\"", null);
 				}
 				return this.m_classInstance;
 			}
