@@ -889,10 +889,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Created only on first access and cached after that. The path is built from
                     // m_DeviceID as it is at that moment, so DeviceID must be set before the first
                     // call to any method. Changing DeviceID later does not retarget an instance
-                    // that already exists. The value is inserted between double quotes without any
-                    // escaping.
+                    // that already exists. Backslashes are doubled before quotes are escaped, so
+                    // network printer IDs such as \\host\P1 keep their backslashes.
                     this.m_classInstance = new ManagementObject(("root\\CIMV2"), ("Win32_Printer." +
-                            ("DeviceID=\"" + (this.m_DeviceID + "\""))), null);
+                            ("DeviceID=\"" + (((this.m_DeviceID != null) ? this.m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"") : null) + "\""))), null);
                 }
                 return this.m_classInstance;
             }
