@@ -540,8 +540,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
         if ((this.m_classInstance == null))
         {
-                    // Backslashes are doubled first and quotes escaped second, so the quoted WQL
-                    // literal keeps the name intact. For example, a\b"c becomes a\\b\"c. Swapping
+                    // Backslashes are doubled first and quotes escaped second, so the quoted path
+                    // key keeps the name intact. For example, a\b"c becomes a\\b\"c. Swapping
                     // the two Replace calls would double the backslash added before the quote.
                     string escapedName = (this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\""));
                     // The object is built lazily from the current Name, so Name must be set before
