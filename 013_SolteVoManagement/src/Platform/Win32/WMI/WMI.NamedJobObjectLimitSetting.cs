@@ -243,6 +243,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
             object tmpValue = null;
+            // Keeps the searched object, so later method calls use the same remote instance
+            // instead of a local lookup by SettingID.
+            this.classInstance=classInstance;
             tmpValue = classInstance["ActiveProcessLimit"];
             if (tmpValue != null) {
                 _ActiveProcessLimit =  (uint) tmpValue;

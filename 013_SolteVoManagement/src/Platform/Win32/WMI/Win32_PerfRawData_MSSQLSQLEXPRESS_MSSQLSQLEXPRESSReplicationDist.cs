@@ -233,6 +233,8 @@ ConnectionOptions options = new ConnectionOptions();
         }
         private void PopulateMembers(ManagementObject classInstance)
         {
+            // Keeps the searched object, so InvokeMethod acts on the instance that was queried.
+            this.classInstance = classInstance;
 
             object property;
             property = classInstance["Caption"];

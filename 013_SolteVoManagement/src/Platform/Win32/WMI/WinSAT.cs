@@ -221,11 +221,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         
         /// <summary>
-        /// Objects built by GetData never bind classInstance here. A later InvokeMethod therefore
-        /// resolves the instance locally by TimeTaken, not on the machine that was queried.
+        /// Objects built by GetData bind classInstance here, so a later InvokeMethod acts on the
+        /// instance of the machine that was queried, not on a local lookup by TimeTaken.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
             object tmpValue = null;
+            this.classInstance = classInstance;
             tmpValue = classInstance["CPUScore"];
             // Properties that come back null are skipped, so the member keeps its default of zero
             // or null.
