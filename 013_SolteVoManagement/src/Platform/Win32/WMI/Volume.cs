@@ -290,10 +290,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// The lazy fallback builds the object from m_DeviceID alone, with no scope, so
 					// it targets root\CIMV2 on the local machine, not the machine the data was
-					// read from. The DeviceID is placed between double quotes without escaping, so
-					// a DeviceID containing a quote or backslash changes the text handed to
-					// ManagementObject.
-					m_classInstance = new ManagementObject("root\\CIMV2","Win32_Volume.DeviceID=\"" + this.m_DeviceID + "\"", null);
+					// read from. Backslashes and double quotes in the DeviceID (such as
+					// \\?\Volume{...}\) are escaped before it is placed between double quotes.
+					m_classInstance = new ManagementObject("root\\CIMV2","Win32_Volume.DeviceID=\"" + (this.m_DeviceID ?? "").Replace("\\","\\\\").Replace("\"","\\\"") + "\"", null);
 				}
 				return m_classInstance;
 			}

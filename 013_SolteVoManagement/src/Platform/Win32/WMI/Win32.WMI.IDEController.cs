@@ -352,7 +352,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (m_classInstance == null)
                 {
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                            "Win32_IDEController.DeviceID=\"" + m_DeviceID + "\"", null);
+                            "Win32_IDEController.DeviceID=\"" +
+                            (m_DeviceID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
                 }
 
                 return m_classInstance;

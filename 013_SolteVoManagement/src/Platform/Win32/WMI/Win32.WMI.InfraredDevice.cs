@@ -354,7 +354,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (m_classInstance == null)
                 {
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                            "Win32_InfraredDevice.DeviceID=\"" + m_DeviceID + "\"", null);
+                            "Win32_InfraredDevice.DeviceID=\"" +
+                            (m_DeviceID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
                 }
 
                 return m_classInstance;
