@@ -665,7 +665,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         [SoapIgnore()]
         protected ManagementObject classInstance {
             // When nothing is bound, the instance is found by DeviceID in the local root\CIMV2
-            // namespace. DeviceID must be set before this is first read, because the query is
+            // namespace. DeviceID must be set before this is first read, because the path is
             // built from its current value.
             get {
                 if ((m_classInstance == null)) {

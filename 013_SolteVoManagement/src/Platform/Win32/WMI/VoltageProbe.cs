@@ -409,7 +409,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			get {
 				if (m_classInstance == null) {
 					// Built on first use from the current DeviceID, so DeviceID must be set before
-					// any method call on an object made with the empty constructor. The query
+					// any method call on an object made with the empty constructor. The path
 					// always targets the local root\CIMV2 namespace, whatever machine the object
 					// first came from.
 					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_VoltageProbe.DeviceID=\"" + EscapeQueryValue(m_DeviceID) + "\"", null);
@@ -421,7 +421,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 		/// <summary>
 		/// Doubles backslashes and escapes double quotes so that a DeviceID holding either
-		/// character stays inside the quoted literal of the WQL WHERE clause. For example a\b"c
+		/// character stays inside the quoted key value of the object path. For example a\b"c
 		/// becomes a\\b\"c.
 		/// </summary>
 		private static string EscapeQueryValue(string value) {

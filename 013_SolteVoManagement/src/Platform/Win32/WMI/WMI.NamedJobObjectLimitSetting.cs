@@ -104,7 +104,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             get {
                 if (m_classInstance == null) {
                     // Backslashes are doubled first and quotes escaped second, so the key fits
-                    // inside a double-quoted WQL literal; reversing the order would double the
+                    // inside a double-quoted path key value; reversing the order would double the
                     // backslashes added for the quotes. A null SettingID concatenates as nothing,
                     // which gives SettingID = "".
                     string settingId = (m_SettingID == null ? null : m_SettingID.Replace("\\", "\\\\").Replace("\"", "\\\""));
@@ -403,7 +403,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             get {
                 if (m_classInstance == null) {
                     // Same escaping as the other key: backslashes are doubled before quotes are
-                    // escaped, so the CheckID fits inside a double-quoted WQL literal.
+                    // escaped, so the CheckID fits inside a double-quoted path key value.
                     string checkId = (m_CheckID == null ? null : m_CheckID.Replace("\\", "\\\\").Replace("\"", "\\\""));
                     m_classInstance=new ManagementObject("root\\CIMV2", "Win32_LaunchCondition.CheckID=\"" + checkId + "\"", null);
                 }

@@ -509,7 +509,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// Escapes a value for use inside a double-quoted WQL string literal.
+		/// Escapes a value for use inside a double-quoted object path key value.
 		/// </summary>
 		/// <param name="value">Value to escape.</param>
 		/// <returns>The escaped value, or null when the value is null.</returns>
