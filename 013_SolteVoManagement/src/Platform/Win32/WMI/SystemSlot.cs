@@ -394,7 +394,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Built lazily from the current Tag the first time it is needed, so Tag must
                     // already be set; a record made with the parameterless constructor and no Tag
                     // yields a path containing an empty tag. It binds to the local root\CIMV2
-                    // namespace, not to the machine the record was read from.
+                    // namespace; records returned by GetData already hold the instance they were
+                    // read from.
                     this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_SystemSlot.Tag=\"" + this.m_Tag + "\"", null);
                 }
                 return this.m_classInstance;
@@ -540,10 +541,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 foreach (ManagementObject classInstance in Results)
                 {
                     SystemSlot classItem = new SystemSlot();
-                    // The WMI object is read once and not stored in the record, so each returned
-                    // item is a detached snapshot. Any later InvokeMethod goes through the
-                    // Tag-based path instead.
+                    // The WMI object is kept in the record, so a later InvokeMethod runs on the
+                    // instance of the machine it was read from.
                     classItem.PopulateMembers(classInstance);
+                    classItem.classInstance = classInstance;
                     Instances[i++] = classItem;
                 }
                 return Instances;
@@ -555,8 +556,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             return new SystemSlot[0];
         }
         /// <summary>
-        /// Runs the WMI method on the lazily bound instance. For records returned by GetData, that
-        /// binding uses Tag on the local namespace.
+        /// Runs the WMI method on the bound instance. For records returned by GetData, that is the
+        /// instance they were read from.
         /// </summary>
         protected object InvokeMethod(string strMethod, object[] inParams)
         {
@@ -719,8 +720,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             obj = classInstance.Properties["Tag"].Value;
             if ((obj != null))
             {
-                // Tag is the key used later to rebind the live WMI instance. If it is null,
-                // methods run through classInstance cannot find this slot.
+                // Tag is the key a copy of this record uses to rebind the live WMI instance. If it
+                // is null, methods run through the copy's classInstance cannot find this slot.
                 this._Tag = ((string)(obj));
             }
             obj = classInstance.Properties["ThermalRating"].Value;

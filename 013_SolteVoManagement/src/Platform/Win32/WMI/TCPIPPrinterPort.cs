@@ -276,9 +276,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             get {
                 if ((m_classInstance == null)) {
                     // Built lazily from m_Name against the local root\CIMV2 namespace only.
-                    // GetData never stores the object it read, so on those instances this getter
-                    // runs on first use. It then reaches the local machine even when the data came
-                    // from a remote one.
+                    // GetData stores the object it read, so this runs only for instances built in
+                    // other ways.
                     m_classInstance = new ManagementObject("root\\CIMV2", "Win32_TCPIPPrinterPort.Name=\"" + m_Name + "\""
 								, null);
                 }
@@ -409,6 +408,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // A property whose runtime type does not match its cast throws
                     // InvalidCastException. The catch below then discards every item read so far.
                     NewItem.PopulateMembers(Item);
+                    NewItem.classInstance = Item;
                     ItemList[Counter++] = NewItem;
                 }
                 return ItemList;
@@ -420,8 +420,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             return new TCPIPPrinterPort[0];                 //return empty list.
         }
         protected object InvokeMethod(string strMethod, object[] inParams) {
-            // Uses the lazily resolved instance, so a port read by GetData is addressed by its
-            // Name on the local namespace.
+            // Uses the instance stored by GetData, or else the one resolved lazily by Name on
+            // the local namespace.
             return classInstance.InvokeMethod(strMethod, inParams);
         }
         private void PopulateMember(ref object target, object value) {
