@@ -132,9 +132,8 @@ public class SID
         {
             get
             {
-                // PopulateMembers here never sets the instance. Objects returned by GetData
-                // therefore always bind lazily against the local root\CIMV2 namespace by their SID
-                // string, even when they were read from a remote machine.
+                // Objects returned by GetData hold the instance they were read from. Others bind
+                // lazily against the local root\CIMV2 namespace by their SID string.
                 if (m_classInstance == null)
                 {
                     // Backslashes are escaped before quotes, so the escape added for a quote is
@@ -218,6 +217,7 @@ System.Management.ObjectQuery query = new System.Management.ObjectQuery("Select 
             {
                 SID obj = new SID();
                  obj.PopulateMembers(classInstance);
+                 obj.classInstance = classInstance;
                  arrObjs[i++] = obj;
             }
             return arrObjs;

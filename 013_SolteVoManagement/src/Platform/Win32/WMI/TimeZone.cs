@@ -273,6 +273,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					TimeZone item = new TimeZone();
 					item.PopulateMembers( mo );
+					item.classInstance = mo;
 					arrList[i++] = item;
 				}
 	 
