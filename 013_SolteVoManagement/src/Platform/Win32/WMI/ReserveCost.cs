@@ -360,7 +360,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if (m_classInstance == null)
                 {
                     // Backslashes are doubled before quotes are escaped, so the quote escapes are
-                    // not doubled again. A null CheckID queries for an empty CheckID. This path is
+                    // not doubled again. A null CheckID binds to an empty CheckID. This path is
                     // always local root\CIMV2.
                     m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ReserveCost.CheckID=\"" + (m_CheckID ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"", null);
                 }

@@ -194,9 +194,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// machine the record was read from. Records from GetData skip this because
 				// PopulateMembers has already stored the live object.
 				if (m_classInstance == null) {
-					// Backslashes are doubled and quotes escaped so ActionID fits inside a WQL
-					// string literal, e.g. a\"b becomes a\\\"b. A null ActionID concatenates as
-					// empty, so the query compares with "".
+					// Backslashes are doubled and quotes escaped so ActionID fits inside the path's
+					// quoted key, e.g. a\"b becomes a\\\"b. A null ActionID concatenates as
+					// empty, so the key is "".
 					string actionID = (m_ActionID == null) ? null : m_ActionID.Replace("\\", "\\\\").Replace("\"", "\\\"");
 					m_classInstance = new System.Management.ManagementObject(@"root\CIMV2", "Win32_SelfRegModuleAction.ActionID=\"" + actionID + "\"", null);
 				}

@@ -441,7 +441,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 if ((m_classInstance == null)) {
                     // Used only when no object has been attached. It looks up the copy by m_ID in
                     // the local root\CIMV2 namespace. On a default-constructed ShadowCopy, m_ID is
-                    // still null and the condition compares ID with an empty quoted value.
+                    // still null and the key compares ID with an empty quoted value.
                     m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ShadowCopy.ID=\"" + m_ID + "\""
 								, null);
                 }

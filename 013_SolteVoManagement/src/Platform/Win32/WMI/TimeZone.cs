@@ -125,7 +125,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get 
 			{	
 				// Built lazily from the current standard name on the local default namespace. A
-				// name containing a double quote would break the query text, and changing the name
+				// name containing a double quote would break the path text, and changing the name
 				// after first access does not rebind the object.
 				if ( m_classInstance == null )
 				{
