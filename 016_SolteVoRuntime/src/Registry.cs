@@ -336,13 +336,13 @@ namespace SolteVo.Runtime
 					topRegKey = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, Machine);
 
 				if (rootKey == null)
-					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\SolteVo Technologies\SolteVo\" + Version, RegistryKeyPermissionCheck.ReadWriteSubTree);
+					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\SolteVo Technologies\SolteVo\" + Version, RegistryKeyPermissionCheck.ReadSubTree);
 				if (rootKey == null)
-					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\TorbeLio\SolteVo\" + Version, RegistryKeyPermissionCheck.ReadWriteSubTree);
+					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\TorbeLio\SolteVo\" + Version, RegistryKeyPermissionCheck.ReadSubTree);
 				if (rootKey == null)
-					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\Wow6432Node\SolteVo Technologies\SolteVo\" + Version, RegistryKeyPermissionCheck.ReadWriteSubTree);
+					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\Wow6432Node\SolteVo Technologies\SolteVo\" + Version, RegistryKeyPermissionCheck.ReadSubTree);
 				if (rootKey == null)
-					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\Wow6432Node\TorbeLio\SolteVo\" + Version, RegistryKeyPermissionCheck.ReadWriteSubTree);
+					rootKey = topRegKey.OpenSubKey(@"SOFTWARE\Wow6432Node\TorbeLio\SolteVo\" + Version, RegistryKeyPermissionCheck.ReadSubTree);
 				// The returned version key remains open after the base key is closed and must be
 				// closed by the caller.
 				return rootKey;
