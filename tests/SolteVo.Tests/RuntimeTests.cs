@@ -247,6 +247,54 @@ namespace SolteVo.Tests
             Assert.Equal("60", Run.Parameters);
             Assert.Equal(1234, Program.ShutdownPeriod);
         }
+
+        [Fact]
+        public void ALegacyConfigurationWithoutDisplayNameLoadsWithItsLogRollAffinityAndQuotedPath()
+        {
+            RuntimeHost.Setup();
+            string File1 = Path.Combine(Path.GetTempPath(), "soltevo-legacy-" + System.Diagnostics.Process.GetCurrentProcess().Id + ".xml");
+            try
+            {
+                foreach (string Version in new[] { "1.5", "1.6", "1.7", "1.8", "1.9", "2.0", "2.1", "2.2", "2.3", "2.4" })
+                {
+                    // No display name: none is written.
+                    Config Written = Config.Construct(Version);
+                    Written.Settings.Logging.LogRollSettings = new SolteVo.Runtime.Components.Config.Categories.Redirection.File.LogRoll.OnStart();
+                    var Program = new SolteVo.Runtime.Components.Config.Categories.Program("/bin/sleep");
+                    ((SolteVo.Runtime.Components.Process.Win32.Application)Program.Process).AffinityMask = 3;
+                    Program.Redirection = new SolteVo.Runtime.Components.Config.Categories.Redirection();
+                    Program.Redirection.StandardOutput = new SolteVo.Runtime.Components.Config.Categories.Redirection.Output().ToFile("/tmp/legacy.log", false);
+                    Written.Programs.Add(Program);
+                    Written.SaveToXml(File1);
+                    var Read = Config.Construct(Version).LoadFromXml(File1).Programs[0];
+                    Assert.IsType<SolteVo.Runtime.Components.Config.Categories.Redirection.File.LogRoll.OnStart>(Read.Redirection.StandardOutput.File.LogRollSettings);
+                    Assert.Equal(3ul, ((SolteVo.Runtime.Components.Process.Win32.Application)Read.Process).AffinityMask);
+                }
+            }
+            finally { File.Delete(File1); }
+
+            // A program path with a space is given back quoted, as the service's path it becomes.
+            const string Line = "\"/opt/solte vo/soltevo.exe\" -s";
+            Assert.Equal(Line, new SolteVo.Runtime.Components.Process.Win32.ServiceApp(Line).Run.CommandLine);
+        }
+
+        [Fact]
+        public void TheNewestVersionKeyIsFoundByItsNumbers()
+        {
+            RuntimeHost.Setup();
+            const string Root = @"SOFTWARE\SolteVo Technologies\SolteVo\";
+            try
+            {
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(Root + "3.9").Close();
+                Microsoft.Win32.Registry.LocalMachine.CreateSubKey(Root + "3.10").Close();
+                Assert.Equal("3.10", SolteVo.Runtime.Registry.GetMaxFdVersion(null));
+            }
+            finally
+            {
+                Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(Root + "3.9", false);
+                Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(Root + "3.10", false);
+            }
+        }
     }
 
     public class RuntimeAdminTests
