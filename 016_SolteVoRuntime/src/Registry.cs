@@ -124,13 +124,8 @@ namespace SolteVo.Runtime
 		/// <returns></returns>
 		public static bool RenameSubKey(RegistryKey parentKey, string subKeyName, string newSubKeyName)
 		{
-			CopyKey(parentKey, subKeyName, newSubKeyName);
-			// The source is deleted only when every value and subkey is present in the copy,
-			// since RecurseCopyKey swallows per-item errors.
-			bool copied;
-			using (RegistryKey src = parentKey.OpenSubKey(subKeyName), dst = parentKey.OpenSubKey(newSubKeyName))
-				copied = src != null && dst != null && KeyCopied(src, dst);
-			if (!copied)
+			// The source is deleted only when every value and subkey was copied.
+			if (!CopyKey(parentKey, subKeyName, newSubKeyName))
 				return false;
 			parentKey.DeleteSubKeyTree(subKeyName);
 			return true;
@@ -151,8 +146,7 @@ namespace SolteVo.Runtime
 			//Open the sourceKey we are copying from
 			RegistryKey sourceKey = parentKey.OpenSubKey(keyNameToCopy, RegistryKeyPermissionCheck.ReadWriteSubTree);
 
-			RecurseCopyKey(sourceKey, destinationKey);
-			return true;
+			return RecurseCopyKey(sourceKey, destinationKey);
 		}
 
 		/// <summary>
@@ -160,8 +154,10 @@ namespace SolteVo.Runtime
 		/// </summary>
 		/// <param name="sourceKey"></param>
 		/// <param name="destinationKey"></param>
-		private static void RecurseCopyKey(RegistryKey sourceKey, RegistryKey destinationKey)
+		/// <returns>False when a value or subkey could not be copied</returns>
+		private static bool RecurseCopyKey(RegistryKey sourceKey, RegistryKey destinationKey)
 		{
+			bool copied = true;
 			foreach (string valueName in sourceKey.GetValueNames())
 			{
 				// A value that cannot be read or written is skipped so the rest of the tree is
@@ -172,7 +168,7 @@ namespace SolteVo.Runtime
 					RegistryValueKind valKind = sourceKey.GetValueKind(valueName);
 					destinationKey.SetValue(valueName, objValue, valKind);
 				}
-				catch { }
+				catch { copied = false; }
 			}
 
 			//Copy Sub keys
@@ -183,10 +179,11 @@ namespace SolteVo.Runtime
 					RegistryKey sourceSubKey = sourceKey.OpenSubKey(sourceSubKeyName, RegistryKeyPermissionCheck.ReadSubTree);
 					RegistryKey destSubKey = destinationKey.CreateSubKey(sourceSubKeyName, RegistryKeyPermissionCheck.ReadWriteSubTree);
 
-					RecurseCopyKey(sourceSubKey, destSubKey);
+					copied &= RecurseCopyKey(sourceSubKey, destSubKey);
 				}
-				catch { }
+				catch { copied = false; }
 			}
+			return copied;
 		}
 
 		/// <summary>
@@ -354,21 +351,6 @@ namespace SolteVo.Runtime
 		private static int CompareVersionStrings(string a, string b)
 		{
 			return new System.Version(a).CompareTo(new System.Version(b));
-		}
-
-		private static bool KeyCopied(RegistryKey sourceKey, RegistryKey destinationKey)
-		{
-			string[] destValues = destinationKey.GetValueNames();
-			foreach (string valueName in sourceKey.GetValueNames())
-				if (Array.IndexOf(destValues, valueName) < 0)
-					return false;
-			foreach (string subName in sourceKey.GetSubKeyNames())
-			{
-				using (RegistryKey src = sourceKey.OpenSubKey(subName), dst = destinationKey.OpenSubKey(subName))
-					if (src == null || dst == null || !KeyCopied(src, dst))
-						return false;
-			}
-			return true;
 		}
 
 		private static Object updateMutex = new Object();
