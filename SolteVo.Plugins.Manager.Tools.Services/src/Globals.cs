@@ -23,8 +23,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services
 		/// </summary>
 		static internal string FindUser(IntPtr hWindow)
 		{
-			string username = null;
-			return username;
+			return null;
 		}
 
 		/// <summary>
@@ -79,17 +78,17 @@ namespace SolteVo.Plugins.Manager.Tools.Services
 				foreach (Program program in programs)
 				{
 					// True means the program is not yet attached to any row.
-					bool found = true;
+					bool unlisted = true;
 					foreach (ListViewItem item in listViewPrograms.Items)
 					{
 						if (item.Tag.Equals(program))
 						{
 							item.Text = program.Name;
-							found = false;
+							unlisted = false;
 							break;
 						}
 					}
-					if (found)
+					if (unlisted)
 					{
 						ListViewItem newItem = null;
 						foreach (ListViewItem item in listViewPrograms.Items)

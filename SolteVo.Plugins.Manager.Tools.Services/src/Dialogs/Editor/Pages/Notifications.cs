@@ -502,10 +502,10 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
       {
         // The array is sized to the item count and filled in list order.
         Service.Config.Notifications.MessageRecipients = new string[listViewRecipients.Items.Count];
-        int lRecipient = 0;
+        int lIndex = 0;
         foreach (ListViewItem pListViewItem in listViewRecipients.Items)
         {
-          Service.Config.Notifications.MessageRecipients[lRecipient++] = pListViewItem.Text;
+          Service.Config.Notifications.MessageRecipients[lIndex++] = pListViewItem.Text;
         }
       }
       Service.Config.Notifications.NetworkMessage = networkMessage.Text;

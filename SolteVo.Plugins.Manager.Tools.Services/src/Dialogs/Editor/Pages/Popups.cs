@@ -323,13 +323,13 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 			ListViewItem listViewItem = null;
 			if (oldPopup != null)
 			{
-				foreach (ListViewItem listViewItem2 in this.gridResponses.Items)
+				foreach (ListViewItem row in this.gridResponses.Items)
 				{
 					// The match is on the object instance of the old rule, not on equal field
 					// values.
-					if (oldPopup == listViewItem2.Tag as Popup)
+					if (oldPopup == row.Tag as Popup)
 					{
-						listViewItem = listViewItem2;
+						listViewItem = row;
 						break;
 					}
 				}
@@ -356,8 +356,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 		{
 			Globals.PopulateProgramsList(this.listViewPrograms, base.Service.Config.Programs);
 			PopupSettings.PopupStatus value = (this.comboBoxStatus.SelectedItem as Popups.PopupStatusItem).Value;
-			bool isLegacy = base.Service.Config.IsLegacy;
-			if (isLegacy)
+			if (base.Service.Config.IsLegacy)
 			{
 				this.listViewPrograms.Enabled = false;
 			}
@@ -420,8 +419,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 		private void FillPopupStatusComboBox(PopupSettings.PopupStatus currentStatus)
 		{
 			this.comboBoxStatus.Items.Clear();
-			PopupSettings.PopupStatus[] array = Enum.GetValues(typeof(PopupSettings.PopupStatus)) as PopupSettings.PopupStatus[];
-			foreach (PopupSettings.PopupStatus popupStatus in array)
+			foreach (PopupSettings.PopupStatus popupStatus in Enum.GetValues(typeof(PopupSettings.PopupStatus)) as PopupSettings.PopupStatus[])
 			{
 				this.comboBoxStatus.Items.Add(new Popups.PopupStatusItem(popupStatus));
 				if (popupStatus == currentStatus)
@@ -538,11 +536,11 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 		/// </summary>
 		private void AdjustRowPosition(SolteVo.Windows.Forms.Controls.ListView listView, bool moveUp)
 		{
-			// num is the lowest index a row may move up to. It grows by one per selected row, so a
+			// firstFree is the lowest index a row may move up to. It grows by one per selected row, so a
 			// block of selected rows at the top stays put instead of swapping among itself.
 			// Example: with rows 0 and 1 selected, row 0 stops at 0 and row 1 stops at 1.
-			int num = 0;
-			int num2 = listView.Items.Count - 1;
+			int firstFree = 0;
+			int lastFree = listView.Items.Count - 1;
 			Runtime.Components.Config.Categories.Popups popups = (listView.Tag as Runtime.Components.Config.Categories.Program).Popups;
 			listView.BeginUpdate();
 			if (moveUp)
@@ -550,35 +548,35 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 				foreach (ListViewItem listViewItem in listView.SelectedItems)
 				{
 					int index = listViewItem.Index;
-					if (index > num)
+					if (index > firstFree)
 					{
 						listView.Items.RemoveAt(index);
 						listView.Items.Insert(index - 1, listViewItem);
-						Popup value = popups[index];
+						Popup popup = popups[index];
 						popups.RemoveAt(index);
-						popups.Insert(index - 1, value);
+						popups.Insert(index - 1, popup);
 					}
-					num++;
+					firstFree++;
 				}
 			}
 			else
 			{
-				// Moving down walks the selection from its end, and num2 shrinks from the last
+				// Moving down walks the selection from its end, and lastFree shrinks from the last
 				// index, so rows already packed at the bottom hold their places and a lower row is
 				// moved before the one above it.
 				for (int i = listView.SelectedItems.Count - 1; i >= 0; i--)
 				{
-					ListViewItem listViewItem2 = listView.SelectedItems[i];
-					int index2 = listViewItem2.Index;
-					if (index2 < num2)
+					ListViewItem listViewItem = listView.SelectedItems[i];
+					int index = listViewItem.Index;
+					if (index < lastFree)
 					{
-						listView.Items.RemoveAt(index2);
-						listView.Items.Insert(index2 + 1, listViewItem2);
-						Popup value2 = popups[index2];
-						popups.RemoveAt(index2);
-						popups.Insert(index2 + 1, value2);
+						listView.Items.RemoveAt(index);
+						listView.Items.Insert(index + 1, listViewItem);
+						Popup popup = popups[index];
+						popups.RemoveAt(index);
+						popups.Insert(index + 1, popup);
 					}
-					num2--;
+					lastFree--;
 				}
 			}
 			listView.EndUpdate();
@@ -589,13 +587,13 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 			PopupSettings.PopupStatus value = (this.comboBoxStatus.SelectedItem as Popups.PopupStatusItem).Value;
 			// Disabled turns popup handling off; LogOnly logs popups and sends no response;
 			// RespondAllMatchedLogUnknowns responds by the rules and logs the popups no rule matches.
-			bool flag = value == PopupSettings.PopupStatus.Disabled;
-			bool flag2 = value == PopupSettings.PopupStatus.LogOnly;
-			bool flag3 = flag2 || value == PopupSettings.PopupStatus.RespondAllMatchedLogUnknowns;
-			this.listViewPrograms.Enabled = (!flag && !flag2 && !base.Service.Config.IsLegacy);
-			this.thisServiceOnly.Enabled = !flag;
-			this.groupBoxResponses.Enabled = (!flag && !flag2);
-			this.logFile.Enabled = flag3;
+			bool disabled = value == PopupSettings.PopupStatus.Disabled;
+			bool logOnly = value == PopupSettings.PopupStatus.LogOnly;
+			bool logs = logOnly || value == PopupSettings.PopupStatus.RespondAllMatchedLogUnknowns;
+			this.listViewPrograms.Enabled = (!disabled && !logOnly && !base.Service.Config.IsLegacy);
+			this.thisServiceOnly.Enabled = !disabled;
+			this.groupBoxResponses.Enabled = (!disabled && !logOnly);
+			this.logFile.Enabled = logs;
 			// Saved log file and confinement values overwrite the boxes on every status change, so
 			// switching the mode undoes unsaved edits to these two fields.
 			if (base.Service.Config.Settings.Popups != null)
@@ -651,13 +649,13 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 				return;
 			}
 			Popup popup = this.gridResponses.SelectedItems[0].Tag as Popup;
-			Popup popup2 = FrmPopupEditor.Modify(this, base.Computer, popup);
-			if (popup2 != null)
+			Popup edited = FrmPopupEditor.Modify(this, base.Computer, popup);
+			if (edited != null)
 			{
-				this.AddUpdatePopupItem(popup2, popup);
+				this.AddUpdatePopupItem(edited, popup);
 				// The edited rule takes the old rule's slot, so its position in the ordered list
 				// stays the same.
-				program.Popups[program.Popups.IndexOf(popup)] = popup2;
+				program.Popups[program.Popups.IndexOf(popup)] = edited;
 			}
 		}
 	}
