@@ -627,9 +627,9 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
 		{
 			// The columns split the client width 40/40/20. Example: width 400 gives 160, 160 and
 			// 80. Flooring keeps the total from going past the width and bringing up a scrollbar.
-			this.gridResponses.Columns[0].Width = (int)Math.Floor(0.4 * (double)this.gridResponses.ClientSize.Width);
-			this.gridResponses.Columns[1].Width = (int)Math.Floor(0.4 * (double)this.gridResponses.ClientSize.Width);
-			this.gridResponses.Columns[2].Width = (int)Math.Floor(0.2 * (double)this.gridResponses.ClientSize.Width);
+			this.gridResponses.Columns[0].Width = (int)Math.Floor(0.4 * this.gridResponses.ClientSize.Width);
+			this.gridResponses.Columns[1].Width = (int)Math.Floor(0.4 * this.gridResponses.ClientSize.Width);
+			this.gridResponses.Columns[2].Width = (int)Math.Floor(0.2 * this.gridResponses.ClientSize.Width);
 		}
 
 		private void gridResponses_SelectedIndexChanged(object sender, EventArgs e)

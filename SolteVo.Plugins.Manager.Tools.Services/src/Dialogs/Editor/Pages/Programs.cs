@@ -264,7 +264,7 @@ namespace SolteVo.Plugins.Manager.Tools.Services.Dialogs.Editor.Pages
          }
          panel.ApplicationChange += new Program.Panel.ApplicationChangeEvent(Panel_ApplicationChange);
          SolteVo.Globals.SetLookAndFeel(panel);
-         panel.Anchor = ((AnchorStyles) (((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right));
+         panel.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right);
          panel.Populate(Computer, Program.Process, this.Service.Config.IsLegacy, true);
 
          item.ImageIndex = Globals.GetProgramImageIndex(Program.Process);
