@@ -503,10 +503,10 @@ namespace SolteVo.Dialogs {
         
         private void comboBoxProtocol_SelectedIndexChanged(object sender, System.EventArgs e) {
             string value = this.connectionProtocol.SelectedItem.ToString();
-            bool secure = ((((value == "HTTP") 
+            bool webLight = ((((value == "HTTP") 
                         || (value == "HTTPS")) 
                         || (value == "RSS")));
-            bool usesPort = ((secure 
+            bool usesPort = ((webLight 
                         || ((value == "TCP") 
                         || (value == "SOAP"))));
             // Any protocol change overwrites the port text. A caller filling the dialog must set
@@ -526,7 +526,7 @@ namespace SolteVo.Dialogs {
             // HTTP, HTTPS and RSS turn off the authentication group. Every protocol outside the
             // five named here gets port "0" and a disabled port box, so the "Missing Port" check
             // skips it.
-            this.groupBoxAuthenticate.Enabled = (secure != true);
+            this.groupBoxAuthenticate.Enabled = (webLight != true);
             this.remotePort.Enabled = usesPort;
         }
         

@@ -137,8 +137,7 @@ namespace SolteVo.Forms
             get
             {
                 // We assume it, for now
-                bool toReturn = true;
-                return toReturn;
+                return true;
             }
         }
 
@@ -448,12 +447,12 @@ namespace SolteVo.Forms
         {
             // Searches the current working directory. Every match is opened, and no match shows a
             // message.
-            string[] helpFile=SolteVo.IO.FileSystem.Directory.GetFiles(".", "soltevo-2_x-users-guide.chm");
+            string[] helpFiles=SolteVo.IO.FileSystem.Directory.GetFiles(".", "soltevo-2_x-users-guide.chm");
 
-            foreach (string helpFile2 in helpFile)
-                Process.Start(helpFile2);
+            foreach (string helpFile in helpFiles)
+                Process.Start(helpFile);
             
-            if (helpFile.Length==0)
+            if (helpFiles.Length==0)
                 SolteVo.Runtime.Error.Display(SolteVo.Runtime.Error.Severity.Information, StringTable.Lookup("Missing Help File"));
         }
         
@@ -826,8 +825,7 @@ namespace SolteVo.Forms
             // The button size steps down with the primary screen's working-area width: 32 by
             // default, 24 below 1024, 16 below 640. The second check overrides the first.
             toolBar.ButtonSize=32;
-            Rectangle rPri=Screen.PrimaryScreen.WorkingArea;
-            if (rPri.Width<1024)
+            if (Screen.PrimaryScreen.WorkingArea.Width<1024)
                 toolBar.ButtonSize=24;
 
             if (Screen.PrimaryScreen.WorkingArea.Width<640)
@@ -836,10 +834,10 @@ namespace SolteVo.Forms
             toolBar.Bind(this, Globals.Config.Resources);
             toolBar.OnButtonClick += new SolteVo.Windows.Forms.Abstract.ToolBar.Event(toolBar_OnButtonClick);
 
-            SolteVo.Windows.Forms.Abstract.Menu angularTreeMenu=Globals.Config.Layout.GetMenu("Tree Menu");
-            angularTreeMenu.Bind(treeComputers, Globals.Config.Resources);
-            angularTreeMenu.OnBeforePopupShow += new SolteVo.Windows.Forms.Abstract.Menu.CancelablePopupEvent(contextMenu_OnBeforePopupShow);
-            angularTreeMenu.OnItemClick +=new SolteVo.Windows.Forms.Abstract.Menu.Event(menu_OnItemClick);
+            SolteVo.Windows.Forms.Abstract.Menu treeMenu=Globals.Config.Layout.GetMenu("Tree Menu");
+            treeMenu.Bind(treeComputers, Globals.Config.Resources);
+            treeMenu.OnBeforePopupShow += new SolteVo.Windows.Forms.Abstract.Menu.CancelablePopupEvent(contextMenu_OnBeforePopupShow);
+            treeMenu.OnItemClick +=new SolteVo.Windows.Forms.Abstract.Menu.Event(menu_OnItemClick);
 
             // Check button states
             ToggleButtonsMenus();
