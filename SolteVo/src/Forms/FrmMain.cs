@@ -541,7 +541,7 @@ namespace SolteVo.Forms
         private void cmdServerOpen(object o)
         {
             if (treeComputers.SelectedNode != null)
-                OpenServer((object) treeComputers.SelectedNode as ComputerNode);
+                OpenServer(treeComputers.SelectedNode as ComputerNode);
         }
 
         private void cmdServerDisconnect(object o)
