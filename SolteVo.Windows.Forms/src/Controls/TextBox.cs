@@ -26,9 +26,7 @@ namespace SolteVo.Windows.Forms.Controls
         {
             get
             {
-                CreateParams cp = base.CreateParams;
-
-                return cp;
+                return base.CreateParams;
             }
         }
         #endregion
@@ -69,7 +67,7 @@ namespace SolteVo.Windows.Forms.Controls
             {
                 // Reading Handle creates the window if needed, since the cue banner is sent as a
                 // message to the native edit control.
-                User.SendMessageW(Handle, (Int32)EM.CUEBANNER, (Int32)0, value);
+                User.SendMessageW(Handle, (Int32)EM.CUEBANNER, 0, value);
                 m_TextCue = value;
             }
         }
@@ -122,18 +120,18 @@ namespace SolteVo.Windows.Forms.Controls
                 if (NumericOnly == true)
                 {
                     // Strip non-numeric values
-                    String t = String.Empty;
+                    String digits = String.Empty;
                     Char c;
-                    String b = Text;
+                    String text = Text;
 
-                    for (Int32 i = 0; i < b.Length; i++)
+                    for (Int32 i = 0; i < text.Length; i++)
                     {
-                        c = b[i];
+                        c = text[i];
                         if (c >= '0' && c <= '9')
-                            t += c;
+                            digits += c;
                     }
 
-                    Text = t;
+                    Text = digits;
                 }
 
                 changingText = false;
