@@ -469,28 +469,28 @@ namespace SolteVo.Windows.Forms
             Color cCaptionText = isActivated ? SystemColors.InactiveCaptionText : SystemColors.InactiveBorder;
             Color clrGradientStart = Color.FromArgb(250, 248, 246);
             Color clrGradientEnd = Color.FromArgb(236, 233, 217);
-            Pen background1 = new Pen(c3dDarkShadow);
+            Pen borderPen = new Pen(c3dDarkShadow);
 
             // brush for the header
-            using (Brush background2 = new SolidBrush(cCaptionText))
+            using (Brush headerBrush = new SolidBrush(cCaptionText))
             {
-                e.Graphics.FillRectangle(background2, new Rectangle(0, 0, Width, 25));
+                e.Graphics.FillRectangle(headerBrush, new Rectangle(0, 0, Width, 25));
             }
 
             // brush for the main body
             {
-                Rectangle rect3 = new Rectangle(0, 25, Width, Height - 25);
-                using (Brush background3 = new System.Drawing.Drawing2D.LinearGradientBrush(rect3, clrGradientStart, clrGradientEnd, System.Drawing.Drawing2D.LinearGradientMode.Horizontal))
+                Rectangle bodyRect = new Rectangle(0, 25, Width, Height - 25);
+                using (Brush bodyBrush = new System.Drawing.Drawing2D.LinearGradientBrush(bodyRect, clrGradientStart, clrGradientEnd, System.Drawing.Drawing2D.LinearGradientMode.Horizontal))
                 {
-                    e.Graphics.FillRectangle(background3, rect3);
+                    e.Graphics.FillRectangle(bodyBrush, bodyRect);
                 }
             }
 
             // draw a border around the control
-            e.Graphics.DrawRectangle(background1, 0, 0, Width - 1, Height - 1);
+            e.Graphics.DrawRectangle(borderPen, 0, 0, Width - 1, Height - 1);
 
             // draw a seperator line under the header
-            e.Graphics.DrawLine(background1, new Point(0, 25), new Point(Width, 25));
+            e.Graphics.DrawLine(borderPen, new Point(0, 25), new Point(Width, 25));
 
             SizeF measureTitleString = e.Graphics.MeasureString(Text, FontTitle);
 
