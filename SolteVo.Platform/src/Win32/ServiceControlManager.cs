@@ -66,24 +66,24 @@ namespace SolteVo.Platform.Win32
 			const int SERVICE_STATE_ALL = 3;
 
 			int count = 0;
-			int countNeeded = 0;
-			int handle = 0;
-			// Size probe with no buffer. This call is allowed to fail and throws only when handle
+			int resumeHandle = 0;
+			int bytesNeeded = 0;
+			// Size probe with no buffer. This call is allowed to fail and throws only when bytesNeeded
 			// is still zero.
 			if ((AdvApi.EnumServicesStatus(hSCManager, 
 				SERVICE_WIN32, 
 				SERVICE_STATE_ALL, 
-				IntPtr.Zero, 0, ref handle , ref count, ref countNeeded) == 0) && handle == 0)
+				IntPtr.Zero, 0, ref bytesNeeded , ref count, ref resumeHandle) == 0) && bytesNeeded == 0)
 				throw new Win32Exception(Kernel.GetLastError());
 
 			IntPtr pMemory = IntPtr.Zero;
 			try
 			{
-				pMemory = Marshal.AllocHGlobal(handle);
+				pMemory = Marshal.AllocHGlobal(bytesNeeded);
 				if (AdvApi.EnumServicesStatus(hSCManager, 
 					SERVICE_WIN32, 
 					SERVICE_STATE_ALL, 
-					pMemory, handle, ref handle , ref count, ref countNeeded) == 0)
+					pMemory, bytesNeeded, ref bytesNeeded , ref count, ref resumeHandle) == 0)
 					throw new Win32Exception(Kernel.GetLastError());
 
 				// Enumerate over the block of memory as ENUM_SERVICE_STATUS structures
@@ -143,11 +143,11 @@ namespace SolteVo.Platform.Win32
 							foreach (Service s in services)
 								if (String.Compare(dep, s.Name, true) == 0)
 								{
-									List<String> nD = new List<string>();
+									List<String> dependants = new List<string>();
 									if (s.ServiceDependants != null)
-										nD.AddRange(s.ServiceDependants);
-									nD.Add(serv.Name);
-									s.ServiceDependants = nD.ToArray();
+										dependants.AddRange(s.ServiceDependants);
+									dependants.Add(serv.Name);
+									s.ServiceDependants = dependants.ToArray();
 								}
 				}
 
@@ -164,8 +164,8 @@ namespace SolteVo.Platform.Win32
 
 		public override String[] GetLoadOrderGroups()
 		{
-			RegistryKey l = null;
-			RegistryKey k = null;
+			RegistryKey baseKey = null;
+			RegistryKey groupOrderKey = null;
 
 			Trace.Log(TraceLevel.Info, "Getting load order groups on Machine '" + Machine + "'");
 
@@ -173,18 +173,18 @@ namespace SolteVo.Platform.Win32
 			{
 				// A remote hive needs the remote registry service on the target machine.
 				if (Dns.IsLocalAddress(Machine))
-					l = Microsoft.Win32.Registry.LocalMachine;
+					baseKey = Microsoft.Win32.Registry.LocalMachine;
 				else
-					l = RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Machine);
+					baseKey = RegistryKey.OpenRemoteBaseKey(Microsoft.Win32.RegistryHive.LocalMachine, Machine);
 
-				if (l == null)
+				if (baseKey == null)
 					return null;
 
-				k = l.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\ServiceGroupOrder");
+				groupOrderKey = baseKey.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\ServiceGroupOrder");
 
 				// Gives null when the value is missing or is not a multi-string. A missing key
 				// throws, which is logged and also gives null.
-				return k.GetValue("List") as String[];
+				return groupOrderKey.GetValue("List") as String[];
 			}
 			catch (Exception e)
 			{
@@ -193,10 +193,10 @@ namespace SolteVo.Platform.Win32
 			}
 			finally
 			{
-				if (l != null)
-					l.Close();
-				if (k != null)
-					k.Close();
+				if (baseKey != null)
+					baseKey.Close();
+				if (groupOrderKey != null)
+					groupOrderKey.Close();
 			}
 		}
 
@@ -253,16 +253,16 @@ namespace SolteVo.Platform.Win32
 		/// </summary>
 		public static Platform.Independent.Service[] GetServices(String Machine, ServiceEvent notifyCallback)
 		{
-			ServiceControlManager hSCManager = null;
+			ServiceControlManager manager = null;
 			try
 			{
-				hSCManager = new ServiceControlManager(Machine);
-				return hSCManager.GetServices(notifyCallback);
+				manager = new ServiceControlManager(Machine);
+				return manager.GetServices(notifyCallback);
 			}
 			finally
 			{
-				if (hSCManager != null)
-					hSCManager.Close();
+				if (manager != null)
+					manager.Close();
 			}
 		}
 
@@ -289,16 +289,16 @@ namespace SolteVo.Platform.Win32
 
 		public static String[] GetLoadOrderGroups(String Machine)
 		{
-			ServiceControlManager hSCManager = null;
+			ServiceControlManager manager = null;
 			try
 			{
-				hSCManager = new ServiceControlManager(Machine);
-				return hSCManager.GetLoadOrderGroups();
+				manager = new ServiceControlManager(Machine);
+				return manager.GetLoadOrderGroups();
 			}
 			finally
 			{
-				if (hSCManager != null)
-					hSCManager.Close();
+				if (manager != null)
+					manager.Close();
 			}
 		}
 	}

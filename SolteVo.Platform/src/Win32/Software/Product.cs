@@ -39,15 +39,15 @@ namespace SolteVo.Platform.Win32.Software
 			DisplayName = GetValue(uninstallKey, "DisplayName", "").ToString();
 			DisplayVersion = GetValue(uninstallKey, "DisplayVersion", "").ToString();
 			Publisher = GetValue(uninstallKey, "Publisher", "").ToString();
-			int rint;
+			int parsed;
 			// The value is known to be an int at this point, so TryParse always succeeds and
 			// copies it. A REG_SZ value leaves the property at 0.
-			if (Int32.TryParse(GetValue(uninstallKey, "VersionMinor", 0).ToString(), out rint))
-				VersionMinor = rint;
-			if (Int32.TryParse(GetValue(uninstallKey, "VersionMajor", 0).ToString(), out rint))
-				VersionMajor = rint;
-			if (Int32.TryParse(GetValue(uninstallKey, "Version", 0).ToString(), out rint))
-				Version = rint;
+			if (Int32.TryParse(GetValue(uninstallKey, "VersionMinor", 0).ToString(), out parsed))
+				VersionMinor = parsed;
+			if (Int32.TryParse(GetValue(uninstallKey, "VersionMajor", 0).ToString(), out parsed))
+				VersionMajor = parsed;
+			if (Int32.TryParse(GetValue(uninstallKey, "Version", 0).ToString(), out parsed))
+				Version = parsed;
 			HelpLink = GetValue(uninstallKey, "HelpLink", "").ToString();
 			HelpTelephone = GetValue(uninstallKey, "HelpTelephone", "").ToString();
 			InstallDate = GetValue(uninstallKey, "InstallDate", "").ToString();
@@ -58,10 +58,10 @@ namespace SolteVo.Platform.Win32.Software
 			AuthorizedCDFPrefix = GetValue(uninstallKey, "AuthorizedCDFPrefix", "").ToString();
 			Comments = GetValue(uninstallKey, "Comments", "").ToString();
 			Contact = GetValue(uninstallKey, "Contact", "").ToString();
-			if (Int32.TryParse(GetValue(uninstallKey, "EstimatedSize", 0).ToString(), out rint))
-				EstimatedSize = rint;
-			if (Int32.TryParse(GetValue(uninstallKey, "Language", 0).ToString(), out rint))
-				Language = rint;
+			if (Int32.TryParse(GetValue(uninstallKey, "EstimatedSize", 0).ToString(), out parsed))
+				EstimatedSize = parsed;
+			if (Int32.TryParse(GetValue(uninstallKey, "Language", 0).ToString(), out parsed))
+				Language = parsed;
 			ModifyPath = GetValue(uninstallKey, "ModifyPath", "").ToString();
 			Readme = GetValue(uninstallKey, "Readme", "").ToString();
 			UninstallString = GetValue(uninstallKey, "UninstallString", "").ToString();

@@ -109,19 +109,19 @@ namespace SolteVo.Platform.Win32.WMI
 				// Each property is tried on its own, so a type mismatch between the WMI value and
 				// the member only loses that one member and the rest still populate.
 				try {
-					MemberInfo[] strMemberInfo = Target.FindMembers(MemberTypes.All, BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static, new MemberFilter (DelegateToSearchCriteria), Property.Name);
+					MemberInfo[] members = Target.FindMembers(MemberTypes.All, BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static, new MemberFilter (DelegateToSearchCriteria), Property.Name);
 					// Zero matches means the target type has no member for this property, and it
 					// is skipped; more than one match is also skipped, so an overloaded or
 					// duplicated name is never written.
-					if (strMemberInfo.Length==1) {
+					if (members.Length==1) {
 						// The concrete reflection types subclass FieldInfo and PropertyInfo, so
 						// the check is made on the runtime type of the member descriptor rather
 						// than on the member itself.
-						if (strMemberInfo[0].GetType().IsSubclassOf(typeof(FieldInfo))) {
-							((FieldInfo)strMemberInfo[0]).SetValue(this, Property.Value);
+						if (members[0].GetType().IsSubclassOf(typeof(FieldInfo))) {
+							((FieldInfo)members[0]).SetValue(this, Property.Value);
 						}
-						if (strMemberInfo[0].GetType().IsSubclassOf(typeof(PropertyInfo))) {
-							((PropertyInfo)strMemberInfo[0]).SetValue(this, Property.Value, null);
+						if (members[0].GetType().IsSubclassOf(typeof(PropertyInfo))) {
+							((PropertyInfo)members[0]).SetValue(this, Property.Value, null);
 						}
 					}
 				} catch (Exception e) {
