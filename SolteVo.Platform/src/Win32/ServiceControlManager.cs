@@ -125,9 +125,8 @@ namespace SolteVo.Platform.Win32
 				// Drops the null slots left by services that failed to load.
 				foreach (Service serv in services)
 				{
-					Service win32 = serv as Service;
-					if (win32 != null)
-						win32s.Add(win32);
+					if (serv != null)
+						win32s.Add(serv);
 				}
 				services = win32s.ToArray();
 
