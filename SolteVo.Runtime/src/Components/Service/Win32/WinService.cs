@@ -197,14 +197,14 @@ namespace SolteVo.Runtime.Components.Service.Win32
 						// Services whose path contains "soltevo.exe" become SolteVo wrappers
 						// whatever their type. A null PathName throws, and that service is skipped
 						// through the general catch.
-						if (((global::SolteVo.Platform.Independent.Service)xService).PathName.ToLower().IndexOf("soltevo.exe") != -1)
+						if (xService.PathName.ToLower().IndexOf("soltevo.exe") != -1)
 						{
 							gService = new SolteVo(Machine, xService);
 						}
 						else
 						{
 							//Other native service
-							switch (((global::SolteVo.Platform.Independent.Service)xService).ServiceType & 0xFF)
+							switch (xService.ServiceType & 0xFF)
 							{
 								case 1:
 								case 2:
