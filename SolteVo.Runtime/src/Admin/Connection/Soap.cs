@@ -41,7 +41,7 @@ namespace SolteVo.Runtime.Admin.Connection
 
         public override void OnBindingBegin (object userData)
         {
-			IDictionary x = new Hashtable();
+			IDictionary channelProperties = new Hashtable();
 			int i;
 
 			// In case the username has been passed as [DOM]\[USER] or
@@ -67,14 +67,14 @@ namespace SolteVo.Runtime.Admin.Connection
 
 			// The channel is named after the machine, so the registration check below allows one
 			// channel per machine name.
-			x["name"] = Machine;
+			channelProperties["name"] = Machine;
 			// HttpClientChannel reads this as milliseconds, so 300000 is five minutes.
-			x["timeout"] = 300000;
+			channelProperties["timeout"] = 300000;
 			// Mono's channel takes the credentials only from these properties.
-			x["username"] = Username;
-			x["password"] = Password;
+			channelProperties["username"] = Username;
+			channelProperties["password"] = Password;
 			Trace.Log(TraceLevel.Verbose,"Creating a new SOAP channel called '" + Machine + "' so the framework can handle remoting");
-			soapChannel = new HttpClientChannel(x,new WebServiceClientFormatterSinkProvider());
+			soapChannel = new HttpClientChannel(channelProperties,new WebServiceClientFormatterSinkProvider());
 
             // Manually configure proxy stuff
             IWebProxy proxy = userData as IWebProxy;
@@ -101,9 +101,9 @@ namespace SolteVo.Runtime.Admin.Connection
 					soapChannel = null;
 				}
 			}
-			catch (Exception returnVal)
+			catch (Exception e)
 			{
-				Trace.Log(TraceLevel.Error,returnVal.ToString());
+				Trace.Log(TraceLevel.Error,e.ToString());
 			}
 		}
 

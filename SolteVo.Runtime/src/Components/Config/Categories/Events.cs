@@ -51,23 +51,23 @@ namespace SolteVo.Runtime.Components.Config.Categories
 		public int IndexOf(Event value)
 		{
 			//Return the index of the Event
-			int x = this.List.IndexOf(value);
+			int index = this.List.IndexOf(value);
 
 			//If the index was found locally, return it
-			if(x != -1)
-				return x;
+			if(index != -1)
+				return index;
 
 			//The index was not found locally
 			else
 			{
 				//Check external indexes
-				x = 0;
+				index = 0;
 				foreach (Event eventItem in this)
 				{
 					if(eventItem == value)
-						return x;
+						return index;
 
-					x++;
+					index++;
 				}
 
 				//The Event was not found, return -1
