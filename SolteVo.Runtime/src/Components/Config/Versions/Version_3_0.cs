@@ -63,8 +63,8 @@ namespace SolteVo.Runtime.Components.Config.Versions
         {
             try
             {
-                object obj = xmlDoc.ToObject(this.GetType());
-				SolteVo.Core.Reflection.ShallowCopy(obj, this);
+                object loaded = xmlDoc.ToObject(this.GetType());
+				SolteVo.Core.Reflection.ShallowCopy(loaded, this);
             }
             catch (Exception exc)
             {
