@@ -130,7 +130,7 @@ namespace SolteVo.Runtime.Admin.Connection
 			soapChannel = null;
 			Trace.Log(TraceLevel.Verbose,"Setting the Authentication properties of the Remoting Object");
 			IDictionary soapSink;
-			soapSink = ChannelServices.GetChannelSinkProperties((Object) O);
+			soapSink = ChannelServices.GetChannelSinkProperties(O);
 			try
 			{
 				soapSink["preauthenticate"] = true;

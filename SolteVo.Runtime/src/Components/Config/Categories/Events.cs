@@ -40,12 +40,12 @@ namespace SolteVo.Runtime.Components.Config.Categories
 		{
 			// Goes through InnerList, so these items bypass the CollectionBase OnInsert and
 			// OnValidate hooks that Add and Insert run.
-			this.InnerList.AddRange((ICollection)values);
+			this.InnerList.AddRange(values);
 		}
 
 		public void AddRange(Events values)
 		{
-			this.InnerList.AddRange((ICollection)values);
+			this.InnerList.AddRange(values);
 		}
 
 		public int IndexOf(Event value)
