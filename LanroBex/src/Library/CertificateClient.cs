@@ -146,7 +146,7 @@ namespace LanroBex.Library
             // #10 without header lines. CertServer is the CA configuration string.
             int CR = (int)T.InvokeMember("Submit",
                 System.Reflection.BindingFlags.InvokeMethod, null, X, new object[] {
-                0x00000100 | 0x00000001, RequestPKCS10, "", CertServer
+                CR_IN_PKCS10 | CR_IN_BASE64, RequestPKCS10, "", CertServer
             });
 
             if (CR == CR_DISP_ISSUED)

@@ -70,19 +70,19 @@ namespace LanroBex.Library
         public ArrayList LookupAll(string strDomain)
         // =========================
         {
-            return Lookup(ref strDomain, (ushort)255, (uint)4096);
+            return Lookup(ref strDomain, DNSTypes.DNS_TYPE_ALL, DNSTypes.DNS_QUERY_TREAT_AS_FQDN);
         }
 
         public ArrayList LookupMX(string strDomain)
         // ========================
         {
-            return Lookup(ref strDomain, (ushort)15, (uint)4096);
+            return Lookup(ref strDomain, DNSTypes.DNS_TYPE_MX, DNSTypes.DNS_QUERY_TREAT_AS_FQDN);
         }
 
         public ArrayList LookupA(string strDomain)
         // =======================
         {
-            return Lookup(ref strDomain, (ushort)1, (uint)4096);
+            return Lookup(ref strDomain, DNSTypes.DNS_TYPE_A, DNSTypes.DNS_QUERY_TREAT_AS_FQDN);
         }
 
         /// <summary>
@@ -104,10 +104,10 @@ namespace LanroBex.Library
         // ===================
         {
             DNS_RECORD current;
-            DNS_WRAPPER tmp;
+            DNS_WRAPPER wrapper;
             IntPtr ret = IntPtr.Zero;
             object dnsdata = new object();
-            ArrayList dd = new ArrayList();
+            ArrayList records = new ArrayList();
             try
             {
                 if (DnsQuery(strDomain, dnstype, querytype, 0, ref ret, 0) == 0)
@@ -120,10 +120,10 @@ namespace LanroBex.Library
                         // carries over from the previous record.
                         GetData(ptr, ref current, ref dnsdata);
 
-                        tmp = new DNS_WRAPPER();
-                        tmp.dnsType = current.wType;
-                        tmp.dnsData = dnsdata;
-                        dd.Add(tmp);
+                        wrapper = new DNS_WRAPPER();
+                        wrapper.dnsType = current.wType;
+                        wrapper.dnsData = dnsdata;
+                        records.Add(wrapper);
 
                         // A zero pNext marks the last record.
                         ptr = current.pNext;
@@ -137,7 +137,7 @@ namespace LanroBex.Library
                 if (ret != IntPtr.Zero)
                     DnsRecordListFree(ret, 1);
             }
-            return dd;
+            return records;
         }
         private void GetData(IntPtr record, ref DNS_RECORD dnsrec, ref object Data)
         // ==========================
@@ -146,72 +146,72 @@ namespace LanroBex.Library
             long ptr = record.ToInt64() + Marshal.SizeOf(dnsrec);
             switch (dnsrec.wType)
             {
-                case 1: // A
+                case DNSTypes.DNS_TYPE_A:
                     Data = (DNS_A_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_A_DATA));
                     break;
-                case 2: // NS
-                case 3: // MD
-                case 4: // MF
-                case 5: // CNAME
-                case 7: // MB
-                case 8: // MG
-                case 9: // MR
-                case 12: // PTR
+                case DNSTypes.DNS_TYPE_NS:
+                case DNSTypes.DNS_TYPE_MD:
+                case DNSTypes.DNS_TYPE_MF:
+                case DNSTypes.DNS_TYPE_CNAME:
+                case DNSTypes.DNS_TYPE_MB:
+                case DNSTypes.DNS_TYPE_MG:
+                case DNSTypes.DNS_TYPE_MR:
+                case DNSTypes.DNS_TYPE_PTR:
                     Data = (DNS_PTR_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_PTR_DATA));
                     break;
-                case 13: // HINFO
-                case 19: // X25
-                case 20: // ISDN
+                case DNSTypes.DNS_TYPE_HINFO:
+                case DNSTypes.DNS_TYPE_X25:
+                case DNSTypes.DNS_TYPE_ISDN:
                     Data = (DNS_TXT_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_TXT_DATA));
                     break;
-                case 14: // MINFO
-                case 17: // RP
+                case DNSTypes.DNS_TYPE_MINFO:
+                case DNSTypes.DNS_TYPE_RP:
                     Data = (DNS_MINFO_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_MINFO_DATA));
                     break;
-                case 15: // MX
-                case 18: // AFSDB
-                case 21: // RT
+                case DNSTypes.DNS_TYPE_MX:
+                case DNSTypes.DNS_TYPE_AFSDB:
+                case DNSTypes.DNS_TYPE_RT:
                     Data = (DNS_MX_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_MX_DATA));
                     break;
-                case 10: // NULL
+                case DNSTypes.DNS_TYPE_NULL:
                     Data = (DNS_NULL_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_NULL_DATA));
                     break;
-                case 6: // SOA
+                case DNSTypes.DNS_TYPE_SOA:
                     Data = (DNS_SOA_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_SOA_DATA));
                     break;
-                case 11: // WKS
+                case DNSTypes.DNS_TYPE_WKS:
                     Data = (DNS_WKS_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_WKS_DATA));
                     break;
-                case 28: // AAAA
+                case DNSTypes.DNS_TYPE_AAAA:
                     Data = (DNS_AAAA_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_AAAA_DATA));
                     break;
-                case 34: // ATMA
+                case DNSTypes.DNS_TYPE_ATMA:
                     Data = (DNS_ATMA_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_ATMA_DATA));
                     break;
-                case 65282: // WINSR
+                case DNSTypes.DNS_TYPE_WINSR:
                     Data = (DNS_WINSR_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_WINSR_DATA));
                     break;
-                case 33: // SRV
+                case DNSTypes.DNS_TYPE_SRV:
                     Data = (DNS_SRV_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_SRV_DATA));
                     break;
-                case 249: // tkey
+                case DNSTypes.DNS_TYPE_TKEY:
                     Data = (DNS_TKEY_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_TKEY_DATA));
                     break;
-                case 250: // TSIG
+                case DNSTypes.DNS_TYPE_TSIG:
                     Data = (DNS_TSIG_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_TSIG_DATA));
                     break;
-                case 65281: // WINS
+                case DNSTypes.DNS_TYPE_WINS:
                     
                     Data = (DNS_WINS_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_WINS_DATA));
                     break;
-                case 29: // LOC
+                case DNSTypes.DNS_TYPE_LOC:
                     Data = (DNS_LOC_DATA)Marshal.PtrToStructure(new IntPtr(ptr), typeof(DNS_LOC_DATA));
                     break;
-                case 251: // incremental_zone_transfer
-                case 252: // AXFR
-                case 253: // MAILB
-                case 254: // MAILA
-                case 255: // ALL
+                case DNSTypes.DNS_TYPE_IXFR:
+                case DNSTypes.DNS_TYPE_AXFR:
+                case DNSTypes.DNS_TYPE_MAILB:
+                case DNSTypes.DNS_TYPE_MAILA:
+                case DNSTypes.DNS_TYPE_ALL:
                 // Query-only and unknown types have no decoded data; the record is still listed
                 // with its type and null data.
                 default:
