@@ -38,11 +38,11 @@ namespace LanroBex.Classes
 
 			// Only the groups of the alternative that matched capture, so the empty ones are
 			// skipped below. Groups are greedy: "a@b@c" gives Mailbox "a@b" and PostOffice "c".
-			GroupCollection x = TranslationRegex.Match(FullyQualifiedAddress).Groups;
-			for(int i=1; i <= x.Count; i++) {
+			GroupCollection Groups = TranslationRegex.Match(FullyQualifiedAddress).Groups;
+			for(int i=1; i <= Groups.Count; i++) {
 				string CurrentItem = "";
-				if (x[i].Captures.Count > 0)
-					CurrentItem = x[i].Captures[0].Value;
+				if (Groups[i].Captures.Count > 0)
+					CurrentItem = Groups[i].Captures[0].Value;
 
 				switch(i) {
 					case 1: //This item is only present if a 'name' appears

@@ -54,8 +54,7 @@ namespace LanroBex.Classes
 			formatter.Serialize(stream, this);
 			// Rewind so deserialization reads from the first byte just written.
 			stream.Seek(0, SeekOrigin.Begin);
-			Message clone = (Message)formatter.Deserialize(stream);
-			return clone;
+			return (Message)formatter.Deserialize(stream);
 		}
 
 		/* Check for required header items */
@@ -119,8 +118,8 @@ namespace LanroBex.Classes
 		public void WriteToStream(Stream OutStream, ref int MaxLines)
 		{
 			/* Create a capped writer */
-			Encoding ascii = Encoding.GetEncoding(1252);
-			CappedWriter writer = new CappedWriter(OutStream, MaxLines, ascii);
+			Encoding windows1252 = Encoding.GetEncoding(1252);
+			CappedWriter writer = new CappedWriter(OutStream, MaxLines, windows1252);
 
 			/* Create the mime boundary token */
 			string MimeBoundary = "----=_NextPart_000_0000_" + Math.Abs(Header.MessageId.GetHashCode());

@@ -69,11 +69,11 @@ namespace LanroBex.Classes
 			}
 
 			/* CREATE THE META TAG */
-			MetaTag m2 = new MetaTag();
-			m2.Name = Name;
-			m2.Value = Value;
-			Add(m2);
-			return m2;
+			MetaTag Created = new MetaTag();
+			Created.Name = Name;
+			Created.Value = Value;
+			Add(Created);
+			return Created;
 		}
 
 		/* ADD THE TAG, MODIFY IF IT ALREADY EXISTS */
@@ -91,11 +91,11 @@ namespace LanroBex.Classes
 			}
 
 			/* CREATE THE META TAG */
-			MetaTag m2 = new MetaTag();
-			m2.Name = Name;
-			m2.Value = Value;
-			Add(m2);
-			return m2;
+			MetaTag Created = new MetaTag();
+			Created.Name = Name;
+			Created.Value = Value;
+			Add(Created);
+			return Created;
 		}
 
 		/// <summary>
@@ -222,9 +222,9 @@ namespace LanroBex.Classes
 
 			
 			/* WRITE THE REMAINING META TAGS TO THE STREAM */
-			foreach (MetaTag Tag2 in TagList)
+			foreach (MetaTag Remaining in TagList)
 			{
-				Writer.Write(Tag2.ToString()+"\r\n");
+				Writer.Write(Remaining.ToString()+"\r\n");
 			}
 
 			/* FLUSH THE STREAM */

@@ -30,7 +30,7 @@ namespace LanroBex.Library.Mail
 		// ===================================
 		{
 			// append to value if not separator
-			if (this.Separator == (char) 0)
+			if (this.Separator == '\0')
 			{
 				// check if there is a space needed
 				// between words in lines
@@ -57,20 +57,20 @@ namespace LanroBex.Library.Mail
 				Value = Value.Substring(0,Value.Length-1);
 
 			// split line of values
-			string[]	f = MimeUtils.Split(Value,this.Separator);
+			string[]	Pieces = MimeUtils.Split(Value,this.Separator);
 
 			// parse all the separated values
-			string	Value1;
-			string	Value2;
+			string	AttributeName;
+			string	AttributeValue;
 
-			foreach(string Line in f)
+			foreach(string Line in Pieces)
 			{
-				Value1	= "";
-				Value2	= "";
+				AttributeName	= "";
+				AttributeValue	= "";
 
 				// is the line named ?
-				if (MimeUtils.GetNameValue(Line,ref Value1,ref Value2) == true)
-					this.Attributes.Add(new MimeAttribute(Value1,Value2));
+				if (MimeUtils.GetNameValue(Line,ref AttributeName,ref AttributeValue) == true)
+					this.Attributes.Add(new MimeAttribute(AttributeName,AttributeValue));
 
 				// add first attribute as the value
 				else
