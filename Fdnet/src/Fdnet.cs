@@ -175,7 +175,7 @@ namespace SolteVo
                     bool contained = false;
                     foreach (string s in services)
                     {
-                        if (s.CompareTo((service as SolteVo.Runtime.Components.Abstract.Service).Name) == 0)
+                        if (s.CompareTo(service.Name) == 0)
                         {
                             contained = true;
                             break;

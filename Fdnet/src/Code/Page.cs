@@ -80,12 +80,12 @@ namespace SolteVo.Code
 		{
 			get
 			{
-				string[] vTemp;
-				string strHREF = this.ToString();
-				vTemp = strHREF.Split('.');
-				if (vTemp.Length > 0)
+				string[] nameParts;
+				string typeName = this.ToString();
+				nameParts = typeName.Split('.');
+				if (nameParts.Length > 0)
 				{
-					return vTemp[vTemp.Length-1];
+					return nameParts[nameParts.Length-1];
 				}
 				return "";
 			}
@@ -305,8 +305,7 @@ namespace SolteVo.Code
 
 			if ( services.Count > 0 )
 			{
-				SolteVo.Runtime.Components.Abstract.Service[] clients = services.ToArray( typeof( SolteVo.Runtime.Components.Abstract.Service ) ) as SolteVo.Runtime.Components.Abstract.Service[];
-				return clients;
+				return services.ToArray( typeof( SolteVo.Runtime.Components.Abstract.Service ) ) as SolteVo.Runtime.Components.Abstract.Service[];
 			}
 			return new SolteVo.Runtime.Components.Abstract.Service[0];
 		}
@@ -436,8 +435,8 @@ namespace SolteVo.Code
 
 			// Check to see if we are running under the SolteVo Manager and
 			// if so hide buttons that don't work
-			string ug = Context.Request.UserAgent;
-			if ( ug != null && ug.IndexOf("SolteVo Manager") != -1 )
+			string userAgent = Context.Request.UserAgent;
+			if ( userAgent != null && userAgent.IndexOf("SolteVo Manager") != -1 )
 			{
 				FindButton( "1", Buttons ).Hidden = true;
 				FindButton( "ibtnSvcStart", Buttons ).Hidden = true;
@@ -487,7 +486,7 @@ namespace SolteVo.Code
 
 		public string CreateServicesInfo()
 		{
-			string str = "" +
+			return "" +
 				"<div id=\"divServiceInfo\">\n" +
 				"\t<table style=\"PADDING-TOP: 5px\" cellSpacing=\"2\" cellPadding=\"2\" border=\"0\">\n" +
 				"\t\t<tr>\n" +
@@ -504,13 +503,11 @@ namespace SolteVo.Code
 				"\t\t</tr>\n" +
 				"\t</table>\n" +
 				"</div>" + "\n";
-
-			return str;
 		}
 
 		public string CreatePageScripts()
 		{
-			string str = "<input type=\"hidden\" name=\"__EVENTTARGET\" value=\"\" />\n" +
+			return "<input type=\"hidden\" name=\"__EVENTTARGET\" value=\"\" />\n" +
 					"<input type=\"hidden\" name=\"__EVENTARGUMENT\" value=\"\" />\n" +
 					"\n" +
 					"<script language=\"javascript\" type=\"text/javascript\">\n" +
@@ -530,12 +527,11 @@ namespace SolteVo.Code
 					"// -->\n" +
 					"</script>" +
 					"\n";
-			return str;
 		}
 
 		public string CreatePageTop()
 		{
-			string str = CreatePageScripts() +
+			return CreatePageScripts() +
 					"<div align=\"center\">\n" +
 					"\t<table cellSpacing=\"0\" cellPadding=\"0\" width=\"100%\" border=\"0\">\n" +
 					"\t\t<tr>\n" +
@@ -557,7 +553,6 @@ namespace SolteVo.Code
 					"\t</table>\n" +
 					"   <br>\n" +
 					"</div>\n";
-			return str;
 		}
 	}
 }

@@ -64,17 +64,15 @@ namespace SolteVo.Config
                 // Read before the key is opened: Mono's registry drops every open key of a path
                 // when one of them is closed, as GetConfigFile's reads close theirs.
                 string configFile = GetConfigFile();
-                RegistryKey lkKey = SolteVo.Runtime.Registry.OpenKey();
-                if (lkKey == null)
+                RegistryKey key = SolteVo.Runtime.Registry.OpenKey();
+                if (key == null)
                     return false;
 
-                lkKey.SetValue("Fdnet Configuration", configFile);
+                key.SetValue("Fdnet Configuration", configFile);
                 // Written through at once, as on Windows; Mono would write it seconds later.
-                lkKey.Flush();
+                key.Flush();
 
-                bool result = Serialization.SaveAsXml(this, configFile);
-
-                return result;
+                return Serialization.SaveAsXml(this, configFile);
             }
             catch (Exception ex)
             {
@@ -86,11 +84,11 @@ namespace SolteVo.Config
         private static string GetConfigFile()
         {
             string defaultFile = SolteVo.Runtime.Registry.InstallationDir + "\\Fdnet.Config.xml";
-            RegistryKey CosmicServer = SolteVo.Runtime.Registry.OpenKey();
-            if (CosmicServer == null)
+            RegistryKey key = SolteVo.Runtime.Registry.OpenKey();
+            if (key == null)
                 return null;
 
-            return CosmicServer.GetValue("Fdnet Configuration", defaultFile) as string;
+            return key.GetValue("Fdnet Configuration", defaultFile) as string;
         }
 
         [System.Xml.Serialization.XmlIgnore]
