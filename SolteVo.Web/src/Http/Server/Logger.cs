@@ -83,16 +83,16 @@ namespace SolteVo.Web.Http.Server
 		/// <returns>stream to the appropriate log file</returns>
 		internal virtual StreamWriter GetStream()
 		{
-			string timeStamp = GetDateTimeString("ddMMyyyy") + ".log";
+			string fileName = GetDateTimeString("ddMMyyyy") + ".log";
 
-			if (timeStamp.CompareTo(m_Filename) != 0)
+			if (fileName.CompareTo(m_Filename) != 0)
 			{
 				if( null != m_LogStream )
 					m_LogStream.Close();
 				Directory.CreateDirectory(m_LogPath);
-				m_LogStream = new StreamWriter(SupportClass.GetFileStream((m_LogPath + timeStamp), true));
+				m_LogStream = new StreamWriter(SupportClass.GetFileStream((m_LogPath + fileName), true));
 
-				m_Filename = timeStamp;
+				m_Filename = fileName;
 			}
 
 			return m_LogStream;

@@ -328,8 +328,8 @@ namespace SolteVo.Web.Http.Server
 			try
 			{
 				string ResourcePath = ResourceBase + Resource.Replace("/", ".");
-				Stream Resr = A.GetManifestResourceStream(ResourcePath);
-				if(Resr == null)
+				Stream Found = A.GetManifestResourceStream(ResourcePath);
+				if(Found == null)
 				{
 					// Do a special case-insensitve search to see if we actually have the file
 					string[] lst = A.GetManifestResourceNames();
@@ -337,13 +337,13 @@ namespace SolteVo.Web.Http.Server
 					{
 						if(String.Compare(str, ResourcePath, true) == 0)
 						{
-							Resr = A.GetManifestResourceStream(str);
+							Found = A.GetManifestResourceStream(str);
 							break;
 						}
 					}
 				}
 
-				return Resr;
+				return Found;
 			}
 			catch(Exception)
 			{
@@ -401,7 +401,7 @@ namespace SolteVo.Web.Http.Server
 				while(ie.MoveNext())
 				{
 					string strKey = (string) ie.Current;
-					Trace.WriteLine(strKey + " -> " + (string) s_ResourceTableMap[strKey]);
+					Trace.WriteLine(strKey + " -> " + s_ResourceTableMap[strKey]);
 				}
 			}
 			catch(Exception X)
@@ -481,7 +481,7 @@ namespace SolteVo.Web.Http.Server
 				while(ie.MoveNext())
 				{
 					string strKey = (string) ie.Current;
-					Trace.WriteLine(strKey + " = " + (string) s_MimeMap[strKey]);
+					Trace.WriteLine(strKey + " = " + s_MimeMap[strKey]);
 				}
 			}
 			catch(Exception X)

@@ -146,8 +146,8 @@ namespace SolteVo.Web.Http.Server
 			{
 				m_TheServer = CreateServer();
 
-				Thread oInstance = new Thread(new ThreadStart(m_TheServer.Run));
-				oInstance.Start();
+				Thread serverThread = new Thread(new ThreadStart(m_TheServer.Run));
+				serverThread.Start();
 			
 				while( s_Running )
 				{

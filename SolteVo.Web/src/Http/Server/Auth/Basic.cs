@@ -75,11 +75,11 @@ namespace SolteVo.Web.Http.Server.Auth
 						m_User		= tok[0];
 						m_Password	= tok[1];
 
-						SupportClass.MessageDigestSupport md5 = SupportClass.MessageDigestSupport.GetInstance("SHA-1");
+						SupportClass.MessageDigestSupport sha1 = SupportClass.MessageDigestSupport.GetInstance("SHA-1");
 
-						md5.Update(Conversion.ToByteArray(tok[1]));
+						sha1.Update(Conversion.ToByteArray(tok[1]));
 
-						hashedPassword = Convert.ToBase64String(Conversion.ToByteArray(md5.DigestData()));
+						hashedPassword = Convert.ToBase64String(Conversion.ToByteArray(sha1.DigestData()));
 					}
 				}
 				catch(System.Exception E)
@@ -295,10 +295,10 @@ namespace SolteVo.Web.Http.Server.Auth
 
 				try
 				{
-					SupportClass.MessageDigestSupport md5 = SupportClass.MessageDigestSupport.GetInstance("SHA-1");
+					SupportClass.MessageDigestSupport sha1 = SupportClass.MessageDigestSupport.GetInstance("SHA-1");
 
-					md5.Update(Conversion.ToByteArray(Password));
-					string hashedPassword = Convert.ToBase64String(Conversion.ToByteArray(md5.DigestData()));
+					sha1.Update(Conversion.ToByteArray(Password));
+					string hashedPassword = Convert.ToBase64String(Conversion.ToByteArray(sha1.DigestData()));
 
 					if( null == Resource[Username] )
 					{

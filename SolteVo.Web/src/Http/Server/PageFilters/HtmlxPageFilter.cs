@@ -129,9 +129,9 @@ namespace SolteVo.Web.Http.Server.PageFilters
 											if (null != strProperty)
 											{
 												FieldInfo fi = method as FieldInfo;
-												MemberInfo method2 = FindMember(fi.GetValue(executingPage), strProperty);
-												if (null != method2)
-													strResult += ToString((method2 as PropertyInfo).GetValue(fi.GetValue(executingPage), null));
+												MemberInfo property = FindMember(fi.GetValue(executingPage), strProperty);
+												if (null != property)
+													strResult += ToString((property as PropertyInfo).GetValue(fi.GetValue(executingPage), null));
 											}
 										}
 									}

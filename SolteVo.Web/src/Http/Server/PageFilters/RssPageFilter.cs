@@ -62,11 +62,10 @@ namespace SolteVo.Web.Http.Server.PageFilters
 		#endregion
 		protected override string ProcessPage(string data)
 		{
-			string ret = data;
 			string strEdit;
 			SolteVo.Web.Http.Rss.Feed pageRSS = executingPage as SolteVo.Web.Http.Rss.Feed;
 			if(pageRSS != null)
-				strEdit = ret.Replace("<RSS DATA>", pageRSS.Publish());
+				strEdit = data.Replace("<RSS DATA>", pageRSS.Publish());
 			else
 				strEdit = "";
 
