@@ -144,8 +144,7 @@ namespace SolteVo.Web.Services
 				Stream responseStream = null;
 				ITransportHeaders responseHeaders = null;
 				this.m_NextSink.ProcessMessage(msg, requestHeaders, requestStream, out responseHeaders, out responseStream);
-				IMessage retMsg = DeserializeMessage(mcm, responseHeaders, responseStream);
-				return retMsg;
+				return DeserializeMessage(mcm, responseHeaders, responseStream);
 			}
 			catch (Exception e)
 			{
@@ -175,17 +174,17 @@ namespace SolteVo.Web.Services
 				throw new Exception("method '" + method.Name + "' is not defiend as a web service");
 
 
-			Assembly proxyInfo = null;
+			Assembly proxies = null;
 			lock (generatedProxies)
 			{
 				if (!generatedProxies.ContainsKey(mcm.MethodBase.DeclaringType))
 					generatedProxies.Add(mcm.MethodBase.DeclaringType, Soap.GenerateProxyAssembly(mcm.MethodBase.DeclaringType));
 
-				proxyInfo = generatedProxies[mcm.MethodBase.DeclaringType];
+				proxies = generatedProxies[mcm.MethodBase.DeclaringType];
 			}
 
 			Soap.MethodProxies mp =  Soap.GetMethodProxies
-				(proxyInfo, mcm.MethodBase.DeclaringType.Name.ToString(), method.Name );
+				(proxies, mcm.MethodBase.DeclaringType.Name.ToString(), method.Name );
 
 			if ((null == mp) || (null == mp.Request) || (null == mp.Response))
 				throw new Exception("unable to get generated proxies for method");
@@ -229,17 +228,15 @@ namespace SolteVo.Web.Services
 			string message = new StreamReader(stream).ReadToEnd();
 			stream.Close();
 
-			Assembly proxyInfo = null;
+			Assembly proxies = null;
 			lock (generatedProxies)
-				proxyInfo = generatedProxies[mcm.MethodBase.DeclaringType];
+				proxies = generatedProxies[mcm.MethodBase.DeclaringType];
 
 			Soap.Response response = Soap.ReadResponse
-				(mcm.MethodBase.DeclaringType, proxyInfo, message);
+				(mcm.MethodBase.DeclaringType, proxies, message);
 
-			IMessage returnMessage = new ReturnMessage
+			return new ReturnMessage
 				( response.Result, null, 0, null, mcm );
-
-			return returnMessage;
 		}	
 	}
 }

@@ -171,22 +171,18 @@ namespace SolteVo.Web.Http.Server.PageFilters
 
 		AspxHost CreateNewHost()
 		{
-			AspxHost ah = (AspxHost)ApplicationHost.CreateApplicationHost(
+			return (AspxHost)ApplicationHost.CreateApplicationHost(
 				typeof(AspxHost), "/test", "C:\\Program Files (x86)\\SolteVo\\Content\\Test\\Test\\");			
-
-			return ah;
 		}
 
 		public Stream ProcessGet(Context Context, Stream srcFile)
 		{
-			AspxHost host = GetHost();
-			return host.Process(Context);
+			return GetHost().Process(Context);
 		}
 
 		public Stream ProcessPost(Context Context, Stream srcFile)
 		{
-			AspxHost host = GetHost();
-			return host.Process(Context);
+			return GetHost().Process(Context);
 		}
 
 		#endregion

@@ -40,14 +40,14 @@ namespace SolteVo.Web.Http.Server.PageFilters
 			string right = physicalResource.Substring(left.Length);
 			physicalResource = left.Replace("-", "_") + right;
 
-			string val = "";
+			string matchedExt = "";
 			foreach(string ext in (this as IPageFilter).Extensions)
 				if(physicalResource.ToLower().IndexOf(ext.ToLower()) == physicalResource.Length - ext.Length)
 				{
-					val = ext;
+					matchedExt = ext;
 					break;
 				}
-			string path = physicalResource.Replace("/", ".").Substring(0, physicalResource.Length - val.Length);
+			string path = physicalResource.Replace("/", ".").Substring(0, physicalResource.Length - matchedExt.Length);
 			Type T = GetClass(Server.Instance.ResourceBase + path);
 			if(T == null)
 				T = GetClass(Server.Instance.CoreResourceBase + path);
@@ -92,11 +92,11 @@ namespace SolteVo.Web.Http.Server.PageFilters
 			srcFile.Read(buf, 0, buf.Length);
 
 			buf = Encoding.GetEncoding("utf-8").GetBytes(ProcessPage(Encoding.GetEncoding("utf-8").GetString(buf)));
-			MemoryStream strMS = new MemoryStream();
-			strMS.Write(buf, 0, buf.Length);
-			strMS.Seek(0, SeekOrigin.Begin);
+			MemoryStream output = new MemoryStream();
+			output.Write(buf, 0, buf.Length);
+			output.Seek(0, SeekOrigin.Begin);
 
-			return strMS;
+			return output;
 		}
 
 		protected virtual string ProcessPage(string data)

@@ -31,13 +31,13 @@ namespace SolteVo.Web.Http.Server.PageFilters
 			// Because we are only interested in the Layout, we will
 			// just return some predetermined data to do the job
 
-			MemoryStream strMS = new MemoryStream();
-			StreamWriter S = new StreamWriter(strMS);
+			MemoryStream output = new MemoryStream();
+			StreamWriter S = new StreamWriter(output);
 			S.Write("<RSS DATA>");
 			S.Flush();
-			strMS.Seek(0, SeekOrigin.Begin);
+			output.Seek(0, SeekOrigin.Begin);
 
-			return strMS;
+			return output;
 		}
 
 		public Stream ProcessGet(Context Context, Stream srcFile)
