@@ -224,11 +224,11 @@ namespace SolteVo.Management.Win32
 		}
 
 		/// <summary>
-		/// Uses the local machine with no credentials. The cast selects the string overload.
+		/// Uses the local machine with no credentials.
 		/// </summary>
 		public static Abstract.ClassicCOMClassSetting[] GetData()
 		{
-			return GetData((string) null);
+			return GetData(null);
 		}
 
 		public static Abstract.ClassicCOMClassSetting[] GetData(string Machine)
@@ -250,7 +250,7 @@ namespace SolteVo.Management.Win32
 			{
 				foreach (Platform.Independent.ClassicCOMClassSetting value in data)
 				{
-					ret.Add((Abstract.ClassicCOMClassSetting) new SolteVo.Management.Win32.ClassicCOMClassSetting(value));
+					ret.Add(new SolteVo.Management.Win32.ClassicCOMClassSetting(value));
 				}
 			}
 			

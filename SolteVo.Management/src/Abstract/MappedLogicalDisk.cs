@@ -288,12 +288,11 @@ namespace SolteVo.Management.Win32
 		}
 
 		/// <summary>
-		/// Uses the local machine with no credentials. The cast picks the string overload over any
-		/// other single-argument overload.
+		/// Uses the local machine with no credentials.
 		/// </summary>
 		public static Abstract.MappedLogicalDisk[] GetData()
 		{
-			return GetData((string) null);
+			return GetData(null);
 		}
 
 		public static Abstract.MappedLogicalDisk[] GetData(string Machine)
@@ -317,7 +316,7 @@ namespace SolteVo.Management.Win32
 			{
 				foreach (Platform.Independent.MappedLogicalDisk value in data)
 				{
-					ret.Add((Abstract.MappedLogicalDisk) new SolteVo.Management.Win32.MappedLogicalDisk(value));
+					ret.Add(new SolteVo.Management.Win32.MappedLogicalDisk(value));
 				}
 			}
 			

@@ -754,7 +754,7 @@ namespace SolteVo.Management.Win32 {
         /// constructor.
         /// </summary>
         public PerfRawData_ASPNET642050727_ASPNETAppsv2050727() :
-            base((SolteVo.Management.Platform.Independent.PerfRawData_ASPNET642050727_ASPNETAppsv2050727)new SolteVo.Management.Platform.Win32.PerfRawData_ASPNET642050727_ASPNETAppsv2050727()) {
+            base(new SolteVo.Management.Platform.Win32.PerfRawData_ASPNET642050727_ASPNETAppsv2050727()) {
         }
         /// <summary>
         /// Shares the other instance's backing object instead of cloning it, so both wrappers see
@@ -1023,7 +1023,7 @@ namespace SolteVo.Management.Win32 {
         /// Creates a fresh Platform.Win32 backing object, so the accessors work immediately.
         /// </summary>
         public PerfFormattedData_Spooler_PrintQueue() :
-            base((SolteVo.Management.Platform.Independent.PerfFormattedData_Spooler_PrintQueue)new SolteVo.Management.Platform.Win32.PerfFormattedData_Spooler_PrintQueue()) {
+            base(new SolteVo.Management.Platform.Win32.PerfFormattedData_Spooler_PrintQueue()) {
         }
         /// <summary>
         /// Shares the backing object of value rather than cloning it.

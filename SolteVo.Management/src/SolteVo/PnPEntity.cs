@@ -95,12 +95,12 @@ namespace Platform.Win32
 
         public static PnPEntity[] GetData()
         {
-	        return GetData((String)null);
+	        return GetData(null);
         }
 
         public static PnPEntity[] GetData(String Machine)
         {
-	        return GetData(Machine, (String)null, (String)null);
+	        return GetData(Machine, null, null);
         }
 
         /// <summary>

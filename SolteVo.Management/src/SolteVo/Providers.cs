@@ -116,7 +116,7 @@ namespace Platform.Win32
         /// </summary>
         public static Providers[] GetData()
         {
-	        return GetData((String)null);
+	        return GetData(null);
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace Platform.Win32
         /// </summary>
         public static Providers[] GetData(String Machine)
         {
-	        return GetData(Machine, (String)null, (String)null);
+	        return GetData(Machine, null, null);
         }
 
         /// <summary>
