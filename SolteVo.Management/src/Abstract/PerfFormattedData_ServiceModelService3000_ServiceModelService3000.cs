@@ -30,7 +30,6 @@ namespace SolteVo.Management.Abstract
         protected PerfFormattedData_ServiceModelService3000_ServiceModelService3000()
             : base()
         {
-            return;
         }
 
         /// <summary>
@@ -41,7 +40,6 @@ namespace SolteVo.Management.Abstract
             : base()
         {
             theData = value.theData;
-            return;
         }
 
 
@@ -51,7 +49,6 @@ namespace SolteVo.Management.Abstract
         ~PerfFormattedData_ServiceModelService3000_ServiceModelService3000()
         {
             theData = null;
-            return;
         }
 
 
@@ -63,7 +60,6 @@ namespace SolteVo.Management.Abstract
             : base()
         {
             theData = value;
-            return;
         }
 
         /*Fields*/

@@ -32,7 +32,6 @@ namespace SolteVo.Management.Abstract
         protected PerfRawData_Counters_WFP()
             : base()
         {
-            return;
         }
 
         /// <summary>
@@ -43,7 +42,6 @@ namespace SolteVo.Management.Abstract
             : base()
         {
             theData = value.theData;
-            return;
         }
 
 
@@ -53,7 +51,6 @@ namespace SolteVo.Management.Abstract
         ~PerfRawData_Counters_WFP()
         {
             theData = null;
-            return;
         }
 
 
@@ -65,7 +62,6 @@ namespace SolteVo.Management.Abstract
             : base()
         {
             theData = value;
-            return;
         }
 
         /*Fields*/

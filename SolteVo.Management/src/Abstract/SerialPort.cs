@@ -461,7 +461,6 @@ namespace SolteVo.Management.Abstract {
 		/// NullReferenceException. Only use it where the data is supplied some other way.
 		/// </summary>
 		protected SerialPort() {
-			return;
 		}
 
 		/// <summary>
@@ -470,11 +469,9 @@ namespace SolteVo.Management.Abstract {
 		/// </summary>
 		public SerialPort(SerialPort value) {
 			theData = value.theData;
-			return;
 		}
 		~SerialPort() {
 			theData = null;
-			return;
 		}
 
 		/// <summary>
