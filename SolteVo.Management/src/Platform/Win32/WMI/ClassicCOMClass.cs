@@ -101,9 +101,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         internal ClassicCOMClass(ManagementScope Scope, string Query) {
             // The ToUpper match makes the "CIMV2:" marker case-insensitive. The 6 skipped
             // characters are the marker itself.
-            int issueFound = Query.ToUpper().IndexOf("CIMV2:");
-            if (issueFound != -1) {
-                Query = Query.Substring((issueFound + 6));
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if (index != -1) {
+                Query = Query.Substring((index + 6));
                 // Keeps "Class.Key=\"v\"" as an object path relative to the supplied scope.
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -175,12 +175,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
                 ClassicCOMClass[] resultsArray = new ClassicCOMClass[results.Count];
 
-                int num = 0;
+                int i = 0;
 
                 foreach (ManagementObject result in results) {
                     ClassicCOMClass tempData = new ClassicCOMClass();
                     tempData.PopulateMembers(result);
-                    resultsArray[num++] = tempData;
+                    resultsArray[i++] = tempData;
                 }
                 return resultsArray;
             }

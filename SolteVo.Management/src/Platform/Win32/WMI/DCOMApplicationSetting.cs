@@ -168,9 +168,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         internal DCOMApplicationSetting(ManagementScope Scope, string Query) {
             // The ToUpper match makes the "CIMV2:" marker case-insensitive. The 6 skipped
             // characters are the marker itself.
-            int issueFound = Query.ToUpper().IndexOf("CIMV2:");
-            if (issueFound != -1) {
-                Query = Query.Substring((issueFound + 6));
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if (index != -1) {
+                Query = Query.Substring((index + 6));
                 // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
@@ -256,12 +256,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // slot.
                 DCOMApplicationSetting[] resultsArray = new DCOMApplicationSetting[results.Count];
 
-                int num = 0;
+                int i = 0;
 
                 foreach (ManagementObject result in results) {
                     DCOMApplicationSetting tempData = new DCOMApplicationSetting();
                     tempData.PopulateMembers(result);
-                    resultsArray[num++] = tempData;
+                    resultsArray[i++] = tempData;
                 }
                 return resultsArray;
             }

@@ -730,13 +730,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // The array is sized from Count before enumerating. Every slot is filled because
                 // each result is wrapped exactly once.
                 DiskDrive[] array = new DiskDrive[objCollection.Count];
-                int i2 = 0;
+                int i = 0;
                 foreach (ManagementObject obj in objCollection) {
                     DiskDrive t = new DiskDrive();
                     // Each record keeps its own live WMI object from this searcher, so its methods
                     // target the queried machine.
                     t.PopulateMembers((ManagementObject)obj);
-                    array[i2++] = t;
+                    array[i++] = t;
                 }
                 return array;
             } catch (Exception ex) {

@@ -216,14 +216,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		internal PerfFormattedData_NETDataProviderforSqlServer_NETDataProviderforSqlServer(System.Management.ManagementScope Scope, string Query)
 		{
 			// Normalize/repair query in case user has, e.g., "cimv2:Win32_ComputerSystem.Name='mc'"
-			int num = Query.ToUpper().IndexOf("CIMV2:");
+			int index = Query.ToUpper().IndexOf("CIMV2:");
 			// The match is case-insensitive through ToUpper, and the index found there is applied
 			// to the original string of the same length.
-			if ((num != -1))
+			if ((index != -1))
 			{
 				// Drops the six characters of "CIMV2:". Example: "root\cimv2:Win32_X.Name='mc'"
 				// becomes "Win32_X.Name='mc'".
-				Query = Query.Substring((num + 6));
+				Query = Query.Substring((index + 6));
 			}
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}

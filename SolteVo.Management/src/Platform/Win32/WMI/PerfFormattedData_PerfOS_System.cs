@@ -231,15 +231,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		internal PerfFormattedData_PerfOS_System(System.Management.ManagementScope Scope, string Query)
 		{
 			// Normalize/repair query in case user has, e.g., "cimv2:Win32_ComputerSystem.Name='mc'"
-			int num = Query.ToUpper().IndexOf("CIMV2:");
+			int index = Query.ToUpper().IndexOf("CIMV2:");
 			// ToUpper makes the prefix match case-insensitive. The index is then used on the
 			// original string, which works while upper-casing keeps the length, as it does for
 			// ASCII paths.
-			if ((num != -1))
+			if ((index != -1))
 			{
 				// Skips the six characters of "CIMV2:". Example: "root\cimv2:Win32_X.Name='mc'"
 				// becomes "Win32_X.Name='mc'".
-				Query = Query.Substring((num + 6));
+				Query = Query.Substring((index + 6));
 			}
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}

@@ -209,10 +209,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCatalogMetadata(ManagementScope Scope, string Query)
 		{
-			string text = Query.ToUpper().IndexOf("CIMV2:").ToString();
-			if (text != "-1")
+			string indexText = Query.ToUpper().IndexOf("CIMV2:").ToString();
+			if (indexText != "-1")
 			{
-				Query = Query.Substring(int.Parse(text) + 6);
+				Query = Query.Substring(int.Parse(indexText) + 6);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
@@ -874,10 +874,10 @@ public class PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport
 	}
 	internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport(ManagementScope Scope, string Query)
 	{
-		string text = Query.ToUpper().IndexOf("CIMV2:").ToString();
-		if (text != "-1")
+		string indexText = Query.ToUpper().IndexOf("CIMV2:").ToString();
+		if (indexText != "-1")
 		{
-			Query = Query.Substring(int.Parse(text) + 6);
+			Query = Query.Substring(int.Parse(indexText) + 6);
 		}
 		this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 	}

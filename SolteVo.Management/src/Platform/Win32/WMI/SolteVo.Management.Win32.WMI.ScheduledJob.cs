@@ -114,9 +114,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
             inParams["InteractWithDesktop"] = iInteractWithDesktop;
             inParams["RunRepeatedly"] = iRunRepeatedly;
             inParams["StartTime"] = ManagementDateTimeConverter.ToDmtfDateTime(iStartTime);
-            ManagementBaseObject obj2 = this.classInstance.InvokeMethod("Create", inParams, null);
-            oJobId = (uint) obj2["JobId"];
-            return (uint) obj2["ReturnValue"];
+            ManagementBaseObject outParams = this.classInstance.InvokeMethod("Create", inParams, null);
+            oJobId = (uint) outParams["JobId"];
+            return (uint) outParams["ReturnValue"];
         }
 
         /// <summary>
@@ -126,8 +126,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         public uint Delete()
         {
             ManagementBaseObject inParams = null;
-            ManagementBaseObject obj2 = this.classInstance.InvokeMethod("Delete", inParams, null);
-            return (uint) obj2["ReturnValue"];
+            ManagementBaseObject outParams = this.classInstance.InvokeMethod("Delete", inParams, null);
+            return (uint) outParams["ReturnValue"];
         }
 
         public static SolteVo.Management.Platform.Win32.WMI.ScheduledJob[] GetData()
@@ -172,12 +172,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // Sized from the result count, so the index stays within bounds while the loop
                 // fills one slot per object.
                 SolteVo.Management.Platform.Win32.WMI.ScheduledJob[] c = new SolteVo.Management.Platform.Win32.WMI.ScheduledJob[results.Count];
-                int num = 0;
-                foreach (ManagementObject obj2 in results)
+                int i = 0;
+                foreach (ManagementObject result in results)
                 {
                     SolteVo.Management.Platform.Win32.WMI.ScheduledJob classInstance = new SolteVo.Management.Platform.Win32.WMI.ScheduledJob();
-                    classInstance.PopulateMembers(obj2);
-                    c[num++] = classInstance;
+                    classInstance.PopulateMembers(result);
+                    c[i++] = classInstance;
                 }
                 return c;
             }
@@ -208,102 +208,102 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {
-            object obj2 = null;
+            object value = null;
             this.classInstance = classInstance;
-            obj2 = classInstance["Caption"];
-            if (obj2 != null)
+            value = classInstance["Caption"];
+            if (value != null)
             {
-                this._Caption = (string) obj2;
+                this._Caption = (string) value;
             }
-            obj2 = classInstance["Command"];
-            if (obj2 != null)
+            value = classInstance["Command"];
+            if (value != null)
             {
-                this._Command = (string) obj2;
+                this._Command = (string) value;
             }
-            obj2 = classInstance["DaysOfMonth"];
-            if (obj2 != null)
+            value = classInstance["DaysOfMonth"];
+            if (value != null)
             {
-                this._DaysOfMonth = (uint) obj2;
+                this._DaysOfMonth = (uint) value;
             }
-            obj2 = classInstance["DaysOfWeek"];
-            if (obj2 != null)
+            value = classInstance["DaysOfWeek"];
+            if (value != null)
             {
-                this._DaysOfWeek = (uint) obj2;
+                this._DaysOfWeek = (uint) value;
             }
-            obj2 = classInstance["Description"];
-            if (obj2 != null)
+            value = classInstance["Description"];
+            if (value != null)
             {
-                this._Description = (string) obj2;
+                this._Description = (string) value;
             }
-            obj2 = classInstance["ElapsedTime"];
-            if (obj2 != null)
+            value = classInstance["ElapsedTime"];
+            if (value != null)
             {
-                this._ElapsedTime = ManagementDateTimeConverter.ToDateTime((string)obj2);
+                this._ElapsedTime = ManagementDateTimeConverter.ToDateTime((string)value);
             }
-            obj2 = classInstance["InstallDate"];
-            if (obj2 != null)
+            value = classInstance["InstallDate"];
+            if (value != null)
             {
-                this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)obj2);
+                this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)value);
             }
-            obj2 = classInstance["InteractWithDesktop"];
-            if (obj2 != null)
+            value = classInstance["InteractWithDesktop"];
+            if (value != null)
             {
-                this._InteractWithDesktop = (bool) obj2;
+                this._InteractWithDesktop = (bool) value;
             }
-            obj2 = classInstance["JobId"];
-            if (obj2 != null)
+            value = classInstance["JobId"];
+            if (value != null)
             {
-                this._JobId = (uint) obj2;
+                this._JobId = (uint) value;
             }
-            obj2 = classInstance["JobStatus"];
-            if (obj2 != null)
+            value = classInstance["JobStatus"];
+            if (value != null)
             {
-                this._JobStatus = (string) obj2;
+                this._JobStatus = (string) value;
             }
-            obj2 = classInstance["Name"];
-            if (obj2 != null)
+            value = classInstance["Name"];
+            if (value != null)
             {
-                this._Name = (string) obj2;
+                this._Name = (string) value;
             }
-            obj2 = classInstance["Notify"];
-            if (obj2 != null)
+            value = classInstance["Notify"];
+            if (value != null)
             {
-                this._Notify = (string) obj2;
+                this._Notify = (string) value;
             }
-            obj2 = classInstance["Owner"];
-            if (obj2 != null)
+            value = classInstance["Owner"];
+            if (value != null)
             {
-                this._Owner = (string) obj2;
+                this._Owner = (string) value;
             }
-            obj2 = classInstance["Priority"];
-            if (obj2 != null)
+            value = classInstance["Priority"];
+            if (value != null)
             {
-                this._Priority = (uint) obj2;
+                this._Priority = (uint) value;
             }
-            obj2 = classInstance["RunRepeatedly"];
-            if (obj2 != null)
+            value = classInstance["RunRepeatedly"];
+            if (value != null)
             {
-                this._RunRepeatedly = (bool) obj2;
+                this._RunRepeatedly = (bool) value;
             }
-            obj2 = classInstance["StartTime"];
-            if (obj2 != null)
+            value = classInstance["StartTime"];
+            if (value != null)
             {
-                this._StartTime = ManagementDateTimeConverter.ToDateTime((string)obj2);
+                this._StartTime = ManagementDateTimeConverter.ToDateTime((string)value);
             }
-            obj2 = classInstance["Status"];
-            if (obj2 != null)
+            value = classInstance["Status"];
+            if (value != null)
             {
-                this._Status = (string) obj2;
+                this._Status = (string) value;
             }
-            obj2 = classInstance["TimeSubmitted"];
-            if (obj2 != null)
+            value = classInstance["TimeSubmitted"];
+            if (value != null)
             {
-                this._TimeSubmitted = ManagementDateTimeConverter.ToDateTime((string)obj2);
+                this._TimeSubmitted = ManagementDateTimeConverter.ToDateTime((string)value);
             }
-            obj2 = classInstance["UntilTime"];
-            if (obj2 != null)
+            value = classInstance["UntilTime"];
+            if (value != null)
             {
-                this._UntilTime = ManagementDateTimeConverter.ToDateTime((string)obj2);
+                this._UntilTime = ManagementDateTimeConverter.ToDateTime((string)value);
             }
         }
 

@@ -422,9 +422,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         internal CurrentProbe(ManagementScope Scope, string Query) {
             // The ToUpper match makes the "CIMV2:" marker case-insensitive. The 6 skipped
             // characters are the marker itself.
-            int issueFound = Query.ToUpper().IndexOf("CIMV2:");
-            if (issueFound != -1) {
-                Query = Query.Substring((issueFound + 6));
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if (index != -1) {
+                Query = Query.Substring((index + 6));
             }
             this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
@@ -535,12 +535,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // slot.
                 CurrentProbe[] resultsArray = new CurrentProbe[results.Count];
 
-                int num = 0;
+                int i = 0;
 
                 foreach (ManagementObject result in results) {
                     CurrentProbe tempData = new CurrentProbe();
                     tempData.PopulateMembers(result);
-                    resultsArray[num++] = tempData;
+                    resultsArray[i++] = tempData;
                 }
                 return resultsArray;
             }
