@@ -13,7 +13,7 @@ namespace SolteVo.Management.Win32 {
 		/// <summary>
 		/// Gives a default instance its own Win32 record so properties work.
 		/// </summary>
-		public BootConfiguration() : base((SolteVo.Management.Platform.Independent.BootConfiguration)new SolteVo.Management.Platform.Win32.BootConfiguration()) {
+		public BootConfiguration() : base(new SolteVo.Management.Platform.Win32.BootConfiguration()) {
 		}
 
 		public BootConfiguration(SolteVo.Management.Abstract.BootConfiguration value) : base(value) {

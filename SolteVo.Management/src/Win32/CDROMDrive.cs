@@ -37,7 +37,7 @@ namespace SolteVo.Management.Win32
 		public static Abstract.CDROMDrive[] GetData()
 		{
 			// Uses the local machine with no credentials. The cast selects the string overload.
-			return GetData((string) null);
+			return GetData(null);
 		}
 
 		public static Abstract.CDROMDrive[] GetData(string Machine)
@@ -58,7 +58,7 @@ namespace SolteVo.Management.Win32
 			{
 				foreach (Platform.Independent.CDROMDrive value in data)
 				{
-					ret.Add((Abstract.CDROMDrive) new SolteVo.Management.Win32.CDROMDrive(value));
+					ret.Add(new SolteVo.Management.Win32.CDROMDrive(value));
 				}
 			}
 			

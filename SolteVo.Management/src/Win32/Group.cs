@@ -13,7 +13,7 @@ namespace SolteVo.Management.Win32 {
 		/// <summary>
 		/// A default instance wraps a new Win32 record so its properties are usable.
 		/// </summary>
-		public Group() : base((SolteVo.Management.Platform.Independent.Group)new SolteVo.Management.Platform.Win32.Group()) {
+		public Group() : base(new SolteVo.Management.Platform.Win32.Group()) {
 		}
 
 		public Group(SolteVo.Management.Abstract.Group value) : base(value) {
@@ -58,7 +58,7 @@ namespace SolteVo.Management.Win32 {
 		/// <summary>
 		/// Creates its own Win32 platform record for a default instance.
 		/// </summary>
-		public DiskDrive() : base((SolteVo.Management.Platform.Independent.DiskDrive)new SolteVo.Management.Platform.Win32.DiskDrive()) {
+		public DiskDrive() : base(new SolteVo.Management.Platform.Win32.DiskDrive()) {
 		}
 
 		public DiskDrive(SolteVo.Management.Abstract.DiskDrive value) : base(value) {

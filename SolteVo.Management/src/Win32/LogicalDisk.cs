@@ -17,7 +17,7 @@ using System.Collections.Generic;
 		/// Creates fresh Win32 platform data so a new disk object has usable, empty properties.
 		/// </summary>
 		public LogicalDisk()
-			: base((SolteVo.Management.Platform.Independent.LogicalDisk) new SolteVo.Management.Platform.Win32.LogicalDisk()) 
+			: base(new SolteVo.Management.Platform.Win32.LogicalDisk()) 
 		{
 		}
 		
@@ -60,7 +60,7 @@ using System.Collections.Generic;
                 {
                     // Each item is wrapped without copying; the cast matches the element type
                     // already.
-                    result.Add( new SolteVo.Management.Win32.LogicalDisk((SolteVo.Management.Platform.Independent.LogicalDisk)oLogicalDisk));
+                    result.Add( new SolteVo.Management.Win32.LogicalDisk(oLogicalDisk));
                 }
             }
             return result.ToArray();

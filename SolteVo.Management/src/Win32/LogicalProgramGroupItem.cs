@@ -16,7 +16,7 @@ public class LogicalProgramGroupItem : SolteVo.Management.Abstract.LogicalProgra
 	/// Starts from new Win32 platform data so the properties can be used at once.
 	/// </summary>
 	public LogicalProgramGroupItem()
-		: base((SolteVo.Management.Platform.Independent.LogicalProgramGroupItem) new SolteVo.Management.Platform.Win32.LogicalProgramGroupItem()) 
+		: base(new SolteVo.Management.Platform.Win32.LogicalProgramGroupItem()) 
 	{
 	}
 	
@@ -56,7 +56,7 @@ public class LogicalProgramGroupItem : SolteVo.Management.Abstract.LogicalProgra
             {
                 // The upcast is implicit anyway; each wrapper shares the platform item it is given
                 // and does not copy it.
-                result.Add((SolteVo.Management.Abstract.LogicalProgramGroupItem)new SolteVo.Management.Win32.LogicalProgramGroupItem(oLogicalProgramGroupItem));
+                result.Add(new SolteVo.Management.Win32.LogicalProgramGroupItem(oLogicalProgramGroupItem));
             }
         }
         return result.ToArray();

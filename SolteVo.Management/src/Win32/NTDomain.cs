@@ -16,7 +16,7 @@ public class NTDomain : SolteVo.Management.Abstract.NTDomain
 /// <summary>
 /// <para>Initializes a new instance of the <see cref="NTDomain"/> class.</para>
 /// </summary>
-public NTDomain() : base((SolteVo.Management.Platform.Independent.NTDomain)(new SolteVo.Management.Platform.Win32.NTDomain())) {}
+public NTDomain() : base(new SolteVo.Management.Platform.Win32.NTDomain()) {}
 
 /// <summary>
 /// <para>Initializes a new instance of the <see cref="NTDomain"/> class.</para>

@@ -16,7 +16,7 @@ public class NetworkClient : SolteVo.Management.Abstract.NetworkClient
 	/// Starts from new Win32 platform data so the properties can be used at once.
 	/// </summary>
 	public NetworkClient()
-		: base((SolteVo.Management.Platform.Independent.NetworkClient) new SolteVo.Management.Platform.Win32.NetworkClient()) 
+		: base(new SolteVo.Management.Platform.Win32.NetworkClient()) 
 	{
 	}
 	
@@ -54,7 +54,7 @@ public class NetworkClient : SolteVo.Management.Abstract.NetworkClient
         {
             foreach(SolteVo.Management.Platform.Independent.NetworkClient oNetworkClient in instances)
             {
-                result.Add( (SolteVo.Management.Abstract.NetworkClient)new SolteVo.Management.Win32.NetworkClient(oNetworkClient));
+                result.Add( new SolteVo.Management.Win32.NetworkClient(oNetworkClient));
             }
         }
         return result.ToArray();

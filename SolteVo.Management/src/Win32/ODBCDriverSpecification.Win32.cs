@@ -17,7 +17,7 @@ namespace SolteVo.Management.Win32
        /// Starts from a new, empty Win32 platform record.
        /// </summary>
        public ODBCDriverSpecification()
-           : base((global::SolteVo.Management.Platform.Independent.ODBCDriverSpecification)
+           : base(
             new global::SolteVo.Management.Platform.Win32.ODBCDriverSpecification())
         {}
 

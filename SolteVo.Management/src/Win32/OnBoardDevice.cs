@@ -16,7 +16,7 @@ public class OnBoardDevice : SolteVo.Management.Abstract.OnBoardDevice
 	/// Starts from new Win32 platform data so the properties can be used at once.
 	/// </summary>
 	public OnBoardDevice()
-		: base((SolteVo.Management.Platform.Independent.OnBoardDevice) new SolteVo.Management.Platform.Win32.OnBoardDevice()) 
+		: base(new SolteVo.Management.Platform.Win32.OnBoardDevice()) 
 	{
 	}
 	
@@ -54,7 +54,7 @@ public class OnBoardDevice : SolteVo.Management.Abstract.OnBoardDevice
         {
             foreach(SolteVo.Management.Platform.Independent.OnBoardDevice oOnBoardDevice in instances)
             {
-                result.Add( (SolteVo.Management.Abstract.OnBoardDevice)new SolteVo.Management.Win32.OnBoardDevice(oOnBoardDevice));
+                result.Add( new SolteVo.Management.Win32.OnBoardDevice(oOnBoardDevice));
             }
         }
         return result.ToArray();

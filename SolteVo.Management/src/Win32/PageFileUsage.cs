@@ -13,7 +13,7 @@ namespace SolteVo.Management.Win32 {
 		/// <summary>
 		/// Gives a default instance its own new Win32 record so properties work.
 		/// </summary>
-		public PageFileUsage() : base((SolteVo.Management.Platform.Independent.PageFileUsage)new SolteVo.Management.Platform.Win32.PageFileUsage()) {
+		public PageFileUsage() : base(new SolteVo.Management.Platform.Win32.PageFileUsage()) {
 		}
 
 		public PageFileUsage(SolteVo.Management.Abstract.PageFileUsage value) : base(value) {

@@ -15,7 +15,7 @@ public class PerfFormattedData_ASPNET114322_ASPNETAppsv114322 : SolteVo.Manageme
 /// <summary>
 /// <para>Initializes a new instance of the <see cref="PerfFormattedData_ASPNET114322_ASPNETAppsv114322"/> class.</para>
 /// </summary>
-public PerfFormattedData_ASPNET114322_ASPNETAppsv114322() : base((SolteVo.Management.Platform.Independent.PerfFormattedData_ASPNET114322_ASPNETAppsv114322)(new SolteVo.Management.Platform.Win32.PerfFormattedData_ASPNET114322_ASPNETAppsv114322())) {}
+public PerfFormattedData_ASPNET114322_ASPNETAppsv114322() : base(new SolteVo.Management.Platform.Win32.PerfFormattedData_ASPNET114322_ASPNETAppsv114322()) {}
 
 /// <summary>
 /// <para>Initializes a new instance of the <see cref="PerfFormattedData_ASPNET114322_ASPNETAppsv114322"/> class.</para>

@@ -15,7 +15,7 @@ namespace SolteVo.Management.Win32 {
 		/// Creates a fresh Win32 platform record and wraps it, so a default instance has storage
 		/// and its properties can be set.
 		/// </summary>
-		public PerfFormattedData_ASPNET2050727_ASPNETAppsv2050727() : base((SolteVo.Management.Platform.Independent.PerfFormattedData_ASPNET2050727_ASPNETAppsv2050727)new SolteVo.Management.Platform.Win32.PerfFormattedData_ASPNET2050727_ASPNETAppsv2050727()) {
+		public PerfFormattedData_ASPNET2050727_ASPNETAppsv2050727() : base(new SolteVo.Management.Platform.Win32.PerfFormattedData_ASPNET2050727_ASPNETAppsv2050727()) {
 		}
 
 		/// <summary>

@@ -15,7 +15,7 @@ using System.Collections.Generic;
 		/// type, so a new object starts with empty values rather than a null field.
 		/// </summary>
 		public PerfFormattedData_ASPNET_ASPNETApplications()
-			: base((SolteVo.Management.Platform.Independent.PerfFormattedData_ASPNET_ASPNETApplications) new SolteVo.Management.Platform.Win32.PerfFormattedData_ASPNET_ASPNETApplications()) 
+			: base(new SolteVo.Management.Platform.Win32.PerfFormattedData_ASPNET_ASPNETApplications()) 
 		{
 		}
 		
@@ -59,7 +59,7 @@ using System.Collections.Generic;
                 {
                     // The cast matches the element type already and changes nothing; each item is
                     // wrapped without copying.
-                    result.Add( new SolteVo.Management.Win32.PerfFormattedData_ASPNET_ASPNETApplications((SolteVo.Management.Platform.Independent.PerfFormattedData_ASPNET_ASPNETApplications)oPerfFormattedData_ASPNET_ASPNETApplications));
+                    result.Add( new SolteVo.Management.Win32.PerfFormattedData_ASPNET_ASPNETApplications(oPerfFormattedData_ASPNET_ASPNETApplications));
                 }
             }
             return result.ToArray();

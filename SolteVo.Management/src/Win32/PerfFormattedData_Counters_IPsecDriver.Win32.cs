@@ -18,7 +18,7 @@ namespace SolteVo.Management.Win32
        /// expects.
        /// </summary>
        public PerfFormattedData_Counters_IPsecDriver()
-           : base((global::SolteVo.Management.Platform.Independent.PerfFormattedData_Counters_IPsecDriver)
+           : base(
             new global::SolteVo.Management.Platform.Win32.PerfFormattedData_Counters_IPsecDriver())
         {}
 

@@ -34,7 +34,7 @@ namespace SolteVo.Management.Win32
 		//Static method to grab all instances from the operating system. Can be called from an instantiated object with no impact.
 		public static SolteVo.Management.Abstract.PerfFormattedData_Counters_WFP[] GetData()
 		{
-			return GetData((string)null);
+			return GetData(null);
 		}
 
 		//Static method to grab all instances from the specified OS system. Can be called from an instantiated object with no impact.

@@ -36,7 +36,7 @@ namespace SolteVo.Management.Win32
 		{
 			// The cast to string picks the single-argument overload; a null machine is passed down
 			// to the platform layer as it stands.
-			return GetData((string)null);
+			return GetData(null);
 		}
 
 		//Static method to grab all instances from the specified OS system. Can be called from an instantiated object with no impact.

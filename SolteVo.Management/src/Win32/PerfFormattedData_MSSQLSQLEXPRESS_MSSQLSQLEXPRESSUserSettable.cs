@@ -14,7 +14,7 @@ namespace SolteVo.Management.Win32
 		/// Parameterless constructor for serializers. It wraps a new Platform.Win32 object through
 		/// its Platform.Independent type.
 		/// </summary>
-		public PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable() : base((SolteVo.Management.Platform.Independent.PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable)new SolteVo.Management.Platform.Win32.PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable()) {}
+		public PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable() : base(new SolteVo.Management.Platform.Win32.PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable()) {}
 		public PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable(SolteVo.Management.Abstract.PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable value) : base(value) {}
 		public PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable(SolteVo.Management.Platform.Independent.PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable value) : base(value) {}
 

@@ -44,7 +44,7 @@ namespace SolteVo.Management.Win32 {
 		public static SolteVo.Management.Abstract.PerfFormattedData_NETFramework_NETCLRLocksAndThreads[] GetData()
 		{
 			// A null machine name means the local computer.
-			return GetData((string) null);
+			return GetData(null);
 		}
 		
 		/// <summary> Gathers data from the specified computer omitting security credentials.  

@@ -10,7 +10,7 @@ namespace SolteVo.Management.Win32
 		/// <summary>
 		/// Creates a new empty Platform.Win32 instance so that deserialization has data to fill in.
 		/// </summary>
-		public PerfFormattedData_NETFramework_NETCLRMemory() : base((SolteVo.Management.Platform.Independent.PerfFormattedData_NETFramework_NETCLRMemory)new SolteVo.Management.Platform.Win32.PerfFormattedData_NETFramework_NETCLRMemory()) {}
+		public PerfFormattedData_NETFramework_NETCLRMemory() : base(new SolteVo.Management.Platform.Win32.PerfFormattedData_NETFramework_NETCLRMemory()) {}
 		/// <summary>
 		/// The new wrapper shares the data of value, so changes through either one are seen by
 		/// both.

@@ -41,7 +41,7 @@ namespace SolteVo.Management.Win32 {
 		public static SolteVo.Management.Abstract.PerfFormattedData_PerfOS_System[] GetData()
 		{
 			// A null machine name targets the local computer.
-			return GetData((string) null);
+			return GetData(null);
 		}
 		
 		/// <summary> Gathers data from the specified computer omitting security credentials.  

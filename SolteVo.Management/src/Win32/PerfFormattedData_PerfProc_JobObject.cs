@@ -16,7 +16,7 @@ namespace SolteVo.Management.Win32
 		/// Builds a fresh Platform.Win32 object and holds it through its Platform.Independent type.
 		/// This parameterless form is what XmlSerializer needs to rebuild an instance.
 		/// </summary>
-		public PerfFormattedData_PerfProc_JobObject() : base((SolteVo.Management.Platform.Independent.PerfFormattedData_PerfProc_JobObject)new SolteVo.Management.Platform.Win32.PerfFormattedData_PerfProc_JobObject()) {}
+		public PerfFormattedData_PerfProc_JobObject() : base(new SolteVo.Management.Platform.Win32.PerfFormattedData_PerfProc_JobObject()) {}
 		/// <summary>
 		/// Shares the wrapped object of value, so setters on either wrapper change the same data.
 		/// </summary>

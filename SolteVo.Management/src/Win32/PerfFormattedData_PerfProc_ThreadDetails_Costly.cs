@@ -41,7 +41,7 @@ namespace SolteVo.Management.Win32 {
 		public static SolteVo.Management.Abstract.PerfFormattedData_PerfProc_ThreadDetails_Costly[] GetData()
 		{
 			// A null machine name means the local computer.
-			return GetData((string) null);
+			return GetData(null);
 		}
 		
 		/// <summary> Gathers data from the specified computer omitting security credentials.  

@@ -44,7 +44,7 @@ namespace SolteVo.Management.Win32 {
 		public static SolteVo.Management.Abstract.PerfFormattedData_Tcpip_NetworkInterface[] GetData()
 		{
 			// A null machine name selects the local computer.
-			return GetData((string) null);
+			return GetData(null);
 		}
 		
 		/// <summary> Gathers data from the specified computer omitting security credentials.  

@@ -14,7 +14,7 @@ namespace SolteVo.Management.Win32 {
         /// Starts from empty platform data; live values come only from GetData.
         /// </summary>
         public PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice() : 
-                base((global::SolteVo.Management.Platform.Independent.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice) new global::SolteVo.Management.Platform.Win32.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice()) {
+                base(new global::SolteVo.Management.Platform.Win32.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice()) {
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace SolteVo.Management.Win32 {
         ///</summary>
         public static global::SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice[] GetData() {
             // A null machine name means the local computer.
-            return GetData(((string)(null)));
+            return GetData(null);
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace SolteVo.Management.Win32 {
         ///</summary>
         public static global::SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice[] GetData(string Machine) {
             // Null credentials mean the current process identity.
-            return GetData(Machine, ((string)(null)), ((string)(null)));
+            return GetData(Machine, null, null);
         }
         
         /// <summary>
@@ -59,7 +59,7 @@ namespace SolteVo.Management.Win32 {
             if ((toReturn != null)) {
                 foreach (global::SolteVo.Management.Platform.Independent.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice item in toReturn) {
                     // One wrapper per fetched item, holding that item directly.
-                    list.Add(((SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice)(new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice(item))));
+                    list.Add(new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice(item));
                 }
             }
             return list.ToArray();

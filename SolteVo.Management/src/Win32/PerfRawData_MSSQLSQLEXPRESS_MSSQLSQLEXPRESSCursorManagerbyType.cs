@@ -17,16 +17,16 @@ namespace SolteVo.Management.Win32 {
 		/// Starts from a fresh, empty Win32 record, so setters and deserialization have a record to
 		/// write into.
 		/// </summary>
-		public PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType() : base((SolteVo.Management.Platform.Independent.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType)new Management.Platform.Win32.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType()) { }
+		public PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType() : base(new Management.Platform.Win32.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType()) { }
 		public PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType(SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType value) : base(value) { }
 		public PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType(SolteVo.Management.Platform.Independent.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType value) : base(value) { }
 		#endregion
 		#region Generated Methods
 		public static SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType[] GetData() {
-			return GetData((string)null);
+			return GetData(null);
 		}
 		public static SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType[] GetData(String Machine) {
-			return GetData(Machine, (string)null, (string)null);
+			return GetData(Machine, null, null);
 		}
 		/// <summary>
 		/// Null arguments are handed straight to the platform query. A null result from it becomes

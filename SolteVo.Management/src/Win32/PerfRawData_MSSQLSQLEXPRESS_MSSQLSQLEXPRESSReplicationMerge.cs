@@ -14,7 +14,7 @@ namespace SolteVo.Management.Win32 {
         /// Creates empty platform data, not values read from WMI; use GetData for live readings.
         /// </summary>
         public PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge() : 
-                base((global::SolteVo.Management.Platform.Independent.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge) new global::SolteVo.Management.Platform.Win32.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge()) {
+                base(new global::SolteVo.Management.Platform.Win32.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge()) {
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace SolteVo.Management.Win32 {
         ///</summary>
         public static global::SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge[] GetData() {
             // A null machine name means the local computer.
-            return GetData(((string)(null)));
+            return GetData(null);
         }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace SolteVo.Management.Win32 {
         ///</summary>
         public static global::SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge[] GetData(string Machine) {
             // Null credentials mean the identity of the current process.
-            return GetData(Machine, ((string)(null)), ((string)(null)));
+            return GetData(Machine, null, null);
         }
         
         /// <summary>
@@ -61,7 +61,7 @@ namespace SolteVo.Management.Win32 {
             if ((toReturn != null)) {
                 foreach (global::SolteVo.Management.Platform.Independent.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge item in toReturn) {
                     // Wraps the fetched object without copying it.
-                    list.Add(((SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge)(new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge(item))));
+                    list.Add(new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge(item));
                 }
             }
             return list.ToArray();

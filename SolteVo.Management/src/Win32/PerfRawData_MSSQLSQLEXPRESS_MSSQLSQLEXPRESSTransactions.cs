@@ -24,7 +24,7 @@ namespace SolteVo.Management.Win32
 		new public static SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions[] GetData ()
 		{
 			// Casting null selects the single-string overload.
-			return GetData ((string) null);
+			return GetData (null);
 		}
 
 		new public static SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions[] GetData (string Machine)

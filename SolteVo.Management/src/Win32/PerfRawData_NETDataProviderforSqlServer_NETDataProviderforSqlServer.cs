@@ -15,7 +15,7 @@ namespace SolteVo.Management.Win32 {
         /// GetData to get live values.
         /// </summary>
         public PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer() : 
-                base((global::SolteVo.Management.Platform.Independent.PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer) new global::SolteVo.Management.Platform.Win32.PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer()) {
+                base(new global::SolteVo.Management.Platform.Win32.PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer()) {
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace SolteVo.Management.Win32 {
         public static global::SolteVo.Management.Abstract.PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer[] GetData() {
             // A null machine name passes through unchanged, and the shown code treats it as the
             // local computer.
-            return GetData(((string)(null)));
+            return GetData(null);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace SolteVo.Management.Win32 {
         ///</summary>
         public static global::SolteVo.Management.Abstract.PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer[] GetData(string Machine) {
             // Null username and password ask for the credentials of the current process.
-            return GetData(Machine, ((string)(null)), ((string)(null)));
+            return GetData(Machine, null, null);
         }
         
         /// <summary>
@@ -65,7 +65,7 @@ namespace SolteVo.Management.Win32 {
                 foreach (global::SolteVo.Management.Platform.Independent.PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer item in toReturn) {
                     // Each wrapper holds the platform object itself, so changing a property of a
                     // result changes that fetched item.
-                    list.Add(((SolteVo.Management.Abstract.PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer)(new PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer(item))));
+                    list.Add(new PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer(item));
                 }
             }
             // Always a new array, even when no instance was found.

@@ -23,7 +23,7 @@ namespace SolteVo.Management.Win32
 
 		static public SolteVo.Management.Abstract.PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol[] GetData()
 		{
-			return GetData((string)null);
+			return GetData(null);
 		}
 
         static public SolteVo.Management.Abstract.PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol[] GetData(string Machine)

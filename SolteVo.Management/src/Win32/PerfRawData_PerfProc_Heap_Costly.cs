@@ -24,7 +24,7 @@ namespace SolteVo.Management.Win32
 		new public static SolteVo.Management.Abstract.PerfRawData_PerfProc_Heap_Costly[] GetData ()
 		{
 			// The cast picks the string overload, passing null as the machine name.
-			return GetData ((string) null);
+			return GetData (null);
 		}
 
 		new public static SolteVo.Management.Abstract.PerfRawData_PerfProc_Heap_Costly[] GetData (string Machine)

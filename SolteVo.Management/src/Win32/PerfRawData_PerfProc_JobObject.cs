@@ -16,16 +16,16 @@ namespace SolteVo.Management.Win32 {
 		/// <summary>
 		/// Starts from a fresh, empty Win32 record so setters work straight away.
 		/// </summary>
-		public PerfRawData_PerfProc_JobObject() : base((SolteVo.Management.Platform.Independent.PerfRawData_PerfProc_JobObject)new Management.Platform.Win32.PerfRawData_PerfProc_JobObject()) { }
+		public PerfRawData_PerfProc_JobObject() : base(new Management.Platform.Win32.PerfRawData_PerfProc_JobObject()) { }
 		public PerfRawData_PerfProc_JobObject(SolteVo.Management.Abstract.PerfRawData_PerfProc_JobObject value) : base(value) { }
 		public PerfRawData_PerfProc_JobObject(SolteVo.Management.Platform.Independent.PerfRawData_PerfProc_JobObject value) : base(value) { }
 		#endregion
 		#region Generated Methods
 		public static SolteVo.Management.Abstract.PerfRawData_PerfProc_JobObject[] GetData() {
-			return GetData((string)null);
+			return GetData(null);
 		}
 		public static SolteVo.Management.Abstract.PerfRawData_PerfProc_JobObject[] GetData(String Machine) {
-			return GetData(Machine, (string)null, (string)null);
+			return GetData(Machine, null, null);
 		}
 		/// <summary>
 		/// A null result from the platform query becomes an empty array rather than null. Each

@@ -16,16 +16,16 @@ namespace SolteVo.Management.Win32 {
 		/// <summary>
 		/// Starts from a fresh, empty Win32 record so setters work straight away.
 		/// </summary>
-		public PerfRawData_Spooler_PrintQueue() : base((SolteVo.Management.Platform.Independent.PerfRawData_Spooler_PrintQueue)new Management.Platform.Win32.PerfRawData_Spooler_PrintQueue()) { }
+		public PerfRawData_Spooler_PrintQueue() : base(new Management.Platform.Win32.PerfRawData_Spooler_PrintQueue()) { }
 		public PerfRawData_Spooler_PrintQueue(SolteVo.Management.Abstract.PerfRawData_Spooler_PrintQueue value) : base(value) { }
 		public PerfRawData_Spooler_PrintQueue(SolteVo.Management.Platform.Independent.PerfRawData_Spooler_PrintQueue value) : base(value) { }
 		#endregion
 		#region Generated Methods
 		public static SolteVo.Management.Abstract.PerfRawData_Spooler_PrintQueue[] GetData() {
-			return GetData((string)null);
+			return GetData(null);
 		}
 		public static SolteVo.Management.Abstract.PerfRawData_Spooler_PrintQueue[] GetData(String Machine) {
-			return GetData(Machine, (string)null, (string)null);
+			return GetData(Machine, null, null);
 		}
 		/// <summary>
 		/// A null result from the platform query becomes an empty array rather than null. Each

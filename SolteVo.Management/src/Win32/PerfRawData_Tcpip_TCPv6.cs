@@ -18,7 +18,7 @@ namespace SolteVo.Management.Win32
         /// taking the platform-independent type is chosen.
         /// </summary>
         public PerfRawData_Tcpip_TCPv6()
-            : base((SolteVo.Management.Platform.Independent.PerfRawData_Tcpip_TCPv6)new SolteVo.Management.Platform.Win32.PerfRawData_Tcpip_TCPv6())
+            : base(new SolteVo.Management.Platform.Win32.PerfRawData_Tcpip_TCPv6())
         {
         }
 

@@ -17,16 +17,16 @@ namespace SolteVo.Management.Win32 {
 		/// Starts from a fresh, empty Win32 record, so the object can be filled through setters or
 		/// deserialized.
 		/// </summary>
-		public PerfRawData_UGTHRSVC_SearchGatherer() : base((SolteVo.Management.Platform.Independent.PerfRawData_UGTHRSVC_SearchGatherer)new Management.Platform.Win32.PerfRawData_UGTHRSVC_SearchGatherer()) { }
+		public PerfRawData_UGTHRSVC_SearchGatherer() : base(new Management.Platform.Win32.PerfRawData_UGTHRSVC_SearchGatherer()) { }
 		public PerfRawData_UGTHRSVC_SearchGatherer(SolteVo.Management.Abstract.PerfRawData_UGTHRSVC_SearchGatherer value) : base(value) { }
 		public PerfRawData_UGTHRSVC_SearchGatherer(SolteVo.Management.Platform.Independent.PerfRawData_UGTHRSVC_SearchGatherer value) : base(value) { }
 		#endregion
 		#region Generated Methods
 		public static SolteVo.Management.Abstract.PerfRawData_UGTHRSVC_SearchGatherer[] GetData() {
-			return GetData((string)null);
+			return GetData(null);
 		}
 		public static SolteVo.Management.Abstract.PerfRawData_UGTHRSVC_SearchGatherer[] GetData(String Machine) {
-			return GetData(Machine, (string)null, (string)null);
+			return GetData(Machine, null, null);
 		}
 		/// <summary>
 		/// A null Machine, Username and Password are passed straight to the platform query, as the

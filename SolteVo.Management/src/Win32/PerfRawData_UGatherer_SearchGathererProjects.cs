@@ -17,16 +17,16 @@ namespace SolteVo.Management.Win32 {
 		/// Starts from a fresh, empty Win32 record, so the object has a backing record from the
 		/// moment it is created.
 		/// </summary>
-		public PerfRawData_UGatherer_SearchGathererProjects() : base((SolteVo.Management.Platform.Independent.PerfRawData_UGatherer_SearchGathererProjects)new Management.Platform.Win32.PerfRawData_UGatherer_SearchGathererProjects()) { }
+		public PerfRawData_UGatherer_SearchGathererProjects() : base(new Management.Platform.Win32.PerfRawData_UGatherer_SearchGathererProjects()) { }
 		public PerfRawData_UGatherer_SearchGathererProjects(SolteVo.Management.Abstract.PerfRawData_UGatherer_SearchGathererProjects value) : base(value) { }
 		public PerfRawData_UGatherer_SearchGathererProjects(SolteVo.Management.Platform.Independent.PerfRawData_UGatherer_SearchGathererProjects value) : base(value) { }
 		#endregion
 		#region Generated Methods
 		public static SolteVo.Management.Abstract.PerfRawData_UGatherer_SearchGathererProjects[] GetData() {
-			return GetData((string)null);
+			return GetData(null);
 		}
 		public static SolteVo.Management.Abstract.PerfRawData_UGatherer_SearchGathererProjects[] GetData(String Machine) {
-			return GetData(Machine, (string)null, (string)null);
+			return GetData(Machine, null, null);
 		}
 		/// <summary>
 		/// Null arguments go straight to the platform query. When that query returns null the

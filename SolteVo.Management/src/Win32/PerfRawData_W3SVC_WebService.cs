@@ -26,7 +26,7 @@ namespace SolteVo.Management.Win32
 		{
 			// Casting null selects the string overload; null is handed through as the machine
 			// name.
-			return GetData ((string) null);
+			return GetData (null);
 		}
 
 		new public static SolteVo.Management.Abstract.PerfRawData_W3SVC_WebService[] GetData (string Machine)

@@ -24,7 +24,7 @@ namespace SolteVo.Management.Win32
 		new public static SolteVo.Management.Abstract.PerfRawData_usbhub_USB[] GetData ()
 		{
 			// The cast resolves the overload to the machine-name form with a null machine.
-			return GetData ((string) null);
+			return GetData (null);
 		}
 
 		new public static SolteVo.Management.Abstract.PerfRawData_usbhub_USB[] GetData (string Machine)

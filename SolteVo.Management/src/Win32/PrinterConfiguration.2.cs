@@ -26,7 +26,7 @@ namespace SolteVo.Management.Win32
 		{
 			// The cast picks the single-string overload; a null machine is passed through to the
 			// platform query unchanged.
-			return GetData ((string) null);
+			return GetData (null);
 		}
 
 		new public static SolteVo.Management.Abstract.PrinterConfiguration[] GetData (string Machine)

@@ -19,7 +19,7 @@ namespace SolteVo.Management.Win32
 
 		static public SolteVo.Management.Abstract.Refrigeration[] GetData()
 		{
-			return GetData((string)null);
+			return GetData(null);
 		}
 
         static public SolteVo.Management.Abstract.Refrigeration[] GetData(string Machine)

@@ -17,7 +17,7 @@ namespace SolteVo.Management.Win32
         /// constructor.
         /// </summary>
         public RegistryAction()
-            : base((SolteVo.Management.Platform.Independent.RegistryAction)new SolteVo.Management.Platform.Win32.RegistryAction())
+            : base(new SolteVo.Management.Platform.Win32.RegistryAction())
         {
         }
 

@@ -20,7 +20,7 @@ namespace SolteVo.Management.Win32
         /// Starts from an empty Win32 SID record so the base never holds null.
         /// </summary>
         public SID()
-        :base((Platform.Independent.SID)new Platform.Win32.SID())
+        :base(new Platform.Win32.SID())
         {
         }
         public SID(Abstract.SID value)

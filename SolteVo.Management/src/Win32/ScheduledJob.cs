@@ -27,7 +27,7 @@ namespace SolteVo.Management.Win32
 		/// </summary>
 		static public SolteVo.Management.Abstract.ScheduledJob[] GetData()
 		{
-			return GetData((string)null);
+			return GetData(null);
 		}
 
         static public SolteVo.Management.Abstract.ScheduledJob[] GetData(string Machine)

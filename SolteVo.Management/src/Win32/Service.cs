@@ -37,7 +37,7 @@ namespace SolteVo.Management.Win32
 		/// constructor expects.
 		/// </summary>
 		public Service()
-			: base((Independent::Service)new Platform.Win32.Service())
+			: base(new Platform.Win32.Service())
 		{
 		}
 
@@ -80,7 +80,7 @@ namespace SolteVo.Management.Win32
 				{
 					// Wraps each independent record in this class, and the order of the input is
 					// kept.
-					out_Service.Add((Abstract::Service)new Service(service));
+					out_Service.Add(new Service(service));
 				}
 			}
 

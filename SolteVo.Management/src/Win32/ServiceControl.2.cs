@@ -17,7 +17,7 @@ namespace SolteVo.Management.Win32
         /// platform-independent type is chosen.
         /// </summary>
         public ServiceControl()
-            : base((SolteVo.Management.Platform.Independent.ServiceControl)new SolteVo.Management.Platform.Win32.ServiceControl())
+            : base(new SolteVo.Management.Platform.Win32.ServiceControl())
         {
         }
 

@@ -35,7 +35,7 @@ namespace SolteVo.Management.Win32
 		public static SolteVo.Management.Abstract.DfsTarget[] GetData()
 		{
 			// The null cast binds the call to the machine-name overload.
-			return GetData((string)null);
+			return GetData(null);
 		}
 		
 		public static SolteVo.Management.Abstract.DfsTarget[] GetData

@@ -11,11 +11,11 @@ namespace SolteVo.Management.Win32
 		/// <summary>
 		/// Supplies the base with a new Win32 record so properties work right away.
 		/// </summary>
-		public NetworkProtocol() : base((SolteVo.Management.Platform.Independent.NetworkProtocol)new SolteVo.Management.Platform.Win32.NetworkProtocol()) { }
+		public NetworkProtocol() : base(new SolteVo.Management.Platform.Win32.NetworkProtocol()) { }
 			public NetworkProtocol(SolteVo.Management.Abstract.NetworkProtocol value) : base(value) { }
 			public NetworkProtocol(SolteVo.Management.Platform.Independent.NetworkProtocol value) : base(value) { }
-			public static SolteVo.Management.Abstract.NetworkProtocol[] GetData() { return GetData((string)null); }
-		public static SolteVo.Management.Abstract.NetworkProtocol[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+			public static SolteVo.Management.Abstract.NetworkProtocol[] GetData() { return GetData(null); }
+		public static SolteVo.Management.Abstract.NetworkProtocol[] GetData(string Machine) { return GetData(Machine, null, null); }
 		/// <summary>
 		/// Never returns null: a null result from the platform layer becomes an empty array. Each
 		/// element wraps its platform record without copying it.

@@ -36,7 +36,7 @@ namespace SolteVo.Management.Win32
 		public static SolteVo.Management.Abstract.OfflineFilesCache[] GetData()
 		{
 			// The null cast selects the machine-name overload and avoids an ambiguous call.
-			return GetData((string)null);
+			return GetData(null);
 		}
 		
 		public static SolteVo.Management.Abstract.OfflineFilesCache[] GetData

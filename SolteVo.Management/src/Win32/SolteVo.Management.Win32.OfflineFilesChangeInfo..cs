@@ -34,7 +34,7 @@ namespace SolteVo.Management.Win32
 		public static SolteVo.Management.Abstract.OfflineFilesChangeInfo[] GetData()
 		{
 			// The null cast selects the machine-name overload; a bare null would be ambiguous.
-			return GetData((string)null);
+			return GetData(null);
 		}
 		
 		public static SolteVo.Management.Abstract.OfflineFilesChangeInfo[] GetData

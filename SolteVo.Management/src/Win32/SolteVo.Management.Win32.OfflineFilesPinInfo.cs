@@ -11,11 +11,11 @@ namespace SolteVo.Management.Win32
 		/// <summary>
 		/// Passes a new Win32 record to the base so a default-constructed wrapper has backing data.
 		/// </summary>
-		public OfflineFilesPinInfo() : base((SolteVo.Management.Platform.Independent.OfflineFilesPinInfo)new SolteVo.Management.Platform.Win32.OfflineFilesPinInfo()) { }
+		public OfflineFilesPinInfo() : base(new SolteVo.Management.Platform.Win32.OfflineFilesPinInfo()) { }
 			public OfflineFilesPinInfo(SolteVo.Management.Abstract.OfflineFilesPinInfo value) : base(value) { }
 			public OfflineFilesPinInfo(SolteVo.Management.Platform.Independent.OfflineFilesPinInfo value) : base(value) { }
-			public static SolteVo.Management.Abstract.OfflineFilesPinInfo[] GetData() { return GetData((string)null); }
-		public static SolteVo.Management.Abstract.OfflineFilesPinInfo[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+			public static SolteVo.Management.Abstract.OfflineFilesPinInfo[] GetData() { return GetData(null); }
+		public static SolteVo.Management.Abstract.OfflineFilesPinInfo[] GetData(string Machine) { return GetData(Machine, null, null); }
 		/// <summary>
 		/// Null machine and credentials go on to the platform layer unchanged. A null result
 		/// becomes an empty array, and each element shares the record it wraps.

@@ -11,11 +11,11 @@ namespace SolteVo.Management.Win32
 		/// <summary>
 		/// Gives the base a new Win32 record to hold.
 		/// </summary>
-		public Patch() : base((SolteVo.Management.Platform.Independent.Patch)new SolteVo.Management.Platform.Win32.Patch()) { }
+		public Patch() : base(new SolteVo.Management.Platform.Win32.Patch()) { }
 			public Patch(SolteVo.Management.Abstract.Patch value) : base(value) { }
 			public Patch(SolteVo.Management.Platform.Independent.Patch value) : base(value) { }
-			public static SolteVo.Management.Abstract.Patch[] GetData() { return GetData((string)null); }
-		public static SolteVo.Management.Abstract.Patch[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+			public static SolteVo.Management.Abstract.Patch[] GetData() { return GetData(null); }
+		public static SolteVo.Management.Abstract.Patch[] GetData(string Machine) { return GetData(Machine, null, null); }
 		/// <summary>
 		/// Returns an empty array, not null, when the platform layer returns null. Each element
 		/// wraps and shares its platform record.

@@ -35,7 +35,7 @@ namespace SolteVo.Management.Win32
 		public static SolteVo.Management.Abstract.PerfFormattedData_ASPNET114322_ASPNETv114322[] GetData()
 		{
 			// The cast picks the machine-name overload; an uncast null would be ambiguous.
-			return GetData((string)null);
+			return GetData(null);
 		}
 		
 		public static SolteVo.Management.Abstract.PerfFormattedData_ASPNET114322_ASPNETv114322[] GetData

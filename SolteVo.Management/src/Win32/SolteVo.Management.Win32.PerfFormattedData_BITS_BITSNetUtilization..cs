@@ -34,7 +34,7 @@ namespace SolteVo.Management.Win32
 		public static SolteVo.Management.Abstract.PerfFormattedData_BITS_BITSNetUtilization[] GetData()
 		{
 			// The null cast makes the call bind to the machine-name overload and not be ambiguous.
-			return GetData((string)null);
+			return GetData(null);
 		}
 		
 		public static SolteVo.Management.Abstract.PerfFormattedData_BITS_BITSNetUtilization[] GetData

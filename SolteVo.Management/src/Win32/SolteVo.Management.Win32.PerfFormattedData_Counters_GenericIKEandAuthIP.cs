@@ -11,11 +11,11 @@ namespace SolteVo.Management.Win32
 		/// <summary>
 		/// Supplies a new Win32 record to the base so properties don't act on a null reference.
 		/// </summary>
-		public PerfFormattedData_Counters_GenericIKEandAuthIP() : base((SolteVo.Management.Platform.Independent.PerfFormattedData_Counters_GenericIKEandAuthIP)new SolteVo.Management.Platform.Win32.PerfFormattedData_Counters_GenericIKEandAuthIP()) { }
+		public PerfFormattedData_Counters_GenericIKEandAuthIP() : base(new SolteVo.Management.Platform.Win32.PerfFormattedData_Counters_GenericIKEandAuthIP()) { }
 			public PerfFormattedData_Counters_GenericIKEandAuthIP(SolteVo.Management.Abstract.PerfFormattedData_Counters_GenericIKEandAuthIP value) : base(value) { }
 			public PerfFormattedData_Counters_GenericIKEandAuthIP(SolteVo.Management.Platform.Independent.PerfFormattedData_Counters_GenericIKEandAuthIP value) : base(value) { }
-			public static SolteVo.Management.Abstract.PerfFormattedData_Counters_GenericIKEandAuthIP[] GetData() { return GetData((string)null); }
-		public static SolteVo.Management.Abstract.PerfFormattedData_Counters_GenericIKEandAuthIP[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+			public static SolteVo.Management.Abstract.PerfFormattedData_Counters_GenericIKEandAuthIP[] GetData() { return GetData(null); }
+		public static SolteVo.Management.Abstract.PerfFormattedData_Counters_GenericIKEandAuthIP[] GetData(string Machine) { return GetData(Machine, null, null); }
 		/// <summary>
 		/// Null arguments go through to the platform layer unchanged. A null result becomes an
 		/// empty array. Each wrapper shares the record it was built from instead of copying it.

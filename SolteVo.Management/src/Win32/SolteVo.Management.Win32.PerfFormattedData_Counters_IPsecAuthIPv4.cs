@@ -11,11 +11,11 @@ namespace SolteVo.Management.Win32
 		/// <summary>
 		/// Gives the base a new Win32 record so the inherited properties have backing data.
 		/// </summary>
-		public PerfFormattedData_Counters_IPsecAuthIPv4() : base((SolteVo.Management.Platform.Independent.PerfFormattedData_Counters_IPsecAuthIPv4)new SolteVo.Management.Platform.Win32.PerfFormattedData_Counters_IPsecAuthIPv4()) { }
+		public PerfFormattedData_Counters_IPsecAuthIPv4() : base(new SolteVo.Management.Platform.Win32.PerfFormattedData_Counters_IPsecAuthIPv4()) { }
 			public PerfFormattedData_Counters_IPsecAuthIPv4(SolteVo.Management.Abstract.PerfFormattedData_Counters_IPsecAuthIPv4 value) : base(value) { }
 			public PerfFormattedData_Counters_IPsecAuthIPv4(SolteVo.Management.Platform.Independent.PerfFormattedData_Counters_IPsecAuthIPv4 value) : base(value) { }
-			public static SolteVo.Management.Abstract.PerfFormattedData_Counters_IPsecAuthIPv4[] GetData() { return GetData((string)null); }
-		public static SolteVo.Management.Abstract.PerfFormattedData_Counters_IPsecAuthIPv4[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+			public static SolteVo.Management.Abstract.PerfFormattedData_Counters_IPsecAuthIPv4[] GetData() { return GetData(null); }
+		public static SolteVo.Management.Abstract.PerfFormattedData_Counters_IPsecAuthIPv4[] GetData(string Machine) { return GetData(Machine, null, null); }
 		/// <summary>
 		/// Always returns an array, empty when the platform layer returns null. Each element wraps
 		/// the platform record it came from and shares it.

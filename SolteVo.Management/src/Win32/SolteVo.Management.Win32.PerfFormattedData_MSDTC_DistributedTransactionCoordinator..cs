@@ -37,7 +37,7 @@ namespace SolteVo.Management.Win32
 		{
 			// The cast to string is needed to choose the machine-name overload; a plain null would
 			// not resolve to one overload.
-			return GetData((string)null);
+			return GetData(null);
 		}
 		
 		public static SolteVo.Management.Abstract.PerfFormattedData_MSDTC_DistributedTransactionCoordinator[] GetData

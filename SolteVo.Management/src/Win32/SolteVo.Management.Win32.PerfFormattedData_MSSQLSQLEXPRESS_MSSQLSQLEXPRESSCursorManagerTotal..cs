@@ -37,7 +37,7 @@ namespace SolteVo.Management.Win32
 		{
 			// The null cast selects the overload taking a machine name; an uncast null would be
 			// ambiguous between the two parameterised overloads.
-			return GetData((string)null);
+			return GetData(null);
 		}
 		
 		public static SolteVo.Management.Abstract.PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerTotal[] GetData

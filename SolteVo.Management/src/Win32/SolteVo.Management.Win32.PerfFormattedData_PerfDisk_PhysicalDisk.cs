@@ -11,11 +11,11 @@ namespace SolteVo.Management.Win32
 		/// <summary>
 		/// Creates the Win32 record to hold, so a default-constructed wrapper has backing data.
 		/// </summary>
-		public PerfFormattedData_PerfDisk_PhysicalDisk() : base((SolteVo.Management.Platform.Independent.PerfFormattedData_PerfDisk_PhysicalDisk)new SolteVo.Management.Platform.Win32.PerfFormattedData_PerfDisk_PhysicalDisk()) { }
+		public PerfFormattedData_PerfDisk_PhysicalDisk() : base(new SolteVo.Management.Platform.Win32.PerfFormattedData_PerfDisk_PhysicalDisk()) { }
 			public PerfFormattedData_PerfDisk_PhysicalDisk(SolteVo.Management.Abstract.PerfFormattedData_PerfDisk_PhysicalDisk value) : base(value) { }
 			public PerfFormattedData_PerfDisk_PhysicalDisk(SolteVo.Management.Platform.Independent.PerfFormattedData_PerfDisk_PhysicalDisk value) : base(value) { }
-			public static SolteVo.Management.Abstract.PerfFormattedData_PerfDisk_PhysicalDisk[] GetData() { return GetData((string)null); }
-		public static SolteVo.Management.Abstract.PerfFormattedData_PerfDisk_PhysicalDisk[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+			public static SolteVo.Management.Abstract.PerfFormattedData_PerfDisk_PhysicalDisk[] GetData() { return GetData(null); }
+		public static SolteVo.Management.Abstract.PerfFormattedData_PerfDisk_PhysicalDisk[] GetData(string Machine) { return GetData(Machine, null, null); }
 		/// <summary>
 		/// Never returns null: a null array from the platform layer becomes an empty one. Wrappers
 		/// share their records with the platform results, so nothing is copied.

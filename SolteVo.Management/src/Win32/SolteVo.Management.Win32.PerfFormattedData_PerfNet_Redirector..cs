@@ -37,7 +37,7 @@ namespace SolteVo.Management.Win32
 		{
 			// The null cast picks the single-string overload; a bare null would match more than
 			// one overload and not compile.
-			return GetData((string)null);
+			return GetData(null);
 		}
 		
 		public static SolteVo.Management.Abstract.PerfFormattedData_PerfNet_Redirector[] GetData

@@ -11,11 +11,11 @@ namespace SolteVo.Management.Win32
 		/// <summary>
 		/// Passes a new Win32 record to the base so properties work right after construction.
 		/// </summary>
-		public PerfFormattedData_PerfProc_FullImage_Costly() : base((SolteVo.Management.Platform.Independent.PerfFormattedData_PerfProc_FullImage_Costly)new SolteVo.Management.Platform.Win32.PerfFormattedData_PerfProc_FullImage_Costly()) { }
+		public PerfFormattedData_PerfProc_FullImage_Costly() : base(new SolteVo.Management.Platform.Win32.PerfFormattedData_PerfProc_FullImage_Costly()) { }
 			public PerfFormattedData_PerfProc_FullImage_Costly(SolteVo.Management.Abstract.PerfFormattedData_PerfProc_FullImage_Costly value) : base(value) { }
 			public PerfFormattedData_PerfProc_FullImage_Costly(SolteVo.Management.Platform.Independent.PerfFormattedData_PerfProc_FullImage_Costly value) : base(value) { }
-			public static SolteVo.Management.Abstract.PerfFormattedData_PerfProc_FullImage_Costly[] GetData() { return GetData((string)null); }
-		public static SolteVo.Management.Abstract.PerfFormattedData_PerfProc_FullImage_Costly[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+			public static SolteVo.Management.Abstract.PerfFormattedData_PerfProc_FullImage_Costly[] GetData() { return GetData(null); }
+		public static SolteVo.Management.Abstract.PerfFormattedData_PerfProc_FullImage_Costly[] GetData(string Machine) { return GetData(Machine, null, null); }
 		/// <summary>
 		/// A null Machine and null credentials go on to the platform layer unchanged. A null result
 		/// gives an empty array, and each item is wrapped around the record it came from.

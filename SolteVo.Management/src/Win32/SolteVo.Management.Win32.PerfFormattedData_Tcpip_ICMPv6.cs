@@ -12,11 +12,11 @@ namespace SolteVo.Management.Win32
 		/// Supplies a new Win32 record to hold, so the inherited properties work on a
 		/// default-constructed wrapper.
 		/// </summary>
-		public PerfFormattedData_Tcpip_ICMPv6() : base((SolteVo.Management.Platform.Independent.PerfFormattedData_Tcpip_ICMPv6)new SolteVo.Management.Platform.Win32.PerfFormattedData_Tcpip_ICMPv6()) { }
+		public PerfFormattedData_Tcpip_ICMPv6() : base(new SolteVo.Management.Platform.Win32.PerfFormattedData_Tcpip_ICMPv6()) { }
 			public PerfFormattedData_Tcpip_ICMPv6(SolteVo.Management.Abstract.PerfFormattedData_Tcpip_ICMPv6 value) : base(value) { }
 			public PerfFormattedData_Tcpip_ICMPv6(SolteVo.Management.Platform.Independent.PerfFormattedData_Tcpip_ICMPv6 value) : base(value) { }
-			public static SolteVo.Management.Abstract.PerfFormattedData_Tcpip_ICMPv6[] GetData() { return GetData((string)null); }
-		public static SolteVo.Management.Abstract.PerfFormattedData_Tcpip_ICMPv6[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+			public static SolteVo.Management.Abstract.PerfFormattedData_Tcpip_ICMPv6[] GetData() { return GetData(null); }
+		public static SolteVo.Management.Abstract.PerfFormattedData_Tcpip_ICMPv6[] GetData(string Machine) { return GetData(Machine, null, null); }
 		/// <summary>
 		/// The caller always gets an array: a null result from the platform layer becomes an empty
 		/// one. Every wrapper shares the record it was built from.

@@ -12,11 +12,11 @@ namespace SolteVo.Management.Win32
 		/// Builds a new Win32 record to hold, so the inherited properties don't act on an empty
 		/// reference.
 		/// </summary>
-		public PerfRawData_Counters_IPsecAuthIPv6() : base((SolteVo.Management.Platform.Independent.PerfRawData_Counters_IPsecAuthIPv6)new SolteVo.Management.Platform.Win32.PerfRawData_Counters_IPsecAuthIPv6()) { }
+		public PerfRawData_Counters_IPsecAuthIPv6() : base(new SolteVo.Management.Platform.Win32.PerfRawData_Counters_IPsecAuthIPv6()) { }
 			public PerfRawData_Counters_IPsecAuthIPv6(SolteVo.Management.Abstract.PerfRawData_Counters_IPsecAuthIPv6 value) : base(value) { }
 			public PerfRawData_Counters_IPsecAuthIPv6(SolteVo.Management.Platform.Independent.PerfRawData_Counters_IPsecAuthIPv6 value) : base(value) { }
-			public static SolteVo.Management.Abstract.PerfRawData_Counters_IPsecAuthIPv6[] GetData() { return GetData((string)null); }
-		public static SolteVo.Management.Abstract.PerfRawData_Counters_IPsecAuthIPv6[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+			public static SolteVo.Management.Abstract.PerfRawData_Counters_IPsecAuthIPv6[] GetData() { return GetData(null); }
+		public static SolteVo.Management.Abstract.PerfRawData_Counters_IPsecAuthIPv6[] GetData(string Machine) { return GetData(Machine, null, null); }
 		/// <summary>
 		/// A null Machine and null credentials are passed on as they are. A null result from the
 		/// platform layer gives an empty array, and each record is wrapped, not copied.

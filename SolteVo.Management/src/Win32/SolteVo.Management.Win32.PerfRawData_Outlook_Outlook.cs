@@ -13,11 +13,11 @@ namespace SolteVo.Management.Win32
 		/// The default constructor gives the wrapper a fresh Win32 record to hold, so the inherited
 		/// properties have something to read and write.
 		/// </summary>
-		public PerfRawData_Outlook_Outlook() : base((SolteVo.Management.Platform.Independent.PerfRawData_Outlook_Outlook)new SolteVo.Management.Platform.Win32.PerfRawData_Outlook_Outlook()) { }
+		public PerfRawData_Outlook_Outlook() : base(new SolteVo.Management.Platform.Win32.PerfRawData_Outlook_Outlook()) { }
 			public PerfRawData_Outlook_Outlook(SolteVo.Management.Abstract.PerfRawData_Outlook_Outlook value) : base(value) { }
 			public PerfRawData_Outlook_Outlook(SolteVo.Management.Platform.Independent.PerfRawData_Outlook_Outlook value) : base(value) { }
-			public static SolteVo.Management.Abstract.PerfRawData_Outlook_Outlook[] GetData() { return GetData((string)null); }
-		public static SolteVo.Management.Abstract.PerfRawData_Outlook_Outlook[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+			public static SolteVo.Management.Abstract.PerfRawData_Outlook_Outlook[] GetData() { return GetData(null); }
+		public static SolteVo.Management.Abstract.PerfRawData_Outlook_Outlook[] GetData(string Machine) { return GetData(Machine, null, null); }
 		/// <summary>
 		/// A null result from the platform layer becomes an empty array, never null. Each item is
 		/// wrapped, not copied, so edits through a wrapper change the item it holds.

@@ -31,7 +31,7 @@ namespace SolteVo.Management.Win32
         {
             // The parameterless overload passes a null machine name, which is how the
             // local-machine query is requested all the way down the chain.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace SolteVo.Management.Win32
         {
             // Null username and password ask the platform layer to connect with the caller's own
             // identity rather than explicit credentials.
-            return GetData(Machine, (string)null, (string)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR[] GetData()
         {
             // A null machine name selects the local computer.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR[] GetData(string Machine)
         {
             // Null credentials mean the current process identity is used for the connection.
-            return GetData(Machine, (string)null, (string)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfRawData_MSDTC_DistributedTransactionCoordinator[] GetData()
         {
             // A null machine name selects the local computer.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfRawData_MSDTC_DistributedTransactionCoordinator[] GetData(string Machine)
         {
             // No credentials are passed, so the connection runs as the calling identity.
-            return GetData(Machine, (string)null, (string)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfFormattedData_PerfOS_Processor[] GetData()
         {
             // A null machine name selects the local computer.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfFormattedData_PerfOS_Processor[] GetData(string Machine)
         {
             // Null credentials defer authentication to the calling identity.
-            return GetData(Machine, (string)null, (string)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>
@@ -251,7 +251,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors[] GetData()
         {
             // A null machine name selects the local computer.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors[] GetData(string Machine)
         {
             // Null credentials defer authentication to the calling identity.
-            return GetData(Machine, (string)null, (string)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics[] GetData()
         {
             // A null machine name selects the local computer.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -312,7 +312,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics[] GetData(string Machine)
         {
             // Null credentials defer authentication to the calling identity.
-            return GetData(Machine, (string)null, (string)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfFormattedData_ASPNET2050727_ASPNETv2050727[] GetData()
         {
             // A null machine name selects the local computer.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -364,7 +364,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.PerfFormattedData_ASPNET2050727_ASPNETv2050727[] GetData(string Machine)
         {
             // Null credentials defer authentication to the calling identity.
-            return GetData(Machine, (string)null, (string)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>
@@ -668,7 +668,7 @@ namespace SolteVo.Management.Win32
         public static SolteVo.Management.Abstract.FloppyDrive[] GetData()
         {
             // A null machine name selects the local computer.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -677,7 +677,7 @@ namespace SolteVo.Management.Win32
         public static SolteVo.Management.Abstract.FloppyDrive[] GetData(string Machine)
         {
             // Null credentials defer authentication to the calling identity.
-            return GetData(Machine, (string)null, (string)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>
@@ -723,7 +723,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.DeviceMemoryAddress[] GetData()
         {
             // A null machine name selects the local computer.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -732,7 +732,7 @@ namespace SolteVo.Management.Win32
         public new static SolteVo.Management.Abstract.DeviceMemoryAddress[] GetData(string Machine)
         {
             // Null credentials defer authentication to the calling identity.
-            return GetData(Machine, (string)null, (string)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace SolteVo.Management.Win32
         /// The default constructor gives the base a fresh, empty Win32 record, never a null one.
         /// </summary>
         public VideoController()
-        :base((Platform.Independent.VideoController)new Platform.Win32.VideoController())
+        :base(new Platform.Win32.VideoController())
         {
         }
         public VideoController(Abstract.VideoController value)

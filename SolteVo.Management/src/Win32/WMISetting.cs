@@ -17,7 +17,7 @@ namespace SolteVo.Management.Win32
         /// constructor expects.
         /// </summary>
         public WMISetting()
-            : base((SolteVo.Management.Platform.Independent.WMISetting)new SolteVo.Management.Platform.Win32.WMISetting())
+            : base(new SolteVo.Management.Platform.Win32.WMISetting())
         {
         }
 

@@ -233,7 +233,7 @@ namespace SolteVo.Management.Platform.Independent
 			#region Constructor - Initialize by value [_ConfigOptions (string[])]
 			// The cast does not clone the array, so the copy and the source share one
 			// ConfigOptions array, and a change to an element shows in both.
-			this._ConfigOptions = (string[])value._ConfigOptions;
+			this._ConfigOptions = value._ConfigOptions;
 			#endregion
 			#region Constructor - Initialize by value [_CreationClassName (string)]
 			this._CreationClassName = value._CreationClassName;
@@ -370,7 +370,7 @@ namespace SolteVo.Management.Platform.Win32
 			this._Caption = value._Caption;
 			#endregion
 			#region Constructor - Initialize by value [_ConfigOptions (string[])]
-			this._ConfigOptions = (string[])value._ConfigOptions;
+			this._ConfigOptions = value._ConfigOptions;
 			#endregion
 			#region Constructor - Initialize by value [_CreationClassName (string)]
 			this._CreationClassName = value._CreationClassName;
@@ -465,7 +465,7 @@ namespace SolteVo.Management.Platform.Win32
 			this._Caption = value._Caption;
 			#endregion
 			#region Constructor - Initialize by value [_ConfigOptions (string[])]
-			this._ConfigOptions = (string[])value._ConfigOptions;
+			this._ConfigOptions = value._ConfigOptions;
 			#endregion
 			#region Constructor - Initialize by value [_CreationClassName (string)]
 			this._CreationClassName = value._CreationClassName;

@@ -314,19 +314,19 @@ namespace SolteVo.Management.Platform.Independent
     /// </summary>
     ~DiskPartition()
     {
-      this._Caption = (string) null;
-      this._CreationClassName = (string) null;
-      this._Description = (string) null;
-      this._DeviceID = (string) null;
-      this._ErrorDescription = (string) null;
-      this._ErrorMethodology = (string) null;
-      this._Name = (string) null;
-      this._PNPDeviceID = (string) null;
-      this._Purpose = (string) null;
-      this._Status = (string) null;
-      this._SystemCreationClassName = (string) null;
-      this._SystemName = (string) null;
-      this._Type = (string) null;
+      this._Caption = null;
+      this._CreationClassName = null;
+      this._Description = null;
+      this._DeviceID = null;
+      this._ErrorDescription = null;
+      this._ErrorMethodology = null;
+      this._Name = null;
+      this._PNPDeviceID = null;
+      this._Purpose = null;
+      this._Status = null;
+      this._SystemCreationClassName = null;
+      this._SystemName = null;
+      this._Type = null;
     }
   }
 }

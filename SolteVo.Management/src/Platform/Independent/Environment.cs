@@ -93,12 +93,12 @@ namespace SolteVo.Management.Platform.Independent
     /// </summary>
     ~Environment()
     {
-      this._Caption = (string) null;
-      this._Description = (string) null;
-      this._Name = (string) null;
-      this._Status = (string) null;
-      this._UserName = (string) null;
-      this._VariableValue = (string) null;
+      this._Caption = null;
+      this._Description = null;
+      this._Name = null;
+      this._Status = null;
+      this._UserName = null;
+      this._VariableValue = null;
     }
   }
 }

@@ -92,19 +92,19 @@ namespace SolteVo.Management.Platform.Independent {
 		/// _DeviceType, the flags and _InstallDate are left as they are.
 		/// </summary>
 		~OnBoardDevice() {
-			this._Caption = (string)null;
-			this._CreationClassName = (string)null;
-			this._Description = (string)null;
-			this._Manufacturer = (string)null;
-			this._Model = (string)null;
-			this._Name = (string)null;
-			this._OtherIdentifyingInfo = (string)null;
-			this._PartNumber = (string)null;
-			this._SerialNumber = (string)null;
-			this._SKU = (string)null;
-			this._Status = (string)null;
-			this._Tag = (string)null;
-			this._Version = (string)null;
+			this._Caption = null;
+			this._CreationClassName = null;
+			this._Description = null;
+			this._Manufacturer = null;
+			this._Model = null;
+			this._Name = null;
+			this._OtherIdentifyingInfo = null;
+			this._PartNumber = null;
+			this._SerialNumber = null;
+			this._SKU = null;
+			this._Status = null;
+			this._Tag = null;
+			this._Version = null;
 		}
 	}
 }
@@ -177,11 +177,11 @@ namespace SolteVo.Management.Platform.Win32 {
 		/// simple name.
 		/// </summary>
 		public static OnBoardDevice[] GetData() {
-			return SolteVo.Management.Platform.Win32.OnBoardDevice.GetData((string)null);
+			return SolteVo.Management.Platform.Win32.OnBoardDevice.GetData(null);
 		}
 		
 		public static OnBoardDevice[] GetData(string Machine) {
-			return SolteVo.Management.Platform.Win32.OnBoardDevice.GetData(Machine, (string)null, (string)null);
+			return SolteVo.Management.Platform.Win32.OnBoardDevice.GetData(Machine, null, null);
 		}
 		
 		/// <summary>
@@ -257,11 +257,11 @@ namespace SolteVo.Management.Platform.Win32 {
 		~OfflineFilesFileSysInfo() {}
 		
 		public static OfflineFilesFileSysInfo[] GetData() {
-			return OfflineFilesFileSysInfo.GetData((string)null);
+			return OfflineFilesFileSysInfo.GetData(null);
 		}
 		
 		public static OfflineFilesFileSysInfo[] GetData(string Machine) {
-			return OfflineFilesFileSysInfo.GetData(Machine, (string)null, (string)null);
+			return OfflineFilesFileSysInfo.GetData(Machine, null, null);
 		}
 		
 		/// <summary>
@@ -323,11 +323,11 @@ namespace SolteVo.Management.Platform.Independent {
 		/// Nulls the string fields only. _InstallDate is a value type and is not touched.
 		/// </summary>
 		~NetworkClient() {
-			this._Caption = (string)null;
-			this._Description = (string)null;
-			this._Manufacturer = (string)null;
-			this._Name = (string)null;
-			this._Status = (string)null;
+			this._Caption = null;
+			this._Description = null;
+			this._Manufacturer = null;
+			this._Name = null;
+			this._Status = null;
 		}
 	}
 }

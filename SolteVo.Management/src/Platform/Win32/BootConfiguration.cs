@@ -55,12 +55,12 @@ namespace SolteVo.Management.Platform.Win32
 
     public static SolteVo.Management.Platform.Win32.BootConfiguration[] GetData()
     {
-      return GetData((string) null);
+      return GetData(null);
     }
 
     public static SolteVo.Management.Platform.Win32.BootConfiguration[] GetData(string Machine)
     {
-      return GetData(Machine, (string) null, (string) null);
+      return GetData(Machine, null, null);
     }
 
     /// <summary>

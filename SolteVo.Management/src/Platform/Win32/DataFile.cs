@@ -130,7 +130,7 @@ namespace SolteVo.Management.Platform.Win32
         /// </summary>
         public static DataFile[] GetData()
         {
-            return (DataFile[])GetData(null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace SolteVo.Management.Platform.Win32
         /// </summary>
         public static DataFile[] GetData(string Machine)
         {
-            return (DataFile[])GetData(Machine, null, null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>

@@ -106,12 +106,12 @@ namespace SolteVo.Management.Platform.Win32
 
     public static SolteVo.Management.Platform.Win32.DiskPartition[] GetData()
     {
-      return GetData((string) null);
+      return GetData(null);
     }
 
     public static SolteVo.Management.Platform.Win32.DiskPartition[] GetData(string Machine)
     {
-      return GetData(Machine, (string) null, (string) null);
+      return GetData(Machine, null, null);
     }
 
     /// <summary>

@@ -41,7 +41,7 @@ namespace SolteVo.Management.Platform.Win32
         public static PageFileUsage[] GetData()
         {
             // A null machine name means the local machine.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         public static PageFileUsage[] GetData(string Machine) 

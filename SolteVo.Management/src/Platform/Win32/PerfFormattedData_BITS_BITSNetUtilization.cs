@@ -54,7 +54,7 @@ namespace SolteVo.Management.Platform.Win32
         public static PerfFormattedData_BITS_BITSNetUtilization[] GetData()
         {
             // A null machine name selects the local machine.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         public static PerfFormattedData_BITS_BITSNetUtilization[] GetData(string Machine) 

@@ -120,7 +120,7 @@ namespace SolteVo.Management.Platform.Win32
 		{
 			// Null credentials are passed through unchanged, and the WMI layer decides how to
 			// treat them.
-			return GetData(Machine,(string) null,(string) null);
+			return GetData(Machine,null,null);
 		}
 		
 		//	<summary>

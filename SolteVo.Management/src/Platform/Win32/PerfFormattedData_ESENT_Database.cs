@@ -141,7 +141,7 @@ namespace SolteVo.Management.Platform.Win32
 		public static PerfFormattedData_ESENT_Database[] GetData(string Machine)
 		{
 			// Null user name and password mean the call runs under the current process identity.
-			return GetData(Machine,(string) null,(string) null);
+			return GetData(Machine,null,null);
 		}
 		
 		//	<summary>

@@ -62,7 +62,7 @@ namespace SolteVo.Management.Platform.Win32
 		/// </summary>
 		public static PerfFormattedData_ESENT_DatabaseTableClasses[] GetData ()
 		{
-			return GetData (((string)(null)));
+			return GetData (null);
 		}
 	
 		public static PerfFormattedData_ESENT_DatabaseTableClasses[] GetData (string Machine)

@@ -81,7 +81,7 @@ namespace SolteVo.Management.Platform.Win32
 		/// </summary>
 		public static PerfFormattedData_MSDTCBridge3000_MSDTCBridge3000[] GetData ()
 		{
-			return GetData (((string)(null)));
+			return GetData (null);
 		}
 	
 		/// <summary>

@@ -58,7 +58,7 @@ namespace SolteVo.Management.Platform.Win32
         public static PerfFormattedData_MSDTC_DistributedTransactionCoordinator[] GetData()
         {
             // A null machine name means the local machine.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         public static PerfFormattedData_MSDTC_DistributedTransactionCoordinator[] GetData(string Machine) 

@@ -70,7 +70,7 @@ namespace SolteVo.Management.Platform.Win32 {
         /// Local-machine query. The null string selects the single-argument overload.
         /// </summary>
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode[] GetData() {
-            return GetData (null as string);
+            return GetData (null);
         }
 
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode[] GetData(string Machine) {

@@ -64,7 +64,7 @@ namespace SolteVo.Management.Platform.Win32
 		/// </summary>
 		public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR[] GetData ()
 		{
-			return GetData (((string)(null)));
+			return GetData (null);
 		}
 	
 		public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR[] GetData (string Machine)

@@ -64,7 +64,7 @@ namespace SolteVo.Management.Platform.Win32
         {
             // A null machine name is passed down, which selects the local machine in the WMI
             // layer.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabaseMirroring[] GetData(string Machine) 

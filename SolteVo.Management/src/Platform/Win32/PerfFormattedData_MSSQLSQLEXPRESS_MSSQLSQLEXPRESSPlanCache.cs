@@ -58,7 +58,7 @@ namespace SolteVo.Management.Platform.Win32 {
         }
 
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache[] GetData() {
-            return GetData (null as string);
+            return GetData (null);
         }
 
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache[] GetData(string Machine) {

@@ -90,7 +90,7 @@ namespace SolteVo.Management.Platform.Win32
 		public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions[] GetData()
 		{
 			// The cast resolves the null argument to the GetData(string) overload.
-			return GetData(null as string);
+			return GetData(null);
 		}
 
 		public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions[] GetData(string Machine)

@@ -88,7 +88,7 @@ namespace SolteVo.Management.Platform.Win32
 		public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSWaitStatistics[] GetData()
 		{
 			// The cast selects GetData(string); Machine is passed on as null.
-			return GetData(null as string);
+			return GetData(null);
 		}
 
 		public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSWaitStatistics[] GetData(string Machine)

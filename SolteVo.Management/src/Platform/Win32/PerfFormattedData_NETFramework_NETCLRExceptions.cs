@@ -77,7 +77,7 @@ namespace SolteVo.Management.Platform.Win32
 		{
 			// The cast picks the string overload; without it the null argument would not resolve
 			// to a single overload.
-			return GetData(null as string);
+			return GetData(null);
 		}
 
 		public static PerfFormattedData_NETFramework_NETCLRExceptions[] GetData(string Machine)

@@ -53,10 +53,10 @@ namespace SolteVo.Management.Platform.Win32 {
       _WriteOperationsPersec = value._WriteOperationsPersec;
     }
     public static PerfFormattedData_PerfNet_ServerWorkQueues[] GetData() {
-      return GetData((string)null);
+      return GetData(null);
     }
     public static PerfFormattedData_PerfNet_ServerWorkQueues[] GetData(string Machine) {
-      return GetData(Machine, (string)null, (string)null);
+      return GetData(Machine, null, null);
     }
     /// <summary>
     /// Same contract as the sibling readers: null machine and credentials are forwarded, and a null

@@ -77,10 +77,10 @@ namespace SolteVo.Management.Platform.Win32 {
 
     }
     public static PerfFormattedData_PerfOS_Memory[] GetData() {
-      return GetData((string)null);
+      return GetData(null);
     }
     public static PerfFormattedData_PerfOS_Memory[] GetData(string Machine) {
-      return GetData(Machine, (string)null, (string)null);
+      return GetData(Machine, null, null);
     }
     /// <summary>
     /// Returns one entry per WMI instance; an empty array means the reader returned null or found

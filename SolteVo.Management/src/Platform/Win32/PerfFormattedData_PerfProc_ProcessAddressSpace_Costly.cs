@@ -136,14 +136,14 @@ namespace SolteVo.Management.Platform.Win32
 		/// </summary>
 		public static PerfFormattedData_PerfProc_ProcessAddressSpace_Costly[] GetData()
 		{
-			return PerfFormattedData_PerfProc_ProcessAddressSpace_Costly.GetData((string)null);
+			return PerfFormattedData_PerfProc_ProcessAddressSpace_Costly.GetData(null);
 		}
 		/// <summary>
 		/// Passes null username and password on to the three-argument overload.
 		/// </summary>
 		public static PerfFormattedData_PerfProc_ProcessAddressSpace_Costly[] GetData(string Machine)
 		{
-			return PerfFormattedData_PerfProc_ProcessAddressSpace_Costly.GetData(Machine, (string)null, (string)null);
+			return PerfFormattedData_PerfProc_ProcessAddressSpace_Costly.GetData(Machine, null, null);
 		}
 		/// <summary>
 		/// Always returns an array, never null. A null result from the WMI layer becomes an empty

@@ -58,7 +58,7 @@ namespace SolteVo.Management.Platform.Win32 {
         }
 
         public static PerfFormattedData_Tcpip_NBTConnection[] GetData() {
-            return GetData (null as string);
+            return GetData (null);
         }
 
         public static PerfFormattedData_Tcpip_NBTConnection[] GetData(string Machine) {

@@ -66,7 +66,7 @@ namespace SolteVo.Management.Platform.Win32 {
         /// With no machine name, the query runs against the local machine.
         /// </summary>
         public static PerfFormattedData_Tcpip_UDPv4[] GetData() {
-            return GetData (null as string);
+            return GetData (null);
         }
 
         public static PerfFormattedData_Tcpip_UDPv4[] GetData(string Machine) {

@@ -75,7 +75,7 @@ namespace SolteVo.Management.Platform.Win32 {
 		/// </summary>
 		public static PerfFormattedData_Tcpip_UDPv6[] GetData ()
 		{
-			return GetData((string) null);
+			return GetData(null);
 		}
 
 		/// <summary>
@@ -83,7 +83,7 @@ namespace SolteVo.Management.Platform.Win32 {
 		/// </summary>
 		public static PerfFormattedData_Tcpip_UDPv6[] GetData (string Machine)
 		{
-			return GetData(Machine, (string) null, (string) null);
+			return GetData(Machine, null, null);
 		}
 
 		/// <summary>

@@ -120,7 +120,7 @@ namespace SolteVo.Management.Platform.Win32
 		public static PerfRawData_ASPNET642050727_ASPNETv2050727[] GetData()
 		{
 			// The cast chooses the string overload. Null targets the local computer.
-			return GetData((string)null);
+			return GetData(null);
 		}
 		/// <summary>
 		/// Get a snapshot of PerfRawData_ASPNET642050727_ASPNETv2050727 information on the target computer.

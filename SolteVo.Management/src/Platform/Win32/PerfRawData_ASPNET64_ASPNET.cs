@@ -81,8 +81,8 @@ namespace SolteVo.Management.Platform.Win32
             _WorkerProcessRestarts = value._WorkerProcessRestarts;
         }
         ~PerfRawData_ASPNET64_ASPNET() { }
-        public static PerfRawData_ASPNET64_ASPNET[] GetData() { return GetData((string)null); }
-        public static PerfRawData_ASPNET64_ASPNET[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+        public static PerfRawData_ASPNET64_ASPNET[] GetData() { return GetData(null); }
+        public static PerfRawData_ASPNET64_ASPNET[] GetData(string Machine) { return GetData(Machine, null, null); }
         /// <summary>
         /// Machine, Username and Password are passed straight to the WMI query. A null query result
         /// gives an empty array, never null.

@@ -80,10 +80,10 @@ namespace SolteVo.Management.Platform.Win32 {
     }
 
     public static PerfRawData_ASP_ActiveServerPages[] GetData() {
-      return GetData((string)null);
+      return GetData(null);
     }
     public static PerfRawData_ASP_ActiveServerPages[] GetData(string Machine) {
-      return GetData(Machine, (string)null, (string)null);
+      return GetData(Machine, null, null);
     }
     /// <summary>
     /// Behaves like the other readers: a null machine name means the local machine, and a null WMI

@@ -49,10 +49,10 @@ namespace SolteVo.Management.Platform.Win32 {
     /// Reads the local machine, since a null machine name is passed down.
     /// </summary>
     public static PerfRawData_BITS_BITSNetUtilization[] GetData() {
-      return GetData((string)null);
+      return GetData(null);
     }
     public static PerfRawData_BITS_BITSNetUtilization[] GetData(string Machine) {
-      return GetData(Machine, (string)null, (string)null);
+      return GetData(Machine, null, null);
     }
     /// <summary>
     /// Null username and password are passed through unchanged to the WMI reader. A null result

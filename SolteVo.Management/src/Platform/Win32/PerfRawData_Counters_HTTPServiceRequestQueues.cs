@@ -96,7 +96,7 @@ namespace     SolteVo.Management.Platform.Win32
         {
             // A null machine name is passed down, which this overload relies on to mean the local
             // machine.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace     SolteVo.Management.Platform.Win32
         {
             // Null username and password are passed down, so the query runs under the caller's
             // current identity.
-            return GetData(Machine, (string)null, (String)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>

@@ -136,7 +136,7 @@ namespace SolteVo.Management.Platform.Win32
         {
             // A null machine name is passed down unchanged, and the lower layer takes it to mean
             // the local machine.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace SolteVo.Management.Platform.Win32
         public static PerfRawData_Counters_IPsecAuthIPv6[] GetData(string Machine)
         {
             // No credentials are supplied, so the query runs under the caller's own identity.
-            return GetData(Machine, (string)null, (string)null);
+            return GetData(Machine, null, null);
         }
         /// <summary>
         /// Retrieves a list of PerfRawData_Counters_IPsecAuthIPv6 objects for the specified machine

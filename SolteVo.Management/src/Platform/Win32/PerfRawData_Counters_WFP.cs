@@ -85,7 +85,7 @@ namespace     SolteVo.Management.Platform.Win32
         {
             // A null machine name is passed down, which this overload relies on to mean the local
             // machine.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace     SolteVo.Management.Platform.Win32
         {
             // Null credentials are passed down, so the connection uses the caller's current
             // identity.
-            return GetData(Machine, (string)null, (String)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace SolteVo.Management.Platform.Win32 {
         /// single-string overload rather than an ambiguous null.
         /// </summary>
         public static PerfRawData_Counters_WFPv6[] GetData() {
-            return GetData (null as string);
+            return GetData (null);
         }
 
         /// <summary>

@@ -128,12 +128,12 @@ namespace SolteVo.Management.Platform.Win32
 		{
 			// The local machine is requested by passing null, and how null is resolved is left to
 			// the WMI layer.
-			return ( GetData( (string)null ) );
+			return ( GetData( null ) );
 		}
 		
 		new public static PerfRawData_ESENT_DatabaseInstances[] GetData( string Machine )
 		{
-			return ( GetData( Machine, (string)null, (string)null ) );
+			return ( GetData( Machine, null, null ) );
 		}
 		
 		/// <summary>

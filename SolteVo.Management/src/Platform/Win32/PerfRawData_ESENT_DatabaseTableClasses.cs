@@ -68,7 +68,7 @@ namespace SolteVo.Management.Platform.Win32 {
 		/// </summary>
 		public static PerfRawData_ESENT_DatabaseTableClasses[] GetData ()
 		{
-			return GetData((string) null);
+			return GetData(null);
 		}
 
 		/// <summary>
@@ -77,7 +77,7 @@ namespace SolteVo.Management.Platform.Win32 {
 		/// </summary>
 		public static PerfRawData_ESENT_DatabaseTableClasses[] GetData (string Machine)
 		{
-			return GetData(Machine, (string) null, (string) null);
+			return GetData(Machine, null, null);
 		}
 
 		/// <summary>

@@ -97,7 +97,7 @@ namespace     SolteVo.Management.Platform.Win32
         {
             // A null machine name is passed on to the WMI layer, which this overload relies on to
             // mean the local machine.
-            return GetData((string)null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace     SolteVo.Management.Platform.Win32
         {
             // Null username and password are passed on, so the connection uses the caller's
             // current identity rather than explicit credentials.
-            return GetData(Machine, (string)null, (String)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace SolteVo.Management.Platform.Win32 {
 		/// </summary>
 		public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerStatistics[] GetData ()
 		{
-			return GetData((string) null);
+			return GetData(null);
 		}
 
 		/// <summary>
@@ -123,7 +123,7 @@ namespace SolteVo.Management.Platform.Win32 {
 		/// </summary>
 		public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerStatistics[] GetData (string Machine)
 		{
-			return GetData(Machine, (string) null, (string) null);
+			return GetData(Machine, null, null);
 		}
 
 		/// <summary>

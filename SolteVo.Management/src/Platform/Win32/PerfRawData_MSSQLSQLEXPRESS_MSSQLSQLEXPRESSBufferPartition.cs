@@ -75,14 +75,14 @@ namespace SolteVo.Management.Platform.Win32
 		new public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition[] GetData()
 		{
 			// A null machine is passed down to the WMI wrapper, which decides how null is handled.
-			return ( GetData( (string)null ) );
+			return ( GetData( null ) );
 		}
 		
 		new public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition[] GetData( string Machine )
 		{
 			// Null username and password are passed through, so the WMI layer gets no explicit
 			// credentials.
-			return ( GetData( Machine, (string)null, (string)null ) );
+			return ( GetData( Machine, null, null ) );
 		}
 		
 		new public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition[] GetData( string Machine, string Username, string Password )

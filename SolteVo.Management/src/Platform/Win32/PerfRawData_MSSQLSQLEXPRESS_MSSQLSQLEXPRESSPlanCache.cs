@@ -59,7 +59,7 @@ namespace SolteVo.Management.Platform.Win32 {
 
 		//Initializers
 		public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache[] GetData() {
-			return (GetData((string) null));
+			return (GetData(null));
 		}
 
 		public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache[] GetData(string Machine) {

@@ -58,7 +58,7 @@ namespace SolteVo.Management.Platform.Win32 {
 
 		//Initializers
 		public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge[] GetData() {
-			return (GetData((string) null));
+			return (GetData(null));
 		}
 
 		public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge[] GetData(string Machine) {

@@ -87,7 +87,7 @@ namespace SolteVo.Management.Platform.Win32
 		public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationSnapshot[] GetData()
 		{
 			// The cast selects the string overload. Null means the local computer.
-			return GetData((string)null);
+			return GetData(null);
 		}
 		/// <summary>
 		/// Get a snapshot of PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationSnapshot information on the target computer.

@@ -61,7 +61,7 @@ namespace SolteVo.Management.Platform.Win32 {
 
 		//Initializers
 		public static PerfRawData_NETCLRNetworking_NETCLRNetworking[] GetData() {
-			return (GetData((string) null));
+			return (GetData(null));
 		}
 
 		public static PerfRawData_NETCLRNetworking_NETCLRNetworking[] GetData(string Machine) {

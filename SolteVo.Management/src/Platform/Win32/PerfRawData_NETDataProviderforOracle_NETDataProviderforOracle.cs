@@ -82,7 +82,7 @@ namespace SolteVo.Management.Platform.Win32 {
 
 		//Initializers
 		public static PerfRawData_NETDataProviderforOracle_NETDataProviderforOracle[] GetData() {
-			return (GetData((string) null));
+			return (GetData(null));
 		}
 
 		public static PerfRawData_NETDataProviderforOracle_NETDataProviderforOracle[] GetData(string Machine) {

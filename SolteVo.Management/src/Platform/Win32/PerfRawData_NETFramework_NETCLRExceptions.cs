@@ -63,7 +63,7 @@ namespace SolteVo.Management.Platform.Win32 {
 
 		//Initializers
 		public static PerfRawData_NETFramework_NETCLRExceptions[] GetData() {
-			return (GetData((string) null));
+			return (GetData(null));
 		}
 
 		public static PerfRawData_NETFramework_NETCLRExceptions[] GetData(string Machine) {

@@ -106,8 +106,8 @@ namespace SolteVo.Management.Platform.Win32
             _Timestamp_Sys100NS = value._Timestamp_Sys100NS;
         }
         ~PerfRawData_PerfDisk_LogicalDisk() { }
-        public static PerfRawData_PerfDisk_LogicalDisk[] GetData() { return GetData((string)null); }
-        public static PerfRawData_PerfDisk_LogicalDisk[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+        public static PerfRawData_PerfDisk_LogicalDisk[] GetData() { return GetData(null); }
+        public static PerfRawData_PerfDisk_LogicalDisk[] GetData(string Machine) { return GetData(Machine, null, null); }
         /// <summary>
         /// Never returns null: a null query result becomes an empty array. The instances appear in
         /// the order the query returned them.

@@ -161,7 +161,7 @@ namespace SolteVo.Management.Platform.Win32
 		{
 			// The cast picks the single-string overload. A null machine name is passed down as it
 			// stands and stands for the local computer.
-			return GetData((string)null);
+			return GetData(null);
 		}
 		/// <summary>
 		/// Get a snapshot of PerfRawData_PerfNet_Redirector information on the target computer.

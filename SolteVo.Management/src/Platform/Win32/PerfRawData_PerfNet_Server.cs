@@ -118,7 +118,7 @@ namespace SolteVo.Management.Platform.Win32
     /// </summary>
     public static PerfRawData_PerfNet_Server[] GetData()
     {
-      return GetData((String)null);
+      return GetData(null);
     }
 
     /// <summary>
@@ -126,7 +126,7 @@ namespace SolteVo.Management.Platform.Win32
     /// </summary>
     public static PerfRawData_PerfNet_Server[] GetData(String Machine)
     {
-      return GetData(Machine, (String)null, (String)null);
+      return GetData(Machine, null, null);
     }
 
     /// <summary>

@@ -89,7 +89,7 @@ namespace SolteVo.Management.Platform.Win32 {
 		public static PerfRawData_PerfNet_ServerWorkQueues[] GetData() {
 			// The cast picks the string overload; a bare null would be ambiguous between
 			// GetData(string) and nothing else only if overloads change, so keep it.
-			return (GetData((string) null));
+			return (GetData(null));
 		}
 
 		public static PerfRawData_PerfNet_ServerWorkQueues[] GetData(string Machine) {

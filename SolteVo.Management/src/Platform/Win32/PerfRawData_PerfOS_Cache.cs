@@ -117,7 +117,7 @@ namespace SolteVo.Management.Platform.Win32
         /// <summary>
         /// The null machine name selects the local host in the WMI layer.
         /// </summary>
-        public static PerfRawData_PerfOS_Cache[] GetData() { return GetData((string) null); }
+        public static PerfRawData_PerfOS_Cache[] GetData() { return GetData(null); }
         public static PerfRawData_PerfOS_Cache[] GetData(string Machine) { return GetData(Machine, null, null); }
         public static PerfRawData_PerfOS_Cache[] GetData(string Machine, string Username, string Password)
         {

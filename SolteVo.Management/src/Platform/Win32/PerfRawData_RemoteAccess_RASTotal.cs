@@ -89,7 +89,7 @@ namespace SolteVo.Management.Platform.Win32
         /// With no arguments the query targets the local machine using the caller's own
         /// credentials.
         /// </summary>
-        public static PerfRawData_RemoteAccess_RASTotal[] GetData() { return GetData((string) null); }
+        public static PerfRawData_RemoteAccess_RASTotal[] GetData() { return GetData(null); }
         public static PerfRawData_RemoteAccess_RASTotal[] GetData(string Machine) { return GetData(Machine, null, null); }
         /// <summary>
         /// Username and Password are passed through as given; null for both means the current

@@ -45,8 +45,8 @@ namespace SolteVo.Management.Platform.Win32
             _Timestamp_Sys100NS = value._Timestamp_Sys100NS;
         }
         ~PerfRawData_Tcpip_NBTConnection() { }
-        public static PerfRawData_Tcpip_NBTConnection[] GetData() { return GetData((string)null); }
-        public static PerfRawData_Tcpip_NBTConnection[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+        public static PerfRawData_Tcpip_NBTConnection[] GetData() { return GetData(null); }
+        public static PerfRawData_Tcpip_NBTConnection[] GetData(string Machine) { return GetData(Machine, null, null); }
         /// <summary>
         /// Always returns an array, empty when the query yields null, with one copy per instance
         /// returned.

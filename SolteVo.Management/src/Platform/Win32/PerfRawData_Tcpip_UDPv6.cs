@@ -63,7 +63,7 @@ namespace SolteVo.Management.Platform.Win32
         /// The null machine name is passed on to the WMI layer, which treats it as the local
         /// machine.
         /// </summary>
-        public static PerfRawData_Tcpip_UDPv6[] GetData() { return GetData((string) null); }
+        public static PerfRawData_Tcpip_UDPv6[] GetData() { return GetData(null); }
         public static PerfRawData_Tcpip_UDPv6[] GetData(string Machine) { return GetData(Machine, null, null); }
         public static PerfRawData_Tcpip_UDPv6[] GetData(string Machine, string Username, string Password)
         {

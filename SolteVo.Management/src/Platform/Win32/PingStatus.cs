@@ -85,7 +85,7 @@ namespace SolteVo.Management.Platform.Win32
         /// A null machine together with null credentials means the query runs locally under the
         /// current identity.
         /// </summary>
-        public static PingStatus[] GetData() { return GetData((string) null); }
+        public static PingStatus[] GetData() { return GetData(null); }
         public static PingStatus[] GetData(string Machine) { return GetData(Machine, null, null); }
         public static PingStatus[] GetData(string Machine, string Username, string Password)
         {

@@ -35,11 +35,11 @@ namespace SolteVo.Management.Platform.Win32 {
 		public static NetworkClient[] GetData() {
 			// Fully qualified so it cannot resolve to the same-named base class in the Independent
 			// namespace.
-			return SolteVo.Management.Platform.Win32.NetworkClient.GetData((string)null);
+			return SolteVo.Management.Platform.Win32.NetworkClient.GetData(null);
 		}
 		
 		public static NetworkClient[] GetData(string Machine) {
-			return SolteVo.Management.Platform.Win32.NetworkClient.GetData(Machine, (string)null, (string)null);
+			return SolteVo.Management.Platform.Win32.NetworkClient.GetData(Machine, null, null);
 		}
 		
 		/// <summary>
@@ -98,11 +98,11 @@ namespace SolteVo.Management.Platform.Win32 {
 		~LocalTime() {}
 		
 		public static LocalTime[] GetData() {
-			return SolteVo.Management.Platform.Win32.LocalTime.GetData((string)null);
+			return SolteVo.Management.Platform.Win32.LocalTime.GetData(null);
 		}
 		
 		public static LocalTime[] GetData(string Machine) {
-			return SolteVo.Management.Platform.Win32.LocalTime.GetData(Machine, (string)null, (string)null);
+			return SolteVo.Management.Platform.Win32.LocalTime.GetData(Machine, null, null);
 		}
 		
 		/// <summary>
@@ -188,11 +188,11 @@ namespace SolteVo.Management.Platform.Win32 {
 		~InfraredDevice() {}
 		
 		public static InfraredDevice[] GetData() {
-			return InfraredDevice.GetData((string)null);
+			return InfraredDevice.GetData(null);
 		}
 		
 		public static InfraredDevice[] GetData(string Machine) {
-			return InfraredDevice.GetData(Machine, (string)null, (string)null);
+			return InfraredDevice.GetData(Machine, null, null);
 		}
 		
 		/// <summary>

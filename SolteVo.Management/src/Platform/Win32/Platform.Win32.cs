@@ -60,11 +60,11 @@ namespace SolteVo.Management.Platform.Win32 {
 		/// decides what null means.
 		/// </summary>
 		public static PerfFormattedData_Counters_HTTPServiceRequestQueues[] GetData() {
-			return PerfFormattedData_Counters_HTTPServiceRequestQueues.GetData((string)null);
+			return PerfFormattedData_Counters_HTTPServiceRequestQueues.GetData(null);
 		}
 		
 		public static PerfFormattedData_Counters_HTTPServiceRequestQueues[] GetData(string Machine) {
-			return PerfFormattedData_Counters_HTTPServiceRequestQueues.GetData(Machine, (string)null, (string)null);
+			return PerfFormattedData_Counters_HTTPServiceRequestQueues.GetData(Machine, null, null);
 		}
 		
 		/// <summary>
@@ -157,11 +157,11 @@ namespace SolteVo.Management.Platform.Win32 {
 		~ParallelPort() {}
 		
 		public static ParallelPort[] GetData() {
-			return ParallelPort.GetData((string)null);
+			return ParallelPort.GetData(null);
 		}
 		
 		public static ParallelPort[] GetData(string Machine) {
-			return ParallelPort.GetData(Machine, (string)null, (string)null);
+			return ParallelPort.GetData(Machine, null, null);
 		}
 		
 		/// <summary>

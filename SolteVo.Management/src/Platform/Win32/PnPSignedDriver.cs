@@ -89,8 +89,8 @@ namespace SolteVo.Management.Platform.Win32 {
 		~PnPSignedDriver () {
 		}
 
-		public static PnPSignedDriver [] GetData () { return GetData ((string) null); }
-		public static PnPSignedDriver [] GetData (string Machine) { return GetData (Machine, (string) null, (string) null); }
+		public static PnPSignedDriver [] GetData () { return GetData (null); }
+		public static PnPSignedDriver [] GetData (string Machine) { return GetData (Machine, null, null); }
 		/// <summary>
 		/// Shorter overloads pass null machine and credentials straight down to the WMI layer
 		/// unchanged.

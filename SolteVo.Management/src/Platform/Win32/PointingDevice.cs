@@ -93,8 +93,8 @@ namespace SolteVo.Management.Platform.Win32
             _SystemName = value._SystemName;
         }
         ~PointingDevice() { }
-        public static PointingDevice[] GetData() { return GetData((string)null); }
-        public static PointingDevice[] GetData(string Machine) { return GetData(Machine, (string)null, (string)null); }
+        public static PointingDevice[] GetData() { return GetData(null); }
+        public static PointingDevice[] GetData(string Machine) { return GetData(Machine, null, null); }
         /// <summary>
         /// A null or empty Machine is passed on unchanged, as are null credentials. The result is
         /// never null: when the query yields null, an empty array comes back.

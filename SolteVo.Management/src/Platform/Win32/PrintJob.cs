@@ -98,7 +98,7 @@ namespace SolteVo.Management.Platform.Win32
         /// Passing a null machine name is taken to mean the local machine; the cast picks the
         /// string overload instead of being ambiguous.
         /// </summary>
-        public static PrintJob[] GetData() { return GetData((string) null); }
+        public static PrintJob[] GetData() { return GetData(null); }
         public static PrintJob[] GetData(string Machine) { return GetData(Machine, null, null); }
         public static PrintJob[] GetData(string Machine, string Username, string Password)
         {

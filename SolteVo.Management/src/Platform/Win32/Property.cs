@@ -45,11 +45,11 @@ namespace SolteVo.Management.Platform.Win32 {
         ~Property ( ) { }
 
         public static Property [ ] GetData ( ) {
-            return ( GetData ( ( string ) null ) );
+            return ( GetData ( null ) );
         }
 
         public static Property [ ] GetData ( string Machine ) {
-            return ( GetData ( Machine, ( string ) null, ( string ) null ) );
+            return ( GetData ( Machine, null, null ) );
         }
 
         /// <summary>

@@ -49,11 +49,11 @@ namespace SolteVo.Management.Platform.Win32 {
         ~Registry ( ) { }
 
         public static Registry [ ] GetData ( ) {
-            return GetData ( ( string ) null );
+            return GetData ( null );
         }
 
         public static Registry [ ] GetData ( string Machine ) {
-            return GetData ( Machine, ( string ) null, ( string ) null );
+            return GetData ( Machine, null, null );
         }
 
         /// <summary>

@@ -56,8 +56,8 @@ namespace SolteVo.Management.Platform.Win32 {
 		~RemoveIniAction () {
 		}
 
-		public static RemoveIniAction [] GetData () { return GetData ((string) null); }
-		public static RemoveIniAction [] GetData (string Machine) { return GetData (Machine, (string) null, (string) null); }
+		public static RemoveIniAction [] GetData () { return GetData (null); }
+		public static RemoveIniAction [] GetData (string Machine) { return GetData (Machine, null, null); }
 		/// <summary>
 		/// Gives an empty, non-null array on a null WMI result; otherwise one new object per
 		/// element, in order.

@@ -54,8 +54,8 @@ namespace SolteVo.Management.Platform.Win32 {
 		~ServerSession () {
 		}
 
-		public static ServerSession [] GetData () { return GetData ((string) null); }
-		public static ServerSession [] GetData (string Machine) { return GetData (Machine, (string) null, (string) null); }
+		public static ServerSession [] GetData () { return GetData (null); }
+		public static ServerSession [] GetData (string Machine) { return GetData (Machine, null, null); }
 		/// <summary>
 		/// Null user and password come down from the shorter overloads; the WMI layer decides what
 		/// they mean.

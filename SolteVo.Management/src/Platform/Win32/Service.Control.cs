@@ -45,8 +45,8 @@ namespace SolteVo.Management.Platform.Win32
 		}
 		~ServiceControl() {}
 
-		static public ServiceControl[] GetData() { return (GetData((string) null)); }
-		static public ServiceControl[] GetData(string Machine) { return (GetData(Machine, (string) null, (string) null)); }
+		static public ServiceControl[] GetData() { return (GetData(null)); }
+		static public ServiceControl[] GetData(string Machine) { return (GetData(Machine, null, null)); }
 		/// <summary>
 		/// Null arguments are passed through unchanged. An empty or null query result gives an
 		/// empty array.

@@ -78,8 +78,8 @@ namespace SolteVo.Management.Platform.Win32
 
 		~Service() {}
 
-		static public Service[] GetData() { return (GetData((string) null)); }
-		static public Service[] GetData(string Machine) { return (GetData(Machine, (string) null, (string) null)); }
+		static public Service[] GetData() { return (GetData(null)); }
+		static public Service[] GetData(string Machine) { return (GetData(Machine, null, null)); }
 		/// <summary>
 		/// A null machine means the local machine. Null credentials are passed through to the query
 		/// unchanged.

@@ -58,12 +58,12 @@ namespace SolteVo.Management.Platform.Win32
 
         public static ShadowProvider[] GetData()
         {
-            return GetData((String)null);
+            return GetData(null);
         }
 
         public static ShadowProvider[] GetData(String Machine)
         {
-            return GetData(Machine, (String)null, (String)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>

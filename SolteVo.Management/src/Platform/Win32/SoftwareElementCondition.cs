@@ -48,8 +48,8 @@ namespace SolteVo.Management.Platform.Win32 {
 		~SoftwareElementCondition () {
 		}
 
-		public static SoftwareElementCondition [] GetData () { return GetData ((string) null); }
-		public static SoftwareElementCondition [] GetData (string Machine) { return GetData (Machine, (string) null, (string) null); }
+		public static SoftwareElementCondition [] GetData () { return GetData (null); }
+		public static SoftwareElementCondition [] GetData (string Machine) { return GetData (Machine, null, null); }
 		/// <summary>
 		/// Returns an empty, non-null array when the WMI query yields null; otherwise one new
 		/// object per element, in query order.

@@ -52,8 +52,8 @@ namespace SolteVo.Management.Platform.Win32 {
 		/// Parameterless and machine-only overloads pass nulls down, which leaves the choice of
 		/// target machine and credentials to the CIM layer.
 		/// </summary>
-		public static SoftwareLicensingService [] GetData () { return GetData ((string) null); }
-		public static SoftwareLicensingService [] GetData (string Machine) { return GetData (Machine, (string) null, (string) null); }
+		public static SoftwareLicensingService [] GetData () { return GetData (null); }
+		public static SoftwareLicensingService [] GetData (string Machine) { return GetData (Machine, null, null); }
 		public static SoftwareLicensingService [] GetData (string Machine, string Username, string Password) { 
 			List<SoftwareLicensingService> objectList = new List<SoftwareLicensingService> ();
 			// Null from the CIM query is turned into an empty array, so this method never returns

@@ -99,12 +99,12 @@ namespace SolteVo.Management.Platform.Win32
 
         public static FloppyDrive[] GetData()
         {
-            return GetData((string) null);
+            return GetData(null);
         }
 
         public static FloppyDrive[] GetData(string Machine)
         {
-            return (GetData(Machine, (string) null, (string) null));
+            return (GetData(Machine, null, null));
         }
 
         /// <summary>

@@ -37,12 +37,12 @@ namespace SolteVo.Management.Platform.Win32
 
         public static OfflineFilesSuspendInfo[] GetData()
         {
-            return GetData((string) null);
+            return GetData(null);
         }
 
         public static OfflineFilesSuspendInfo[] GetData(string Machine)
         {
-            return (GetData(Machine, (string) null, (string) null));
+            return (GetData(Machine, null, null));
         }
 
         /// <summary>

@@ -213,7 +213,7 @@ namespace SolteVo.Management.Platform.Win32
         /// </summary>
         public static PerfFormattedData_ASPNET642050727_ASPNETAppsv2050727[] GetData()
         {
-            return GetData((string) null);
+            return GetData(null);
         }
 
         /// <summary>
@@ -222,7 +222,7 @@ namespace SolteVo.Management.Platform.Win32
         /// </summary>
         public static PerfFormattedData_ASPNET642050727_ASPNETAppsv2050727[] GetData(string Machine)
         {
-            return GetData(Machine, (string) null, (string) null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>

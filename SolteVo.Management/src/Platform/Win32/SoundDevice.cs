@@ -88,12 +88,12 @@ namespace SolteVo.Management.Platform.Win32
 
         public static SoundDevice[] GetData()
         {
-            return GetData((String)null);
+            return GetData(null);
         }
 
         public static SoundDevice[] GetData(String Machine)
         {
-            return GetData(Machine, (String)null, (String)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>

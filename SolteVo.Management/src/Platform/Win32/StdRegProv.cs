@@ -40,12 +40,12 @@ namespace SolteVo.Management.Platform.Win32
 
         public static StdRegProv[] GetData()
         {
-            return GetData((String)null);
+            return GetData(null);
         }
 
         public static StdRegProv[] GetData(String Machine)
         {
-            return GetData(Machine, (String)null, (String)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>

@@ -91,12 +91,12 @@ namespace SolteVo.Management.Platform.Win32
         /// </summary>
         public static SystemDriver[] GetData()
         {
-            return GetData((String)null);
+            return GetData(null);
         }
 
         public static SystemDriver[] GetData(String Machine)
         {
-            return GetData(Machine, (String)null, (String)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>

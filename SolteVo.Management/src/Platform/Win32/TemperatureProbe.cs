@@ -107,8 +107,8 @@ namespace SolteVo.Management.Platform.Win32 {
 		/// Null machine, user and password are passed down to the WMI layer unchanged, which lets
 		/// it choose the local machine and current credentials.
 		/// </summary>
-		public static TemperatureProbe [] GetData () { return GetData ((string) null); }
-		public static TemperatureProbe [] GetData (string Machine) { return GetData (Machine, (string) null, (string) null); }
+		public static TemperatureProbe [] GetData () { return GetData (null); }
+		public static TemperatureProbe [] GetData (string Machine) { return GetData (Machine, null, null); }
 		public static TemperatureProbe [] GetData (string Machine, string Username, string Password) { 
 			List<TemperatureProbe> objectList = new List<TemperatureProbe> ();
 			// A null result from the WMI query becomes an empty array, so callers always get a

@@ -82,7 +82,7 @@ namespace SolteVo.Management.Platform.Win32
         {
             // The cast picks the string overload. A bare null would be ambiguous between
             // overloads.
-            return GetData((string)null);
+            return GetData(null);
         }
         public static Thread[] GetData(string Machine)
         {

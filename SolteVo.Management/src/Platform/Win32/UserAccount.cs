@@ -80,12 +80,12 @@ namespace SolteVo.Management.Platform.Win32
         /// </summary>
         public static UserAccount[] GetData()
         {
-            return GetData((String)null);
+            return GetData(null);
         }
 
         public static UserAccount[] GetData(String Machine)
         {
-            return GetData(Machine, (String)null, (String)null);
+            return GetData(Machine, null, null);
         }
 
         /// <summary>

@@ -35,8 +35,8 @@ namespace SolteVo.Management.Platform.Win32
 		}
 		~VideoControllerResolution() {}
 
-		static public VideoControllerResolution[] GetData() { return (GetData((string) null)); }
-		static public VideoControllerResolution[] GetData(string Machine) { return (GetData(Machine, (string) null, (string) null)); }
+		static public VideoControllerResolution[] GetData() { return (GetData(null)); }
+		static public VideoControllerResolution[] GetData(string Machine) { return (GetData(Machine, null, null)); }
 		/// <summary>
 		/// A null Machine, Username or Password is passed straight to the query. The shorter
 		/// overloads use null for the local machine with the current credentials.

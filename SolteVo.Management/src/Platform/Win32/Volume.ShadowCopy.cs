@@ -84,8 +84,8 @@ namespace SolteVo.Management.Platform.Win32
 		}
 		~ShadowCopy() {}
 
-		static public ShadowCopy[] GetData() { return (GetData((string) null)); }
-		static public ShadowCopy[] GetData(string Machine) { return (GetData(Machine, (string) null, (string) null)); }
+		static public ShadowCopy[] GetData() { return (GetData(null)); }
+		static public ShadowCopy[] GetData(string Machine) { return (GetData(Machine, null, null)); }
 		/// <summary>
 		/// Each query result is wrapped in a new record. The order of the query results is kept as
 		/// returned.

@@ -334,7 +334,7 @@ public static PerfFormattedData_ASPNET114322_ASPNETAppsv114322[] GetData(
 
 {
 
-    return GetData((string)null);
+    return GetData(null);
 
 }
 
@@ -349,7 +349,7 @@ public static PerfFormattedData_ASPNET114322_ASPNETAppsv114322[] GetData(string 
 
 {
 
-    return GetData(Machine, (string)null, (string)null);
+    return GetData(Machine, null, null);
 
 }
 

@@ -126,7 +126,7 @@ public static LogicalProgramGroup[] GetData(
 
 {
 
-    return GetData((string)null);
+    return GetData(null);
 
 }
 
@@ -140,7 +140,7 @@ public static LogicalProgramGroup[] GetData(string Machine)
 
 {
 
-    return GetData(Machine, (string)null, (string)null);
+    return GetData(Machine, null, null);
 
 }
 

@@ -146,7 +146,7 @@ public static ODBCTranslatorSpecification[] GetData(
 
 {
 
-    return GetData((string)null);
+    return GetData(null);
 
 }
 
@@ -157,7 +157,7 @@ public static ODBCTranslatorSpecification[] GetData(string Machine)
 
 {
 
-    return GetData(Machine, (string)null, (string)null);
+    return GetData(Machine, null, null);
 
 }
 

@@ -369,7 +369,7 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			ManagementBaseObject inParams = null;
 			// Get the input parameters and set the values.
 			inParams = classInstance.GetMethodParameters("Copy");
-			inParams["FileName"] = (object)iFileName;
+			inParams["FileName"] = iFileName;
 			// Execute the method and obtain the return values.
 			ManagementBaseObject OutParams = classInstance.InvokeMethod("Copy", inParams, null);
 			return (UInt32)(OutParams.Properties["ReturnValue"].Value);
@@ -379,7 +379,7 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			ManagementBaseObject inParams = null;
 			// Get the input parameters and set the values.
 			inParams = classInstance.GetMethodParameters("Rename");
-			inParams["FileName"] = (object)iFileName;
+			inParams["FileName"] = iFileName;
 			// Execute the method and obtain the return values.
 			ManagementBaseObject OutParams = classInstance.InvokeMethod("Rename", inParams, null);
 			return (UInt32)(OutParams.Properties["ReturnValue"].Value);
@@ -415,8 +415,8 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			ManagementBaseObject inParams = null;
 			// Get the input parameters and set the values.
 			inParams = classInstance.GetMethodParameters("TakeOwnerShipEx");
-			inParams["Recursive"] = (object)iRecursive;
-			inParams["StartFileName"] = (object)iStartFileName;
+			inParams["Recursive"] = iRecursive;
+			inParams["StartFileName"] = iStartFileName;
 			// Execute the method and obtain the return values.
 			ManagementBaseObject OutParams = classInstance.InvokeMethod("TakeOwnerShipEx", inParams, null);
 			// StopFileName is read before ReturnValue and may be null when the operation finished.
@@ -428,9 +428,9 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			ManagementBaseObject inParams = null;
 			// Get the input parameters and set the values.
 			inParams = classInstance.GetMethodParameters("CopyEx");
-			inParams["FileName"] = (object)iFileName;
-			inParams["Recursive"] = (object)iRecursive;
-			inParams["StartFileName"] = (object)iStartFileName;
+			inParams["FileName"] = iFileName;
+			inParams["Recursive"] = iRecursive;
+			inParams["StartFileName"] = iStartFileName;
 			// Execute the method and obtain the return values.
 			ManagementBaseObject OutParams = classInstance.InvokeMethod("CopyEx", inParams, null);
 			oStopFileName = (string)OutParams.Properties["StopFileName"].Value;
@@ -441,7 +441,7 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			ManagementBaseObject inParams = null;
 			// Get the input parameters and set the values.
 			inParams = classInstance.GetMethodParameters("DeleteEx");
-			inParams["StartFileName"] = (object)iStartFileName;
+			inParams["StartFileName"] = iStartFileName;
 			// Execute the method and obtain the return values.
 			ManagementBaseObject OutParams = classInstance.InvokeMethod("DeleteEx", inParams, null);
 			oStopFileName = (string)OutParams.Properties["StopFileName"].Value;
@@ -452,8 +452,8 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			ManagementBaseObject inParams = null;
 			// Get the input parameters and set the values.
 			inParams = classInstance.GetMethodParameters("CompressEx");
-			inParams["Recursive"] = (object)iRecursive;
-			inParams["StartFileName"] = (object)iStartFileName;
+			inParams["Recursive"] = iRecursive;
+			inParams["StartFileName"] = iStartFileName;
 			// Execute the method and obtain the return values.
 			ManagementBaseObject OutParams = classInstance.InvokeMethod("CompressEx", inParams, null);
 			oStopFileName = (string)OutParams.Properties["StopFileName"].Value;
@@ -464,8 +464,8 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			ManagementBaseObject inParams = null;
 			// Get the input parameters and set the values.
 			inParams = classInstance.GetMethodParameters("UncompressEx");
-			inParams["Recursive"] = (object)iRecursive;
-			inParams["StartFileName"] = (object)iStartFileName;
+			inParams["Recursive"] = iRecursive;
+			inParams["StartFileName"] = iStartFileName;
 			// Execute the method and obtain the return values.
 			ManagementBaseObject OutParams = classInstance.InvokeMethod("UncompressEx", inParams, null);
 			oStopFileName = (string)OutParams.Properties["StopFileName"].Value;
@@ -476,7 +476,7 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			ManagementBaseObject inParams = null;
 			// Get the input parameters and set the values.
 			inParams = classInstance.GetMethodParameters("GetEffectivePermission");
-			inParams["Permissions"] = (object)iPermissions;
+			inParams["Permissions"] = iPermissions;
 			// Execute the method and obtain the return values.
 			ManagementBaseObject OutParams = classInstance.InvokeMethod("GetEffectivePermission", inParams, null);
 			// Unlike the other methods, the result is unboxed as bool; a non-boolean ReturnValue

@@ -689,11 +689,11 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			// The parameter object comes from the method's own definition, so only names that the
 			// definition declares can be set.
 			inParams = this.classInstance.GetMethodParameters("Load");
-			inParams["Locale"] = ((string)(iLocale));
-			inParams["Namespace"] = ((string)(iNamespace));
-			inParams["provider"] = ((string)(iprovider));
-			inParams["TransactionIdentifier"] = ((string)(iTransactionIdentifier));
-			inParams["User"] = ((string)(iUser));
+			inParams["Locale"] = iLocale;
+			inParams["Namespace"] = iNamespace;
+			inParams["provider"] = iprovider;
+			inParams["TransactionIdentifier"] = iTransactionIdentifier;
+			inParams["User"] = iUser;
 			System.Management.ManagementBaseObject outParams = this.classInstance.InvokeMethod("Load", inParams, null);
 			return ((uint)(outParams.Properties["ReturnValue"].Value));
 		}

@@ -221,7 +221,7 @@ namespace SolteVo.Management.Platform.Win32.CIM
 			// The filter is added after a single space with no checks. Null adds nothing and
 			// returns every instance of the class.
 			ObjectQuery myObjQuery = new ObjectQuery("Select * from " + ClassName + (Filter != null ? " " + Filter : ""));
-			ManagementObjectSearcher mySearcher = new ManagementObjectSearcher(myScope, (ObjectQuery)myObjQuery);
+			ManagementObjectSearcher mySearcher = new ManagementObjectSearcher(myScope, myObjQuery);
 			ManagementObjectCollection myWin32ComputerSystem;
 			
 			try

@@ -735,7 +735,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     DiskDrive t = new DiskDrive();
                     // Each record keeps its own live WMI object from this searcher, so its methods
                     // target the queried machine.
-                    t.PopulateMembers((ManagementObject)obj);
+                    t.PopulateMembers(obj);
                     array[i++] = t;
                 }
                 return array;

@@ -579,7 +579,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             ManagementBaseObject inParams = null;
             inParams = classInstance.GetMethodParameters("SetPowerState");
 
-            inParams["PowerState"] = (ushort)iPowerState;
+            inParams["PowerState"] = iPowerState;
             inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 
             // Execute the method and obtain the return values.
@@ -612,7 +612,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             ManagementBaseObject inParams = null;
             inParams = classInstance.GetMethodParameters("SetSpeed");
 
-            inParams["DesiredSpeed"] = (ulong)iDesiredSpeed;
+            inParams["DesiredSpeed"] = iDesiredSpeed;
 
             // Execute the method and obtain the return values.
             ManagementBaseObject outParams = classInstance.InvokeMethod("SetSpeed", inParams, null);

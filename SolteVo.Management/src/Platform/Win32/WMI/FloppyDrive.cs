@@ -602,7 +602,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         public uint SetPowerState(ushort iPowerState, System.DateTime iTime) {
             System.Management.ManagementBaseObject inParams = null;
             inParams = classInstance.GetMethodParameters("SetPowerState");
-            inParams["PowerState"] = ((ushort)(iPowerState));
+            inParams["PowerState"] = iPowerState;
             inParams["Time"] = System.Management.ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             // The options argument is null, so the call uses the default invocation options of
             // System.Management.

@@ -389,7 +389,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             inParams["Name"] = iName;
             // The call goes through classInstance. On an object not filled by GetData, that is the
             // object path built from the current Domain and Name.
-            ManagementBaseObject outParams = ((ManagementObject)(classInstance)).InvokeMethod("Rename", inParams, null);
+            ManagementBaseObject outParams = classInstance.InvokeMethod("Rename", inParams, null);
             // The WMI return code is passed back unchanged. This object's _Name is not updated
             // after a rename.
             return ((uint)(outParams.Properties["ReturnValue"].Value));

@@ -513,7 +513,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             ManagementBaseObject inParams = null;
             // The parameter names come from the WMI method definition and must match it.
             inParams = classInstance.GetMethodParameters("SetPowerState");
-            inParams["PowerState"] = (object)iPowerState;
+            inParams["PowerState"] = iPowerState;
             inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);
             // ReturnValue follows the WMI convention where 0 means success; other values are

@@ -841,7 +841,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			// GetMethodParameters returns the declared input parameters, so the names set below
 			// must match them exactly. A misspelled name throws ManagementException.
 			inParams = classInstance.GetMethodParameters("SetPowerState");
-			inParams["PowerState"] = (System.UInt16)iPowerState;
+			inParams["PowerState"] = iPowerState;
 			// Time is passed for every call, whatever the power state.
 			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 			// The call is synchronous and returns the method's output parameters. ReturnValue is
@@ -909,12 +909,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			// All six flags are always sent, so the method's own defaults never apply and every
 			// flag must be chosen by the caller.
 			inParams = classInstance.GetMethodParameters("Chkdsk");
-			inParams["FixErrors"] = (System.Boolean) iFixErrors;
-			inParams["ForceDismount"] = (System.Boolean) iForceDismount;
-			inParams["OkToRunAtBootUp"] = (System.Boolean) iOkToRunAtBootUp;
-			inParams["RecoverBadSectors"] = (System.Boolean) iRecoverBadSectors;
-			inParams["SkipFolderCycle"] = (System.Boolean) iSkipFolderCycle;
-			inParams["VigorousIndexCheck"] = (System.Boolean) iVigorousIndexCheck;
+			inParams["FixErrors"] = iFixErrors;
+			inParams["ForceDismount"] = iForceDismount;
+			inParams["OkToRunAtBootUp"] = iOkToRunAtBootUp;
+			inParams["RecoverBadSectors"] = iRecoverBadSectors;
+			inParams["SkipFolderCycle"] = iSkipFolderCycle;
+			inParams["VigorousIndexCheck"] = iVigorousIndexCheck;
 			// The call blocks until WMI returns the check result. A full check can take a long
 			// time, especially with VigorousIndexCheck set.
 			ManagementBaseObject outParams = classInstance.InvokeMethod("Chkdsk",inParams, null);
@@ -950,7 +950,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			inParams = classInstance.GetMethodParameters("ScheduleAutoChk");
 			// The array is passed as is. Null or empty input reaches WMI unchanged, and the result
 			// depends on how WMI handles it.
-			inParams["LogicalDisk"] = (System.String[]) iLogicalDisk;
+			inParams["LogicalDisk"] = iLogicalDisk;
 			ManagementBaseObject outParams = classInstance.InvokeMethod("ScheduleAutoChk",inParams, null);
 			return (System.UInt32)outParams.Properties["ReturnValue"].Value;
 		}
@@ -980,7 +980,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			// Same pattern as ScheduleAutoChk. The instance only receives the call, while the
 			// array decides which volumes are affected.
 			inParams = classInstance.GetMethodParameters("ExcludeFromAutochk");
-			inParams["LogicalDisk"] = (System.String[]) iLogicalDisk;
+			inParams["LogicalDisk"] = iLogicalDisk;
 			ManagementBaseObject outParams = classInstance.InvokeMethod("ExcludeFromAutochk",inParams, null);
 			// 1 means the exclusion could not be applied. Check the result, because no exception
 			// is raised for it.

@@ -936,7 +936,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			ManagementBaseObject inParams = null;
 			inParams = classInstance.GetMethodParameters("SetPowerState");
-			inParams["PowerState"] = (ushort)iPowerState;
+			inParams["PowerState"] = iPowerState;
 			inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
 			
 			ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);

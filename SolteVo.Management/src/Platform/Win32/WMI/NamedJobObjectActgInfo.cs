@@ -363,7 +363,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     SolteVo.Management.Platform.Win32.WMI.NamedJobObjectActgInfo tmpObject = new SolteVo.Management.Platform.Win32.WMI.NamedJobObjectActgInfo();
                     // A property with an unexpected boxed type throws here. The catch then drops
                     // every row, including those already converted.
-                    tmpObject.PopulateMembers(((System.Management.ManagementObject)(o)));
+                    tmpObject.PopulateMembers(o);
                     retVal[idx] = tmpObject;
                     idx = (idx + 1);
                 }

@@ -748,7 +748,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // match that definition exactly.
             ManagementBaseObject inParams = null;
             inParams = classInstance.GetMethodParameters("SetPowerState");
-            inParams["PowerState"] = (object)iPowerState;
+            inParams["PowerState"] = iPowerState;
             // Time is always sent, even though it only matters when the power state is 5.
             inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);

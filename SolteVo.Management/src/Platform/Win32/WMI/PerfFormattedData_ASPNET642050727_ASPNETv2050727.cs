@@ -20,196 +20,196 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		uint m_ApplicationRestarts;
 		public uint _ApplicationRestarts
 		{
-			set { m_ApplicationRestarts = (uint)value; }
+			set { m_ApplicationRestarts = value; }
 			get { return m_ApplicationRestarts; }
 		}		
 		
 		uint m_ApplicationsRunning;
 		public uint _ApplicationsRunning
 		{
-			set { m_ApplicationsRunning = (uint)value; }
+			set { m_ApplicationsRunning = value; }
 			get { return m_ApplicationsRunning; }
 		}		
 		
 		uint m_AuditFailureEventsRaised;
 		public uint _AuditFailureEventsRaised
 		{
-			set { m_AuditFailureEventsRaised = (uint)value; }
+			set { m_AuditFailureEventsRaised = value; }
 			get { return m_AuditFailureEventsRaised; }
 		}		
 		
 		uint m_AuditSuccessEventsRaised;
 		public uint _AuditSuccessEventsRaised
 		{
-			set { m_AuditSuccessEventsRaised = (uint)value; }
+			set { m_AuditSuccessEventsRaised = value; }
 			get { return m_AuditSuccessEventsRaised; }
 		}		
 		
 		string m_Caption;
 		public string _Caption
 		{
-			set { m_Caption = (string)value; }
+			set { m_Caption = value; }
 			get { return m_Caption; }
 		}		
 		
 		string m_Description;
 		public string _Description
 		{
-			set { m_Description = (string)value; }
+			set { m_Description = value; }
 			get { return m_Description; }
 		}		
 		
 		uint m_ErrorEventsRaised;
 		public uint _ErrorEventsRaised
 		{
-			set { m_ErrorEventsRaised = (uint)value; }
+			set { m_ErrorEventsRaised = value; }
 			get { return m_ErrorEventsRaised; }
 		}		
 		
 		ulong m_Frequency_Object;
 		public ulong _Frequency_Object
 		{
-			set { m_Frequency_Object = (ulong)value; }
+			set { m_Frequency_Object = value; }
 			get { return m_Frequency_Object; }
 		}		
 		
 		ulong m_Frequency_PerfTime;
 		public ulong _Frequency_PerfTime
 		{
-			set { m_Frequency_PerfTime = (ulong)value; }
+			set { m_Frequency_PerfTime = value; }
 			get { return m_Frequency_PerfTime; }
 		}		
 		
 		ulong m_Frequency_Sys100NS;
 		public ulong _Frequency_Sys100NS
 		{
-			set { m_Frequency_Sys100NS = (ulong)value; }
+			set { m_Frequency_Sys100NS = value; }
 			get { return m_Frequency_Sys100NS; }
 		}		
 		
 		uint m_InfrastructureErrorEventsRaised;
 		public uint _InfrastructureErrorEventsRaised
 		{
-			set { m_InfrastructureErrorEventsRaised = (uint)value; }
+			set { m_InfrastructureErrorEventsRaised = value; }
 			get { return m_InfrastructureErrorEventsRaised; }
 		}		
 		
 		string m_Name;
 		public string _Name
 		{
-			set { m_Name = (string)value; }
+			set { m_Name = value; }
 			get { return m_Name; }
 		}		
 		
 		uint m_RequestErrorEventsRaised;
 		public uint _RequestErrorEventsRaised
 		{
-			set { m_RequestErrorEventsRaised = (uint)value; }
+			set { m_RequestErrorEventsRaised = value; }
 			get { return m_RequestErrorEventsRaised; }
 		}		
 		
 		uint m_RequestExecutionTime;
 		public uint _RequestExecutionTime
 		{
-			set { m_RequestExecutionTime = (uint)value; }
+			set { m_RequestExecutionTime = value; }
 			get { return m_RequestExecutionTime; }
 		}		
 		
 		uint m_RequestsCurrent;
 		public uint _RequestsCurrent
 		{
-			set { m_RequestsCurrent = (uint)value; }
+			set { m_RequestsCurrent = value; }
 			get { return m_RequestsCurrent; }
 		}		
 		
 		uint m_RequestsDisconnected;
 		public uint _RequestsDisconnected
 		{
-			set { m_RequestsDisconnected = (uint)value; }
+			set { m_RequestsDisconnected = value; }
 			get { return m_RequestsDisconnected; }
 		}		
 		
 		uint m_RequestsQueued;
 		public uint _RequestsQueued
 		{
-			set { m_RequestsQueued = (uint)value; }
+			set { m_RequestsQueued = value; }
 			get { return m_RequestsQueued; }
 		}		
 		
 		uint m_RequestsRejected;
 		public uint _RequestsRejected
 		{
-			set { m_RequestsRejected = (uint)value; }
+			set { m_RequestsRejected = value; }
 			get { return m_RequestsRejected; }
 		}		
 		
 		uint m_RequestWaitTime;
 		public uint _RequestWaitTime
 		{
-			set { m_RequestWaitTime = (uint)value; }
+			set { m_RequestWaitTime = value; }
 			get { return m_RequestWaitTime; }
 		}		
 		
 		uint m_StateServerSessionsAbandoned;
 		public uint _StateServerSessionsAbandoned
 		{
-			set { m_StateServerSessionsAbandoned = (uint)value; }
+			set { m_StateServerSessionsAbandoned = value; }
 			get { return m_StateServerSessionsAbandoned; }
 		}		
 		
 		uint m_StateServerSessionsActive;
 		public uint _StateServerSessionsActive
 		{
-			set { m_StateServerSessionsActive = (uint)value; }
+			set { m_StateServerSessionsActive = value; }
 			get { return m_StateServerSessionsActive; }
 		}		
 		
 		uint m_StateServerSessionsTimedOut;
 		public uint _StateServerSessionsTimedOut
 		{
-			set { m_StateServerSessionsTimedOut = (uint)value; }
+			set { m_StateServerSessionsTimedOut = value; }
 			get { return m_StateServerSessionsTimedOut; }
 		}		
 		
 		uint m_StateServerSessionsTotal;
 		public uint _StateServerSessionsTotal
 		{
-			set { m_StateServerSessionsTotal = (uint)value; }
+			set { m_StateServerSessionsTotal = value; }
 			get { return m_StateServerSessionsTotal; }
 		}		
 		
 		ulong m_Timestamp_Object;
 		public ulong _Timestamp_Object
 		{
-			set { m_Timestamp_Object = (ulong)value; }
+			set { m_Timestamp_Object = value; }
 			get { return m_Timestamp_Object; }
 		}		
 		
 		ulong m_Timestamp_PerfTime;
 		public ulong _Timestamp_PerfTime
 		{
-			set { m_Timestamp_PerfTime = (ulong)value; }
+			set { m_Timestamp_PerfTime = value; }
 			get { return m_Timestamp_PerfTime; }
 		}		
 		
 		ulong m_Timestamp_Sys100NS;
 		public ulong _Timestamp_Sys100NS
 		{
-			set { m_Timestamp_Sys100NS = (ulong)value; }
+			set { m_Timestamp_Sys100NS = value; }
 			get { return m_Timestamp_Sys100NS; }
 		}		
 		
 		uint m_WorkerProcessesRunning;
 		public uint _WorkerProcessesRunning
 		{
-			set { m_WorkerProcessesRunning = (uint)value; }
+			set { m_WorkerProcessesRunning = value; }
 			get { return m_WorkerProcessesRunning; }
 		}		
 		
 		uint m_WorkerProcessRestarts;
 		public uint _WorkerProcessRestarts
 		{
-			set { m_WorkerProcessRestarts = (uint)value; }
+			set { m_WorkerProcessRestarts = value; }
 			get { return m_WorkerProcessRestarts; }
 		}		
 		#endregion

@@ -579,7 +579,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_ESENT_Database tmpObject = new SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_ESENT_Database();
                     // A property of an unexpected type makes PopulateMembers throw. The catch
                     // below then discards every row already read, not just the bad one.
-                    tmpObject.PopulateMembers(((System.Management.ManagementObject)(o)));
+                    tmpObject.PopulateMembers(o);
                     retVal[idx] = tmpObject;
                     idx = (idx + 1);
                 }

@@ -20,140 +20,140 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		uint m_ActiveSchannelSessionCacheEntries;
 		public uint _ActiveSchannelSessionCacheEntries
 		{
-			set { m_ActiveSchannelSessionCacheEntries = (uint)value; }
+			set { m_ActiveSchannelSessionCacheEntries = value; }
 			get { return m_ActiveSchannelSessionCacheEntries; }
 		}		
 		
 		string m_Caption;
 		public string _Caption
 		{
-			set { m_Caption = (string)value; }
+			set { m_Caption = value; }
 			get { return m_Caption; }
 		}		
 		
 		string m_Description;
 		public string _Description
 		{
-			set { m_Description = (string)value; }
+			set { m_Description = value; }
 			get { return m_Description; }
 		}		
 		
 		uint m_DigestAuthentications;
 		public uint _DigestAuthentications
 		{
-			set { m_DigestAuthentications = (uint)value; }
+			set { m_DigestAuthentications = value; }
 			get { return m_DigestAuthentications; }
 		}		
 		
 		ulong m_Frequency_Object;
 		public ulong _Frequency_Object
 		{
-			set { m_Frequency_Object = (ulong)value; }
+			set { m_Frequency_Object = value; }
 			get { return m_Frequency_Object; }
 		}		
 		
 		ulong m_Frequency_PerfTime;
 		public ulong _Frequency_PerfTime
 		{
-			set { m_Frequency_PerfTime = (ulong)value; }
+			set { m_Frequency_PerfTime = value; }
 			get { return m_Frequency_PerfTime; }
 		}		
 		
 		ulong m_Frequency_Sys100NS;
 		public ulong _Frequency_Sys100NS
 		{
-			set { m_Frequency_Sys100NS = (ulong)value; }
+			set { m_Frequency_Sys100NS = value; }
 			get { return m_Frequency_Sys100NS; }
 		}		
 		
 		uint m_KDCASRequests;
 		public uint _KDCASRequests
 		{
-			set { m_KDCASRequests = (uint)value; }
+			set { m_KDCASRequests = value; }
 			get { return m_KDCASRequests; }
 		}		
 		
 		uint m_KDCTGSRequests;
 		public uint _KDCTGSRequests
 		{
-			set { m_KDCTGSRequests = (uint)value; }
+			set { m_KDCTGSRequests = value; }
 			get { return m_KDCTGSRequests; }
 		}		
 		
 		uint m_KerberosAuthentications;
 		public uint _KerberosAuthentications
 		{
-			set { m_KerberosAuthentications = (uint)value; }
+			set { m_KerberosAuthentications = value; }
 			get { return m_KerberosAuthentications; }
 		}		
 		
 		string m_Name;
 		public string _Name
 		{
-			set { m_Name = (string)value; }
+			set { m_Name = value; }
 			get { return m_Name; }
 		}		
 		
 		uint m_NTLMAuthentications;
 		public uint _NTLMAuthentications
 		{
-			set { m_NTLMAuthentications = (uint)value; }
+			set { m_NTLMAuthentications = value; }
 			get { return m_NTLMAuthentications; }
 		}		
 		
 		uint m_SchannelSessionCacheEntries;
 		public uint _SchannelSessionCacheEntries
 		{
-			set { m_SchannelSessionCacheEntries = (uint)value; }
+			set { m_SchannelSessionCacheEntries = value; }
 			get { return m_SchannelSessionCacheEntries; }
 		}		
 		
 		uint m_SSLClientSideFullHandshakes;
 		public uint _SSLClientSideFullHandshakes
 		{
-			set { m_SSLClientSideFullHandshakes = (uint)value; }
+			set { m_SSLClientSideFullHandshakes = value; }
 			get { return m_SSLClientSideFullHandshakes; }
 		}		
 		
 		uint m_SSLClientSideReconnectHandshakes;
 		public uint _SSLClientSideReconnectHandshakes
 		{
-			set { m_SSLClientSideReconnectHandshakes = (uint)value; }
+			set { m_SSLClientSideReconnectHandshakes = value; }
 			get { return m_SSLClientSideReconnectHandshakes; }
 		}		
 		
 		uint m_SSLServerSideFullHandshakes;
 		public uint _SSLServerSideFullHandshakes
 		{
-			set { m_SSLServerSideFullHandshakes = (uint)value; }
+			set { m_SSLServerSideFullHandshakes = value; }
 			get { return m_SSLServerSideFullHandshakes; }
 		}		
 		
 		uint m_SSLServerSideReconnectHandshakes;
 		public uint _SSLServerSideReconnectHandshakes
 		{
-			set { m_SSLServerSideReconnectHandshakes = (uint)value; }
+			set { m_SSLServerSideReconnectHandshakes = value; }
 			get { return m_SSLServerSideReconnectHandshakes; }
 		}		
 		
 		ulong m_Timestamp_Object;
 		public ulong _Timestamp_Object
 		{
-			set { m_Timestamp_Object = (ulong)value; }
+			set { m_Timestamp_Object = value; }
 			get { return m_Timestamp_Object; }
 		}		
 		
 		ulong m_Timestamp_PerfTime;
 		public ulong _Timestamp_PerfTime
 		{
-			set { m_Timestamp_PerfTime = (ulong)value; }
+			set { m_Timestamp_PerfTime = value; }
 			get { return m_Timestamp_PerfTime; }
 		}		
 		
 		ulong m_Timestamp_Sys100NS;
 		public ulong _Timestamp_Sys100NS
 		{
-			set { m_Timestamp_Sys100NS = (ulong)value; }
+			set { m_Timestamp_Sys100NS = value; }
 			get { return m_Timestamp_Sys100NS; }
 		}		
 		#endregion

@@ -1267,58 +1267,58 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// Zero is the initial value for every counter and stays in place whenever WMI returns null
 		/// for that property.
 		/// </summary>
-		private ulong m_AUcleanupbatchesPersec = (ulong)0 ;
-		private ulong m_AUcleanupsPersec = (ulong)0 ;
-		private ulong m_ByreferenceLobCreateCount = (ulong)0 ;
-		private ulong m_ByreferenceLobUseCount = (ulong)0 ;
+		private ulong m_AUcleanupbatchesPersec = 0 ;
+		private ulong m_AUcleanupsPersec = 0 ;
+		private ulong m_ByreferenceLobCreateCount = 0 ;
+		private ulong m_ByreferenceLobUseCount = 0 ;
 		/// <summary>
 		/// Caption, Description and Name stay null unless WMI supplies a value.
 		/// </summary>
 		private string m_Caption = null ;
-		private ulong m_CountLobReadahead = (ulong)0 ;
-		private ulong m_CountPullInRow = (ulong)0 ;
-		private ulong m_CountPushOffRow = (ulong)0 ;
-		private ulong m_DeferreddroppedAUs = (ulong)0 ;
-		private ulong m_DeferredDroppedrowsets = (ulong)0 ;
+		private ulong m_CountLobReadahead = 0 ;
+		private ulong m_CountPullInRow = 0 ;
+		private ulong m_CountPushOffRow = 0 ;
+		private ulong m_DeferreddroppedAUs = 0 ;
+		private ulong m_DeferredDroppedrowsets = 0 ;
 		private string m_Description = null ;
-		private ulong m_DroppedrowsetcleanupsPersec = (ulong)0 ;
-		private ulong m_DroppedrowsetsskippedPersec = (ulong)0 ;
-		private ulong m_ExtentDeallocationsPersec = (ulong)0 ;
-		private ulong m_ExtentsAllocatedPersec = (ulong)0 ;
-		private ulong m_FailedAUcleanupbatchesPersec = (ulong)0 ;
-		private ulong m_Failedleafpagecookie = (ulong)0 ;
-		private ulong m_Failedtreepagecookie = (ulong)0 ;
-		private ulong m_ForwardedRecordsPersec = (ulong)0 ;
-		private ulong m_FreeSpacePageFetchesPersec = (ulong)0 ;
-		private ulong m_FreeSpaceScansPersec = (ulong)0 ;
-		private ulong m_Frequency_Object = (ulong)0 ;
-		private ulong m_Frequency_PerfTime = (ulong)0 ;
-		private ulong m_Frequency_Sys100NS = (ulong)0 ;
-		private ulong m_FullScansPersec = (ulong)0 ;
-		private ulong m_IndexSearchesPersec = (ulong)0 ;
-		private ulong m_LobHandleCreateCount = (ulong)0 ;
-		private ulong m_LobHandleDestroyCount = (ulong)0 ;
-		private ulong m_LobSSProviderCreateCount = (ulong)0 ;
-		private ulong m_LobSSProviderDestroyCount = (ulong)0 ;
-		private ulong m_LobSSProviderTruncationCount = (ulong)0 ;
-		private ulong m_MixedpageallocationsPersec = (ulong)0 ;
+		private ulong m_DroppedrowsetcleanupsPersec = 0 ;
+		private ulong m_DroppedrowsetsskippedPersec = 0 ;
+		private ulong m_ExtentDeallocationsPersec = 0 ;
+		private ulong m_ExtentsAllocatedPersec = 0 ;
+		private ulong m_FailedAUcleanupbatchesPersec = 0 ;
+		private ulong m_Failedleafpagecookie = 0 ;
+		private ulong m_Failedtreepagecookie = 0 ;
+		private ulong m_ForwardedRecordsPersec = 0 ;
+		private ulong m_FreeSpacePageFetchesPersec = 0 ;
+		private ulong m_FreeSpaceScansPersec = 0 ;
+		private ulong m_Frequency_Object = 0 ;
+		private ulong m_Frequency_PerfTime = 0 ;
+		private ulong m_Frequency_Sys100NS = 0 ;
+		private ulong m_FullScansPersec = 0 ;
+		private ulong m_IndexSearchesPersec = 0 ;
+		private ulong m_LobHandleCreateCount = 0 ;
+		private ulong m_LobHandleDestroyCount = 0 ;
+		private ulong m_LobSSProviderCreateCount = 0 ;
+		private ulong m_LobSSProviderDestroyCount = 0 ;
+		private ulong m_LobSSProviderTruncationCount = 0 ;
+		private ulong m_MixedpageallocationsPersec = 0 ;
 		private string m_Name = null ;
-		private ulong m_PageDeallocationsPersec = (ulong)0 ;
-		private ulong m_PagesAllocatedPersec = (ulong)0 ;
-		private ulong m_PageSplitsPersec = (ulong)0 ;
-		private ulong m_ProbeScansPersec = (ulong)0 ;
-		private ulong m_RangeScansPersec = (ulong)0 ;
-		private ulong m_ScanPointRevalidationsPersec = (ulong)0 ;
-		private ulong m_SkippedGhostedRecordsPersec = (ulong)0 ;
-		private ulong m_TableLockEscalationsPersec = (ulong)0 ;
-		private ulong m_Timestamp_Object = (ulong)0 ;
-		private ulong m_Timestamp_PerfTime = (ulong)0 ;
-		private ulong m_Timestamp_Sys100NS = (ulong)0 ;
-		private ulong m_Usedleafpagecookie = (ulong)0 ;
-		private ulong m_Usedtreepagecookie = (ulong)0 ;
-		private ulong m_WorkfilesCreatedPersec = (ulong)0 ;
-		private ulong m_WorktablesCreatedPersec = (ulong)0 ;
-		private ulong m_WorktablesFromCacheRatio = (ulong)0 ;
+		private ulong m_PageDeallocationsPersec = 0 ;
+		private ulong m_PagesAllocatedPersec = 0 ;
+		private ulong m_PageSplitsPersec = 0 ;
+		private ulong m_ProbeScansPersec = 0 ;
+		private ulong m_RangeScansPersec = 0 ;
+		private ulong m_ScanPointRevalidationsPersec = 0 ;
+		private ulong m_SkippedGhostedRecordsPersec = 0 ;
+		private ulong m_TableLockEscalationsPersec = 0 ;
+		private ulong m_Timestamp_Object = 0 ;
+		private ulong m_Timestamp_PerfTime = 0 ;
+		private ulong m_Timestamp_Sys100NS = 0 ;
+		private ulong m_Usedleafpagecookie = 0 ;
+		private ulong m_Usedtreepagecookie = 0 ;
+		private ulong m_WorkfilesCreatedPersec = 0 ;
+		private ulong m_WorktablesCreatedPersec = 0 ;
+		private ulong m_WorktablesFromCacheRatio = 0 ;
 	
 		#endregion	
 

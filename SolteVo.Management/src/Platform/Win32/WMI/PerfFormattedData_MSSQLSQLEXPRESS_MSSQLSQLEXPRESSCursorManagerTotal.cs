@@ -185,7 +185,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		// Helper method to instantiate the object bound to the WMI object.
 		public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerTotal[] GetData() {
         	// With no arguments, the local machine is read through the loopback address.
-        	return GetData((string)"127.0.0.1");
+        	return GetData("127.0.0.1");
         }
 		
 		public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerTotal[] GetData(string  Machine) {

@@ -195,7 +195,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		// Helper method to instantiate the object bound to the WMI object.
 		public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics[] GetData() {
         	// With no arguments, the local machine is read through the loopback address.
-        	return GetData((string)"127.0.0.1");
+        	return GetData("127.0.0.1");
         }
 		
 		public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics[] GetData(string  Machine) {

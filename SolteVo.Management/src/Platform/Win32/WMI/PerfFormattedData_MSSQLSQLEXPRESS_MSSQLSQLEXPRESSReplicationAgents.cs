@@ -21,7 +21,7 @@ using System.Xml.Serialization;
                 return m_Caption;
             }
             set {
-                m_Caption = (string) value;
+                m_Caption = value;
             }
         }
         public string _Description {
@@ -29,7 +29,7 @@ using System.Xml.Serialization;
                 return m_Description;
             }
             set {
-                m_Description = (string) value;
+                m_Description = value;
             }
         }
         public UInt64 _Frequency_Object {
@@ -37,7 +37,7 @@ using System.Xml.Serialization;
                 return m_Frequency_Object;
             }
             set {
-                m_Frequency_Object = (ulong) value;
+                m_Frequency_Object = value;
             }
         }
         public UInt64 _Frequency_PerfTime {
@@ -45,7 +45,7 @@ using System.Xml.Serialization;
                 return m_Frequency_PerfTime;
             }
             set {
-                m_Frequency_PerfTime = (ulong) value;
+                m_Frequency_PerfTime = value;
             }
         }
         public UInt64 _Frequency_Sys100NS {
@@ -53,7 +53,7 @@ using System.Xml.Serialization;
                 return m_Frequency_Sys100NS;
             }
             set {
-                m_Frequency_Sys100NS = (ulong) value;
+                m_Frequency_Sys100NS = value;
             }
         }
         public string _Name {
@@ -61,7 +61,7 @@ using System.Xml.Serialization;
                 return m_Name;
             }
             set {
-                m_Name = (string) value;
+                m_Name = value;
             }
         }
         public UInt64 _Running {
@@ -69,7 +69,7 @@ using System.Xml.Serialization;
                 return m_Running;
             }
             set {
-                m_Running = (ulong) value;
+                m_Running = value;
             }
         }
         public UInt64 _Timestamp_Object {
@@ -77,7 +77,7 @@ using System.Xml.Serialization;
                 return m_Timestamp_Object;
             }
             set {
-                m_Timestamp_Object = (ulong) value;
+                m_Timestamp_Object = value;
             }
         }
         public UInt64 _Timestamp_PerfTime {
@@ -85,7 +85,7 @@ using System.Xml.Serialization;
                 return m_Timestamp_PerfTime;
             }
             set {
-                m_Timestamp_PerfTime = (ulong) value;
+                m_Timestamp_PerfTime = value;
             }
         }
         public UInt64 _Timestamp_Sys100NS {
@@ -93,7 +93,7 @@ using System.Xml.Serialization;
                 return m_Timestamp_Sys100NS;
             }
             set {
-                m_Timestamp_Sys100NS = (ulong) value;
+                m_Timestamp_Sys100NS = value;
             }
         }
 
@@ -107,12 +107,12 @@ using System.Xml.Serialization;
 					// Lazily built from m_Name only, always on the local root\CIMV2 namespace,
 					// regardless of where the instance was read from; null m_Name yields Name =
 					// "".
-					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationAgents.Name=\"" + escapedName + "\"", null as ObjectGetOptions);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationAgents.Name=\"" + escapedName + "\"", null);
 				}
 				return m_classInstance;
 			}
             set {
-                m_classInstance = (ManagementObject) value;
+                m_classInstance = value;
            	}
 		}
 		

@@ -26,7 +26,7 @@ using System.Xml.Serialization;
                 return m_Caption;
             }
             set {
-                m_Caption = (string) value;
+                m_Caption = value;
             }
         }
         public string _Description {
@@ -34,7 +34,7 @@ using System.Xml.Serialization;
                 return m_Description;
             }
             set {
-                m_Description = (string) value;
+                m_Description = value;
             }
         }
         public UInt64 _Frequency_Object {
@@ -42,7 +42,7 @@ using System.Xml.Serialization;
                 return m_Frequency_Object;
             }
             set {
-                m_Frequency_Object = (ulong) value;
+                m_Frequency_Object = value;
             }
         }
         public UInt64 _Frequency_PerfTime {
@@ -50,7 +50,7 @@ using System.Xml.Serialization;
                 return m_Frequency_PerfTime;
             }
             set {
-                m_Frequency_PerfTime = (ulong) value;
+                m_Frequency_PerfTime = value;
             }
         }
         public UInt64 _Frequency_Sys100NS {
@@ -58,7 +58,7 @@ using System.Xml.Serialization;
                 return m_Frequency_Sys100NS;
             }
             set {
-                m_Frequency_Sys100NS = (ulong) value;
+                m_Frequency_Sys100NS = value;
             }
         }
         public UInt32 _ILBytesJittedPersec {
@@ -66,7 +66,7 @@ using System.Xml.Serialization;
                 return m_ILBytesJittedPersec;
             }
             set {
-                m_ILBytesJittedPersec = (uint) value;
+                m_ILBytesJittedPersec = value;
             }
         }
         public string _Name {
@@ -74,7 +74,7 @@ using System.Xml.Serialization;
                 return m_Name;
             }
             set {
-                m_Name = (string) value;
+                m_Name = value;
             }
         }
         public UInt32 _NumberofILBytesJitted {
@@ -82,7 +82,7 @@ using System.Xml.Serialization;
                 return m_NumberofILBytesJitted;
             }
             set {
-                m_NumberofILBytesJitted = (uint) value;
+                m_NumberofILBytesJitted = value;
             }
         }
         public UInt32 _NumberofMethodsJitted {
@@ -90,7 +90,7 @@ using System.Xml.Serialization;
                 return m_NumberofMethodsJitted;
             }
             set {
-                m_NumberofMethodsJitted = (uint) value;
+                m_NumberofMethodsJitted = value;
             }
         }
         public UInt32 _PercentTimeinJit {
@@ -98,7 +98,7 @@ using System.Xml.Serialization;
                 return m_PercentTimeinJit;
             }
             set {
-                m_PercentTimeinJit = (uint) value;
+                m_PercentTimeinJit = value;
             }
         }
         public UInt32 _StandardJitFailures {
@@ -106,7 +106,7 @@ using System.Xml.Serialization;
                 return m_StandardJitFailures;
             }
             set {
-                m_StandardJitFailures = (uint) value;
+                m_StandardJitFailures = value;
             }
         }
         public UInt64 _Timestamp_Object {
@@ -114,7 +114,7 @@ using System.Xml.Serialization;
                 return m_Timestamp_Object;
             }
             set {
-                m_Timestamp_Object = (ulong) value;
+                m_Timestamp_Object = value;
             }
         }
         public UInt64 _Timestamp_PerfTime {
@@ -122,7 +122,7 @@ using System.Xml.Serialization;
                 return m_Timestamp_PerfTime;
             }
             set {
-                m_Timestamp_PerfTime = (ulong) value;
+                m_Timestamp_PerfTime = value;
             }
         }
         public UInt64 _Timestamp_Sys100NS {
@@ -130,7 +130,7 @@ using System.Xml.Serialization;
                 return m_Timestamp_Sys100NS;
             }
             set {
-                m_Timestamp_Sys100NS = (ulong) value;
+                m_Timestamp_Sys100NS = value;
             }
         }
         public UInt32 _TotalNumberofILBytesJitted {
@@ -138,7 +138,7 @@ using System.Xml.Serialization;
                 return m_TotalNumberofILBytesJitted;
             }
             set {
-                m_TotalNumberofILBytesJitted = (uint) value;
+                m_TotalNumberofILBytesJitted = value;
             }
         }
 
@@ -153,12 +153,12 @@ using System.Xml.Serialization;
 					// Built lazily from m_Name alone and always against the local root\CIMV2
 					// namespace, not the scope or credentials an instance came from; null m_Name
 					// gives the literal text Name="".
-					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRJit.Name=\"" + escapedName + "\"", null as ObjectGetOptions);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRJit.Name=\"" + escapedName + "\"", null);
 				}
 				return m_classInstance;
 			}
             set {
-                m_classInstance = (ManagementObject) value;
+                m_classInstance = value;
            	}
 		}
 		

@@ -578,7 +578,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             value = classInstance["CreatingProcessID"];
             if ((value != null)) {
-                this._CreatingProcessID = ((ulong)((uint)(value)));
+                this._CreatingProcessID = ((uint)(value));
             }
             value = classInstance["Description"];
             if ((value != null)) {
@@ -606,7 +606,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             value = classInstance["IDProcess"];
             if ((value != null)) {
-                this._IDProcess = ((ulong)((uint)(value)));
+                this._IDProcess = ((uint)(value));
             }
             value = classInstance["IODataBytesPersec"];
             if ((value != null)) {

@@ -868,12 +868,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// </summary>
         public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods[] GetData(string Machine)
         {
-            return GetData(Machine, ((string)(null)), ((string)(null)));
+            return GetData(Machine, null, null);
         }
         
         public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods[] GetData(string Machine, string Username, string Password)
         {
-            return GetData(Machine, Username, Password, ((string)(null)));
+            return GetData(Machine, Username, Password, null);
         }
         
         /// <summary>

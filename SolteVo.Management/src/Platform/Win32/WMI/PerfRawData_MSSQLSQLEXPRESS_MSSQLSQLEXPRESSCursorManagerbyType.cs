@@ -372,7 +372,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// The lazy getter ensures a management object exists, built from the current name when
 			// none was bound.
-			return classInstance.InvokeMethod(strMethod, (object[])inParams);
+			return classInstance.InvokeMethod(strMethod, inParams);
 		}
 
 		#endregion Invoke methods.

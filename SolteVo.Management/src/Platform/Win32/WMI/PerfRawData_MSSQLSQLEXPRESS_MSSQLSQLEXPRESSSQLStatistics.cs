@@ -371,7 +371,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		protected object InvokeMethod(string strMethod, object [] inParams)
 		{
 			// Uses the lazy getter, so a management object exists before the call.
-			return classInstance.InvokeMethod(strMethod, (object[])inParams);
+			return classInstance.InvokeMethod(strMethod, inParams);
 		}
 
 		#endregion Invoke methods.

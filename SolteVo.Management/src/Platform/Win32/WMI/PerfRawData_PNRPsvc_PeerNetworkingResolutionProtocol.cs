@@ -196,14 +196,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// Retrieves a collection of Win32_PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol instances
 		/// </summary>
 		public static PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol[] GetData() {
-			return GetData(((string)(null)));
+			return GetData(null);
 		}
 		/// <summary>
 		/// Retrieves a collection of Win32_PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol instances
 		/// </summary>
 		/// <param name="Machine">Represents the machine name or IP adreess</param>
 		public static PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol[] GetData(string Machine) {
-			return GetData(Machine, ((string)(null)), ((string)(null)));
+			return GetData(Machine, null, null);
 		}
 		/// <summary>
 		/// Retrieves a collection of Win32_PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol instances
@@ -212,7 +212,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <param name="Username">The user name to be used</param>
 		/// <param name="Password">The password to be used</param>
 		public static PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol[] GetData(string Machine, string Username, string Password) {
-			return GetData(Machine, Username, Password, ((string)(null)));
+			return GetData(Machine, Username, Password, null);
 		}
 		/// <summary>
 		/// Retrieves a collection of Win32_PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol instances

@@ -344,7 +344,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Created only on first read and then cached, so every later InvokeMethod call
                     // reuses this one ManagementObject. Setting the property to null causes a
                     // fresh one to be built on the next read.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfNet_Browser=@", ((ObjectGetOptions)(null)));
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfNet_Browser=@", null);
                 }
                 return this.m_classInstance;
             }
@@ -367,7 +367,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // With no "CIMV2:" at all, the query is passed on unchanged as a path.
             }
             // Constructor using the scope, query provided.
-            this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), ((ObjectGetOptions)(null)));
+            this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }
         
         // Destructor to cleanup self

@@ -465,89 +465,89 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // Null properties are skipped, so fields keep their defaults of zero or null.
             object o = null;
             
-            o = (object)classInstance["Caption"];
+            o = classInstance["Caption"];
             if ((o != null)) {
                 this._Caption = ((string)(o));
             }
 
-            o = (object)classInstance["Description"];
+            o = classInstance["Description"];
             if ((o != null)) {
                 this._Description = ((string)(o));
             }
 
-            o = (object)classInstance["ExecReadOnly"];
+            o = classInstance["ExecReadOnly"];
             if ((o != null)) {
                 // Memory counters are unboxed as ulong and must arrive as that exact boxed type,
                 // or the cast throws and GetData returns empty.
                 this._ExecReadOnly = ((ulong)(o));
             }
 
-            o = (object)classInstance["ExecReadPerWrite"];
+            o = classInstance["ExecReadPerWrite"];
             if ((o != null)) {
                 this._ExecReadPerWrite = ((ulong)(o));
             }
 
-            o = (object)classInstance["Executable"];
+            o = classInstance["Executable"];
             if ((o != null)) {
                 this._Executable = ((ulong)(o));
             }
 
-            o = (object)classInstance["ExecWriteCopy"];
+            o = classInstance["ExecWriteCopy"];
             if ((o != null)) {
                 this._ExecWriteCopy = ((ulong)(o));
             }
 
-            o = (object)classInstance["Frequency_Object"];
+            o = classInstance["Frequency_Object"];
             if ((o != null)) {
                 this._Frequency_Object = ((ulong)(o));
             }
 
-            o = (object)classInstance["Frequency_PerfTime"];
+            o = classInstance["Frequency_PerfTime"];
             if ((o != null)) {
                 this._Frequency_PerfTime = ((ulong)(o));
             }
 
-            o = (object)classInstance["Frequency_Sys100NS"];
+            o = classInstance["Frequency_Sys100NS"];
             if ((o != null)) {
                 this._Frequency_Sys100NS = ((ulong)(o));
             }
 
-            o = (object)classInstance["Name"];
+            o = classInstance["Name"];
             if ((o != null)) {
                 this._Name = ((string)(o));
             }
 
-            o = (object)classInstance["NoAccess"];
+            o = classInstance["NoAccess"];
             if ((o != null)) {
                 this._NoAccess = ((ulong)(o));
             }
 
-            o = (object)classInstance["ReadOnly"];
+            o = classInstance["ReadOnly"];
             if ((o != null)) {
                 this._ReadOnly = ((ulong)(o));
             }
 
-            o = (object)classInstance["ReadPerWrite"];
+            o = classInstance["ReadPerWrite"];
             if ((o != null)) {
                 this._ReadPerWrite = ((ulong)(o));
             }
 
-            o = (object)classInstance["Timestamp_Object"];
+            o = classInstance["Timestamp_Object"];
             if ((o != null)) {
                 this._Timestamp_Object = ((ulong)(o));
             }
 
-            o = (object)classInstance["Timestamp_PerfTime"];
+            o = classInstance["Timestamp_PerfTime"];
             if ((o != null)) {
                 this._Timestamp_PerfTime = ((ulong)(o));
             }
 
-            o = (object)classInstance["Timestamp_Sys100NS"];
+            o = classInstance["Timestamp_Sys100NS"];
             if ((o != null)) {
                 this._Timestamp_Sys100NS = ((ulong)(o));
             }
 
-            o = (object)classInstance["WriteCopy"];
+            o = classInstance["WriteCopy"];
             if ((o != null)) {
                 this._WriteCopy = ((ulong)(o));
             }

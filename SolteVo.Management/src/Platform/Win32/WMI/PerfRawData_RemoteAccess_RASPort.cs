@@ -379,7 +379,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
       /// filter.
       /// </summary>
       public static PerfRawData_RemoteAccess_RASPort[] GetData() {
-         return GetData(((string)(null)));
+         return GetData(null);
       }
 
       public static PerfRawData_RemoteAccess_RASPort[] GetData(String Machine) {

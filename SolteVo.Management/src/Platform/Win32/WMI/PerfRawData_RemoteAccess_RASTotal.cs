@@ -657,141 +657,141 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             // null on a fresh instance, so a missing counter reads as 0.
             object o = null;
             
-            o = (object)classInstance["AlignmentErrors"];
+            o = classInstance["AlignmentErrors"];
             if ((o != null)) {
                 // The unboxing cast requires the boxed value to be exactly uint; any other CIM
                 // type throws InvalidCastException, which GetData turns into an empty result.
                 this._AlignmentErrors = ((uint)(o));
             }
 
-            o = (object)classInstance["BufferOverrunErrors"];
+            o = classInstance["BufferOverrunErrors"];
             if ((o != null)) {
                 this._BufferOverrunErrors = ((uint)(o));
             }
 
-            o = (object)classInstance["BytesReceived"];
+            o = classInstance["BytesReceived"];
             if ((o != null)) {
                 this._BytesReceived = ((uint)(o));
             }
 
-            o = (object)classInstance["BytesReceivedPerSec"];
+            o = classInstance["BytesReceivedPerSec"];
             if ((o != null)) {
                 this._BytesReceivedPerSec = ((uint)(o));
             }
 
-            o = (object)classInstance["BytesTransmitted"];
+            o = classInstance["BytesTransmitted"];
             if ((o != null)) {
                 this._BytesTransmitted = ((uint)(o));
             }
 
-            o = (object)classInstance["BytesTransmittedPerSec"];
+            o = classInstance["BytesTransmittedPerSec"];
             if ((o != null)) {
                 this._BytesTransmittedPerSec = ((uint)(o));
             }
 
-            o = (object)classInstance["Caption"];
+            o = classInstance["Caption"];
             if ((o != null)) {
                 this._Caption = ((string)(o));
             }
 
-            o = (object)classInstance["CRCErrors"];
+            o = classInstance["CRCErrors"];
             if ((o != null)) {
                 this._CRCErrors = ((uint)(o));
             }
 
-            o = (object)classInstance["Description"];
+            o = classInstance["Description"];
             if ((o != null)) {
                 this._Description = ((string)(o));
             }
 
-            o = (object)classInstance["FramesReceived"];
+            o = classInstance["FramesReceived"];
             if ((o != null)) {
                 this._FramesReceived = ((uint)(o));
             }
 
-            o = (object)classInstance["FramesReceivedPerSec"];
+            o = classInstance["FramesReceivedPerSec"];
             if ((o != null)) {
                 this._FramesReceivedPerSec = ((uint)(o));
             }
 
-            o = (object)classInstance["FramesTransmitted"];
+            o = classInstance["FramesTransmitted"];
             if ((o != null)) {
                 this._FramesTransmitted = ((uint)(o));
             }
 
-            o = (object)classInstance["FramesTransmittedPerSec"];
+            o = classInstance["FramesTransmittedPerSec"];
             if ((o != null)) {
                 this._FramesTransmittedPerSec = ((uint)(o));
             }
 
-            o = (object)classInstance["Frequency_Object"];
+            o = classInstance["Frequency_Object"];
             if ((o != null)) {
                 // Frequency and timestamp fields are unboxed as ulong; unboxing them as uint would
                 // throw.
                 this._Frequency_Object = ((ulong)(o));
             }
 
-            o = (object)classInstance["Frequency_PerfTime"];
+            o = classInstance["Frequency_PerfTime"];
             if ((o != null)) {
                 this._Frequency_PerfTime = ((ulong)(o));
             }
 
-            o = (object)classInstance["Frequency_Sys100NS"];
+            o = classInstance["Frequency_Sys100NS"];
             if ((o != null)) {
                 this._Frequency_Sys100NS = ((ulong)(o));
             }
 
-            o = (object)classInstance["Name"];
+            o = classInstance["Name"];
             if ((o != null)) {
                 this._Name = ((string)(o));
             }
 
-            o = (object)classInstance["PercentCompressionIn"];
+            o = classInstance["PercentCompressionIn"];
             if ((o != null)) {
                 this._PercentCompressionIn = ((uint)(o));
             }
 
-            o = (object)classInstance["PercentCompressionOut"];
+            o = classInstance["PercentCompressionOut"];
             if ((o != null)) {
                 this._PercentCompressionOut = ((uint)(o));
             }
 
-            o = (object)classInstance["SerialOverrunErrors"];
+            o = classInstance["SerialOverrunErrors"];
             if ((o != null)) {
                 this._SerialOverrunErrors = ((uint)(o));
             }
 
-            o = (object)classInstance["TimeoutErrors"];
+            o = classInstance["TimeoutErrors"];
             if ((o != null)) {
                 this._TimeoutErrors = ((uint)(o));
             }
 
-            o = (object)classInstance["Timestamp_Object"];
+            o = classInstance["Timestamp_Object"];
             if ((o != null)) {
                 this._Timestamp_Object = ((ulong)(o));
             }
 
-            o = (object)classInstance["Timestamp_PerfTime"];
+            o = classInstance["Timestamp_PerfTime"];
             if ((o != null)) {
                 this._Timestamp_PerfTime = ((ulong)(o));
             }
 
-            o = (object)classInstance["Timestamp_Sys100NS"];
+            o = classInstance["Timestamp_Sys100NS"];
             if ((o != null)) {
                 this._Timestamp_Sys100NS = ((ulong)(o));
             }
 
-            o = (object)classInstance["TotalConnections"];
+            o = classInstance["TotalConnections"];
             if ((o != null)) {
                 this._TotalConnections = ((uint)(o));
             }
 
-            o = (object)classInstance["TotalErrors"];
+            o = classInstance["TotalErrors"];
             if ((o != null)) {
                 this._TotalErrors = ((uint)(o));
             }
 
-            o = (object)classInstance["TotalErrorsPerSec"];
+            o = classInstance["TotalErrorsPerSec"];
             if ((o != null)) {
                 this._TotalErrorsPerSec = ((uint)(o));
             }

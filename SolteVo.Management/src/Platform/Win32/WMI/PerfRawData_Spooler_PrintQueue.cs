@@ -80,7 +80,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return m_classInstance;
 			}
 
-			set { m_classInstance = (ManagementObject)value; }
+			set { m_classInstance = value; }
 		}
 
 		public PerfRawData_Spooler_PrintQueue()
@@ -210,13 +210,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		protected object InvokeMethod(string strMethod, object[] inParams)
 		{
-			return (object)classInstance.InvokeMethod(strMethod, inParams);
+			return classInstance.InvokeMethod(strMethod, inParams);
 		}
 
 		private void PopulateMember(ref object target, object value)
 		{
 			if (value != null)
-				target = (object)value;
+				target = value;
 		}
 
 		private void PopulateMembers(System.Management.ManagementObject classInstance)

@@ -529,9 +529,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         ~PerfRawData_Tcpip_ICMPv6()
         {
             this.classInstance = null;
-            this._Caption = ((string)(null));
-            this._Description = ((string)(null));
-            this._Name = ((string)(null));
+            this._Caption = null;
+            this._Description = null;
+            this._Name = null;
         }
 
         /// <summary>

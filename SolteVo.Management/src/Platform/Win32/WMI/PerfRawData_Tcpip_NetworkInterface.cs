@@ -381,7 +381,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
       /// filter.
       /// </summary>
       public static PerfRawData_Tcpip_NetworkInterface[] GetData() {
-         return GetData(((string)(null)));
+         return GetData(null);
       }
 
       public static PerfRawData_Tcpip_NetworkInterface[] GetData(String Machine) {

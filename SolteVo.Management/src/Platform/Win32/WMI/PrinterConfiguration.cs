@@ -470,7 +470,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			object tempValue = null;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["BitsPerPel"];
+			tempValue = classInstance["BitsPerPel"];
 			// A null value is skipped, leaving the field's default: 0, false or null. Each cast
 			// assumes the exact CLR type of the value, so a property returned with a different
 			// type throws InvalidCastException and aborts the rest of the fill.
@@ -478,166 +478,166 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				_BitsPerPel = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Caption"];
+			tempValue = classInstance["Caption"];
 			if (tempValue != null)
 				_Caption = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Collate"];
+			tempValue = classInstance["Collate"];
 			// For Collate and Duplex, a missing value reads as false, indistinguishable from an
 			// explicit false.
 			if (tempValue != null)
 				_Collate = (bool)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Color"];
+			tempValue = classInstance["Color"];
 			if (tempValue != null)
 				_Color = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Copies"];
+			tempValue = classInstance["Copies"];
 			if (tempValue != null)
 				_Copies = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Description"];
+			tempValue = classInstance["Description"];
 			if (tempValue != null)
 				_Description = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["DeviceName"];
+			tempValue = classInstance["DeviceName"];
 			if (tempValue != null)
 				_DeviceName = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["DisplayFlags"];
+			tempValue = classInstance["DisplayFlags"];
 			if (tempValue != null)
 				_DisplayFlags = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["DisplayFrequency"];
+			tempValue = classInstance["DisplayFrequency"];
 			if (tempValue != null)
 				_DisplayFrequency = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["DitherType"];
+			tempValue = classInstance["DitherType"];
 			if (tempValue != null)
 				_DitherType = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["DriverVersion"];
+			tempValue = classInstance["DriverVersion"];
 			if (tempValue != null)
 				_DriverVersion = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Duplex"];
+			tempValue = classInstance["Duplex"];
 			if (tempValue != null)
 				_Duplex = (bool)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["FormName"];
+			tempValue = classInstance["FormName"];
 			if (tempValue != null)
 				_FormName = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["HorizontalResolution"];
+			tempValue = classInstance["HorizontalResolution"];
 			if (tempValue != null)
 				_HorizontalResolution = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["ICMIntent"];
+			tempValue = classInstance["ICMIntent"];
 			if (tempValue != null)
 				_ICMIntent = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["ICMMethod"];
+			tempValue = classInstance["ICMMethod"];
 			if (tempValue != null)
 				_ICMMethod = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["LogPixels"];
+			tempValue = classInstance["LogPixels"];
 			if (tempValue != null)
 				_LogPixels = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["MediaType"];
+			tempValue = classInstance["MediaType"];
 			if (tempValue != null)
 				_MediaType = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Name"];
+			tempValue = classInstance["Name"];
 			// Name is the only key used later to re-find this instance in classInstance, so a
 			// configuration without a Name cannot be looked up again.
 			if (tempValue != null)
 				_Name = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Orientation"];
+			tempValue = classInstance["Orientation"];
 			if (tempValue != null)
 				_Orientation = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["PaperLength"];
+			tempValue = classInstance["PaperLength"];
 			if (tempValue != null)
 				_PaperLength = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["PaperSize"];
+			tempValue = classInstance["PaperSize"];
 			if (tempValue != null)
 				_PaperSize = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["PaperWidth"];
+			tempValue = classInstance["PaperWidth"];
 			if (tempValue != null)
 				_PaperWidth = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["PelsHeight"];
+			tempValue = classInstance["PelsHeight"];
 			if (tempValue != null)
 				_PelsHeight = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["PelsWidth"];
+			tempValue = classInstance["PelsWidth"];
 			if (tempValue != null)
 				_PelsWidth = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["PrintQuality"];
+			tempValue = classInstance["PrintQuality"];
 			if (tempValue != null)
 				_PrintQuality = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Scale"];
+			tempValue = classInstance["Scale"];
 			if (tempValue != null)
 				_Scale = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["SettingID"];
+			tempValue = classInstance["SettingID"];
 			if (tempValue != null)
 				_SettingID = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["SpecificationVersion"];
+			tempValue = classInstance["SpecificationVersion"];
 			if (tempValue != null)
 				_SpecificationVersion = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["TTOption"];
+			tempValue = classInstance["TTOption"];
 			if (tempValue != null)
 				_TTOption = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["VerticalResolution"];
+			tempValue = classInstance["VerticalResolution"];
 			if (tempValue != null)
 				_VerticalResolution = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["XResolution"];
+			tempValue = classInstance["XResolution"];
 			if (tempValue != null)
 				_XResolution = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["YResolution"];
+			tempValue = classInstance["YResolution"];
 			if (tempValue != null)
 				_YResolution = (uint)tempValue;
 		}

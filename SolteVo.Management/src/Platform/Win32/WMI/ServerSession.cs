@@ -291,7 +291,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			object tempValue = null;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["ActiveTime"];
+			tempValue = classInstance["ActiveTime"];
 			// A null WMI value leaves the field at its previous value. For a new object this is 0,
 			// null or DateTime.MinValue, so a missing value and a real zero look the same. Apart
 			// from the 64-bit time values, the casts assume the boxed value has exactly this CLR
@@ -300,62 +300,62 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				_ActiveTime = (uint)Convert.ToUInt64(tempValue);
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Caption"];
+			tempValue = classInstance["Caption"];
 			if (tempValue != null)
 				_Caption = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["ClientType"];
+			tempValue = classInstance["ClientType"];
 			if (tempValue != null)
 				_ClientType = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["ComputerName"];
+			tempValue = classInstance["ComputerName"];
 			if (tempValue != null)
 				_ComputerName = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Description"];
+			tempValue = classInstance["Description"];
 			if (tempValue != null)
 				_Description = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["IdleTime"];
+			tempValue = classInstance["IdleTime"];
 			if (tempValue != null)
 				_IdleTime = (uint)Convert.ToUInt64(tempValue);
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["InstallDate"];
+			tempValue = classInstance["InstallDate"];
 			if (tempValue != null)
 				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)tempValue);
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Name"];
+			tempValue = classInstance["Name"];
 			if (tempValue != null)
 				_Name = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["ResourcesOpened"];
+			tempValue = classInstance["ResourcesOpened"];
 			if (tempValue != null)
 				_ResourcesOpened = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["SessionType"];
+			tempValue = classInstance["SessionType"];
 			if (tempValue != null)
 				_SessionType = (uint)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["Status"];
+			tempValue = classInstance["Status"];
 			if (tempValue != null)
 				_Status = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["TransportName"];
+			tempValue = classInstance["TransportName"];
 			if (tempValue != null)
 				_TransportName = (string)tempValue;
 
 			// Retrieve the property value, casting it to the expected type.
-			tempValue = (object)classInstance["UserName"];
+			tempValue = classInstance["UserName"];
 			if (tempValue != null)
 				_UserName = (string)tempValue;
 		}

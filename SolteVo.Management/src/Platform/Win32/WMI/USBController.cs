@@ -650,7 +650,7 @@ protected object InvokeMethod(string strMethod, object[] inParams)
             // by DeviceID, in that order of precedence.
             ManagementBaseObject inParams = null;
             inParams = classInstance.GetMethodParameters("SetPowerState");
-            inParams["PowerState"] = (UInt16)iPowerState;
+            inParams["PowerState"] = iPowerState;
             inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject outParams = classInstance.InvokeMethod(
                     "SetPowerState", inParams, null);

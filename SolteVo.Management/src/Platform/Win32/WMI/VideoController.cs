@@ -866,8 +866,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
           // Parameters come from the method definition of the bound instance, so the names
           // PowerState and Time must match that definition.
           inParams = classInstance.GetMethodParameters("SetPowerState");
-          inParams["PowerState"] = (object)iPowerState; 
-          inParams["Time"] = (object)ManagementDateTimeConverter.ToDmtfDateTime(iTime); 
+          inParams["PowerState"] = iPowerState; 
+          inParams["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime); 
           // Runs against classInstance. Without a bound instance, this first resolves the adapter
           // locally by DeviceID.
           ManagementBaseObject outParams = classInstance.InvokeMethod("SetPowerState", inParams, null);

@@ -198,7 +198,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         return this.m_classInstance;
       }
-      set { this.m_classInstance = (System.Management.ManagementObject)value; }
+      set { this.m_classInstance = value; }
     }
 
     /// <summary>
@@ -812,7 +812,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         return this.m_classInstance;
       }
-      set { this.m_classInstance = (System.Management.ManagementObject)value; }
+      set { this.m_classInstance = value; }
     }
 
     /// <summary>

@@ -711,7 +711,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             ManagementBaseObject inParameters = null;
             inParameters = classInstance.GetMethodParameters(
                                "SetPowerState");
-            inParameters["PowerState"] = ((System.UInt16)(iPowerState));
+            inParameters["PowerState"] = iPowerState;
             inParameters["Time"] = ManagementDateTimeConverter.ToDmtfDateTime(iTime);
             ManagementBaseObject outParameters = classInstance.InvokeMethod(
                     "SetPowerState", inParameters, null);

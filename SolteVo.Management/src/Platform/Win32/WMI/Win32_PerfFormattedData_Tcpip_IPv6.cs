@@ -471,7 +471,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // A null value leaves target as it was.
             if ((value != null))
             {
-                target = ((object)(value));
+                target = value;
             }
         }
         

@@ -502,7 +502,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // A null value leaves target unchanged rather than clearing it.
             if ((value != null))
             {
-                target = ((object)(value));
+                target = value;
             }
         }
         

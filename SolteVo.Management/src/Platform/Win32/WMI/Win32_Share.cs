@@ -352,7 +352,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </remarks>
 		public static Share[] GetData(string Machine, string Username, string Password, string Query)
 		{
-			return (Share[])GetData("Win32_Share", Machine, Username, Password, Query);
+			return GetData("Win32_Share", Machine, Username, Password, Query);
 		}
 
 		/// <remarks>

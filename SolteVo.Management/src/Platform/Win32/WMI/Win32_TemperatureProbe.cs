@@ -825,7 +825,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </remarks>
 		public static TemperatureProbe[] GetData(string Machine, string Username, string Password, string Query)
 		{
-			return (TemperatureProbe[])GetData("Win32_TemperatureProbe", Machine, Username, Password, Query);
+			return GetData("Win32_TemperatureProbe", Machine, Username, Password, Query);
 		}
 
 		/// <remarks>

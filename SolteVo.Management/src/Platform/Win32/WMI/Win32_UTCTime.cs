@@ -357,7 +357,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </remarks>
 		public static UTCTime[] GetData(string Machine, string Username, string Password, string Query)
 		{
-			return (UTCTime[])GetData("Win32_UTCTime", Machine, Username, Password, Query);
+			return GetData("Win32_UTCTime", Machine, Username, Password, Query);
 		}
 
 		/// <remarks>
