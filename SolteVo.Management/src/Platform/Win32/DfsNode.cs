@@ -57,10 +57,10 @@ namespace SolteVo.Management.Platform.Win32
 		public static DfsNode[] GetData(string Machine, string Username, string Password)  
 		{
 			System.Collections.Generic.List<DfsNode> results = new System.Collections.Generic.List<DfsNode>();
-			WMI.DfsNode[] ret2 = WMI.DfsNode.GetData(Machine,Username,Password);
-			if(ret2 == null)
+			WMI.DfsNode[] data = WMI.DfsNode.GetData(Machine,Username,Password);
+			if(data == null)
 				return results.ToArray();
-			foreach(WMI.DfsNode item in ret2)
+			foreach(WMI.DfsNode item in data)
 			   results.Add(new DfsNode(item));
 			return results.ToArray();
 		}

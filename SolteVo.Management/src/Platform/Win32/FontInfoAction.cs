@@ -67,10 +67,10 @@ namespace SolteVo.Management.Platform.Win32
 		public static FontInfoAction[] GetData(string Machine, string Username, string Password)  
 		{
 			System.Collections.Generic.List<FontInfoAction> results = new System.Collections.Generic.List<FontInfoAction>();
-			WMI.FontInfoAction[] ret2 = WMI.FontInfoAction.GetData(Machine,Username,Password);
-			if(ret2 == null)
+			WMI.FontInfoAction[] data = WMI.FontInfoAction.GetData(Machine,Username,Password);
+			if(data == null)
 				return results.ToArray();
-			foreach(WMI.FontInfoAction item in ret2)
+			foreach(WMI.FontInfoAction item in data)
 			   results.Add(new FontInfoAction(item));
 			return results.ToArray();
 		}

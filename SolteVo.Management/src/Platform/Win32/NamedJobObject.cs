@@ -53,10 +53,10 @@ namespace SolteVo.Management.Platform.Win32
 		public static NamedJobObject[] GetData(string Machine, string Username, string Password)  
 		{
 			System.Collections.Generic.List<NamedJobObject> results = new System.Collections.Generic.List<NamedJobObject>();
-			WMI.NamedJobObject[] ret2 = WMI.NamedJobObject.GetData(Machine,Username,Password);
-			if(ret2 == null)
+			WMI.NamedJobObject[] data = WMI.NamedJobObject.GetData(Machine,Username,Password);
+			if(data == null)
 				return results.ToArray();
-			foreach(WMI.NamedJobObject item in ret2)
+			foreach(WMI.NamedJobObject item in data)
 			   results.Add(new NamedJobObject(item));
 			return results.ToArray();
 		}

@@ -229,12 +229,12 @@ namespace SolteVo.Management.Platform.Win32
 			System.Collections.Generic.List<PerfFormattedData_ASPNET64_ASPNETApplications> results = new System.Collections.Generic.List<PerfFormattedData_ASPNET64_ASPNETApplications>();
 			// Any exception from the WMI query, such as an access or connection failure, is not
 			// caught here and reaches the caller.
-			WMI.PerfFormattedData_ASPNET64_ASPNETApplications[] ret2 = WMI.PerfFormattedData_ASPNET64_ASPNETApplications.GetData(Machine,Username,Password);
-			if(ret2 == null)
+			WMI.PerfFormattedData_ASPNET64_ASPNETApplications[] data = WMI.PerfFormattedData_ASPNET64_ASPNETApplications.GetData(Machine,Username,Password);
+			if(data == null)
 				return results.ToArray();
 			// One wrapper is built per source row, in source order. A null element in the source
 			// array would throw inside the constructor.
-			foreach(WMI.PerfFormattedData_ASPNET64_ASPNETApplications item in ret2)
+			foreach(WMI.PerfFormattedData_ASPNET64_ASPNETApplications item in data)
 			   results.Add(new PerfFormattedData_ASPNET64_ASPNETApplications(item));
 			return results.ToArray();
 		}

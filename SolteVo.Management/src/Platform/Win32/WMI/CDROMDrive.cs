@@ -352,9 +352,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		internal CDROMDrive(System.Management.ManagementScope Scope, string Query) {
 			// The match ignores case through ToUpper, and the 6 skipped characters are the length
 			// of "CIMV2:".
-			int p = Query.ToUpper().IndexOf("CIMV2:");
-			if (p != -1) {
-				Query = Query.Substring(p+6);
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1) {
+				Query = Query.Substring(index+6);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);			
 		}

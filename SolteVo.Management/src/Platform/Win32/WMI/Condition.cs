@@ -102,12 +102,12 @@ public class Condition {
     // Constructs a object from WMI class Win32_Condition.
     internal Condition(ManagementScope Scope, string Query) {
         // If this is a full CIM object path, translate it into a path relative to the scope
-        int t = Query.ToUpper().IndexOf("CIMV2:");
+        int index = Query.ToUpper().IndexOf("CIMV2:");
         // A full object path is turned into a relative path. For example,
         // "\\host\root\cimv2:Win32_Condition.CheckID=\"c\"" becomes
         // "Win32_Condition.CheckID=\"c\"". A path with "CIMV2:" but no '.' after it makes Substring throw.
-        if (t != -1) {
-            Query = Query.Substring(t + 6);
+        if (index != -1) {
+            Query = Query.Substring(index + 6);
             Query = Query.Substring(0, Query.IndexOf('.')) + "." + Query.Substring(Query.IndexOf('.') + 1);
         }
 

@@ -412,11 +412,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// The upper-cased copy serves only to locate "CIMV2:"; cutting uses the original
 			// string, and 6 is the length of that marker.
-			int startOfTargetName = Query.ToUpper().IndexOf("CIMV2:");
+			int index = Query.ToUpper().IndexOf("CIMV2:");
 			// This search will be case-insensitive.
-			if(startOfTargetName != -1)
+			if(index != -1)
 			{
-				Query = Query.Substring(startOfTargetName + 6);
+				Query = Query.Substring(index + 6);
 			} 	
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);	
 		}

@@ -152,10 +152,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		internal DfsTarget(ManagementScope Scope, string Query)
 		{
             // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
-            int Temp = Query.ToUpper().IndexOf("CIMV2:");
-            if (Temp != -1)
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if (index != -1)
             {
-                Query = Query.Substring(Temp + 6);
+                Query = Query.Substring(index + 6);
             }
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -453,13 +453,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// The query is upper-cased only to find "CIMV2:"; the substring cut afterwards is
 			// taken from the original text, so case is kept. The 6 skipped characters are the
 			// length of "CIMV2:".
-			int startOfTargetName = Query.ToUpper().IndexOf("CIMV2:");
+			int index = Query.ToUpper().IndexOf("CIMV2:");
 			// This search will be case-insensitive.
-			if(startOfTargetName != -1)
+			if(index != -1)
 			{
 				// For "root\cimv2:Win32_Directory.Name=\"C:\\x\"" this leaves
 				// "Win32_Directory.Name=\"C:\\x\"".
-				Query = Query.Substring(startOfTargetName + 6);
+				Query = Query.Substring(index + 6);
 			} 	
 			// Without "CIMV2:" the query is passed through untouched as the object path.
 			m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);	

@@ -575,11 +575,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// after it is kept.
         /// </summary>
         internal DiskDrive(ManagementScope Scope, string Query) {
-            int splitpoint = Query.ToUpper().IndexOf("CIMV2:");
-            if (splitpoint != -1) {
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if (index != -1) {
                 // The 6 skips the length of "CIMV2:", so "\\NS2\ROOT\CIMV2:Win32_DiskDrive.DeviceID=\"X\""
                 // leaves Win32_DiskDrive.DeviceID="X".
-                Query = Query.Substring(splitpoint + 6);
+                Query = Query.Substring(index + 6);
                 // Without the prefix, Query is passed through unchanged.
             }
 

@@ -132,10 +132,10 @@ public class ExtensionInfoAction {
     // Constructs a object from WMI class Win32_ExtensionInfoAction.
     internal ExtensionInfoAction(ManagementScope Scope, string Query) {
         // A full CIM object path is bound as given.
-        int t = Query.ToUpper().IndexOf("CIMV2:");
+        int index = Query.ToUpper().IndexOf("CIMV2:");
         string path = Query;
-        if (t != -1) {
-            Query = Query.Substring(t + 6);
+        if (index != -1) {
+            Query = Query.Substring(index + 6);
         }
 
         m_classInstance = new ManagementObject(Scope, new ManagementPath(path), null);

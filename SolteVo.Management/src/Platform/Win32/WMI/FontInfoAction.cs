@@ -96,12 +96,12 @@ public class FontInfoAction {
     // Constructs a object from WMI class Win32_FontInfoAction.
     internal FontInfoAction(ManagementScope Scope, string Query) {
         // If this is a full CIM object path, reduce it to a path relative to the scope
-        int t = Query.ToUpper().IndexOf("CIMV2:");
+        int index = Query.ToUpper().IndexOf("CIMV2:");
         // A full object path is reduced to a relative path. For example,
         // "\\host\root\cimv2:Win32_FontInfoAction.ActionID=\"a\"" becomes
         // "Win32_FontInfoAction.ActionID=\"a\"".
-        if (t != -1) {
-            Query = Query.Substring(t + 6);
+        if (index != -1) {
+            Query = Query.Substring(index + 6);
         }
 
         m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -90,9 +90,9 @@ public class IP4PersistedRouteTable {
     // Constructs a object from WMI class Win32_IP4PersistedRouteTable.
     internal IP4PersistedRouteTable(ManagementScope Scope, string Query) {
         // What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
-        int t = Query.ToUpper().IndexOf("CIMV2:");
-        if (t != -1) {
-            Query = Query.Substring(t + 6);
+        int index = Query.ToUpper().IndexOf("CIMV2:");
+        if (index != -1) {
+            Query = Query.Substring(index + 6);
         }
 
         m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -246,10 +246,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		internal MoveFileAction(ManagementScope Scope, string Query)
 		{
 			ManagementPath path = new ManagementPath(Query);
-			int intLocOfClause = Query.ToUpper().IndexOf("CIMV2:");
-			if (intLocOfClause != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
-				Query = Query.Substring(intLocOfClause + 6);
+				Query = Query.Substring(index + 6);
 			}
 			m_classInstance = new ManagementObject(Scope, path, null);
 		}

@@ -258,10 +258,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		internal NTLogEvent(ManagementScope Scope, string Query)
 		{
-			int intLocOfClause = Query.ToUpper().IndexOf("CIMV2:");
-			if (intLocOfClause != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
-				Query = Query.Substring(intLocOfClause + 6);
+				Query = Query.Substring(index + 6);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -98,12 +98,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// ToUpper is used only to find the position, so the text cut out keeps its original
 			// casing.
-			int intLocOfClause = Query.ToUpper().IndexOf("CIMV2:");
-			if (intLocOfClause != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
 				// The offset 6 skips the six characters of "CIMV2:". The rest is the class name
 				// with its keys, which is resolved against Scope.
-				Query = Query.Substring(intLocOfClause + 6);
+				Query = Query.Substring(index + 6);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -297,10 +297,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		internal OfflineFilesFileSysInfo(System.Management.ManagementScope Scope, string Query)
 		{
 			// What follows "CIMV2:" is the relative path "Class.Key=...", bound within Scope.
-			int count = Query.ToUpper().IndexOf("CIMV2:");
-			if ((count != -1))
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if ((index != -1))
 			{
-				Query = Query.Substring((count + 6));
+				Query = Query.Substring((index + 6));
 			}
 			this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
 		}

@@ -566,12 +566,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// Find where the class name starts in a full object path. ToUpper is used only for
 			// this search; the index is then applied to the unmodified Query. The search matches
 			// "root\cimv2:" as well as "ROOT\CIMV2:".
-			int p = Query.ToUpper().IndexOf("CIMV2:");
-			if (p != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
 				// The 6 skips the six characters of "CIMV2:". For example,
 				// "\\\\host\\root\\cimv2:Win32_X.Name=\"a\"" leaves "Win32_X.Name=\"a\"".
-				Query = Query.Substring(p + 6);
+				Query = Query.Substring(index + 6);
 			}
 			// If Query has no "CIMV2:" marker, it reaches the path unchanged. The object is bound
 			// to the given Scope here, so the lazy getter of classInstance never replaces it.

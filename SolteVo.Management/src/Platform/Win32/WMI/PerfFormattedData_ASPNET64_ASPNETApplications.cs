@@ -593,12 +593,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // The search runs on an upper-cased copy so that "cimv2:" in any case is found. The
             // substrings are then cut from the original Query, so the class name and the key
             // values keep their case.
-            int wcv = Query.ToUpper().IndexOf("CIMV2:");
-			if (wcv != -1)
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
 				// 6 is the length of "CIMV2:". For example, root\CIMV2:Win32_X.Name="app" leaves
 				// Win32_X.Name="app" after this cut.
-				Query = Query.Substring(wcv + 6);
+				Query = Query.Substring(index + 6);
 			}
 			// This binds the instance to the given scope, unlike the lazy getter, which always
 			// uses the local root\CIMV2 namespace.

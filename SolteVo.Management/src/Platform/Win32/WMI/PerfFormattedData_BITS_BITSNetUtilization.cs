@@ -165,12 +165,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		internal PerfFormattedData_BITS_BITSNetUtilization(System.Management.ManagementScope Scope, string Query) {
 			// Matching is case-insensitive because the upper-cased copy is searched, but the
 			// offset is applied to the original string, which keeps the same length.
-			int n = Query.ToUpper().IndexOf("CIMV2:");
-			if (n != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
 				// Six is the length of "CIMV2:", so the text after it starts with
 				// "Class.Key=Value".
-				Query = Query.Substring(n + 6);
+				Query = Query.Substring(index + 6);
 			}
 			
 			// When no "CIMV2:" prefix is found, the query text is passed on unchanged as a path.

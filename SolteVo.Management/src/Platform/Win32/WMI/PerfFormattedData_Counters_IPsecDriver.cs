@@ -363,9 +363,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // marker. A path like \\host\root\cimv2:SomeClass.Name="x" becomes the relative path
                 // SomeClass.Name="x". Without the marker, Query is passed through unchanged. A null Query
                 // throws here.
-                int n = Query.ToUpper().IndexOf("CIMV2:");
-                if(n != -1) {
-                    Query = Query.Substring(n + 6);
+                int index = Query.ToUpper().IndexOf("CIMV2:");
+                if(index != -1) {
+                    Query = Query.Substring(index + 6);
                 }
                 m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
             }

@@ -44,10 +44,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// Converts an object path such as "\\h\root\CIMV2:Class.Name=\"a\"" into the relative
 			// path "Class.Name=\"a\""; k+6 skips "CIMV2:".
-			int k = Query.ToUpper().IndexOf("CIMV2:");
-			if (k != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
-				Query = Query.Substring(k+6);
+				Query = Query.Substring(index+6);
 			}
 			// Sets the field through the setter, so the getter's default query is never built for
 			// this instance.

@@ -196,11 +196,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // "root\CIMV2:Win32_X.Name='a'" becomes "Win32_X.Name='a'". The match ignores case because
             // the text is upper-cased only for the search; the substring offset is then applied to the
             // original text.
-            int m = Query.ToUpper().IndexOf("CIMV2:");
-            if (m != -1)
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if (index != -1)
             {
                 // Skipping 6 characters drops "CIMV2:" itself.
-                Query = Query.Substring(m+6);
+                Query = Query.Substring(index+6);
             }
             // The resulting text is handed to ManagementPath as the object path. When "CIMV2:" was
             // absent, Query is passed through unchanged.

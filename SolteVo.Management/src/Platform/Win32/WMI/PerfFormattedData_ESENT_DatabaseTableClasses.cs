@@ -32,10 +32,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// Turns an object path of the form "...cimv2:Class.Key=value" into the relative path
 			// "Class.Key=value".
-			int k = Query.ToUpper().IndexOf("CIMV2:");
-			if (k != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
-				Query = Query.Substring(k+6);
+				Query = Query.Substring(index+6);
 			}
 			// Assigns the backing field directly, so the getter's lazy default is not used for
 			// this instance.

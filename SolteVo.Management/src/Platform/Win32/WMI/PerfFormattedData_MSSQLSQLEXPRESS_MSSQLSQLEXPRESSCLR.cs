@@ -184,10 +184,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             // "cimv2:Class.Key=value" becomes the relative path "Class.Key=value". The offset 6
             // is the length of "CIMV2:".
-            int indexOfLastObject = Query.ToUpper().IndexOf("CIMV2:");
-            if (indexOfLastObject != -1)
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if (index != -1)
             {
-                Query = Query.Substring(indexOfLastObject + 6);
+                Query = Query.Substring(index + 6);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

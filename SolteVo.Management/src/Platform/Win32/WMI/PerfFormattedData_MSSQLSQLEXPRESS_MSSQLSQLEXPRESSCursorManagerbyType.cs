@@ -222,9 +222,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType(System.Management.ManagementScope Scope, string Query) {
             // Rewrites "...CIMV2:Class.Key=\"x\"" into the path "Class.Key=\"x\"" relative to Scope; 6
             // skips past "CIMV2:".
-            int queryClassIdx = Query.ToUpper().IndexOf("CIMV2:");
-            if ((queryClassIdx != -1)) {
-                Query = Query.Substring((queryClassIdx + 6));
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if ((index != -1)) {
+                Query = Query.Substring((index + 6));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

@@ -266,10 +266,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         internal PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabaseMirroring(System.Management.ManagementScope Scope, string Query) {
             // Turns a path such as "\\host\root\CIMV2:Class.Key=\"x\"" into the relative path
             // "Class.Key=\"x\""; 6 is the length of "CIMV2:".
-            int queryClassIdx = Query.ToUpper().IndexOf("CIMV2:");
+            int index = Query.ToUpper().IndexOf("CIMV2:");
             // A query without "CIMV2:" is used unchanged as the path.
-            if ((queryClassIdx != -1)) {
-                Query = Query.Substring((queryClassIdx + 6));
+            if ((index != -1)) {
+                Query = Query.Substring((index + 6));
             }
             this.m_classInstance = new System.Management.ManagementObject(Scope, new System.Management.ManagementPath(Query), null);
         }

@@ -122,9 +122,9 @@ using System.Xml.Serialization;
 			// Turns an object path like \\host\root\CIMV2:Cls.Name="x" into the relative path
 			// Cls.Name="x"; text without the case-insensitive "CIMV2:" marker is used as given,
 			// and 6 skips that marker.
-			int indexOfFrom = Query.ToUpper().IndexOf("CIMV2:");
-			if (indexOfFrom != -1) {
-			    Query = Query.Substring(indexOfFrom+6);
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1) {
+			    Query = Query.Substring(index+6);
 			    // The remainder must contain a '.', otherwise IndexOf gives -1 and Substring
 			    // throws.
 			    Query = Query.Substring(0, Query.IndexOf('.')) + "." + Query.Substring(Query.IndexOf('.') + 1);

@@ -213,10 +213,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             // Cuts a "...cimv2:Class.Key=value" path to the relative path. The offset 6 skips
             // "CIMV2:". The match ignores case, but the rest of the text keeps its original case.
-            int indexOfLastObject = Query.ToUpper().IndexOf("CIMV2:");
-            if (indexOfLastObject != -1)
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if (index != -1)
             {
-                Query = Query.Substring(indexOfLastObject + 6);
+                Query = Query.Substring(index + 6);
             }
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

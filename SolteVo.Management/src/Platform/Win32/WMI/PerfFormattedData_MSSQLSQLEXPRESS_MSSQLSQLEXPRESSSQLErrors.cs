@@ -186,10 +186,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // Turns a path such as "\\host\root\cimv2:Class.Name=\"x\"" into the relative path
             // "Class.Name=\"x\"". The offset 6 is the length of "CIMV2:". ToUpper is used only to
             // find it, so the rest keeps its case.
-            int indexOfLastObject = Query.ToUpper().IndexOf("CIMV2:");
-            if (indexOfLastObject != -1)
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if (index != -1)
             {
-                Query = Query.Substring(indexOfLastObject + 6);
+                Query = Query.Substring(index + 6);
             }
             // A query with no "CIMV2:" is passed on as written.
             m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

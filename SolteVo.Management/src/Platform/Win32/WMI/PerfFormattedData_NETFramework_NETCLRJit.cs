@@ -168,9 +168,9 @@ using System.Xml.Serialization;
 			// Accepts either a relative or a full object path. A path such as
 			// \\host\root\CIMV2:Cls.Name="x" is cut to Cls.Name="x"; the
 			// match ignores case and 6 is the length of "CIMV2:".
-			int indexOfFrom = Query.ToUpper().IndexOf("CIMV2:");
-			if (indexOfFrom != -1) {
-			    Query = Query.Substring(indexOfFrom+6);
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1) {
+			    Query = Query.Substring(index+6);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
         }

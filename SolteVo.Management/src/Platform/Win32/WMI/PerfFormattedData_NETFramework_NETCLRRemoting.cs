@@ -144,13 +144,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// This constructor expects an object path, and cuts it
 			// to the path relative to the scope.
 			
-			int v = Query.ToUpper().IndexOf("CIMV2:");
+			int index = Query.ToUpper().IndexOf("CIMV2:");
 			// The path is cut to the text after "CIMV2:", the path relative to the scope. For
 			// example, root\CIMV2:Cls.Name="x" becomes Cls.Name="x".
-			if (v != -1) {
+			if (index != -1) {
 				// Six is the length of "CIMV2:". The search ran on an upper-cased copy of the same
 				// length, so the offset applies to the original string.
-				Query = Query.Substring(v + 6);
+				Query = Query.Substring(index + 6);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

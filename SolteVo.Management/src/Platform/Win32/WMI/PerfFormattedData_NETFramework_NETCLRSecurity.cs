@@ -36,10 +36,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// A path such as "\\host\root\cimv2:Class.Name=\"x\"" becomes the relative path
 			// "Class.Name=\"x\""; the 6 skips the "CIMV2:" text, and the upper-case search makes
 			// the namespace match case-insensitive.
-			int k = Query.ToUpper().IndexOf("CIMV2:");
-			if (k != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
-				Query = Query.Substring(k+6);
+				Query = Query.Substring(index+6);
 			}
 			// Assigning here sets the backing field, so the lazy default in the classInstance
 			// getter is skipped for objects built this way.

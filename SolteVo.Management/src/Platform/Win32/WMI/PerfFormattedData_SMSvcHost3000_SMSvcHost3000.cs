@@ -178,15 +178,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// This constructor expects an object path, and cuts it
 			// to the path relative to the scope.
 			
-			int v = Query.ToUpper().IndexOf("CIMV2:");
+			int index = Query.ToUpper().IndexOf("CIMV2:");
 			// The path is cut to the text after "CIMV2:", the path relative to the scope. For
 			// example, root\CIMV2:Cls.Name="x" becomes Cls.Name="x". A path
 			// without "CIMV2:" is passed on unchanged.
-			if (v != -1) {
+			if (index != -1) {
 				// Six is the length of "CIMV2:", so the cut starts just past the colon. The search
 				// ran on an upper-cased copy, so "cimv2:" in any case is found, and the offset
 				// holds because upper-casing keeps the string the same length.
-				Query = Query.Substring(v + 6);
+				Query = Query.Substring(index + 6);
 			}
 			// The object is bound to the caller's scope, so a remote machine or credentials set
 			// there carry over to later calls on this instance.

@@ -245,10 +245,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// Turns a path form such as "...CIMV2:Class.Key=Value" into the relative path
 			// "Class.Key=Value"; the 6 skipped characters are the length of "CIMV2:". The match is
 			// case-insensitive because the query is upper-cased only for the search.
-			int indexOfComputerName = Query.ToUpper().IndexOf("CIMV2:");
-			if (indexOfComputerName != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
-				Query = Query.Substring(indexOfComputerName + 6);
+				Query = Query.Substring(index + 6);
 			}
 			this.m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
@@ -327,9 +327,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				int i = 0;
 				foreach (ManagementObject mo in m)
 				{
-					PerfRawData_BITS_BITSNetUtilization c2 = new PerfRawData_BITS_BITSNetUtilization();
-					c2.PopulateMembers(mo);
-					cArr[i++] = c2;
+					PerfRawData_BITS_BITSNetUtilization instance = new PerfRawData_BITS_BITSNetUtilization();
+					instance.PopulateMembers(mo);
+					cArr[i++] = instance;
 				}
 				return cArr;
 			}

@@ -386,10 +386,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         internal PerfRawData_Counters_IPsecDriver(System.Management.ManagementScope Scope, string Query) {
             // Trim Query to the relative path portion only
-            int fromPos = Query.ToUpper().IndexOf("CIMV2:");
-            if (fromPos != -1) {
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if (index != -1) {
                 // remove noise from where clause.
-                Query = Query.Substring((fromPos + "CIMV2:".Length));
+                Query = Query.Substring((index + "CIMV2:".Length));
                 // Leaves a path such as "...CIMV2:Class.Key=Value" as the relative path
                 // "Class.Key=Value". A query without "CIMV2:" is passed through unchanged as the
                 // path.

@@ -70,11 +70,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		internal PerfRawData_Counters_WFPv4(System.Management.ManagementScope Scope, string Query)
 		{
             // The search ignores case, so "cimv2:" and "CIMV2:" both match.
-            int qCase = Query.ToUpper().IndexOf("CIMV2:");
-            if (qCase != -1)
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if (index != -1)
             {
                 // Adding 6 skips the "CIMV2:" prefix, which is six characters long.
-                Query = Query.Substring(qCase + 6);
+                Query = Query.Substring(index + 6);
             }
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}

@@ -215,11 +215,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// The search ignores case; a path without "CIMV2:" is passed to ManagementPath
 			// unchanged.
-			int WhereItem = Query.ToUpper().IndexOf("CIMV2:");
-			if (WhereItem != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
 				// Six is the length of "CIMV2:", so what remains starts at the class name.
-				Query = Query.Substring(WhereItem + 6);
+				Query = Query.Substring(index + 6);
 				// For example "cimv2:SomeClass.Name=\"_Total\"" becomes the relative path
 				// "SomeClass.Name=\"_Total\"".
 			}

@@ -231,12 +231,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// The query is upper-cased only to find the marker; the slices below are taken
 				// from the original string, so its casing is kept.
-				int landmark = Query.ToUpper().IndexOf("CIMV2:");
-				if (landmark != -1)
+				int index = Query.ToUpper().IndexOf("CIMV2:");
+				if (index != -1)
 				{
 					// Skips the six characters of "CIMV2:", leaving a path such as
 					// "SomeClass.Name=\"x\"" in which the class name comes before the first dot.
-					Query = Query.Substring(landmark + 6);
+					Query = Query.Substring(index + 6);
 				}
 				// When the marker is absent, the query text is used unchanged as the object path.
 				m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

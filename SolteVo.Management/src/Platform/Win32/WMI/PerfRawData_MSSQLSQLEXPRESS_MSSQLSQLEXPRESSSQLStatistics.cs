@@ -213,11 +213,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// The path is searched case-insensitively, so "cimv2:", "CIMV2:" and "CimV2:" all
 			// match; without the prefix the string is used as given.
-			int WhereItem = Query.ToUpper().IndexOf("CIMV2:");
-			if (WhereItem != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
 				// Skips the six characters of "CIMV2:", leaving "Class.Key=Value".
-				Query = Query.Substring(WhereItem + 6);
+				Query = Query.Substring(index + 6);
 			}
 			// The instance is bound to the caller's scope, so a remote machine and credentials
 			// carry over to later calls through classInstance.

@@ -115,11 +115,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 			// To clean an input path if default configuration management appends the class name
 			// before the namespace
-			int iLocClassName = Query.ToUpper().IndexOf("CIMV2:");
+			int index = Query.ToUpper().IndexOf("CIMV2:");
 			// Reduces "...CIMV2:Class.Key=value" to the relative path "Class.Key=value", which
 			// binds within the given scope.
-			if ( iLocClassName != -1 ) {
-				Query = Query.Substring( iLocClassName + 6 );
+			if ( index != -1 ) {
+				Query = Query.Substring( index + 6 );
 			}
 			
 			m_classInstance = new Wmi::ManagementObject(Scope, new Wmi::ManagementPath( Query ), null);

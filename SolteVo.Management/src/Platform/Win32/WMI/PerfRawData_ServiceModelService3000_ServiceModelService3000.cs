@@ -325,12 +325,12 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 			// To clean an input path if default configuration management appends the class name
 			// before the namespace
-			int iLocClassName = Query.ToUpper().IndexOf("CIMV2:");
+			int index = Query.ToUpper().IndexOf("CIMV2:");
 			// Reduces a path such as "...CIMV2:Class.Key=value" to the relative path
 			// "Class.Key=value".
-			if ( iLocClassName != -1 ) {
+			if ( index != -1 ) {
 				// Six is the length of "CIMV2:", so the remainder starts with the class name.
-				Query = Query.Substring( iLocClassName + 6 );
+				Query = Query.Substring( index + 6 );
 			}
 			
 			// A query without "CIMV2:" is passed through unchanged as a path.

@@ -81,9 +81,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <param name="Query">,the Query.</param>
 		internal Product(ManagementScope Scope, string Query)
 		{
-			int Q = Query.ToUpper().IndexOf("CIMV2:");
-			if ((Q != -1)) {
-				Query = Query.Substring((Q + 6));
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if ((index != -1)) {
+				Query = Query.Substring((index + 6));
 			}
 			// Any query text not starting with the prefix is passed through as a ManagementPath
 			// unchanged.

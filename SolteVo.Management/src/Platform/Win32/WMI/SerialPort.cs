@@ -616,10 +616,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // The upper-cased copy is used only to locate "CIMV2:" without regard to case. The
             // substrings below are taken from the original string, so the case of class and key
             // names is kept.
-            int QueryLength = Query.ToUpper().IndexOf("CIMV2:");
-            if ((QueryLength != -1)) {
+            int index = Query.ToUpper().IndexOf("CIMV2:");
+            if ((index != -1)) {
                 // Six characters skip the "CIMV2:" marker itself, leaving "ClassName.Key=Value".
-                Query = Query.Substring((QueryLength + 6));
+                Query = Query.Substring((index + 6));
             }
             // When "CIMV2:" is absent, Query is handed to ManagementPath unchanged. This instance
             // is bound to the given Scope rather than the local default used by the classInstance

@@ -72,10 +72,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal Binary(ManagementScope Scope, string Query)
 		{
-			int casepos = Query.ToUpper().IndexOf("CIMV2:");
-			if (casepos != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
-				Query = Query.Substring(casepos + 6);
+				Query = Query.Substring(index + 6);
 			}
 
 			// A query without a "CIMV2:" marker is passed to ManagementPath unchanged.
@@ -437,10 +437,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		internal BaseBoard(ManagementScope Scope, string Query)
 		{
-			int casepos = Query.ToUpper().IndexOf("CIMV2:");
-			if (casepos != -1)
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1)
 			{
-				Query = Query.Substring(casepos + 6);
+				Query = Query.Substring(index + 6);
 			}
 
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);

@@ -118,11 +118,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		internal USBHub(ManagementScope Scope, string Query)
 		{
 		    // Remove getting properties (before '.')
-		    int a = Query.ToUpper().IndexOf("CIMV2:");
+		    int index = Query.ToUpper().IndexOf("CIMV2:");
 		    
-		    if (a != -1)
+		    if (index != -1)
 		    {
-		    	Query = Query.Substring(a + 6);
+		    	Query = Query.Substring(index + 6);
 		    	
 		    }
 		    

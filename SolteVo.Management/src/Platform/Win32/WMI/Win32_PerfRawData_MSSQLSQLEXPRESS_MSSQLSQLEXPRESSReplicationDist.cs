@@ -131,10 +131,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
            
 		internal PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationDist (ManagementScope Scope, string Query)
 		{
-			int p = Query.ToUpper().IndexOf("CIMV2:");
-			if (p != -1) 
+			int index = Query.ToUpper().IndexOf("CIMV2:");
+			if (index != -1) 
 			{
-				Query = Query.Substring(p + 6);
+				Query = Query.Substring(index + 6);
 			}
 			m_classInstance = new ManagementObject(Scope, new ManagementPath(Query), null);
 		}
