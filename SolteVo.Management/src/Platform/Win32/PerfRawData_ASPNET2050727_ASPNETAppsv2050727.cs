@@ -251,8 +251,7 @@ namespace SolteVo.Management.Platform.Win32
             // through, because callers of this method rely on always getting an array back.
             if (wmiData == null)
             {
-                PerfRawData_ASPNET2050727_ASPNETAppsv2050727[] array = list.ToArray();
-                return array;
+                return list.ToArray();
             }
             // Each element is copied into a new object through the constructor that takes the WMI
             // type, so the returned array holds no references to the WMI-layer objects and later
