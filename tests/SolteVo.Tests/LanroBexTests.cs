@@ -206,6 +206,10 @@ namespace SolteVo.Tests
             Assert.Equal("Hello Bob,\r\nthe report is attached.", Text(Loaded.Blocks[0]));
             Assert.Equal(First, Loaded.Attachments[0].Data);
 
+            // A save that fails leaves the file saved before it whole.
+            Assert.ThrowsAny<Exception>(() => Serialize.SaveAsXml(new System.Collections.Hashtable(), Folder + Msg.Header.MessageId + ".ExML"));
+            Assert.Equal("Report", Message.Load(Folder + Msg.Header.MessageId + ".ExML").Header.Subject);
+
             // A queue keeps one copy of a message, told apart by its MessageId.
             var Queue = new Messages();
             Queue.Add(Msg);

@@ -62,10 +62,6 @@ namespace LanroBex.Library {
 			if (Filename == null)
 				return false;
 			
-			// Always delete the original file before writing to it
-			if (System.IO.File.Exists(Filename))
-				System.IO.File.Delete(Filename);
-			
 			// close appropriatly
 			FileStream Stream = null;
 			
@@ -88,8 +84,10 @@ namespace LanroBex.Library {
 				Stream = null;
 			}
 
-			// File.Move throws if the destination exists, which is why any existing file was
-			// deleted above.
+			// File.Move throws if the destination exists, so the original file is deleted only
+			// once the new one is written.
+			if (System.IO.File.Exists(Filename))
+				System.IO.File.Delete(Filename);
 			File.Move(Filename + ".tmp", Filename);
 
 			return true;
@@ -126,16 +124,12 @@ namespace LanroBex.Library {
 		}
 		
 		/// <summary>
-		/// Same order as SaveAsXml: delete, write Filename.tmp, then move. Every type in the object
+		/// Same order as SaveAsXml: write Filename.tmp, delete, then move. Every type in the object
 		/// graph must be marked [Serializable], or Serialize throws.
 		/// </summary>
 		public static bool SaveAsBinary(object Object, string Filename) {
 			if (Filename == null)
 				return false;
-			
-			// Always delete the original file before writing to it
-			if (System.IO.File.Exists(Filename))
-				System.IO.File.Delete(Filename);
 			
 			// close appropriatly
 			FileStream Stream = null;
@@ -158,6 +152,8 @@ namespace LanroBex.Library {
 				Stream = null;
 			}
 
+			if (System.IO.File.Exists(Filename))
+				System.IO.File.Delete(Filename);
 			File.Move(Filename + ".tmp", Filename);
 			
 			return true;
