@@ -80,6 +80,11 @@ namespace SolteVo.Tests
                 Assert.Equal("cmdExit;cmdServerConnect;", Log);
                 Assert.Equal(1, Native.ImageIndex);
                 Assert.Null(Bar.FindButton("cmdNone"));
+
+                // A context menu bound the same way opens on the form, not in its controls.
+                var Context = new SWF.ToolStrip.ContextMenu { Items = new AF.Menu.Item[0] };
+                Context.Bind(Form, new Icons(), false);
+                Assert.Same(Context.GetMenu(), Form.ContextMenuStrip);
             }
         }
 

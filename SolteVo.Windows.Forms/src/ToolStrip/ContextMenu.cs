@@ -13,7 +13,7 @@ namespace SolteVo.Windows.Forms.ToolStrip
 		public ContextMenu() : base ()
 		{
 			// Replaces the MenuStrip built by the base constructor. A ContextMenuStrip is not a
-			// MenuStrip, so the inherited Bind sets a form's MainMenuStrip to null.
+			// MenuStrip, so the inherited Bind sets it as the target's ContextMenuStrip.
 			menu = new ContextMenuStrip();
 						
 		}

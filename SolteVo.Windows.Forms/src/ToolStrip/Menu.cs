@@ -64,15 +64,19 @@ namespace SolteVo.Windows.Forms.ToolStrip
 
 			Control c = Bind(Resources);
 
-			target.Controls.Add(c);
+			// A context menu is a top-level window, which no Controls collection takes.
+			if (c is ContextMenuStrip)
+				target.ContextMenuStrip = (ContextMenuStrip)c;
+			else
+				target.Controls.Add(c);
 
 			this.menu.AllowMerge = true;
 			this.menu.BackColor = SystemColors.Control;
 			this.menu.GripStyle = ToolStripGripStyle.Hidden;
 			this.menu.Dock = DockStyle.Top;
 
-			// Unbind clears this again.
-			if (target is Form)
+			// Unbind clears this again. A context menu leaves the form's menu bar in place.
+			if (target is Form && menu is MenuStrip)
 				((Form)target).MainMenuStrip = menu as MenuStrip;
 		}
 
