@@ -601,8 +601,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (value != null)
                 this._Description = (string)value;
             value = classInstance["Event"];
+            // Event is a uint16 bit mask; it is kept as its decimal text.
             if (value != null)
-                this._Event = (string)value;
+                this._Event = value.ToString();
             value = classInstance["ID"];
             if (value != null)
                 this._ID = (string)value;
