@@ -60,9 +60,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // properties later does not rebuild it; assign null to force a new lookup.
             if(m_classInstance == null)
             {
-               // Always targets root\CIMV2 on the local machine, whichever machine GetData
-               // queried. Escaping keeps a quote or backslash inside a key from ending the quoted
-               // literal early.
+               // Targets root\CIMV2 on the local machine; records from GetData already keep the
+               // object that was read. Escaping keeps a quote or backslash inside a key from
+               // ending the quoted literal early.
                m_classInstance = new ManagementObject("root\\CIMV2"
                   , "Win32_PatchPackage.PatchID=\""
                   + EscapeWql(m_PatchID) + "\",ProductCode=\"" + EscapeWql(m_ProductCode) + "\""
@@ -202,6 +202,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
       // Private method to update values based on the classInstance managment object...
       private void PopulateMembers( ManagementObject classInstance )
       {
+         // Keeps the record that was read, so classInstance is bound on the machine GetData queried.
+         this.classInstance = classInstance;
          // A property WMI reports as null leaves the field at its current value, so a reused
          // object keeps stale data. Each cast must match the boxed WMI type exactly, or it throws
          // InvalidCastException.

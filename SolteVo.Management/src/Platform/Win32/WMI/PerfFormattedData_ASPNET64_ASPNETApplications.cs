@@ -805,8 +805,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Each row gets a fresh instance that starts from default values.
                     // PopulateMembers then overwrites only the properties WMI supplied.
                     data[currentObject] = new PerfFormattedData_ASPNET64_ASPNETApplications();
-                    // The row is copied into plain fields. The returned records hold no reference
-                    // to the ManagementObject, and their classInstance stays unset.
+                    // The row is copied into plain fields, and the record keeps the ManagementObject
+                    // as its classInstance.
                     data[currentObject].PopulateMembers(fooBarcolBarFooProcess);
                     currentObject++;
                 }
@@ -849,6 +849,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
         {
+            // Keeps the record that was read, so classInstance is bound on the machine GetData queried.
+            this.classInstance = classInstance;
             // Each property follows the same pattern: read it by its exact WMI name, skip it if it
             // is null, otherwise unbox it to the field type. A misspelled name throws
             // ManagementException rather than returning null.

@@ -179,10 +179,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		[XmlIgnore,SoapIgnore]
 		protected ManagementObject classInstance { 
 			get{
-				// Built lazily from m_Tag, so the tag must be set before first use; a null tag
-				// yields an empty string in the condition. The object is bound to root\CIMV2 on
-				// the local machine, not to the scope used by GetData, and a tag containing a
-				// double quote ends the quoted value early.
+				// Records from GetData keep the object that was read. Otherwise it is built lazily
+				// from m_Tag, so the tag must be set before first use; a null tag yields an empty
+				// string in the condition. That object is bound to root\CIMV2 on the local
+				// machine, and a tag containing a double quote ends the quoted value early.
 				if (m_classInstance == null) 
 				   m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PhysicalMedia.Tag=\"" + m_Tag + "\"", null);
 				return m_classInstance;
@@ -291,8 +291,6 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Enumerate the resulting WMI objects and create the .NET objects around them
 				int intCounter = 0;
 				foreach (ManagementObject oReturn in oReturnCollection ){
-					// Fresh objects are not bound to their WMI instance; classInstance is rebuilt
-					// later from the Tag read here.
 					PhysicalMedia oPhysicalMedia = new PhysicalMedia();
 					oPhysicalMedia.PopulateMembers(oReturn); //Bind the properties to .NET properties
 					arrStuff[intCounter] = oPhysicalMedia;
@@ -316,6 +314,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		// Helper method that maps the WMI property values to .NET properties
 		private void PopulateMembers(ManagementObject classInstance){
 			object objectValue;
+			// Keeps the record that was read, so classInstance is bound on the machine GetData queried.
+			this.classInstance = classInstance;
 			// Each property is assigned only when WMI returns a value; a missing or null property
 			// leaves the field at its default (0, false, null or DateTime.MinValue). The casts
 			// assume the WMI types match: uint64, boolean and uint16 here, and a mismatch throws

@@ -288,7 +288,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			get
 			{
-				// The instance is resolved lazily from Name alone on first access and then cached.
+				// Unless GetData kept the record it read, the instance is resolved lazily from Name
+				// alone on first access and then cached.
 				// Set Name first, because changing it afterwards does not rebuild the lookup.
 				if (m_classInstance == null)
 					m_classInstance = new ManagementObject(@"root\CIMV2", 
@@ -468,6 +469,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		private void PopulateMembers(ManagementObject classInstance)
 		{
 			object tempValue = null;
+			// Keeps the record that was read, so classInstance is bound on the machine GetData queried.
+			this.classInstance = classInstance;
 
 			// Retrieve the property value, casting it to the expected type.
 			tempValue = classInstance["BitsPerPel"];
