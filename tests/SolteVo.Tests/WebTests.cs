@@ -60,6 +60,8 @@ namespace SolteVo.Tests
             string Dir = Path.Combine(Path.GetTempPath(), "webtests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(Dir, "files"));
             File.WriteAllText(Path.Combine(Dir, "files", "site.css"), "body{}");
+            Directory.CreateDirectory(Path.Combine(Dir, "files", "my-docs"));
+            File.WriteAllText(Path.Combine(Dir, "files", "my-docs", "a.css"), "p{}");
             File.WriteAllText(Path.Combine(Dir, "files", "who.htmlx"), "<%=Name%>|<%=Loads%>");
             File.WriteAllText(Path.Combine(Dir, "resource.lst"), "files\t" + Path.Combine(Dir, "files") + "\nsecure\t" + Path.Combine(Dir, "files") + "\n");
 
@@ -131,6 +133,10 @@ namespace SolteVo.Tests
             Assert.StartsWith("HTTP/1.1 200", Head);
             Assert.Contains("Content-Type: text/css", Head);
             Assert.Equal("body{}", Body);
+
+            // A folder whose name has a hyphen is found on disk under that name.
+            Assert.StartsWith("HTTP/1.1 200", Send("GET", "/files/my-docs/a.css", "", null, out Body));
+            Assert.Equal("p{}", Body);
         }
 
         [Fact]

@@ -280,7 +280,8 @@ namespace SolteVo.Web.Http.Server
 		{
 			try
 			{
-				// Take the last - as _
+				// Take the last - as _, as resource names have it; a file on disk keeps its own name
+				string diskResource = pageResource;
 				int ptr = pageResource.LastIndexOf("/");
 				string left = pageResource.Substring(0, ptr);
 				string right = pageResource.Substring(left.Length);
@@ -300,8 +301,8 @@ namespace SolteVo.Web.Http.Server
 					B = OpenResource(Assembly.GetExecutingAssembly(), (new Server()).ResourceBase, pageResource);
 
 				// Ok, finally, try getting the file from the disk
-				if(B == null && !HasParentSegment(pageResource))
-					B = File.OpenRead(MapResource(pageResource));
+				if(B == null && !HasParentSegment(diskResource))
+					B = File.OpenRead(MapResource(diskResource));
 
 				return B;
 			}
