@@ -85,6 +85,8 @@ namespace SolteVo.Tests
                 var Context = new SWF.ToolStrip.ContextMenu { Items = new AF.Menu.Item[0] };
                 Context.Bind(Form, new Icons(), false);
                 Assert.Same(Context.GetMenu(), Form.ContextMenuStrip);
+                Context.Unbind();
+                Assert.Null(Form.ContextMenuStrip);
             }
         }
 

@@ -149,9 +149,11 @@ namespace SolteVo.Windows.Forms.ToolStrip
 		{
 			if (target != null)
 				target.Controls.Remove(this.menu);
+			if (target != null && target.ContextMenuStrip == this.menu)
+				target.ContextMenuStrip = null;
 
 			//Remove references to the menu
-			if (target is Form)
+			if (target is Form && menu is MenuStrip)
 				((Form)target).MainMenuStrip = null;
 		}
 
