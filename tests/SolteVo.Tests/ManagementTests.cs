@@ -13,6 +13,9 @@ namespace SolteVo.Tests
             SolteVo.Management.Abstract.Process[] Processes = SolteVo.Management.Win32.Process.GetData(null, null, null);
             uint Own = (uint)System.Diagnostics.Process.GetCurrentProcess().Id;
             Assert.Contains(Processes, P => P._ProcessId == Own && !string.IsNullOrEmpty(P._Name));
+
+            // A machine that cannot be reached is an error, not a machine without processes.
+            Assert.ThrowsAny<Exception>(() => SolteVo.Management.Win32.Process.GetData("unreachable.invalid", null, null));
         }
     }
 }

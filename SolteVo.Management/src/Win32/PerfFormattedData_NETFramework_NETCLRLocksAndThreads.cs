@@ -74,8 +74,7 @@ namespace SolteVo.Management.Win32 {
 			SolteVo.Management.Platform.Independent.PerfFormattedData_NETFramework_NETCLRLocksAndThreads[] collection =
                 SolteVo.Management.Platform.Win32.PerfFormattedData_NETFramework_NETCLRLocksAndThreads.GetData(Machine, Username, Password);
 			
-			// A null collection is handled like an empty one, so query failure and no instances
-			// look the same.
+			// A null collection is handled like an empty one.
 			if (collection != null)
 			{
 				foreach(SolteVo.Management.Platform.Independent.PerfFormattedData_NETFramework_NETCLRLocksAndThreads it in collection)

@@ -68,8 +68,7 @@ namespace SolteVo.Management.Win32 {
 			SolteVo.Management.Platform.Independent.PerfFormattedData_PerfOS_System[] collection =
                 SolteVo.Management.Platform.Win32.PerfFormattedData_PerfOS_System.GetData(Machine, Username, Password);
 			
-			// A null platform result is folded into an empty array, so callers cannot tell a
-			// failed query from an empty one.
+			// A null platform result is folded into an empty array.
 			if (collection != null)
 			{
 				foreach(SolteVo.Management.Platform.Independent.PerfFormattedData_PerfOS_System it in collection)

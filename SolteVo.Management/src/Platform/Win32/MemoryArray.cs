@@ -149,8 +149,7 @@ namespace SolteVo.Management.Platform.Win32 {
         /// <param name="Password">The password to be used.</param>
         /// <returns>A collection of MemoryArray objects retrieved from the WMI repository.</returns>
         public static MemoryArray[] GetData(String Machine, String Username, String Password) {
-            // The list starts empty so a failed or empty query still returns an array rather than
-            // null.
+            // The list starts empty so an empty query still returns an array rather than null.
             List<MemoryArray> array = new List<MemoryArray>();
 
             SolteVo.Management.Platform.Win32.WMI.MemoryArray[] objArray = SolteVo.Management.Platform.Win32.WMI.MemoryArray.GetData(Machine, Username, Password);

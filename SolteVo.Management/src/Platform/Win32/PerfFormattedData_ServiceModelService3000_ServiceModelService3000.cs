@@ -151,8 +151,7 @@ namespace SolteVo.Management.Platform.Win32
         {
             List<SolteVo.Management.Platform.Win32.PerfFormattedData_ServiceModelService3000_ServiceModelService3000> List = new List<SolteVo.Management.Platform.Win32.PerfFormattedData_ServiceModelService3000_ServiceModelService3000>();
             SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_ServiceModelService3000_ServiceModelService3000[] Items = SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_ServiceModelService3000_ServiceModelService3000.GetData(Machine, Username, Password);
-            // A null result from the WMI layer becomes an empty array, so that a failed or empty
-            // read looks the same to callers.
+            // A null result from the WMI layer becomes an empty array, as an empty read does.
             if (Items == null) return List.ToArray();
             foreach (SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_ServiceModelService3000_ServiceModelService3000 Item in Items)
             {

@@ -144,7 +144,7 @@ namespace SolteVo.Management.Platform.Win32
 		{
 			List<PerfRawData_ESENT_DatabaseInstances> c = new List<PerfRawData_ESENT_DatabaseInstances>();
 			SolteVo.Management.Platform.Win32.WMI.PerfRawData_ESENT_DatabaseInstances[] object_array = SolteVo.Management.Platform.Win32.WMI.PerfRawData_ESENT_DatabaseInstances.GetData( Machine, Username, Password );
-			// Guard so a failed or empty query still produces a usable array.
+			// Guard so a null or empty result still produces a usable array.
 			if ( object_array == null ) return ( c.ToArray() );
 			
 			foreach ( SolteVo.Management.Platform.Win32.WMI.PerfRawData_ESENT_DatabaseInstances value in object_array )

@@ -109,9 +109,7 @@ namespace SolteVo.Management.Platform.Win32
 			// ToArray.
 			System.Collections.Generic.List<PhysicalMemoryArray> SystemObjects = new System.Collections.Generic.List<PhysicalMemoryArray>();
 			Management.Platform.Win32.WMI.PhysicalMemoryArray[] WMIObjects = Management.Platform.Win32.WMI.PhysicalMemoryArray.GetData(Machine, Username, Password);
-			// When the WMI call yields null, the caller gets an empty array instead of null. A
-			// machine with no physical memory array records looks the same as a failed query that
-			// returned null.
+			// When the WMI call yields null, the caller gets an empty array instead of null.
 			if (WMIObjects == null) return SystemObjects.ToArray();
 			// Records are converted one by one and keep their WMI order.
 			foreach (Management.Platform.Win32.WMI.PhysicalMemoryArray WMIObject in WMIObjects)

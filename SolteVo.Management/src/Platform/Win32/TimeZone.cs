@@ -101,8 +101,8 @@ namespace SolteVo.Management.Platform.Win32
             List<TimeZone> data = new List<TimeZone>();
 
             WMI.TimeZone[] instances = WMI.TimeZone.GetData(Machine, Username, Password);
-            // The WMI GetData path shown returns an empty array on failure, so this null check
-            // only guards against a null result; either way the caller gets an empty array.
+            // The WMI GetData path rethrows a failure, so this null check only guards against a
+            // null result, which gives the caller an empty array.
             if (instances == null)
             {
                 return data.ToArray();

@@ -257,8 +257,8 @@ namespace SolteVo.Management.Platform.Win32.CIM {
                 return arrObjs;
             } catch (Exception ex) {
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new DataFile[0];
         }
 
 		protected object InvokeMethod(string strMethod, object[] inParams) {

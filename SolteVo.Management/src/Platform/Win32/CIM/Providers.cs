@@ -482,8 +482,7 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			ManagementObjectSearcher ObjSearcher = new ManagementObjectSearcher(Scope, ObjQuery);
 			ManagementObjectCollection ObjCollection;
 			// Any failure while connecting, querying or casting is written to standard error and
-			// then swallowed. Callers get an empty array and cannot tell it from a query that
-			// matched nothing.
+			// rethrown to the caller. The return value is never null.
 			try {
 				ObjCollection = ObjSearcher.Get();
 				// Reading Count enumerates the result set once before the foreach walks it again.
@@ -498,9 +497,8 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 				return ObjectList;
 			} catch (Exception e) {
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// Reached only after an exception. The return value is never null.
-			return new Providers[] {};
 		}
 
 		/// <summary>

@@ -319,11 +319,10 @@ namespace SolteVo.Management.Platform.Win32.CIM
             catch(Exception e)
             {
                 // Every failure, including connection and access errors, is written to stderr and
-                // swallowed. Callers only ever see an empty array.
+                // rethrown to the caller.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-
-            return new SoftwareLicensingProduct[0];
         }
 
         #endregion

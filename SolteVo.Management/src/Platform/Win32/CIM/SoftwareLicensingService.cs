@@ -241,9 +241,9 @@ namespace SolteVo.Management.Platform.Win32.CIM
 			catch(Exception ex)
 			{
 				// Every failure, whether connection, access or query, is written to standard error
-				// and turned into an empty array. Callers cannot tell a failure from no instances.
+				// and rethrown to the caller.
 				Console.Error.WriteLine(ex.ToString());
-				return new SoftwareLicensingService[0];
+				throw;
 			}
 		}
 

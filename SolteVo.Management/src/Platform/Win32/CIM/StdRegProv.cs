@@ -75,8 +75,8 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 
 		/// <summary>
 		/// Each result wraps one live management object from the query. Any failure, whether
-		/// connecting, authenticating or querying, is written to standard error and yields an empty
-		/// array, so callers cannot tell "no instances" from "failed".
+		/// connecting, authenticating or querying, is written to standard error and rethrown to
+		/// the caller.
 		/// </summary>
 		protected static StdRegProv[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
 			// Null user name and password mean the credentials of the current process are used.
@@ -116,8 +116,8 @@ namespace SolteVo.Management.Platform.Win32.CIM {
 			}
 			catch (Exception e) {
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new StdRegProv[] { };
 		}
 
 		/// <summary>

@@ -282,10 +282,10 @@ namespace SolteVo.Management.Platform.Win32.CIM
             catch (Exception e)
             {
                 // Any failure, including connection, access or a bad filter, is written to stderr
-                // and produces an empty array. Callers cannot tell a failure from an empty result.
+                // and rethrown to the caller.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new VideoControllerResolution[0];
         }
 
         /// <summary>

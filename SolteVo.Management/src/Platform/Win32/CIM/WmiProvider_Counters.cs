@@ -310,12 +310,10 @@ namespace SolteVo.Management.Platform.Win32.CIM
             catch (Exception ex)
             {
                 // Any failure, whether a connection, access, or query error, is written to
-                // standard error and swallowed, so callers see an empty array rather than an
-                // exception and cannot tell a failure from zero instances.
+                // standard error and rethrown, so callers can tell a failure from zero instances.
                 Console.Error.WriteLine(ex);
+                throw;
             }
-
-            return new WmiProvider_Counters[0];
         }
 
         /// <summary>

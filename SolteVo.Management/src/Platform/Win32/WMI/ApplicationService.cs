@@ -181,7 +181,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             try
             {
                 // Get() runs the query here, so connection and access failures are raised inside
-                // the try. They are reported on stderr and end with an empty array, never null.
+                // the try. They are reported on stderr and rethrown to the caller.
                 ManagementObjectCollection mobjCol = mos.Get();
                 // The array is sized from Count, and the foreach then walks the collection again.
                 // Both passes must return the same number of items, or the array is left short or
@@ -200,8 +200,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new ApplicationService[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)

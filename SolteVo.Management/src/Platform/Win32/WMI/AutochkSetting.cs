@@ -142,8 +142,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Any error is written to standard error and results in an empty array, so callers cannot
-        /// tell a failure from no matches. A null Machine means 127.0.0.1. Filter is appended after
+        /// Any error is written to standard error and rethrown, so callers can tell a failure
+        /// from no matches. A null Machine means 127.0.0.1. Filter is appended after
         /// one space.
         /// </summary>
         protected static AutochkSetting[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
@@ -173,8 +173,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception ex)
             {
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new AutochkSetting[] {};
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)

@@ -517,8 +517,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new BIOS[0];
 		}
 
 		/// <summary>

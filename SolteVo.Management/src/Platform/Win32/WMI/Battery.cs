@@ -516,11 +516,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return List;
             }
             catch (System.Exception e) {
-                // Any failure is logged to stderr and reported as an empty array, the same as
-                // having no batteries.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new Battery[0];
         }
         
         private static string EscapeWqlString(string value) {

@@ -284,8 +284,8 @@ using System.IO;
             // </summary>
             ManagementObjectSearcher Searcher = new ManagementObjectSearcher(Scope, Query);
             
-            // Any failure is written to standard error and an empty array is returned, so a failed
-            // query looks the same to callers as one with no results.
+            // Any failure is written to standard error and rethrown, so a failed query does not
+            // look the same to callers as one with no results.
             try 
             {
                 // <summary>
@@ -313,8 +313,8 @@ using System.IO;
             catch (Exception exception)
             {
                 System.Console.Error.WriteLine(exception.ToString());
+                throw;
             }
-            return new BindImageAction[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)

@@ -332,7 +332,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Filter must be a full clause including WHERE. Failures are logged to standard error and
-		/// yield an empty array, never null.
+		/// rethrown. The result is never null.
 		/// </summary>
 		protected static BootConfiguration[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -373,10 +373,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-
-            //Unknown reason; couldn't get the data
-            return new BootConfiguration[0];
         }
 
 		protected object InvokeMethod(string strMethod, object[] inParams)

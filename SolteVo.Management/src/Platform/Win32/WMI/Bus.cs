@@ -362,7 +362,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Any exception is logged to standard error and produces an empty array, so callers see
+        /// Any exception is logged to standard error and rethrown, so callers do not see
         /// failure and "no buses" the same way.
         /// </summary>
         protected static SolteVo.Management.Platform.Win32.WMI.Bus[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
@@ -397,8 +397,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return Result;
             } catch (Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new SolteVo.Management.Platform.Win32.WMI.Bus[0];
         }
 
         /// <summary>

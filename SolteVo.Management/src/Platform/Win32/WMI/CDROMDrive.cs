@@ -463,8 +463,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			return GetData("Win32_CDROMDrive", Machine, Username, Password, Query);
 		}
 		/// <summary>
-		/// Returns an empty array, never null, when the connection or query fails. The exception is
-		/// written only to standard error.
+		/// Never returns null. When the connection or query fails, the exception is written to
+		/// standard error and rethrown.
 		/// </summary>
 		protected static CDROMDrive[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
 			// A null Username and Password leave ConnectionOptions using the caller's own
@@ -493,8 +493,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				return result;
 			} catch ( Exception  ex ) {
 				Console.Error.WriteLine( ex.ToString() );
+				throw;
 			}
-			return new CDROMDrive[0];
 		}
         protected object InvokeMethod(string strMethod, object[] inParams) {
             return classInstance.InvokeMethod(strMethod, inParams);

@@ -952,13 +952,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			} 
 			catch (Exception ex) 
 			{
-				// Any failure, such as an unreachable machine, access denial or a bad filter, is
-				// written to standard error and swallowed; callers then receive an empty array and
-				// cannot tell an error from a machine with no cache entries.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-			// Reached only on failure; success returns from inside the try.
-			return new CacheMemory[0];
 		} // Gets device data on the specified machine using the credentials provided.
 
 

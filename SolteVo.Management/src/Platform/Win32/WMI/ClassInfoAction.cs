@@ -425,10 +425,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-			// Reached only after an exception; an empty array is also what a query with no matches
-			// returns.
-			return new ClassInfoAction[0];
 		}
 
 		protected object InvokeMethod(string strMethod,

@@ -185,10 +185,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return resultsArray;
             }
             catch (Exception exception) {
-                // Any failure is written to stderr and turned into an empty array, the same result
-                // as finding no classes.
+                // Any failure is written to stderr and rethrown, so it is not taken for finding no
+                // classes.
                 Console.Error.WriteLine(exception.ToString());
-                return new ClassicCOMClass[0];
+                throw;
             }
         }
         // Worker method for executing a method supported by this class.

@@ -345,7 +345,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// Filter is appended verbatim after the class name and must include its own WHERE. A null
 		/// Machine falls back to the loopback address. Errors are written to standard error and
-		/// result in an empty array, so a failure looks the same as a query with no matches.
+		/// rethrown, so a failure does not look like a query with no matches.
 		/// </summary>
 		protected static ClassicCOMClassSetting[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -370,8 +370,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return Rtn;
 			} catch (Exception e) {
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new ClassicCOMClassSetting[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)

@@ -445,8 +445,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementObjectSearcher s = new ManagementObjectSearcher(scope, q);
 			ManagementObjectCollection c;
 			// Any failure, including connection, access or query errors, is written to standard
-			// error and ends in an empty array. Callers cannot tell a failure from a match of zero
-			// rows.
+			// error and rethrown, so callers can tell a failure from a match of zero rows.
 			try {
 				c = s.Get();
 				// Count enumerates the result set once, and the foreach enumerates it again. The
@@ -461,8 +460,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return Rtn;
 			} catch (Exception e) {
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new CodecFile[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)

@@ -231,8 +231,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         /// <summary>
         /// Every failure, whether connection, access or query, is written to standard error and
-        /// turns into an empty array, so an empty result cannot tell "none found" apart from "could
-        /// not ask".
+        /// rethrown to the caller.
         /// </summary>
         protected static SolteVo.Management.Platform.Win32.WMI.CommandLineAccess[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             ConnectionOptions Connection;
@@ -270,8 +269,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new SolteVo.Management.Platform.Win32.WMI.CommandLineAccess[0];
         }
         
         /// <summary>

@@ -187,11 +187,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-	            // Errors are only logged to standard error; the empty array below is returned for
-	            // both failures and empty results.
+	            // Logged to standard error and passed on, so a failure is not taken for no instances.
 	            Console.Error.WriteLine(e.ToString());
+	            throw;
 			}
-			return new ComponentCategory[0];
 		}
 
 

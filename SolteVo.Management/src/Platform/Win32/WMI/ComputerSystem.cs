@@ -620,8 +620,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Shared worker for all GetData overloads. Any failure while connecting or enumerating is
-        /// written to standard error and yields an empty array instead of an exception. An empty
-        /// array can therefore mean either no match or an error.
+        /// written to standard error and rethrown to the caller, so an empty array means no match.
         /// </summary>
         protected static ComputerSystem[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -659,8 +658,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception ex)
             {
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new ComputerSystem[] {};
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -693,8 +692,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (tmpObject != null)
             {
                 // Unboxing requires the exact boxed type. WMI uint16 arrives as UInt16, and any
-                // other type here would throw InvalidCastException and abort the whole GetData
-                // call into its empty-array result.
+                // other type here would throw InvalidCastException, which GetData logs and
+                // rethrows.
                 this._AdminPasswordStatus = (System.UInt16)tmpObject;
             }
             
@@ -822,7 +821,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (tmpObject != null)
             {
                 // The cast expects the value already boxed as DateTime. If WMI supplies another
-                // type, the cast throws and GetData returns an empty array.
+                // type, the cast throws and GetData passes the exception on.
                 this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)tmpObject);
             }
             

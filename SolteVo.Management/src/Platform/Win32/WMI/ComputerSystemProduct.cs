@@ -281,11 +281,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(Exception err)
 			{
-				// Any query failure is written to standard error and ends in an empty array rather
-				// than an exception.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(err.ToString());
+				throw;
 			}
-			return new ComputerSystemProduct[0];
 		}
 		#endregion
 

@@ -190,12 +190,10 @@ public class Condition {
         }
 
         catch (Exception ManagementException) {
-            // Errors are only written to standard error. The empty array returned matches the
-            // result for no rows.
+            // Logged to standard error and passed on, so a failure is not taken for no instances.
             Console.Error.WriteLine(ManagementException.ToString());
+            throw;
         }
-
-        return new Condition[0];
     }
     protected object InvokeMethod(string strMethod, object[] inParams) {
         return classInstance.InvokeMethod(strMethod, inParams);

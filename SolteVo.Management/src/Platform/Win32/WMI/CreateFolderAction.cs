@@ -315,11 +315,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(Exception err)
 			{
-				// Any failure, including a refused connection or bad credentials, is written to
-				// standard error and ends in an empty array rather than an exception.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(err.ToString());
+				throw;
 			}
-			return new CreateFolderAction[0];
 		}
 		#endregion
 

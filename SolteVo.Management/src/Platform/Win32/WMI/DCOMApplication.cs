@@ -150,10 +150,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception e)
 			{
-				// Failures only reach standard error; the caller sees an empty array.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(e.ToString()) ;
+				throw;
 			}
-			return new DCOMApplication[] {};
 		}
 		protected object  InvokeMethod(string strMethod, object []inParams)
 		{

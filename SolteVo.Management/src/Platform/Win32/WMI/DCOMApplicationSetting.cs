@@ -267,10 +267,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception exception) {
                 // Any failure, whether connection, access or query, is written to stderr and
-                // turned into an empty array. Callers therefore cannot tell "no records" from
-                // "query failed".
+                // rethrown, so callers can tell "no records" from "query failed".
                 Console.Error.WriteLine(exception.ToString());
-                return new DCOMApplicationSetting[0];
+                throw;
             }
         }
 

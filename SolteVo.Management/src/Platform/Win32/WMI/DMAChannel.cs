@@ -442,11 +442,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			}
 			catch(Exception e)
 			{
-				// Failures are logged to standard error and swallowed. The caller sees an empty
-				// array, the same as for no matches.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new DMAChannel[0];
 		}
 
 		//Invokes a Win32_DMAChannel class instance's member method

@@ -547,8 +547,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             System.Management.ManagementObjectSearcher searcher = new System.Management.ManagementObjectSearcher(scope, objectQuery);
             System.Management.ManagementObjectCollection moc;
 
-            // Any failure, connection or query alike, is written to standard error and turns into
-            // an empty array, so callers cannot tell "no instances" apart from "failed".
+            // Any failure, connection or query alike, is written to standard error and rethrown,
+            // so callers can tell "no instances" apart from "failed".
             try
             {
                 moc = searcher.Get();
@@ -572,10 +572,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-
-            //Unknown reason; couldn't get the data
-            return new Desktop[0];
         }
 
 		/// <summary>

@@ -176,8 +176,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         catch (Exception Ex){
             System.Console.Error.WriteLine(Ex.ToString());
+            throw;
         }
-        return (new DeviceMemoryAddress[0]);
     }
 
     protected object InvokeMethod(string strMethod, object[] inParams){

@@ -155,8 +155,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		#endregion
 		#region GetDataProtected
 		/// <summary>
-		/// Null Machine falls back to 127.0.0.1. Failures are logged to standard error and return
-		/// an empty array.
+		/// Null Machine falls back to 127.0.0.1. Failures are logged to standard error and
+		/// rethrown.
 		/// </summary>
 		protected static DfsNode[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             var connOptions = new ConnectionOptions {Username = Username, Password = Password};
@@ -178,8 +178,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				return list;
 			} catch (Exception exc) {
                Console.Error.WriteLine(exc.ToString());
+               throw;
 			}
-			return new DfsNode[0];
 		}
 		#endregion
 

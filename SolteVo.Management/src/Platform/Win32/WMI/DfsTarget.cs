@@ -238,11 +238,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-	            // Any connection, access or query failure is written to standard error and turns
-	            // into an empty array, so callers cannot tell a failure from no matches.
+	            // Logged to standard error and passed on, so a failure is not taken for no instances.
 	            Console.Error.WriteLine(e.ToString());
+	            throw;
 			}
-			return new DfsTarget[0];
 		}
 
 
@@ -287,7 +286,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (Temp != null)
             {
                 // Assumes the property arrives already typed as DateTime; a value of any other
-                // type makes this cast throw, which the caller's catch turns into an empty result.
+                // type makes this cast throw, which the caller's catch logs and rethrows.
                 this._InstallDate = ManagementDateTimeConverter.ToDateTime((string)Temp);  // Cast to DateTime
 			}
             // Populate property - LinkName

@@ -599,9 +599,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (System.Exception e) 
 			{
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			
-			return new Directory[0];
 		}
 		#endregion //Static Methods
 		#region Methods

@@ -270,10 +270,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return List;
             }
             catch (System.Exception e) {
-                // Any exception ends up as an empty array, the same as a query with no matches.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new DirectorySpecification[0];
         }
         
         private static string EscapeWqlString(string value) {

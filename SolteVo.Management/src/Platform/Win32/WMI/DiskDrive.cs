@@ -740,12 +740,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 }
                 return array;
             } catch (Exception ex) {
-                // Any failure, including a bad filter, access denied or a type mismatch in
-                // PopulateMembers, is written to standard error and swallowed. Callers cannot tell
-                // a failure from a machine with no drives, since both yield an empty array.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new DiskDrive[0];
         }
 #endregion
 #region Class Method Invokation

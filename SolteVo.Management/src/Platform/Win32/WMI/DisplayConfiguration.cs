@@ -300,11 +300,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return List;
             }
             catch (System.Exception e) {
-                // Connection, access and query errors are written to stderr and swallowed. Callers
-                // cannot tell a failure from zero matches, because both yield an empty array.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new DisplayConfiguration[0];
         }
         
         private static string EscapeWqlString(string value) {

@@ -456,10 +456,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception err)
             {
-                // Failures go to stderr only, and the method returns an empty array.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(err.ToString());
+                throw;
             }
-            return new DriverVXD[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)

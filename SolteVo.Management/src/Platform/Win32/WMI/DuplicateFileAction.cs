@@ -192,8 +192,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		#endregion
 		#region GetDataProtected
 		/// <summary>
-		/// Null Machine means 127.0.0.1. Any exception is logged to standard error and an empty
-		/// array is returned, so an empty result may also mean failure.
+		/// Null Machine means 127.0.0.1. Any exception is logged to standard error and rethrown
+		/// to the caller.
 		/// </summary>
 		protected static DuplicateFileAction[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             var connOptions = new ConnectionOptions {Username = Username, Password = Password};
@@ -215,8 +215,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				return list;
 			} catch (Exception exc) {
                Console.Error.WriteLine(exc.ToString());
+               throw;
 			}
-			return new DuplicateFileAction[0];
 		}
 		#endregion
 

@@ -158,8 +158,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		#endregion
 		#region GetDataProtected
 		/// <summary>
-		/// A null Machine falls back to 127.0.0.1. Errors go to standard error and produce an empty
-		/// array rather than an exception.
+		/// A null Machine falls back to 127.0.0.1. Errors go to standard error and are rethrown.
 		/// </summary>
 		protected static Environment[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             var connOptions = new ConnectionOptions {Username = Username, Password = Password};
@@ -181,8 +180,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				return list;
 			} catch (Exception exc) {
                Console.Error.WriteLine(exc.ToString());
+               throw;
 			}
-			return new Environment[0];
 		}
 		#endregion
 

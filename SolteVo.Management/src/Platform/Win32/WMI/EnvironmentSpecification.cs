@@ -299,11 +299,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception e)
 			{
-				// Any exception, including a cast failure in PopulateMembers, is logged to
-				// standard error and turned into an empty array.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new EnvironmentSpecification[0];
 		}
 		
 		// Function to invoke a method which returns a value of type System.Object

@@ -229,12 +229,10 @@ public class ExtensionInfoAction {
         }
 
         catch (Exception ManagementException) {
-            // Errors, including bad credentials or an unreachable machine, are only written to
-            // standard error. The empty array returned looks the same as a query with no matches.
+            // Logged to standard error and passed on, so a failure is not taken for no instances.
             Console.Error.WriteLine(ManagementException.ToString());
+            throw;
         }
-
-        return new ExtensionInfoAction[0];
     }
     protected object InvokeMethod(string strMethod, object[] inParams) {
         return classInstance.InvokeMethod(strMethod, inParams);

@@ -452,10 +452,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception err)
             {
-                // Errors are written to stderr and swallowed; the caller gets an empty array.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(err.ToString());
+                throw;
             }
-            return new Fan[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -522,7 +522,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 _ErrorDescription = (string)valInstance;
 
             // The cast assumes the value is already a DateTime; if the property arrives as a CIM
-            // datetime string the cast throws, and GetData then returns an empty array.
+            // datetime string the cast throws, and GetData then logs and rethrows it.
             valInstance = classInstance["InstallDate"];
             if (valInstance != null)
                 _InstallDate = ManagementDateTimeConverter.ToDateTime((string)valInstance);

@@ -358,7 +358,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// Filter follows "Select * from Win32_FileSpecification " after one space, so it must be a
 		/// complete clause such as "WHERE Name = 'a.dll'". Failures are logged to standard error
-		/// and return an empty array, the same result as having no matches.
+		/// and rethrown to the caller.
 		/// </summary>
 		protected static FileSpecification[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -386,7 +386,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
-				return new FileSpecification[0];
+				throw;
 			}
 		}
 		

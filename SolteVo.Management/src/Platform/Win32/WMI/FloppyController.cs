@@ -291,8 +291,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				return list;
 			} catch (Exception exc) {
                Console.Error.WriteLine(exc.ToString());
+               throw;
 			}
-			return new FloppyController[0];
 		}
 		#endregion
 
@@ -317,7 +317,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Keeps the searched object as the binding, so later method calls act on this exact
         /// instance without a second lookup. Each cast assumes the CIM type maps to the shown .NET
-        /// type, or it throws InvalidCastException, which GetData catches.
+        /// type, or it throws InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
 			object val = null;

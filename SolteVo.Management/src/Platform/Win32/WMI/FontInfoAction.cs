@@ -182,12 +182,10 @@ public class FontInfoAction {
         }
 
         catch (Exception ManagementException) {
-            // Errors are only written to standard error. An empty array is returned, which cannot
-            // be told apart from a query that matched nothing.
+            // Logged to standard error and passed on, so a failure is not taken for no instances.
             Console.Error.WriteLine(ManagementException.ToString());
+            throw;
         }
-
-        return new FontInfoAction[0];
     }
     protected object InvokeMethod(string strMethod, object[] inParams) {
         return classInstance.InvokeMethod(strMethod, inParams);

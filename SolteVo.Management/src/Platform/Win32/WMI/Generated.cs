@@ -257,7 +257,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		/// <summary>
 		/// This is shared by the public overloads, which differ only in which arguments default to
-		/// null. It always returns an array and never null.
+		/// null. It never returns null; a failure is rethrown.
 		/// </summary>
 		protected static LogonSession[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -280,9 +280,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope,query);
 					
 					// Any failure while connecting or querying, including bad credentials or an
-					// unreachable host, is written to standard error and swallowed. The caller
-					// then gets an empty array, which cannot be told apart from a query that
-					// matched nothing.
+					// unreachable host, is written to standard error and rethrown to the caller,
+					// so it cannot be taken for a query that matched nothing.
 					try
 					{
 					    ManagementObjectCollection results = searcher.Get();
@@ -306,8 +305,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					catch(Exception ex)
 					{
 						Console.Error.WriteLine(ex.ToString());
+						throw;
 					}
-					return new LogonSession[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -556,7 +555,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					
 					ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope,query);
 					
-					// Failures are logged to standard error and turned into an empty array.
+					// Failures are logged to standard error and rethrown to the caller.
 					try
 					{
 					    ManagementObjectCollection results = searcher.Get();
@@ -576,8 +575,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					catch(Exception ex)
 					{
 						Console.Error.WriteLine(ex.ToString());
+						throw;
 					}
-					return new LogicalShareSecuritySetting[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -802,7 +801,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					
 					ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope,query);
 					
-					// Errors are printed and an empty array is returned in place of an exception.
+					// Errors are printed and then rethrown to the caller.
 					try
 					{
 					    ManagementObjectCollection results = searcher.Get();
@@ -822,8 +821,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					catch(Exception ex)
 					{
 						Console.Error.WriteLine(ex.ToString());
+						throw;
 					}
-					return new LogicalProgramGroupItem[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -1193,8 +1192,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					
 					ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope,query);
 					
-					// Any exception is logged to standard error, and the method then returns an
-					// empty array.
+					// Any exception is logged to standard error and then rethrown to the caller.
 					try
 					{
 					    ManagementObjectCollection results = searcher.Get();
@@ -1214,8 +1212,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					catch(Exception ex)
 					{
 						Console.Error.WriteLine(ex.ToString());
+						throw;
 					}
-					return new DisplayControllerConfiguration[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)

@@ -286,11 +286,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception Ex)
             {
-                // Failures are logged to standard error and swallowed, so the caller sees an empty
-                // array just as for no matches.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(Ex.ToString());
+                throw;
             }
-            return new Group[0];
         }
         
         // 
@@ -339,7 +338,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             
             // Null properties keep their defaults (null, false, 0, DateTime.MinValue). Each cast
             // is an unboxing that needs the exact stored type, or it throws, and GetData then
-            // returns an empty array.
+            // logs and rethrows the exception.
             value = classInstance["InstallDate"];
             if ((value != null))
             {

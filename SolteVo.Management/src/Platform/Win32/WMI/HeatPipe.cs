@@ -151,7 +151,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// A null machine means the local machine. Returns an empty array when the query fails.
+		/// A null machine means the local machine. Logs and rethrows when the query fails.
 		/// </summary>
 		public static HeatPipe[] GetData(string Machine, string Username, string Password)
 		{
@@ -177,8 +177,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new HeatPipe[0];
 		}
 
 		/// <summary>

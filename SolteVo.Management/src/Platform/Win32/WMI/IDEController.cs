@@ -509,9 +509,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception E)
             {
                 Console.Error.WriteLine(E.ToString());
+                throw;
             }
-
-            return new IDEController[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -529,7 +528,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Null properties are skipped and keep their defaults. A cast whose type does not match
-        /// what WMI returns throws, and GetData then discards every controller.
+        /// what WMI returns throws, and GetData passes the exception on.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

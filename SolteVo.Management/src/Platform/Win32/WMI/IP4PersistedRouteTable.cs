@@ -166,13 +166,10 @@ public class IP4PersistedRouteTable {
         }
 
         catch (Exception ManagementException) {
-            // Any failure, including a bad filter or access denied, is only written to standard
-            // error. The caller gets an empty array, the same result as a query that matched
-            // nothing.
+            // Logged to standard error and passed on, so a failure is not taken for no instances.
             Console.Error.WriteLine(ManagementException.ToString());
+            throw;
         }
-
-        return new IP4PersistedRouteTable[0];
     }
     protected object InvokeMethod(string strMethod, object[] inParams) {
         return classInstance.InvokeMethod(strMethod, inParams);

@@ -429,12 +429,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception e)
 			{
-				// Any failure, whether connection, access, bad query or a cast in PopulateMembers,
-				// is written to standard error and ends in an empty array. Callers cannot tell a
-				// failure from an empty result.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new IP4RouteTable[0];
 		}
 		
 		// Function to invoke a method which returns a value of type System.Object

@@ -412,12 +412,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-                // The exception goes only to standard error. The method then returns an empty
-                // array, the same as for no matches.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
 			}
-
-            return new IRQResource[] { };
 		}
 					
 #endregion		
@@ -513,7 +511,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// IRQNumber as a uint
 			value = classInstance["IRQNumber"];
 			// The unboxing cast requires a boxed uint. Any other numeric type throws
-			// InvalidCastException, and GetData catches it.
+			// InvalidCastException, and GetData logs and rethrows it.
 			if (value != null)
 				_IRQNumber = ((uint)(value));
 

@@ -515,9 +515,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception E)
             {
                 Console.Error.WriteLine(E.ToString());
+                throw;
             }
-
-            return new InfraredDevice[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -536,7 +535,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// Properties the provider returns as null are skipped, so they keep their type defaults
         /// (0, false, null, DateTime.MinValue). Each cast must match the type WMI returns, and a
-        /// mismatch throws out to GetData, which drops the whole result.
+        /// mismatch throws out to GetData, which logs it and rethrows it.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

@@ -446,11 +446,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception e)
 			{
-				// Errors, including cast failures while populating, are logged to standard error
-				// and give an empty array instead of an exception.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new IniFileSpecification[0];
 		}
 		
 		// Function to invoke a method which returns a value of type System.Object

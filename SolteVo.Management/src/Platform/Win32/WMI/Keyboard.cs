@@ -388,8 +388,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
 
         /// <summary>
-        /// Every exception is written to standard error and an empty array is returned. Callers
-        /// cannot tell a failure from a query with no matches.
+        /// Every exception is written to standard error and rethrown. Callers can tell a
+        /// failure from a query with no matches.
         /// </summary>
         protected static Keyboard[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -423,9 +423,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
                 return Keyboard_Results;
             }
-            catch (Exception e) { System.Console.Error.WriteLine(e.ToString()); }
-
-            return new Keyboard[0];
+            catch (Exception e) { System.Console.Error.WriteLine(e.ToString()); throw; }
         }
         #endregion
 
@@ -446,7 +444,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// The handle is stored first, and only non-null properties are copied. The unboxing casts
         /// must match the CIM types exactly; a mismatch throws InvalidCastException and GetData
-        /// then returns an empty array.
+        /// then logs and rethrows it.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

@@ -280,11 +280,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception ex)
 			{
-				// Any connection, access or query failure is written to standard error and turned
-				// into an empty array, so callers cannot tell failure from no results.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-			return new LocalTime[0];
 		}
 
 		protected object InvokeMethod(string strMethod,

@@ -690,12 +690,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			}
 			catch(Exception e)
 			{
-				// Every failure is only written to standard error and never rethrown. Callers get
-				// an empty array and cannot tell a failure apart from a query that matched
-				// nothing.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new LogicalDisk[0];
 		}
 
 		//Invokes a Win32_LogicalDisk class instance's member method

@@ -146,8 +146,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Machine null means 127.0.0.1. Exceptions are only written to stderr, and the method then
-        /// returns an empty array.
+        /// Machine null means 127.0.0.1. Exceptions are written to stderr and then rethrown.
         /// </summary>
         protected static LogicalFileSecuritySetting[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions ConnOptions = new System.Management.ConnectionOptions();
@@ -170,8 +169,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new LogicalFileSecuritySetting[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -186,8 +185,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
         /// <summary>
         /// Each property is copied only when it is non-null, so absent strings stay null and absent
-        /// ControlFlags stays 0. A value of an unexpected type throws and ends the whole GetData
-        /// call with an empty result.
+        /// ControlFlags stays 0. A value of an unexpected type throws, and GetData passes the
+        /// exception on.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance) {
             object val = null;

@@ -159,7 +159,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// Filter is appended after one space, so it must be a whole clause such as "WHERE
 		/// GroupName = 'x'". A null Machine means 127.0.0.1. Any failure is written to standard
-		/// error and gives an empty array, the same as no matches.
+		/// error and rethrown to the caller.
 		/// </summary>
 		protected static LogicalProgramGroup[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -191,8 +191,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception exc)
 			{
 				Console.Error.WriteLine(exc.ToString());
+				throw;
 			}
-			return new LogicalProgramGroup[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -206,8 +206,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		/// <summary>
 		/// Null properties keep their defaults: null for strings and DateTime.MinValue for
-		/// InstallDate. A cast that does not match the returned type throws, and GetData then
-		/// returns an empty array. The queried instance is not stored, so classInstance later
+		/// InstallDate. A cast that does not match the returned type throws, and GetData passes
+		/// the exception on. The queried instance is not stored, so classInstance later
 		/// rebuilds it from Name.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)

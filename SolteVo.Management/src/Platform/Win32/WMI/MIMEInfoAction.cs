@@ -200,10 +200,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception e)
 			{
-				// Any exception is printed to standard error and yields an empty array.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(e.ToString()) ;
+				throw;
 			}
-			return new MIMEInfoAction[] {};
 		}
 		protected object  InvokeMethod(string strMethod, object []inParams)
 		{

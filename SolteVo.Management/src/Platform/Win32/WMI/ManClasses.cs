@@ -529,8 +529,7 @@ public class PerfFormattedData_PerfDisk_PhysicalDisk{
 			}
 		} catch  (Exception e) {
 			System.Console.Error.WriteLine(e.ToString());
-			//return a empty collection 
-			return new PerfFormattedData_PerfDisk_PhysicalDisk[0]{};
+			throw;
 		}
 		// Return the target collection
 		return retCollection;
@@ -1021,8 +1020,7 @@ public class PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache{
 			}
 		} catch  (Exception e) {
 			System.Console.Error.WriteLine(e.ToString());
-			//return a empty collection 
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache[0]{};
+			throw;
 		}
 		// Return the target collection
 		return retCollection;

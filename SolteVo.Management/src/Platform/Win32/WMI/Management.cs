@@ -367,10 +367,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e)
 			{
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// Only reached after an exception; a successful query returns from inside the try
-			// block.
-			return new PerfFormattedData_Tcpip_UDPv6[0];
 		}
 
 		///<summary>
@@ -1255,8 +1253,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e)
 			{
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_PerfOS_Memory[0];
 		}
 
 		///<summary>

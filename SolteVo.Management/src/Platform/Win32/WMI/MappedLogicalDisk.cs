@@ -639,8 +639,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// Shared query path behind every public GetData overload. Filter is appended after one
 		/// space, so it must be a whole clause, e.g. "WHERE DeviceID = 'Z:'" gives "Select * from
 		/// Win32_MappedLogicalDisk WHERE DeviceID = 'Z:'". Any exception is written to standard
-		/// error and turns into an empty array, so an empty result can mean no matches or a failed
-		/// connection.
+		/// error and rethrown, so an empty result means no matches.
 		/// </summary>
 		protected static MappedLogicalDisk[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -671,7 +670,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
-				return new MappedLogicalDisk[0];
+				throw;
 			}
 		}
 		

@@ -669,8 +669,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// Filter is appended after one space, so it must be a whole clause such as "WHERE DeviceID
 		/// = 'x'". A null Machine means 127.0.0.1. Null Username and Password are passed through to
 		/// ConnectionOptions as they stand. Any exception, whether from the connection, the query
-		/// or a cast in PopulateMembers, is written to standard error and gives an empty array.
-		/// Callers cannot tell that apart from no matching devices.
+		/// or a cast in PopulateMembers, is written to standard error and rethrown to the caller.
 		/// </summary>
 		protected static MemoryArray[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -703,8 +702,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception exc)
 			{
 				Console.Error.WriteLine(exc.ToString());
+				throw;
 			}
-			return new MemoryArray[0];
 		}
 
 		/// <summary>
@@ -722,8 +721,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		/// <summary>
 		/// Each property is read by its WMI name and cast to the member's exact type. A type that
-		/// does not match throws InvalidCastException, and the whole GetData call then returns an
-		/// empty array. A null property leaves the default: 0, false, null, or DateTime.MinValue
+		/// does not match throws InvalidCastException, which GetData logs and rethrows. A null
+		/// property leaves the default: 0, false, null, or DateTime.MinValue
 		/// for the dates.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)

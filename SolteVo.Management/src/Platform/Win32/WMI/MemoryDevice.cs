@@ -348,10 +348,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
          }
          catch(Exception ex)
          {
-            // All errors, including an unboxing failure in PopulateMembers, are only logged, and
-            // the caller sees an empty array. Failure and "no devices" look the same.
+            // All errors, including an unboxing failure in PopulateMembers, are logged and
+            // rethrown, so a failure is not taken for "no devices".
             Console.Error.WriteLine(ex.ToString());
-            return new MemoryDevice[0];
+            throw;
          }
       }
       // .NET Compliance callback to delete stored values...
@@ -453,8 +453,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
          // fetched. Reset and SetPowerState then act on the device of the queried machine, over
          // the same connection, rather than on a local lookup.
          this.classInstance = classInstance;
-         // Each cast below must match the exact boxed WMI type; a mismatch throws and empties the
-         // whole GetData result. Null values leave the field unchanged.
+         // Each cast below must match the exact boxed WMI type; a mismatch throws, and GetData
+         // logs and rethrows it. Null values leave the field unchanged.
          property = classInstance["Access"];
          if(property != null)
          {

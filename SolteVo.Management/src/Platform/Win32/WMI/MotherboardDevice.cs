@@ -494,8 +494,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ObjectQuery objObjQuery = new ObjectQuery("Select * from " + ClassName + (Filter != null ? (" WHERE " + Filter) : null));
 			ManagementObjectSearcher objMOS = new ManagementObjectSearcher(objManSear, objObjQuery);
 			
-			// Any exception below, including a bad cast while populating, ends the call with an
-			// empty array.
+			// Any exception below, including a bad cast while populating, is logged and rethrown
+			// to the caller.
 			try 
 			{
 				// Call the data
@@ -523,12 +523,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-                // The exception goes only to standard error and is not rethrown.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
 			}
-
-            // An empty result on failure cannot be told apart from an empty result on success.
-            return new MotherboardDevice[] { };
 		}
 					
 #endregion		

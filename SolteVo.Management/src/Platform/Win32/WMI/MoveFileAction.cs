@@ -354,8 +354,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}	
-			return new MoveFileAction[] {};
 		}
 		protected object InvokeMethod(string strMethod, object[] inParams)
 		{

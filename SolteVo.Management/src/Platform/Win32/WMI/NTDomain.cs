@@ -605,8 +605,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     NTDomain InstanceObject = new NTDomain();
 
-                    // A cast failure on any property throws here and turns the whole result into
-                    // an empty array.
+                    // A cast failure on any property throws here, and GetData passes it on.
                     InstanceObject.PopulateMembers(Object);
 
                     retArray[Count++] = InstanceObject;
@@ -616,12 +615,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (System.Exception e)
             {
-                // Errors only reach standard error. An empty array from a failure looks the same
-                // as "no domains".
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            // Any failure returns an empty array, never null.
-            return new NTDomain[] {};
         }
 
         // This method uses the underlying ManagementObject to execute a WMI defined method

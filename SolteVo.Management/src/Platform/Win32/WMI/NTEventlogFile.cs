@@ -284,7 +284,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// A null machine means the local machine. Returns an empty array when the query fails.
+		/// A null machine means the local machine. Rethrows when the query fails.
 		/// </summary>
 		public static NTEventlogFile[] GetData(string Machine, string Username, string Password)
 		{
@@ -310,8 +310,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new NTEventlogFile[0];
 		}
 
 		/// <summary>

@@ -363,8 +363,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
-			}	
-			return new NTLogEvent[] {};
+				throw;
+			}
 		}
 		protected object InvokeMethod(string strMethod, object[] inParams)
 		{

@@ -136,7 +136,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// Filter is appended after a single space, so it must be a complete clause such as "WHERE
 		/// CollectionID = 'x'". A null Machine means 127.0.0.1. Any failure is written to standard
-		/// error and gives an empty array, the same as no matches.
+		/// error and rethrown to the caller.
 		/// </summary>
 		protected static NamedJobObject[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -168,8 +168,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception exc)
 			{
 				Console.Error.WriteLine(exc.ToString());
+				throw;
 			}
-			return new NamedJobObject[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -183,7 +183,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		/// <summary>
 		/// Properties that WMI returns as null keep their defaults (0 or null). A cast that does
-		/// not match the returned type throws, and GetData then returns an empty array.
+		/// not match the returned type throws, and GetData then logs and rethrows it.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

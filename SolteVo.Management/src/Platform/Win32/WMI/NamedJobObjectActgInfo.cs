@@ -344,7 +344,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// For example, Machine "srv01" and Filter "WHERE ActiveProcesses &gt; 0" give the scope
         /// "\\srv01\root\cimv2" and the query "Select * from Win32_NamedJobObjectActgInfo WHERE
-        /// ActiveProcesses &gt; 0". This method does not throw for a failed query.
+        /// ActiveProcesses &gt; 0". A failed query is logged and rethrown.
         /// </summary>
         protected static SolteVo.Management.Platform.Win32.WMI.NamedJobObjectActgInfo[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions co = new System.Management.ConnectionOptions();
@@ -361,8 +361,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 int idx = 0;
                 foreach (System.Management.ManagementObject o in moc) {
                     SolteVo.Management.Platform.Win32.WMI.NamedJobObjectActgInfo tmpObject = new SolteVo.Management.Platform.Win32.WMI.NamedJobObjectActgInfo();
-                    // A property with an unexpected boxed type throws here. The catch then drops
-                    // every row, including those already converted.
+                    // A property with an unexpected boxed type throws here. The catch then logs
+                    // and rethrows it, so no rows are returned.
                     tmpObject.PopulateMembers(o);
                     retVal[idx] = tmpObject;
                     idx = (idx + 1);
@@ -372,8 +372,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             catch (System.Exception e) {
                 // Debug Error
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new SolteVo.Management.Platform.Win32.WMI.NamedJobObjectActgInfo[0];
         }
         
         protected object InvokeMethod(string strMethod, object[] inParams) { return classInstance.InvokeMethod(strMethod, inParams); }

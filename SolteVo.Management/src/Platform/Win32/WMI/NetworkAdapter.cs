@@ -580,9 +580,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Shared worker for all public overloads. Any exception raised while querying or
-        /// converting the results is written to standard error and turned into an empty array. An
-        /// empty result therefore means either no matches or a failure. No exception reaches the
-        /// caller from this part.
+        /// converting the results is written to standard error and rethrown to the caller. An
+        /// empty result therefore means no matches.
         /// </summary>
         protected static NetworkAdapter[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -618,9 +617,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
                 return NetworkAdapter_Results;
             }
-            catch (Exception e) { System.Console.Error.WriteLine(e.ToString()); }
-
-            return new NetworkAdapter[0];
+            catch (Exception e) { System.Console.Error.WriteLine(e.ToString()); throw; }
         }
         #endregion
 
@@ -647,7 +644,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// the lazy DeviceID lookup. Each property is copied only when WMI returns a non-null
         /// value, so missing values keep the field defaults. Every cast is an unboxing and needs
         /// the exact CIM type, for example uint32 to uint and uint64 to ulong. Any mismatch throws
-        /// InvalidCastException, which GetData catches, and the whole result becomes empty.
+        /// InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

@@ -658,11 +658,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e) 
 			{
 				Console.Error.WriteLine( e.ToString());
+				throw;
 			}
-
-			// This is reached only after an exception. Callers get an empty array, which looks the
-			// same as a machine with no matching adapters.
-			return new NetworkAdapterConfiguration[0];
 		}
 		
 		/// <summary>

@@ -152,11 +152,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception e)
 			{
-				// Errors are logged to standard error and an empty array is returned, the same as
-				// a query that matched nothing.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(e.ToString()) ;
+				throw;
 			}
-			return new NetworkClient[] {};
 		}
 		protected object  InvokeMethod(string strMethod, object []inParams)
 		{

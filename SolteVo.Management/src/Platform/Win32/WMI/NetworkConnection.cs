@@ -222,10 +222,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
          }
          catch(Exception ex)
          {
-            // Every exception, including an InvalidCastException from PopulateMembers, ends up as
-            // an empty array. Callers cannot tell a failure from a machine with no connections.
+            // Every exception, including an InvalidCastException from PopulateMembers, is logged
+            // and rethrown, so a failure is not taken for a machine with no connections.
             Console.Error.WriteLine(ex.ToString());
-            return new NetworkConnection[0];
+            throw;
          }
       }
       // .NET Compliance callback to delete stored values...
@@ -343,7 +343,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
          if(property != null)
          {
             // This cast requires the boxed value to already be a DateTime, or it throws
-            // InvalidCastException. GetData then catches it and discards the whole result set.
+            // InvalidCastException. GetData then logs it and rethrows it to the caller.
             _InstallDate = ManagementDateTimeConverter.ToDateTime((string)property);
          }
          property = classInstance["LocalName"];

@@ -533,13 +533,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-                // The error is written to standard error and not rethrown.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
 			}
-
-            // Failure also yields an empty array, so a caller cannot tell an error from zero
-            // matches by the result alone.
-            return new NetworkProtocol[] { };
 		}
 					
 #endregion		

@@ -400,8 +400,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			try
 			{
 				// Failures in the connection, the query, or a cast in PopulateMembers are caught
-				// here, logged to standard error, and reported as an empty array. An empty result
-				// therefore does not show whether the query failed.
+				// here, logged to standard error, and rethrown. An empty result therefore means
+				// the query found nothing.
 				ManagementObjectCollection queryCollection = searcher.Get();
 				// The array length comes from Count, and the loop fills one slot per instance in
 				// enumeration order.
@@ -420,9 +420,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception ex)
 			{
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			return new ODBCDataSourceSpecification[0] ;
 		}
 		#endregion GetData
 
@@ -476,7 +475,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 						
 			// Null WMI properties are skipped, so their fields keep their defaults (null, false,
 			// 0). Each cast needs the exact boxed CLR type; a mismatch throws
-			// InvalidCastException, which GetData catches.
+			// InvalidCastException, which GetData logs and rethrows.
 			obj = classInstance["Caption"] ;
 			if(obj != null)
 			{

@@ -320,12 +320,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception err)
             {
-                // Any failure, including a refused connection or a bad filter, is written to
-                // stderr and gives an empty array instead of an exception, so callers cannot tell
-                // "none found" from "failed".
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(err.ToString());
+                throw;
             }
-            return new ODBCDriverSpecification[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)

@@ -240,8 +240,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         /// <summary>
         /// Lists all instances on Machine, or on the loopback address when Machine is null. A
-        /// failure is logged to standard error and gives an empty array, so an empty result is
-        /// ambiguous.
+        /// failure is logged to standard error and rethrown, so an empty result means no
+        /// instances.
         /// </summary>
         protected static ODBCTranslatorSpecification[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             ConnectionOptions option = new ConnectionOptions();
@@ -265,8 +265,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception e) {
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new ODBCTranslatorSpecification[0];
         }
         
         protected object InvokeMethod(string strMethod, object[] inParams) {

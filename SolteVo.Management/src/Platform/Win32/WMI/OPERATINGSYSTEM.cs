@@ -1096,9 +1096,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(System.Exception ex)
 			{
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			return new OperatingSystem[]{};
 		}
 
 

@@ -180,8 +180,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}	
-			return new OfflineFilesCache[] {};
 		}
 		protected object InvokeMethod(string strMethod, object[] inParams)
 		{

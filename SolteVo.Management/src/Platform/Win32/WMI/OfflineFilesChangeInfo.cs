@@ -226,11 +226,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception Ex)
             {
-                // Errors are printed to standard error and dropped, so a failure returns the same
-                // empty array as a query with no results.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(Ex.ToString());
+                throw;
             }
-            return new OfflineFilesChangeInfo[0];
         }
         
         // 
@@ -256,7 +255,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             object value = null;
             // An absent flag stays false, so false can mean either "not set" or "not reported". A
-            // non-bool value fails the unboxing cast and makes GetData return an empty array.
+            // non-bool value fails the unboxing cast, and GetData passes the exception on.
             value = classInstance["CreatedOffline"];
             if ((value != null))
             {

@@ -114,8 +114,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new OfflineFilesConnectionInfo[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -130,7 +130,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
         /// <summary>
         /// The casts assume WMI returns uint32. A different boxed type throws InvalidCastException,
-        /// which the caller's catch turns into an empty result. A null property leaves the code at
+        /// which the caller's catch logs and rethrows. A null property leaves the code at
         /// 0.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance) {

@@ -370,8 +370,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 							+ (ClassName + ((Filter != null) ? (" " + Filter) : ""))));
 			System.Management.ManagementObjectSearcher searcher = new System.Management.ManagementObjectSearcher(scope, query);
 			// Every exception, including connection, access and query-syntax errors, is written to
-			// standard error and turned into an empty array. Callers therefore never see null and
-			// never see the exception.
+			// standard error and rethrown. Callers therefore never see null, and they do see the
+			// exception.
 			try
 			{
 				System.Management.ManagementObjectCollection moc = searcher.Get();
@@ -390,8 +390,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (System.Exception e)
 			{
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new SolteVo.Management.Platform.Win32.WMI.OfflineFilesFileSysInfo[0];
 		}
 		
 		/// <summary>

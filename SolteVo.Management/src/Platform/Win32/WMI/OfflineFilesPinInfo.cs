@@ -175,7 +175,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 							+ (ClassName + ((Filter != null) ? (" " + Filter) : ""))));
 			System.Management.ManagementObjectSearcher searcher = new System.Management.ManagementObjectSearcher(scope, query);
 			// Any failure, whether connecting, bad credentials or a bad query, is written to
-			// standard error and an empty array is returned, never null. So callers cannot tell a
+			// standard error and rethrown; the result is never null. So callers can tell a
 			// failure from an empty result.
 			try
 			{
@@ -195,8 +195,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (System.Exception e)
 			{
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new SolteVo.Management.Platform.Win32.WMI.OfflineFilesPinInfo[0];
 		}
 		
 		/// <summary>

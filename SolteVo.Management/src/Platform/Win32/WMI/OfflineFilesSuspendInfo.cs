@@ -100,8 +100,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// A null Machine falls back to 127.0.0.1. Null Username and Password make the connection
         /// use the caller's own identity. Any failure, including a bad filter, a refused connection
-        /// or a property of an unexpected type, is written to stderr and gives an empty array
-        /// instead of an exception.
+        /// or a property of an unexpected type, is written to stderr and rethrown to the caller.
         /// </summary>
         protected static OfflineFilesSuspendInfo[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions ConnOptions = new System.Management.ConnectionOptions();
@@ -126,8 +125,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new OfflineFilesSuspendInfo[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams) {

@@ -349,7 +349,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         /// <summary>
         /// Lists all instances on Machine, or on the loopback address when Machine is null. Errors
-        /// are logged to standard error and give an empty array, so an empty result is ambiguous. A
+        /// are logged to standard error and rethrown, so an empty result means no matches. A
         /// non-null Filter is appended after a single space.
         /// </summary>
         protected static OnBoardDevice[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
@@ -376,8 +376,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception e) {
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new OnBoardDevice[0];
         }
         
         protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -426,7 +426,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 // InstallDate normally arrives as a CIM datetime string such as
                 // "20240101120000.000000+000", which the converter turns into a DateTime in local
                 // time. It is used directly only when it already has the DateTime type. A
-                // malformed string throws, and GetData catches that.
+                // malformed string throws, and GetData logs and rethrows that.
                 if ((temp.GetType() != typeof(System.DateTime))) {
                     _InstallDate = ManagementDateTimeConverter.ToDateTime(((string)(temp)));
                 }

@@ -1372,13 +1372,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch ( System.Exception e )
             {
-                // Any failure, whether connection, access, query or cast, is written to standard
-                // error and then swallowed.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            // The caller gets an empty array both when no modem matches and when the query failed,
-            // and cannot tell the two apart.
-            return new POTSModem[0];
         }
 
         ///<summary>
@@ -1613,7 +1610,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // DriverDate
             Value = classInstance["DriverDate"];
             // The cast assumes the indexer already yields a DateTime for this property. Any other
-            // type throws, and GetData then catches it and returns an empty array.
+            // type throws, and GetData then logs it and rethrows it.
             if (Value != null)
             {
                 // Normal (non-array) assigns

@@ -263,7 +263,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// A null machine means the local machine. Returns an empty array when the query fails.
+		/// A null machine means the local machine. Logs and rethrows when the query fails.
 		/// </summary>
 		public static PageFile[] GetData(string Machine, string Username, string Password)
 		{
@@ -289,8 +289,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PageFile[0];
 		}
 
 		/// <summary>

@@ -53,7 +53,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// A null machine means the local machine. Returns an empty array when the query fails.
+		/// A null machine means the local machine. Rethrows the error when the query fails.
 		/// </summary>
 		public static PageFileSetting[] GetData(string Machine, string Username, string Password)
 		{
@@ -79,8 +79,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PageFileSetting[0];
 		}
 
 		/// <summary>

@@ -349,8 +349,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			try
 			{
 				// Any failure in the query, the connection, or a property cast below is caught,
-				// written to standard error, and turned into an empty array. Callers therefore
-				// cannot tell a failure from a machine with no matching instances.
+				// written to standard error, and rethrown to the caller.
 				ManagementObjectCollection queryCollection = searcher.Get();
 				// The array is sized from the collection's Count before the loop fills it, one
 				// slot per returned instance.
@@ -369,9 +368,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception ex)
 			{
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			return new PageFileUsage[0] ;
 		}
 		#endregion GetData
 
@@ -402,8 +400,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// A property that WMI reports as null is skipped, so its field keeps its prior value,
 		/// normally the type default (0, null, false, DateTime.MinValue). Each cast assumes the
 		/// boxed value already has the exact CLR type; otherwise it throws InvalidCastException,
-		/// which GetData catches. This class does not keep the searched object, so classInstance
-		/// later resolves by Name.
+		/// which GetData logs and rethrows. This class does not keep the searched object, so
+		/// classInstance later resolves by Name.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -147,10 +147,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
          catch(Exception ex)
          {
             // Any failure, whether connection, access, a bad query or a cast inside
-            // PopulateMembers, is only logged. The caller then gets an empty array, the same
-            // result as no matches.
+            // PopulateMembers, is logged and rethrown, so it is not taken for no matches.
             Console.Error.WriteLine(ex.ToString());
-            return new PatchPackage[0];
+            throw;
          }
       }
       // .NET Compliance callback to delete stored values...

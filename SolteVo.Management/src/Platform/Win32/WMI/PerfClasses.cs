@@ -608,11 +608,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
       catch (Exception e)
       {
         // Any failure, whether access denied, an unreachable host, a bad filter or a bad cast, is
-        // written to stderr only. Callers then receive an empty array, so an empty result cannot
-        // be told apart from an error.
+        // written to stderr and rethrown, so an error is not mistaken for an empty result.
         Console.Error.WriteLine(e);
+        throw;
       }
-      return new PerfRawData_ESENT_DatabaseInstances[0];
     }
 
     /// <summary>
@@ -647,7 +646,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
       // A property that WMI returns as null leaves its field at the default, so 0 or null also
       // means the property was absent. Each unboxing cast must match the CIM type exactly: a
       // uint32 or uint64 counter boxed as another type throws InvalidCastException, and GetData
-      // swallows that exception.
+      // logs and rethrows that exception.
       object o = null;
       o = classInstance["Caption"];
       if (o != null)
@@ -1090,11 +1089,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
       catch (Exception e)
       {
         // Any failure, whether access denied, an unreachable host, a bad filter or a bad cast, is
-        // written to stderr only. Callers then receive an empty array, so an empty result cannot
-        // be told apart from an error.
+        // written to stderr and rethrown, so an error is not mistaken for an empty result.
         Console.Error.WriteLine(e);
+        throw;
       }
-      return new PerfFormattedData_TermService_TerminalServices[0];
     }
 
     /// <summary>
@@ -1129,7 +1127,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
       // A property that WMI returns as null leaves its field at the default, so 0 or null also
       // means the property was absent. Each unboxing cast must match the CIM type exactly: a
       // uint32 or uint64 counter boxed as another type throws InvalidCastException, and GetData
-      // swallows that exception.
+      // logs and rethrows that exception.
       object o = null;
       // These are formatted values that WMI has already computed, so unlike the raw class they are
       // usable from a single sample.

@@ -1354,12 +1354,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception e)
             {
-                // Any exception is written to standard error and not rethrown.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            // Reached only after a caught exception. Callers get an empty array, so a failure
-            // looks the same as a query that matched nothing.
-            return new PerfFormattedData_ASPNET114322_ASPNETAppsv114322[0];
         }
 
         /// <summary>
@@ -1402,7 +1400,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // The unboxing cast needs the boxed value to be exactly uint, matching WMI uint32.
                 // A value of any other boxed type throws InvalidCastException, which GetData
-                // catches, and the whole result becomes empty.
+                // catches, logs and rethrows.
                 this._AnonymousRequests = ((uint)(val));
             }
             val = classInstance["AnonymousRequestsPerSec"];

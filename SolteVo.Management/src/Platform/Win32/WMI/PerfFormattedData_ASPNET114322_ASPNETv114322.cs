@@ -514,8 +514,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 
 			/// <summary>
-			/// Any exception is printed to standard error and turned into an empty array, the same
-			/// result as a query that matches nothing.
+			/// Any exception is printed to standard error and rethrown to the caller.
 			/// </summary>
 			protected static PerfFormattedData_ASPNET114322_ASPNETv114322[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 			{
@@ -549,9 +548,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				catch (Exception exc)
 				{
 					Console.Error.WriteLine(exc.ToString());
+					throw;
 				}
-				
-				return new PerfFormattedData_ASPNET114322_ASPNETv114322[0];
 			}
 
         #endregion

@@ -1387,14 +1387,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception e)
             {
-                // Any failure here is written to standard error and is not rethrown. This covers
-                // connection, access, query and cast failures, including a bad cast in
-                // PopulateMembers.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            // Reached only after an exception. Callers therefore get an empty array both when
-            // nothing matched and when the query failed.
-            return new PerfFormattedData_ASPNET2050727_ASPNETAppsv2050727[0];
         }
 
         /// <summary>

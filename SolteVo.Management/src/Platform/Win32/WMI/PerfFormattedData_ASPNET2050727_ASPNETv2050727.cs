@@ -570,11 +570,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception Ex)
             {
-                // Any failure is written to standard error and then swallowed. A failed call and a
-                // query with no matches both return an empty array.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(Ex.ToString());
+                throw;
             }
-            return new PerfFormattedData_ASPNET2050727_ASPNETv2050727[0];
         }
         
         // 
@@ -603,8 +602,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             object value = null;
             // A null property leaves the field at its default, so an absent counter reads as 0.
             // Each cast is an unboxing, so the boxed value must be exactly uint or ulong. Any
-            // other type throws InvalidCastException, which GetData catches, and the whole call
-            // then returns an empty array.
+            // other type throws InvalidCastException, which GetData logs and passes on to the
+            // caller.
             value = classInstance["ApplicationRestarts"];
             if ((value != null))
             {

@@ -635,9 +635,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ObjectQuery Query = new ObjectQuery("Select * from " + ClassName + ((Filter != null) ? " " + Filter : ""));
 			ManagementObjectSearcher Searcher = new ManagementObjectSearcher(Scope, Query);
 			
-			// Any failure is written to standard error and reaches callers only as an empty array.
+			// Any failure is written to standard error and rethrown to callers.
 			// That covers connection, access and query errors, and also a cast in PopulateMembers.
-			// Callers therefore cannot tell a failure from a machine with no matching
+			// Callers therefore can tell a failure from a machine with no matching
 			// applications.
 			try
 			{
@@ -661,8 +661,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception exception)
 			{
 				Console.Error.WriteLine(exception.ToString());
+				throw;
 			}
-			return new PerfFormattedData_ASPNET642050727_ASPNETAppsv2050727[0];
 		}
 		/// <summary>
 		/// This copies every counter, the strings and Name through the public properties. The bound
@@ -775,7 +775,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// A property that WMI reports as null is skipped and the member keeps its prior value,
 		/// which is 0 or null on a freshly built item. Each cast unboxes and needs the exact boxed
 		/// type, uint or ulong. Any other type throws InvalidCastException, which the catch in
-		/// GetData turns into an empty result for the whole query.
+		/// GetData logs and rethrows, failing the whole query.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -340,12 +340,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return arrObjs;
 			}
 			catch (Exception e) {
-				// Connection, access or query errors, and cast errors from PopulateMembers, are
-				// printed and suppressed. The method then returns an empty array rather than
-				// throwing.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_ASPNET642050727_ASPNETv2050727[0];
 		}
 		#endregion
 		

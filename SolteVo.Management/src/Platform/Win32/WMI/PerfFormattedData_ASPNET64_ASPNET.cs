@@ -353,9 +353,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception exRef)
 			{
 				System.Console.Error.WriteLine(exRef.ToString());
+				throw;
 			}
-			
-			return new PerfFormattedData_ASPNET64_ASPNET[0];
         }
 
         #endregion

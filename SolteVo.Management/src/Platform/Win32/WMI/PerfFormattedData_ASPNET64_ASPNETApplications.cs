@@ -768,7 +768,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		///  Causes WMI to return your data (of type PerfFormattedData_ASPNET64_ASPNETApplications).
-        /// The data is returned as an array with one element per instance; an empty array is returned on failure.
+        /// The data is returned as an array with one element per instance; a failure is logged and rethrown.
         /// </summary>
 		/// <param name="ClassName">Class name.</param>
 		/// <param name="Machine">Machine name.</param>
@@ -788,7 +788,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // Filter is appended verbatim after a single space, so it must carry its own WHERE
             // keyword. For example, Filter WHERE Name="x" gives Select * from
             // Win32_PerfFormattedData_ASPNET64_ASPNETApplications WHERE Name="x". A filter without
-            // WHERE makes the query fail and returns an empty array.
+            // WHERE makes the query fail, and the error is rethrown.
             ObjectQuery getQuery = new ObjectQuery("Select * from " + ClassName + ((Filter != null) ? " " + Filter : ""));
             ManagementObjectSearcher srchTest = new ManagementObjectSearcher(oMs, getQuery);
             try
@@ -814,13 +814,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception ee)
             {
-				// Any failure, including a cast failure in PopulateMembers, is reported only on
-				// standard error. A partial result is discarded.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(ee.ToString());
+				throw;
             }
-            // On failure the caller gets an empty array, never null. This is indistinguishable
-            // from a machine with no running ASP.NET applications.
-            return new PerfFormattedData_ASPNET64_ASPNETApplications[0];
         }
 
         /// <summary>
@@ -859,7 +856,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (obj != null)
 			{
                 // A direct unbox to uint. A value boxed as any other numeric type throws
-                // InvalidCastException, which inside GetData empties the whole result.
+                // InvalidCastException, which GetData logs and rethrows.
                 _AnonymousRequests = ((uint)(obj));
 			}
             obj = classInstance["AnonymousRequestsPerSec"];

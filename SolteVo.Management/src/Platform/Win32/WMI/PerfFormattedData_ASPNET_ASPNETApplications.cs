@@ -604,14 +604,14 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		
 		/// <summary>
 		/// Every public overload ends here. A null Filter queries all instances of the class. Any
-		/// failure yields an empty array rather than an exception, so an empty result can mean
-		/// either no applications or a failed query.
+		/// failure is logged to standard error and rethrown, so an empty result means no
+		/// applications.
 		/// </summary>
 		protected static PerfFormattedData_ASPNET_ASPNETApplications[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
 			System.Management.ConnectionOptions connection = new System.Management.ConnectionOptions();
 			// WMI refuses explicit credentials on a local connection, so a user name given with
-			// the local machine makes the query fail. The method then returns an empty array.
+			// the local machine makes the query fail. The method then rethrows that error.
 			connection.Username = Username;
 			connection.Password = Password;
 			System.Management.ManagementScope scope = new System.Management.ManagementScope("\\\\" + (Machine != null ? Machine : "127.0.0.1") + "\\root\\cimv2", connection);
@@ -638,10 +638,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				return retValues;
 			}
 			catch (System.Exception ex)
-			{ Console.Error.WriteLine(ex.ToString()); }
-			// Reached only after an exception has been written to standard error. Callers always
-			// receive an array and never null.
-			return new PerfFormattedData_ASPNET_ASPNETApplications[0];
+			{ Console.Error.WriteLine(ex.ToString()); throw; }
 		}
 		
 		/// <summary>
@@ -672,7 +669,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			object propValue = null;
 			
 			// Each property name must match the WMI class exactly. A name the class lacks makes
-			// the indexer throw ManagementException, which GetData turns into an empty result.
+			// the indexer throw ManagementException, which GetData logs and rethrows.
 			propValue = classInstance["AnonymousRequests"];
 			if (propValue != null)
 			{

@@ -681,11 +681,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception e) {
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-
-            // This is reached only after an exception; it returns an empty array rather than null,
-            // so callers can always iterate the result.
-            return (new PerfFormattedData_ASP_ActiveServerPages[0]);
         }
 
         /// <summary>
@@ -709,7 +706,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// Each property is copied only when the returned value is non-null, so a counter the
         /// instance leaves unset keeps its prior value, which is zero or null on a new object. The
         /// casts assume the class reports these counters as uint32 or uint64 and the text fields as
-        /// strings; any other boxed type throws InvalidCastException, which GetData then catches.
+        /// strings; any other boxed type throws InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
             object tmp = null;

@@ -278,9 +278,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			return Objects;
 			} catch (Exception e) {
 			    System.Console.Error.WriteLine(e.ToString());
+			    throw;
 			}
-			
-			return new PerfFormattedData_BITS_BITSNetUtilization[0];
 		}
 		
 		// Helper method to invoke a method on the WMI object.

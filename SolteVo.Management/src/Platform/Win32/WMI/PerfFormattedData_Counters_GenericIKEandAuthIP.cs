@@ -280,12 +280,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception e)
 			{
-				// Any failure (connection, access, bad filter) is written to standard error and
-				// swallowed; callers get an empty array and cannot tell it apart from a query with
-				// no rows.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(e.ToString()) ;
+				throw;
 			}
-			return new PerfFormattedData_Counters_GenericIKEandAuthIP[] {};
 		}
 		protected object  InvokeMethod(string strMethod, object []inParams)
 		{
@@ -298,7 +296,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		/// <summary>
 		/// Each WMI value is cast straight to the field type, so a CIM type change (for example
-		/// uint32 to uint64) throws InvalidCastException, which GetData turns into an empty result.
+		/// uint32 to uint64) throws InvalidCastException, which GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -253,8 +253,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(System.Exception e)
 			{
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_Counters_HTTPServiceRequestQueues[0];
 		}
 		                
 		protected object InvokeMethod (string strMethod, object[] inParams)

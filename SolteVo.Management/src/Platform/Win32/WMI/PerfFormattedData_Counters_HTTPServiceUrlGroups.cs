@@ -282,8 +282,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(System.Exception e)
 			{
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_Counters_HTTPServiceUrlGroups[0];
 		}
 		                
 		/// <summary>
@@ -305,8 +305,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Null properties are skipped, leaving defaults. The uint and ulong casts unbox, so they
-		/// throw unless the boxed type matches exactly; GetData's catch then turns that into an
-		/// empty result.
+		/// throw unless the boxed type matches exactly; GetData's catch then logs and rethrows
+		/// it.
 		/// </summary>
 		private void PopulateMembers(System.Management.ManagementObject classInstance)
 		{

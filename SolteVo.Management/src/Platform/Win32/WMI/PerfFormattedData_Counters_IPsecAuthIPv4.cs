@@ -419,8 +419,8 @@ public class PerfFormattedData_Counters_IPsecAuthIPv4
 
     /// <summary>
     /// All public overloads lead here. Every failure, from connecting, querying or casting a
-    /// property, is written to standard error and turns into an empty array. Callers therefore
-    /// cannot tell a failure apart from a machine that simply has no instances.
+    /// property, is written to standard error and rethrown. Callers therefore
+    /// can tell a failure apart from a machine that simply has no instances.
     /// </summary>
     protected static PerfFormattedData_Counters_IPsecAuthIPv4[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
     {
@@ -460,13 +460,11 @@ public class PerfFormattedData_Counters_IPsecAuthIPv4
         }
         catch (Exception e)
         {
-            // The full exception text, including the stack trace, goes to standard error. Nothing
-            // is rethrown.
+            // The full exception text, including the stack trace, goes to standard error. It is
+            // then rethrown.
             Console.Error.WriteLine(e.ToString());
+            throw;
         }
-
-        // This empty array is the only result returned after an exception.
-        return new PerfFormattedData_Counters_IPsecAuthIPv4[0];
     }
 
 	#endregion
@@ -490,7 +488,7 @@ public class PerfFormattedData_Counters_IPsecAuthIPv4
 	/// Copies one WMI instance into the backing properties. A property that comes back null keeps
 	/// its current value: 0 for counters, null for strings. Each unboxing cast must match the exact
 	/// CIM type, uint for uint32 and ulong for uint64. A mismatch throws InvalidCastException,
-	/// which GetData catches.
+	/// which GetData logs and rethrows.
 	/// </summary>
 	void PopulateMembers(ManagementObject classInstance)
 	{

@@ -443,10 +443,8 @@ public class PerfFormattedData_Counters_IPsecAuthIPv6
         catch (System.Exception ex)
         {
             System.Console.Error.WriteLine(ex.ToString());
+            throw;
         }
-
-        // Reached only after an exception, because the try block returns on success.
-        return new PerfFormattedData_Counters_IPsecAuthIPv6[] { };
     }
 
     /// <summary>

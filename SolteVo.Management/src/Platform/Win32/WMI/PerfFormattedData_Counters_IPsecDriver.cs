@@ -471,7 +471,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             try {
                 ManagementObjectCollection queryCollection =  searcher.Get();
                 // The array is sized from Count before the loop, and slots fill in enumeration
-                // order. A query with no matches returns a zero-length array from this path too.
+                // order. A query with no matches returns a zero-length array.
                 PerfFormattedData_Counters_IPsecDriver[] members = new PerfFormattedData_Counters_IPsecDriver[queryCollection.Count];
                 int i = 0;
 
@@ -485,13 +485,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception exception) {
                 Console.Error.WriteLine(exception.ToString());
+                throw;
             }
-            return new PerfFormattedData_Counters_IPsecDriver[0];
         }
 
         /// <summary>
         /// This goes through the classInstance getter, so it connects lazily when no instance was
-        /// supplied. Any exception from the call reaches the caller, unlike in GetData.
+        /// supplied. Any exception from the call reaches the caller, as in GetData.
         /// </summary>
         protected object InvokeMethod(string strMethod, object[] inParams) { return classInstance.InvokeMethod(strMethod, inParams); }
         
@@ -513,8 +513,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             object tmp = null;
 
             // Each cast expects the exact boxed type, uint for uint32 and ulong for uint64. Any
-            // other type throws InvalidCastException, which GetData catches, so one mismatched
-            // property empties the whole result.
+            // other type throws InvalidCastException, which GetData logs and rethrows, so one
+            // mismatched property fails the whole call.
             tmp = classInstance["ActiveSecurityAssociations"];
             if(tmp != null) {
                 _ActiveSecurityAssociations = (uint)tmp;

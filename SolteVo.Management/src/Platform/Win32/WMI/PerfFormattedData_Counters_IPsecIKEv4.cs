@@ -602,8 +602,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     PerfFormattedData_Counters_IPsecIKEv4 InstanceObject = new PerfFormattedData_Counters_IPsecIKEv4();
 
                     // A property whose type does not match its cast throws InvalidCastException.
-                    // That exception lands in the catch block below and throws away every
-                    // instance, not just this one.
+                    // That exception lands in the catch block below, which logs it and rethrows
+                    // it to the caller.
                     InstanceObject.PopulateMembers(Object);
 
                     retArray[Count++] = InstanceObject;
@@ -613,12 +613,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (System.Exception e)
             {
-                // Every failure is only written to standard error. The caller cannot tell a
-                // failure apart from a class with no instances.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            // Any failure returns an empty array, never null.
-            return new PerfFormattedData_Counters_IPsecIKEv4[] {};
         }
 
         // This method uses the underlying ManagementObject to execute a WMI defined method

@@ -595,8 +595,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 
 			/// <summary>
-			/// Errors while querying or reading values are written to standard error and produce an
-			/// empty array, so callers cannot tell a failure from having no instances.
+			/// Errors while querying or reading values are written to standard error and rethrown,
+			/// so callers can tell a failure from having no instances.
 			/// </summary>
 			protected static PerfFormattedData_Counters_IPsecIKEv6[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 			{
@@ -626,8 +626,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					foreach (ManagementObject managementObject in objectCollection)
 					{
 						var instance = new PerfFormattedData_Counters_IPsecIKEv6();
-						// Any cast failure in PopulateMembers ends the whole call with the empty
-						// result, not just this instance.
+						// Any cast failure in PopulateMembers ends the whole call with that
+						// exception, not just this instance.
 						instance.PopulateMembers(managementObject);
 						instances[ctr++] = instance;
 					}
@@ -637,9 +637,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				catch (Exception exc)
 				{
 					Console.Error.WriteLine(exc.ToString());
+					throw;
 				}
-				
-				return new PerfFormattedData_Counters_IPsecIKEv6[0];
 			}
 
         #endregion

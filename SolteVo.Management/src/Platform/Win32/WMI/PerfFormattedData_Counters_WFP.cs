@@ -259,8 +259,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Connects to \\Machine\root\cimv2, with a null Machine meaning loopback, and runs "Select
-        /// * from ClassName" plus any filter. Any exception is written to standard error and gives
-        /// an empty array, so a failure looks the same as finding no instances.
+        /// * from ClassName" plus any filter. Any exception is written to standard error and
+        /// rethrown, so a failure does not look like finding no instances.
         /// </summary>
         protected static PerfFormattedData_Counters_WFP[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -286,8 +286,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch ( System.Exception e )
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_Counters_WFP[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -305,8 +305,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// A null property leaves its field at the current value. ProviderCount is cast to uint, so
-        /// the property must arrive boxed as uint or the cast throws, and GetData then returns an
-        /// empty array.
+        /// the property must arrive boxed as uint or the cast throws, and GetData then logs and
+        /// rethrows it.
         /// </summary>
         private void PopulateMembers ( ManagementObject classInstance )
         {

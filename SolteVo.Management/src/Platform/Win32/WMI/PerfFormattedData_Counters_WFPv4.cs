@@ -349,7 +349,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Lists every counter instance matching Filter; any exception while querying or reading is
-		/// printed to standard error and turned into an empty array.
+		/// printed to standard error and rethrown.
 		/// </summary>
 		protected static PerfFormattedData_Counters_WFPv4[] GetData(
 			string ClassName, string Machine, string Username, 
@@ -383,9 +383,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			return new PerfFormattedData_Counters_WFPv4[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)

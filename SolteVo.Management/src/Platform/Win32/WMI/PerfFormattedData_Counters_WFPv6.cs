@@ -310,9 +310,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 catch (Exception err)
                 {
                     Console.Error.WriteLine(err.ToString());
+                    throw;
                 }
-
-            return new PerfFormattedData_Counters_WFPv6[0];
         }
 
         /// <summary>

@@ -559,8 +559,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Builds the scope and query, runs the search, and wraps each result. For example, Machine
         /// "srv01" gives the scope "\\srv01\root\cimv2". Filter "WHERE Name = 'a'" gives "Select *
-        /// from Win32_PerfFormattedData_ESENT_Database WHERE Name = 'a'". This method never throws
-        /// for a failed query.
+        /// from Win32_PerfFormattedData_ESENT_Database WHERE Name = 'a'". A failed query is
+        /// logged and rethrown.
         /// </summary>
         protected static SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_ESENT_Database[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions co = new System.Management.ConnectionOptions();
@@ -578,7 +578,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 foreach (System.Management.ManagementObject o in moc) {
                     SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_ESENT_Database tmpObject = new SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_ESENT_Database();
                     // A property of an unexpected type makes PopulateMembers throw. The catch
-                    // below then discards every row already read, not just the bad one.
+                    // below then logs it and rethrows it.
                     tmpObject.PopulateMembers(o);
                     retVal[idx] = tmpObject;
                     idx = (idx + 1);
@@ -588,9 +588,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             catch (System.Exception e) {
                 // Debug Error
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            // The result is never null, so callers can enumerate it without a null check.
-            return new SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_ESENT_Database[0];
         }
         
         protected object InvokeMethod(string strMethod, object[] inParams) { return classInstance.InvokeMethod(strMethod, inParams); }

@@ -242,7 +242,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// A null machine means the local machine. Returns an empty array when the query fails.
+		/// A null machine means the local machine. Rethrows when the query fails.
 		/// </summary>
 		public static PerfFormattedData_ESENT_DatabaseInstances[] GetData(string Machine, string Username, string Password)
 		{
@@ -268,8 +268,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_ESENT_DatabaseInstances[0];
 		}
 
 		/// <summary>

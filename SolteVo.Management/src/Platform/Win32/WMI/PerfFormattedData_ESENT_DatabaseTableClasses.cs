@@ -189,8 +189,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		#region Methods
 
 		/// <summary>
-		/// When WMI fails, the exception is written to standard error and an empty array is
-		/// returned, so callers cannot tell a failure apart from an empty result.
+		/// When WMI fails, the exception is written to standard error and rethrown, so callers
+		/// can tell a failure apart from an empty result.
 		/// </summary>
 		protected static PerfFormattedData_ESENT_DatabaseTableClasses[] GetData(
 			string ClassName, string Machine, string Username, 
@@ -222,9 +222,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			return new PerfFormattedData_ESENT_DatabaseTableClasses[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)

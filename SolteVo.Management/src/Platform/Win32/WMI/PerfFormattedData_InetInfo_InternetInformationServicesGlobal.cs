@@ -481,8 +481,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 	  
 		/// <summary>
 		/// Every failure while running the query or reading results is written to standard error
-		/// and turned into an empty array, so callers cannot tell "no instances" from "query
-		/// failed".
+		/// and rethrown, so callers can tell "no instances" from "query failed".
 		/// </summary>
 		protected static PerfFormattedData_InetInfo_InternetInformationServicesGlobal[] GetData(string ClassName, string Machine, string Username, 
 				string Password, string Filter)
@@ -517,8 +516,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception e) {
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_InetInfo_InternetInformationServicesGlobal[0];
 		}
 		
 		/// <summary>
@@ -542,7 +541,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// Each property is copied only when the management object returns a non-null value;
 		/// otherwise the field keeps its default of zero or null. The casts assume the counters
 		/// arrive as uint or ulong and the text properties as string; any other boxed type throws
-		/// InvalidCastException, which GetData turns into an empty result.
+		/// InvalidCastException, which GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

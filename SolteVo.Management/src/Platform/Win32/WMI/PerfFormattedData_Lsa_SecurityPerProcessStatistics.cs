@@ -274,12 +274,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(Exception E)
 			{
-				// Failures are only logged to standard error, so callers cannot tell an error from
-				// an empty result.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(E.ToString());
+				throw;
 			}
-		
-			return new PerfFormattedData_Lsa_SecurityPerProcessStatistics[0]; //empty array
 		}
 
 		protected object InvokeMethod(String strMethod, Object[] inParams)

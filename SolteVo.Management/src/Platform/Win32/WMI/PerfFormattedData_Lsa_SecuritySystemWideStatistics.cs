@@ -271,12 +271,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return arrObjs;
 			}
 			catch (Exception e) {
-				// Any failure is written to stderr and swallowed, so callers see an empty array.
-				// An empty array does not distinguish a failed query from a class that has no
-				// rows.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_Lsa_SecuritySystemWideStatistics[0];
 		}
 		#endregion
 		
@@ -291,7 +289,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// A property that is null in WMI leaves the field at its default, 0 or null, so a 0 can
 		/// mean either "absent" or "zero". The casts assume the WMI types match exactly: a boxed
 		/// uint cannot be unboxed as ulong, and a mismatch throws InvalidCastException, which
-		/// GetData catches.
+		/// GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -401,8 +401,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				foreach (System.Management.ManagementObject o in dataCollection) 
                 {
 					PerfFormattedData_MSDTCBridge3000_MSDTCBridge3000 retData = new PerfFormattedData_MSDTCBridge3000_MSDTCBridge3000();
-					// If a cast inside PopulateMembers fails, the catch below replaces the whole
-					// result with an empty array.
+					// If a cast inside PopulateMembers fails, the catch below logs it and rethrows
+					// it, so no partial result is returned.
 					retData.PopulateMembers(o);
 					rData[i++] = retData;
 				}
@@ -411,7 +411,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (System.Exception ex) 
             {
                 System.Console.Error.WriteLine(ex.ToString());
-				return new PerfFormattedData_MSDTCBridge3000_MSDTCBridge3000[0]; 
+                throw;
 			}
         }
 

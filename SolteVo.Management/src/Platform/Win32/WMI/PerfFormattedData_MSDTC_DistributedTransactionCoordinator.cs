@@ -377,8 +377,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// Lists every instance of ClassName found in root\cimv2 on Machine, or on the loopback
         /// address when Machine is null. A null Username and Password mean the caller's own
         /// identity is used. Any failure while querying or copying values is written to standard
-        /// error and gives an empty array, so an empty result can mean either no instances or an
-        /// error.
+        /// error and rethrown, so an empty result means no instances.
         /// </summary>
         protected static PerfFormattedData_MSDTC_DistributedTransactionCoordinator[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             ConnectionOptions option = new ConnectionOptions();
@@ -404,8 +403,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception e) {
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_MSDTC_DistributedTransactionCoordinator[0];
         }
         
         protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -425,7 +424,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Copies each property onto this object. A null WMI value leaves the field at its default
         /// of 0 or null, so 0 cannot be told apart from "not reported". Each cast unboxes exactly
-        /// and throws if WMI returns another numeric type, and that exception is caught by GetData.
+        /// and throws if WMI returns another numeric type, which GetData logs and rethrows.
         /// This object is not bound to the instance it was read from, so InvokeMethod later uses
         /// the lazily created path instead.
         /// </summary>

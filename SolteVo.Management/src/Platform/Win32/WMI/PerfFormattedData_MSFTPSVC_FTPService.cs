@@ -249,12 +249,10 @@ set{m_TotalNonAnonymousUsers = value;} }
 			} 
 			catch (Exception e)
 			{ 
-				// Any failure is only written to stderr, including connection, access, query or
-				// cast errors. The caller then gets an empty array, so an empty result can mean
-				// either no instances or an error.
-				Console.Error.WriteLine( e.ToString() ); 
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
+				Console.Error.WriteLine( e.ToString() );
+				throw; 
 			}
-			return new PerfFormattedData_MSFTPSVC_FTPService[0];
 		}
 
 

@@ -882,8 +882,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods NewInstance = new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods() ;
 					// PopulateMembers throws if a property is missing or has an unexpected type.
-					// That exception also lands in the catch, and the whole result is discarded,
-					// not only that instance.
+					// That exception also lands in the catch and is rethrown, so the whole call
+					// fails, not only that instance.
 					NewInstance.PopulateMembers( currentinstance ) ;
 					MyReturn[idx++] = NewInstance ;
 				}
@@ -892,13 +892,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(Exception er) 
 			{
-				// Every failure is reduced to a line on standard error and an empty array. To
-				// callers, a failed connection looks the same as a machine with no matching
-				// instances.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine ( er.ToString() ) ;
-				// Callers always get a non-null array, so they can iterate the result without a
-				// null check.
-				return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods[0];
+				throw;
 			}
 		}
 		

@@ -284,7 +284,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     Returns an array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice objects for the local machine.
         /// </summary>
         /// <returns>
-        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice objects on success; otherwise a zero-length array.
+        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice objects on success; on failure the exception is rethrown.
         /// </returns>
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice[] GetData() {
             // The loopback address stands for the local machine, so the scope path keeps the same
@@ -299,7 +299,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     The target machine to query (or "." for the local computer).
         /// </param>
         /// <returns>
-        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice objects on success; otherwise a zero-length array.
+        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice objects on success; on failure the exception is rethrown.
         /// </returns>
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice[] GetData(string Machine) {
             // Null username and password leave ConnectionOptions at its defaults, meaning the
@@ -321,7 +321,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     Credential password.
         /// </param>
         /// <returns>
-        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice objects on success; otherwise a zero-length array.
+        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice objects on success; on failure the exception is rethrown.
         /// </returns>
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice[] GetData(string Machine, string Username, string Password) {
             return PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice.GetData(Machine, Username, Password, null);
@@ -344,7 +344,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     The WMI query to execute (e.g. "WHERE Running=True").
         /// </param>
         /// <returns>
-        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice objects on success; otherwise a zero-length array.
+        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice objects on success; on failure the exception is rethrown.
         /// </returns>
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice[] GetData(string Machine, string Username, string Password, string Query) {
             // The Query text is appended after one space and must include its own WHERE keyword.
@@ -372,7 +372,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     The WMI query to execute (e.g. "WHERE Running=True").
         /// </param>
         /// <returns>
-        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice objects on success; otherwise a zero-length array.
+        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice objects on success; on failure the exception is rethrown.
         /// </returns>
         protected static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             // A new scope and searcher are made on every call. No connection is kept between
@@ -404,10 +404,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return retArr;
             }
             catch (System.Exception e) {
-                // Any exception, including a failed cast while populating, is reported only on
-                // standard error. The result is then the same empty array as for no matches.
+                // Any exception, including a failed cast while populating, is written to standard
+                // error and rethrown, so it is not taken for no matches.
                 System.Console.Error.WriteLine(e.ToString());
-                return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice[0];
+                throw;
             }
         }
         

@@ -366,7 +366,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (System.Exception ex) 
             {
                 System.Console.Error.WriteLine(ex.ToString());
-				return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerActivation[0]; 
+                throw;
 			}
         }
 

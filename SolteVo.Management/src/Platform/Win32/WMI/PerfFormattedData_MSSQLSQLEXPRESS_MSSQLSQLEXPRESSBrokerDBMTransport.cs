@@ -585,8 +585,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// Shared reader for all the public overloads. It connects to \\Machine\root\cimv2, runs
         /// "Select * from ClassName" plus any filter, and returns one populated snapshot per
-        /// instance. On any failure it writes the exception to standard error and returns an empty
-        /// array, so callers cannot tell "no instances" from "failed".
+        /// instance. On any failure it writes the exception to standard error and rethrows it,
+        /// so callers can tell "no instances" from "failed".
         /// </summary>
         protected static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -616,8 +616,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch ( System.Exception e )
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport[0];
         }
 
         /// <summary>
@@ -644,8 +644,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// Copies each property by name. A null property keeps the field's current value, which is
         /// the default for a newly constructed item. The counter casts need each property to arrive
-        /// boxed as ulong; any other boxed type throws InvalidCastException, which GetData catches,
-        /// giving an empty result.
+        /// boxed as ulong; any other boxed type throws InvalidCastException, which GetData logs
+        /// and rethrows.
         /// </summary>
         private void PopulateMembers ( ManagementObject classInstance )
         {

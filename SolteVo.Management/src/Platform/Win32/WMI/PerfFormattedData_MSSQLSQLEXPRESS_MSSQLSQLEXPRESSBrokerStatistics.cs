@@ -393,8 +393,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementObjectSearcher Searcher = new ManagementObjectSearcher(Scope, Query);
 			
 			// Any exception from connecting, querying or reading properties is written to standard
-			// error. The method then returns an empty array, so a failure looks the same to the
-			// caller as a query with no matches.
+			// error and rethrown, so a failure is not taken for a query with no matches.
 			try
 			{
 				ManagementObjectCollection Result = Searcher.Get();
@@ -418,9 +417,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e) 
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerStatistics[]{ };
 		}
 
 		#endregion
@@ -457,7 +455,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// Copies each WMI property into the matching field. A null property leaves the field at
 		/// its current value, which is 0 or null for a fresh object. The casts unbox directly, so a
 		/// property that is not boxed as exactly ulong or string throws InvalidCastException.
-		/// Inside GetData that exception turns the whole call into an empty array.
+		/// GetData logs that exception and rethrows it.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -340,8 +340,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferManager[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -358,7 +358,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		/// <summary>
 		/// Null properties are skipped and keep their previous value. Non-null values are cast
 		/// directly to string or UInt64. A different boxed type throws InvalidCastException, and
-		/// GetData turns that into an empty result.
+		/// GetData logs and rethrows it.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -268,8 +268,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(System.Exception e)
 			{
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode[0];
 		}
 		                
 		/// <summary>
@@ -291,7 +291,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// Each property is copied only when non-null, so a missing value leaves the field at its
 		/// default of 0 or null. The casts assume the returned value types match the fields
-		/// exactly; a mismatch throws, which GetData catches.
+		/// exactly; a mismatch throws, which GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers(System.Management.ManagementObject classInstance)
 		{

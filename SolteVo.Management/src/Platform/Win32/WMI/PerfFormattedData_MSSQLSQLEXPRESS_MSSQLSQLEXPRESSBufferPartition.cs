@@ -314,7 +314,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
 					PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition retData = new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition();
 					// A cast failure inside PopulateMembers reaches the catch below, and then the
-					// whole result becomes empty, not just this entry.
+					// whole call fails, not just this entry.
 					retData.PopulateMembers(o);
 					rData[i++] = retData;
 				}
@@ -323,7 +323,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (System.Exception ex) 
             {
                 System.Console.Error.WriteLine(ex.ToString());
-				return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition[0]; 
+                throw;
 			}
         }
 

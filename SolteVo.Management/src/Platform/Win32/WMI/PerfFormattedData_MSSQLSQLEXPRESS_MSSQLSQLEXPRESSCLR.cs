@@ -278,8 +278,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception e)
             {
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR[0];
         }
 		
         protected object InvokeMethod(string strMethod, object[] inParams)

@@ -227,10 +227,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch( Exception ex )
             {
-                // Any failure is written to stderr and turned into an empty array, so callers
-                // cannot tell an error from a class with no instances.
+                // Any failure is written to stderr and rethrown, so callers do not take an error
+                // for a class with no instances.
                 Console.Error.WriteLine( ex.ToString() );
-                return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCatalogMetadata[0];
+                throw;
             }
         }
 

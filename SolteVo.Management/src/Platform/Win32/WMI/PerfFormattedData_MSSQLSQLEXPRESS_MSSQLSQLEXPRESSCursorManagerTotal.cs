@@ -234,9 +234,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			return Objects;
 			} catch (Exception e) {
 			    System.Console.Error.WriteLine(e.ToString());
+			    throw;
 			}
-			
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerTotal[0];
 		}
 		
 		// Helper method to invoke a method on the WMI object.
@@ -259,7 +258,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// A null WMI property leaves the current value in place, so unread counters stay at zero
 		/// and strings stay null. A property that is missing from the class throws, and GetData
-		/// catches it.
+		/// logs and rethrows it.
 		/// </summary>
 		private void PopulateMembers(System.Management.ManagementObject classInstance) {
 		        

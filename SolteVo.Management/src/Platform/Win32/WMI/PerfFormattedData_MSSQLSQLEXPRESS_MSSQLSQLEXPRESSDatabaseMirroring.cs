@@ -364,8 +364,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabaseMirroring[0];
         }
         
         protected object InvokeMethod(string strMethod, object[] inParams) {

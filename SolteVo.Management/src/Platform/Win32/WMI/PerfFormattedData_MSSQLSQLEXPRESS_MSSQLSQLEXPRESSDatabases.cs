@@ -595,10 +595,8 @@ using System.Xml.Serialization;
             catch(Exception xc)
             {
                 Console.Error.WriteLine(xc.ToString());
+                throw;
             }
-            // This is reached only after an exception. The success path returns from inside the
-            // try block.
-            return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabases[0];
         }
         /// <summary>Used to execute a method <i>Strmethod</i> on the MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabases instance.</summary>
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -625,8 +623,8 @@ using System.Xml.Serialization;
 
             // Each property is copied only when WMI returned a non-null value, so a missing
             // counter keeps the field's default of zero or null. The cast unboxes, so the boxed
-            // value must be exactly a ulong, or an InvalidCastException is thrown and caught by
-            // GetData.
+            // value must be exactly a ulong, or an InvalidCastException is thrown, which GetData
+            // logs and rethrows.
             thisItem = classInstance["ActiveTransactions"];
             if (thisItem != null)
             {

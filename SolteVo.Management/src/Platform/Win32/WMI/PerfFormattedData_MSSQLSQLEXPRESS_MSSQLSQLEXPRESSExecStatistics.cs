@@ -244,9 +244,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			return Objects;
 			} catch (Exception e) {
 			    System.Console.Error.WriteLine(e.ToString());
+			    throw;
 			}
-			
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics[0];
 		}
 		
 		// Helper method to invoke a method on the WMI object.

@@ -465,7 +465,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             catch (System.Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
-                return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSGeneralStatistics[0];
+                throw;
             }
         }
 
@@ -485,13 +485,13 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Null WMI values leave fields at 0 or null, so 0 cannot tell a zero counter from a
         /// missing one. Casts expect uint64 and string CIM types; a mismatch throws
-        /// InvalidCastException, caught in GetData.
+        /// InvalidCastException, logged and rethrown by GetData.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {
             object value;
             // Property names must match the WMI class exactly; an unknown name makes the indexer
-            // throw ManagementException, which also ends up as an empty result.
+            // throw ManagementException, which GetData also logs and rethrows.
             if ((value = classInstance["ActiveTempTables"]) != null) _ActiveTempTables = (ulong)value;
             if ((value = classInstance["Caption"]) != null) _Caption = (string)value;
             if ((value = classInstance["Description"]) != null) _Description = (string)value;

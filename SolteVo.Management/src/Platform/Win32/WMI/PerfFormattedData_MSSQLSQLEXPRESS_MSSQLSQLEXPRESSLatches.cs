@@ -377,7 +377,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     Returns an array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches objects for the local machine.
         /// </summary>
         /// <returns>
-        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches objects on success; otherwise a zero-length array.
+        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches objects on success; on failure the exception is rethrown.
         /// </returns>
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches[] GetData() {
             // The local machine is addressed by its loopback address rather than ".", so the
@@ -392,7 +392,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     The target machine to query (or "." for the local computer).
         /// </param>
         /// <returns>
-        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches objects on success; otherwise a zero-length array.
+        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches objects on success; on failure the exception is rethrown.
         /// </returns>
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches[] GetData(string Machine) {
             // Null credentials leave ConnectionOptions at its defaults, so the caller's own
@@ -414,7 +414,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     Credential password.
         /// </param>
         /// <returns>
-        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches objects on success; otherwise a zero-length array.
+        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches objects on success; on failure the exception is rethrown.
         /// </returns>
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches[] GetData(string Machine, string Username, string Password) {
             return PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches.GetData(Machine, Username, Password, null);
@@ -437,7 +437,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     The WMI query to execute (e.g. "WHERE Running=True").
         /// </param>
         /// <returns>
-        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches objects on success; otherwise a zero-length array.
+        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches objects on success; on failure the exception is rethrown.
         /// </returns>
         public static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches[] GetData(string Machine, string Username, string Password, string Query) {
             // A null Query means no filter at all. A non-null one is appended after a single
@@ -465,7 +465,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         ///     The WMI query to execute (e.g. "WHERE Running=True").
         /// </param>
         /// <returns>
-        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches objects on success; otherwise a zero-length array.
+        ///     An array of PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches objects on success; on failure the exception is rethrown.
         /// </returns>
         protected static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             // Shared worker for every overload. Each call opens a fresh scope and searcher, and
@@ -493,18 +493,17 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 foreach (System.Management.ManagementObject mo in moc) {
                     PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches instance = new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches();
                     // A cast failure inside population also lands in the catch below, so one bad
-                    // instance makes the whole call return an empty array.
+                    // instance makes the whole call throw.
                     instance.PopulateMembers(mo);
                     retArr[idx++] = instance;
                 }
                 return retArr;
             }
             catch (System.Exception e) {
-                // Every failure, whether connection, access, query or conversion, is only written
-                // to standard error. Callers cannot tell a failure from "no instances" by the
-                // result alone.
+                // Every failure, whether connection, access, query or conversion, is written to
+                // standard error and rethrown, so it is not taken for "no instances".
                 System.Console.Error.WriteLine(e.ToString());
-                return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches[0];
+                throw;
             }
         }
         

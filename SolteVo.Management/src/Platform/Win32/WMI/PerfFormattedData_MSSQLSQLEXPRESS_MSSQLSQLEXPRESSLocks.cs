@@ -359,12 +359,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(System.Exception e)
 			{
-				// Any failure, including a connection, access or cast error, is written to
-				// standard error. The caller then gets an empty array rather than an exception, so
-				// an empty result can mean either no instances or an error.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks[] {};
 		}
 
    		protected object InvokeMethod(string strMethod, object[] inParams) 
@@ -393,8 +391,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (value != null)
 			{
 				// The null check only guards against unboxing null. A value whose boxed type is
-				// not ulong still throws InvalidCastException, which GetData turns into an empty
-				// result.
+				// not ulong still throws InvalidCastException, which GetData logs and rethrows.
 				this._AverageWaitTimems = (ulong)value;
 			}
 			value = classInstance["Caption"];

@@ -445,12 +445,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(Exception E)
 			{
-				// Errors go only to standard error, and the caller then receives an empty array,
-				// the same result as a machine with no matching instances.
+				// Errors go to standard error and are rethrown, so the caller can tell them from
+				// a machine with no matching instances.
 				Console.Error.WriteLine(E.ToString());
+				throw;
 			}
-		
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSMemoryManager[0]; //empty array
 		}
 
 		protected object InvokeMethod(String strMethod, Object[] inParams)
@@ -469,7 +468,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// Properties WMI reports as null leave the field at 0 or null, so a 0 here can mean either
 		/// a real zero or a missing value. The casts are unboxing conversions and need the exact
 		/// CIM type (uint64 here); any other type throws InvalidCastException, which GetData
-		/// catches.
+		/// logs and rethrows.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

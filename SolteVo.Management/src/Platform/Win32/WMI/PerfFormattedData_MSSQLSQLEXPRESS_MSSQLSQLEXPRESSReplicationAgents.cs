@@ -194,8 +194,8 @@ using System.Xml.Serialization;
 				return arrayOfThis;
             } catch (Exception err) {
                 Console.Error.WriteLine(err.ToString());
+                throw;
             }
-            return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationAgents[0];
         }		
 		protected object InvokeMethod(string strMethod, object[] inParams) {
 			return classInstance.InvokeMethod(strMethod, inParams);

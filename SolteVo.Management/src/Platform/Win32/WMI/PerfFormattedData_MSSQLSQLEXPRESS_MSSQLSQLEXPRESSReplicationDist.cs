@@ -313,8 +313,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception e)
             {
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationDist[0];
         }
 		
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -352,7 +352,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if ((value != null))
             {
                 // Unboxing requires a boxed uint64 exactly. A different CIM type throws, and
-                // GetData then returns an empty array.
+                // GetData then logs and rethrows it.
                 this._DistDeliveredCmdsPersec = ((ulong)(value));
             }
 			

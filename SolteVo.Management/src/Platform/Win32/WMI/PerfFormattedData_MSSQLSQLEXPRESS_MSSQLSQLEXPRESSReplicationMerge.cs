@@ -295,12 +295,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(Exception E)
 			{
-				// Any failure is only written to standard error, so an unreachable host, rejected
-				// credentials or a bad filter look the same to the caller as no instances.
+				// Any failure is written to standard error and rethrown, so an unreachable host,
+				// rejected credentials or a bad filter are not taken for no instances.
 				Console.Error.WriteLine(E.ToString());
+				throw;
 			}
-		
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge[0]; //empty array
 		}
 
 		protected object InvokeMethod(String strMethod, Object[] inParams)

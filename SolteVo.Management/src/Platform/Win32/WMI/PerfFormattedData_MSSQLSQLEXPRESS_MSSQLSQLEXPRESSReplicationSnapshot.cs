@@ -266,8 +266,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
     			catch (Exception e)
     			{
     				Console.Error.WriteLine(e.ToString());
+    				throw;
     			}
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationSnapshot[0];
 			
 		}
 		
@@ -289,7 +289,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         /// <summary>
         /// Null properties leave fields untouched. Each cast must match the type the system
-        /// reports, or it throws and GetData returns an empty array.
+        /// reports, or it throws and GetData logs and rethrows it.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
 		{

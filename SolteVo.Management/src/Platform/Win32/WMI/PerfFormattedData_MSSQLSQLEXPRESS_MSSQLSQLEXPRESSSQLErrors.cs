@@ -287,8 +287,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception e)
             {
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors[0];
         }
 		
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -328,8 +328,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if ((value != null))
             {
                 // The unboxing cast needs the boxed value to be exactly ulong (uint64). Any other
-                // CIM type throws InvalidCastException, which GetData's catch turns into an empty
-                // result.
+                // CIM type throws InvalidCastException, which GetData's catch logs and rethrows.
                 this._ErrorsPersec = ((ulong)(value));
             }
 			

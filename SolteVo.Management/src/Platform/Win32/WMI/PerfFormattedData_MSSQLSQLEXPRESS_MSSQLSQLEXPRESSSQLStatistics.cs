@@ -334,12 +334,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				return wmiTypeInstanceArr;
 			}
 			catch (System.Exception e) {
-				// Any failure, whether connection, access, query or a cast in PopulateMembers, is
-				// written to standard error. The caller then gets an empty array rather than an
-				// exception, so a failed query looks the same as no matching instances.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLStatistics[0];
 		}
 
 		// Method InvokeMethod 
@@ -362,7 +360,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			// A property that WMI reports as null is skipped, so its field keeps its default of 0
 			// or null. A zero therefore cannot be told apart from an absent value. The casts
 			// require the boxed value to be exactly ulong or string. Any other type throws
-			// InvalidCastException, which GetData catches.
+			// InvalidCastException, which GetData logs and rethrows.
 			object obj = null;
 			obj = classInstance["AutoParamAttemptsPersec"];
 			if ((obj != null)) {

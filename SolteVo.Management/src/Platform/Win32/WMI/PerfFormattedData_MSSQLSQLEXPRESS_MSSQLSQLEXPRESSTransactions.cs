@@ -288,8 +288,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -306,7 +306,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		/// <summary>
 		/// Each property is copied only when it is non-null. The casts assume the provider returns
 		/// strings and UInt64 values; any other boxed type throws InvalidCastException, which
-		/// GetData catches, so the whole call returns empty.
+		/// GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -185,7 +185,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Null Machine means the loopback address. Filter is appended unescaped and must be a full
-		/// clause. Any error is logged to standard error and yields an empty array.
+		/// clause. Any error is logged to standard error and rethrown.
 		/// </summary>
 		protected static PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -209,8 +209,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return arr;
 			} catch (Exception e)  {
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)

@@ -367,7 +367,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             catch (System.Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
-                return new PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSWaitStatistics[0];
+                throw;
             }
         }
 
@@ -394,7 +394,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// A property WMI reports as null leaves the field at its default, 0 or null. The casts
         /// assume uint64 and string CIM types; any other boxed type throws InvalidCastException,
-        /// which GetData catches.
+        /// which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

@@ -274,7 +274,7 @@ public class PerfFormattedData_NETCLRData_NETCLRData
 		try {
 			ManagementObjectCollection Collection = objectSearcher.Get();
 			// Sized from Count up front. If enumeration produces more items than Count, the write
-			// overflows, is caught, and an empty array is returned.
+			// overflows, is caught, logged and rethrown.
 			PerfFormattedData_NETCLRData_NETCLRData[] arrColl = new PerfFormattedData_NETCLRData_NETCLRData[Collection.Count];
 			int i = 0;
 			foreach(ManagementObject classInstance in Collection) {
@@ -286,8 +286,8 @@ public class PerfFormattedData_NETCLRData_NETCLRData
 		}
 		catch(Exception e) {
 			Console.Error.WriteLine(e.ToString());
+			throw;
 		}
-		return new PerfFormattedData_NETCLRData_NETCLRData[0];
 	}
 
 	protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -306,7 +306,7 @@ public class PerfFormattedData_NETCLRData_NETCLRData
 
 	/// <summary>
 	/// Null WMI values leave the field unchanged. The casts expect uint32 and uint64, and a
-	/// mismatch throws, so GetData returns an empty array.
+	/// mismatch throws, and GetData logs and rethrows it.
 	/// </summary>
 	private void PopulateMembers(ManagementObject classInstance)
 	{

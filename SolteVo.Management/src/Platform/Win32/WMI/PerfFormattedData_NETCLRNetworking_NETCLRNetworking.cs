@@ -278,8 +278,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_NETCLRNetworking_NETCLRNetworking[0];
         }
         
         protected object InvokeMethod(string strMethod, object[] inParams) {

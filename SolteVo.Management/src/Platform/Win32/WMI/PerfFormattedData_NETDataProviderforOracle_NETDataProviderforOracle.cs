@@ -451,8 +451,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// Any exception is written to standard error and replaced by an empty array, so an empty
-		/// result may mean either no instances or a failure.
+		/// Any exception is written to standard error and rethrown, so an empty result means no
+		/// instances.
 		/// </summary>
 		protected static PerfFormattedData_NETDataProviderforOracle_NETDataProviderforOracle[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{		
@@ -479,8 +479,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					PerfFormattedData_NETDataProviderforOracle_NETDataProviderforOracle wmiReturn = new PerfFormattedData_NETDataProviderforOracle_NETDataProviderforOracle();
 					// A counter whose boxed type differs from the cast throws
-					// InvalidCastException. The catch below then discards every instance read so
-					// far.
+					// InvalidCastException. The catch below then logs it and rethrows it.
 					wmiReturn.PopulateMembers(MO);
 					arrObjs[ctr++] = wmiReturn;
 				}
@@ -490,9 +489,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Handle error accordingly
 				System.Console.Error.WriteLine(excep.ToString());
+				throw;
 			}
-
-			return new PerfFormattedData_NETDataProviderforOracle_NETDataProviderforOracle[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)

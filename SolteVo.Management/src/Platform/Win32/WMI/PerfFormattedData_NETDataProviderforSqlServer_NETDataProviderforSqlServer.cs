@@ -331,11 +331,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception e)
 			{
-				// The exception text goes only to standard error. An empty array is returned,
-				// which looks the same as having no matching instances.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_NETDataProviderforSqlServer_NETDataProviderforSqlServer[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)

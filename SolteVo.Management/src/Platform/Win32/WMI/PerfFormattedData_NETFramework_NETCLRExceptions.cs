@@ -301,8 +301,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception exception) {
                 Console.Error.WriteLine(exception.ToString());
+                throw;
             }
-            return new PerfFormattedData_NETFramework_NETCLRExceptions[0];
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// The parameter hides the classInstance property, so reads come from the searched object
         /// and never start the lazy query. A null property value leaves its field unchanged. The
         /// casts expect uint32 and uint64; any other type throws InvalidCastException, which
-        /// GetData catches, so one mismatched property empties the whole result.
+        /// GetData logs and rethrows, so one mismatched property fails the whole call.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
             object tmp = null;

@@ -319,12 +319,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception Excep) 
 			{
-				// Any connection, access or query error is written to standard error instead of
-				// being thrown to the caller.
+				// Any connection, access or query error is written to standard error and then
+				// rethrown to the caller.
 				Console.Error.WriteLine(Excep.ToString());
+				throw;
 			}
-			// Reached only after an error, so callers get an empty array rather than null.
-			return new PerfFormattedData_NETFramework_NETCLRInterop[0];
 		}
 		
 		// Method to invoke a non static Method

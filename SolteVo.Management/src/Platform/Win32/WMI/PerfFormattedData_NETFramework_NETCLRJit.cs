@@ -243,8 +243,8 @@ using System.Xml.Serialization;
 				return arrayOfThis;
             } catch (Exception err) {
                 Console.Error.WriteLine(err.ToString());
+                throw;
             }
-            return new PerfFormattedData_NETFramework_NETCLRJit[0];
         }		
 		/// <summary>
 		/// Runs against classInstance, so an instance without a bound ManagementObject first builds

@@ -409,8 +409,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Any failure in the query, such as a bad machine name, access denied or an invalid
-        /// filter, is written to standard error and turns into an empty array. Callers therefore
-        /// cannot tell "no instances" apart from "query failed".
+        /// filter, is written to standard error and rethrown to the caller.
         /// </summary>
         protected static PerfFormattedData_NETFramework_NETCLRLoading[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -444,7 +443,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex.ToString());
-                return new PerfFormattedData_NETFramework_NETCLRLoading[0];
+                throw;
             }
         }
         #endregion

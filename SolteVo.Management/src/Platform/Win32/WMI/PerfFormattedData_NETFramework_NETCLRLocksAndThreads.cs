@@ -428,11 +428,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-
-            // Reached only after an exception was caught; the result is an empty array and never
-            // null.
-            return new SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_NETFramework_NETCLRLocksAndThreads[0];
         }
 		#endregion
 
@@ -470,7 +467,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 			// A null property leaves the field at its default and does not fail. The casts assume
 			// the property arrives boxed as exactly string, uint or ulong; any other boxed type
-			// throws, and the catch in GetData then hides it.
+			// throws, and the catch in GetData logs and rethrows it.
 			oValue = classInstance["Caption"]; if (oValue != null) this._Caption = (string)oValue;
 			oValue = classInstance["ContentionRatePersec"]; if (oValue != null) this._ContentionRatePersec = (uint)oValue;
 			oValue = classInstance["CurrentQueueLength"]; if (oValue != null) this._CurrentQueueLength = (uint)oValue;

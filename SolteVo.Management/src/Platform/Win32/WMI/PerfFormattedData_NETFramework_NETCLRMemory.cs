@@ -604,7 +604,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// Specify WMI connection options
 			ConnectionOptions opConnection = new ConnectionOptions();
             // Null values keep the ConnectionOptions defaults. Credentials given for a local
-            // target cause a failure that is caught below.
+            // target cause a failure that is logged and rethrown below.
             opConnection.Username = Username;
             opConnection.Password = Password;
 
@@ -647,13 +647,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-				// Every failure is logged to standard error and then swallowed. This includes an
+				// Every failure is logged to standard error and then rethrown. This includes an
 				// unbox mismatch raised inside PopulateMembers.
 				System.Console.Error.WriteLine(e.ToString());
-
-				// An empty array means either no matching rows or a failure. The result does not
-				// distinguish the two.
-				return new PerfFormattedData_NETFramework_NETCLRMemory[0];
+				throw;
 			}
 		}
 
@@ -692,7 +689,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// ambiguous.
 			o = classInstance["AllocatedBytesPersec"];
 			// Every cast must match the CIM type exactly: uint for uint32 and ulong for uint64.
-			// Otherwise the unbox throws, and the whole GetData call yields an empty array.
+			// Otherwise the unbox throws, and the whole GetData call rethrows it.
 			if ( o != null ) _AllocatedBytesPersec = (uint)o;
 			o = classInstance["Caption"];
 			if ( o != null ) _Caption = (string)o;

@@ -233,11 +233,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception err)
 			{
-				// Failures are only logged to standard error. The caller gets an empty array, the
-				// same result as when no instance matches.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(err.ToString());
+				throw;
 			}
-			return new PerfFormattedData_NETFramework_NETCLRRemoting[0];
 		}
 		
 		// Function invocation

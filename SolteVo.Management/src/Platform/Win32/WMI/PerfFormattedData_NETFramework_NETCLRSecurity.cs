@@ -243,8 +243,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		#region Methods
 
 		/// <summary>
-		/// Returns one object per counter instance, or an empty array when the query fails; errors
-		/// go only to standard error and are never rethrown.
+		/// Returns one object per counter instance; when the query fails the error is written to
+		/// standard error and rethrown.
 		/// </summary>
 		protected static PerfFormattedData_NETFramework_NETCLRSecurity[] GetData(
 			string ClassName, string Machine, string Username, 
@@ -278,9 +278,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			return new PerfFormattedData_NETFramework_NETCLRSecurity[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)

@@ -332,12 +332,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(System.Exception e)
 			{
-				// Any failure, including a connection, access or cast error, is written to
-				// standard error. The caller then gets an empty array rather than an exception, so
-				// an empty result can mean either no instances or an error.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_PNRPsvc_PeerNetworkingResolutionProtocol[] {};
 		}
 
    		protected object InvokeMethod(string strMethod, object[] inParams) 
@@ -348,7 +346,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
    		/// <summary>
    		/// Casts each property directly. A property that comes back null throws on the uint or
-   		/// ulong unboxing, and the whole GetData call then returns an empty array.
+   		/// ulong unboxing, and the whole GetData call then fails with that exception.
    		/// </summary>
    		private void PopulateMembers(System.Management.ManagementObject classInstance)
    		{

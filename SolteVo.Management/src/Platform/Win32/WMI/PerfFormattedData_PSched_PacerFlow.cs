@@ -567,13 +567,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			catch(Exception ex)
 			{
 				// Any failure, including a failed connection, bad credentials or an invalid cast
-				// in PopulateMembers, ends up here. It is written to standard error and is not
+				// in PopulateMembers, ends up here. It is written to standard error and then
 				// rethrown.
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-			// Callers get an empty array both on failure and when no flows exist, so the two cases
-			// look the same.
-			return new PerfFormattedData_PSched_PacerFlow[0];
 		}
 
 		#endregion
@@ -620,7 +618,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			{
 				// The unboxing casts expect the CIM uint32 and uint64 values to arrive boxed as
 				// uint and ulong. Any other boxed type throws InvalidCastException, which GetData
-				// catches.
+				// logs and rethrows.
 				this._AveragePacketsinnetcard = (uint)tempPropertyValue;
 			}
 			

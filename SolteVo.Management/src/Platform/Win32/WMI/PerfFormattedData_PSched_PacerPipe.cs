@@ -507,11 +507,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception e)
             {
-                // Every exception in the query, the enumeration or the casts ends here. Callers
-                // get an empty array, indistinguishable from zero matches.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_PSched_PacerPipe[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)

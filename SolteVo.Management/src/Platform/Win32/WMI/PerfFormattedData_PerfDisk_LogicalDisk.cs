@@ -589,8 +589,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 		
 		/// <summary>
-		/// Never throws on a query or conversion failure. It writes the exception to standard error
-		/// and returns an empty array, so a caller cannot tell "no instances" from "failed".
+		/// On a query or conversion failure it writes the exception to standard error and rethrows
+		/// it to the caller.
 		/// </summary>
 		protected static PerfFormattedData_PerfDisk_LogicalDisk[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{		
@@ -618,7 +618,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					PerfFormattedData_PerfDisk_LogicalDisk wmiReturn = new PerfFormattedData_PerfDisk_LogicalDisk();
 					// A property cast to the wrong boxed type throws InvalidCastException. That
-					// exception lands in the catch below and discards all instances read so far.
+					// exception lands in the catch below, which logs and rethrows it.
 					wmiReturn.PopulateMembers(MO);
 					arrObjs[ctr++] = wmiReturn;
 				}
@@ -628,9 +628,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Handle error accordingly
 				System.Console.Error.WriteLine(excep.ToString());
+				throw;
 			}
-
-			return new PerfFormattedData_PerfDisk_LogicalDisk[0];
 		}
 		
 		/// <summary>

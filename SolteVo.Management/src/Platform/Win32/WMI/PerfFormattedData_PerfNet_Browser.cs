@@ -516,8 +516,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
     			catch (Exception e)
     			{
     				Console.Error.WriteLine(e.ToString());
+    				throw;
     			}
-			return new PerfFormattedData_PerfNet_Browser[0];
 			
 		}
 		
@@ -545,7 +545,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// A property that comes back null keeps its current value, which is zero or null on a
         /// fresh instance. The casts assume the system reports each property with exactly the CLR
         /// type used here, such as uint64 as ulong and uint32 as uint. A mismatch throws
-        /// InvalidCastException, and GetData then returns an empty array.
+        /// InvalidCastException, and GetData then passes it on.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
 		{

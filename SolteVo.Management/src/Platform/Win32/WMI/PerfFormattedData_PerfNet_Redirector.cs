@@ -621,8 +621,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// Every public GetData overload ends here. The scope is always built as
         /// \\Machine\root\cimv2, and a null Machine falls back to 127.0.0.1. A failure while
         /// connecting, querying or reading any row is caught and written to Console.Error, and the
-        /// method then returns an empty array. Callers therefore get the same result for "no rows"
-        /// and "query failed".
+        /// method then rethrows it. Callers can therefore tell "no rows" from "query failed".
         /// </summary>
         protected static PerfFormattedData_PerfNet_Redirector[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             ConnectionOptions Connection = new ConnectionOptions();
@@ -657,8 +656,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return Coll;
             } catch (Exception ex) {
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new PerfFormattedData_PerfNet_Redirector[0];
         }
         
         /// <summary>

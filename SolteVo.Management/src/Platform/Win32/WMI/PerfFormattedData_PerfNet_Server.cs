@@ -470,8 +470,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return arr;
 			} catch (Exception e)  {
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_PerfNet_Server[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -493,8 +493,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// Each property is copied only when non-null, so counters the instance omits keep their
 		/// previous values. The unboxing casts require the exact stored type (uint or ulong). A
-		/// mismatch throws InvalidCastException, and GetData's catch then discards the whole result
-		/// set.
+		/// mismatch throws InvalidCastException, and GetData's catch then logs and rethrows it, so no
+		/// result set is returned.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -408,8 +408,8 @@ public class PerfFormattedData_PerfNet_ServerWorkQueues
 		try {
 			ManagementObjectCollection Collection = objectSearcher.Get();
 			// The array is sized from Collection.Count before enumerating. If the enumeration
-			// yields more items than that count, the index write throws and the catch returns an
-			// empty array.
+			// yields more items than that count, the index write throws and the catch logs and
+			// rethrows it.
 			PerfFormattedData_PerfNet_ServerWorkQueues[] arrColl = new PerfFormattedData_PerfNet_ServerWorkQueues[Collection.Count];
 			int i = 0;
 			foreach(ManagementObject classInstance in Collection) {
@@ -421,8 +421,8 @@ public class PerfFormattedData_PerfNet_ServerWorkQueues
 		}
 		catch(Exception e) {
 			Console.Error.WriteLine(e.ToString());
+			throw;
 		}
-		return new PerfFormattedData_PerfNet_ServerWorkQueues[0];
 	}
 
 	/// <summary>
@@ -446,7 +446,7 @@ public class PerfFormattedData_PerfNet_ServerWorkQueues
 	/// <summary>
 	/// Properties that WMI returns as null keep their previous value, which is zero or null for a
 	/// new instance. The casts assume WMI types uint32 and uint64. A different boxed type throws
-	/// InvalidCastException, and GetData's catch turns that into an empty result.
+	/// InvalidCastException, and GetData's catch logs and rethrows it.
 	/// </summary>
 	private void PopulateMembers(ManagementObject classInstance)
 	{

@@ -349,8 +349,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementScope scope = new ManagementScope("\\\\" + (Machine != null ? Machine : "127.0.0.1") + "\\root\\cimv2", options);
 			ObjectQuery query = new ObjectQuery("Select * from " + ClassName + (Filter != null ? " " + Filter : ""));
 			ManagementObjectSearcher search = new ManagementObjectSearcher(scope, query);
-			// Any exception, including a failed unbox below, yields an empty array with the error
-			// written only to standard error.
+			// Any exception, including a failed unbox below, is written to standard error and
+			// rethrown to the caller.
 			try
 			{
 				ManagementObjectCollection coll = search.Get();
@@ -371,7 +371,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
-				return new PerfFormattedData_PerfOS_Objects[0];
+				throw;
 			}
 		}
 

@@ -216,7 +216,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception exception) {
                 System.Console.Error.WriteLine(exception.ToString());
-                return new PerfFormattedData_PerfOS_PagingFile[0];
+                throw;
             }
         }
         

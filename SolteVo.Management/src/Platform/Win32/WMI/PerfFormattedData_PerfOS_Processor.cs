@@ -455,8 +455,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 
 		/// <summary>
-		/// Never returns null. Every exception is printed to standard error and an empty array is
-		/// returned, so callers cannot tell a failure from a machine with no instances.
+		/// Never returns null. Every exception is printed to standard error and rethrown, so
+		/// callers can tell a failure from a machine with no instances.
 		/// </summary>
 		protected static PerfFormattedData_PerfOS_Processor[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -485,9 +485,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			return new PerfFormattedData_PerfOS_Processor[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -504,7 +503,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// Copies every non-null property; null ones keep their defaults. DPCRate, DPCsQueuedPersec
 		/// and InterruptsPersec are unboxed as uint and the rest of the counters as ulong. Each
 		/// type must match the CIM type exactly, or InvalidCastException ends the whole GetData
-		/// call with an empty result.
+		/// call and reaches the caller.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

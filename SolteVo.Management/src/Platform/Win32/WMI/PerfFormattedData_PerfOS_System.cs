@@ -350,11 +350,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception e)
 			{
-				// Failures are only written to standard error. The caller gets the same empty
-				// array it would get when no instance matches.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_PerfOS_System[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)

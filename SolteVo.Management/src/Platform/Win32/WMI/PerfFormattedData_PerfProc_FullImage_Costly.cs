@@ -241,9 +241,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception err)
 			{
 				Console.Error.WriteLine(err.ToString());
+				throw;
 			}
-
-			return new PerfFormattedData_PerfProc_FullImage_Costly[] {};
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -283,7 +282,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (tmpValue != null)
 			{
 				// All memory counters here unbox as 64-bit values. A mismatched boxed type throws
-				// and empties the whole result.
+				// and fails the whole call.
 				this._ExecReadOnly = (UInt64)tmpValue;
 			}
 

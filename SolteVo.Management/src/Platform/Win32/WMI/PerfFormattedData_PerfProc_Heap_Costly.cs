@@ -306,8 +306,8 @@ public class  PerfFormattedData_PerfProc_Heap_Costly {
       }
 
       /// <summary>
-      /// A catch-all that writes the exception to stderr and returns an empty array. An unreachable
-      /// machine, a refused login, a bad filter and zero rows all look the same to the caller.
+      /// A catch-all that writes the exception to stderr and rethrows it, so an unreachable
+      /// machine, a refused login or a bad filter reaches the caller as an exception.
       /// </summary>
       protected static PerfFormattedData_PerfProc_Heap_Costly[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
       {
@@ -346,9 +346,8 @@ public class  PerfFormattedData_PerfProc_Heap_Costly {
          catch (Exception ex)
          {
             System.Console.Error.WriteLine(ex.ToString());
+            throw;
          }
-
-         return new PerfFormattedData_PerfProc_Heap_Costly[0];
       }
 
     #endregion
@@ -357,7 +356,7 @@ public class  PerfFormattedData_PerfProc_Heap_Costly {
 
       /// <summary>
       /// Calls a WMI method on the lazily bound instance. Any failure from the call propagates to
-      /// the caller, unlike in GetData.
+      /// the caller, as in GetData.
       /// </summary>
       protected object InvokeMethod(string strMethod, object[] inParams)
       {
@@ -374,8 +373,8 @@ public class  PerfFormattedData_PerfProc_Heap_Costly {
       /// <summary>
       /// Reads each property by its exact WMI name; a misspelled name throws ManagementException.
       /// The casts unbox, so the declared type must equal the stored one: uint for 32-bit counters
-      /// and ulong for 64-bit ones. A mismatch throws InvalidCastException, which makes GetData
-      /// return an empty array. A null value keeps the field at its default of 0 or null.
+      /// and ulong for 64-bit ones. A mismatch throws InvalidCastException, which GetData logs
+      /// and rethrows. A null value keeps the field at its default of 0 or null.
       /// </summary>
       private void PopulateMembers(ManagementObject classInstance)
       {

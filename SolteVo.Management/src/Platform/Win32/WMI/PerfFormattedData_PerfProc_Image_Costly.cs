@@ -288,7 +288,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception exception) {
                 System.Console.Error.WriteLine(exception.ToString());
-                return new PerfFormattedData_PerfProc_Image_Costly[0];
+                throw;
             }
         }
         

@@ -535,12 +535,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				// Connection, access, query and cast errors all end here. They are written to
-				// standard error and then swallowed.
+				// standard error and then rethrown.
 				System.Console.Error.WriteLine(e.ToString());
-
-				// Callers receive the same empty array for a failed query as for a query with no
-				// matches, so the two cases cannot be told apart from the result.
-				return new PerfFormattedData_PerfProc_JobObject[0];
+				throw;
 			}
 		}
 
@@ -582,7 +579,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if ( o != null ) _Caption = (string)o;
 			o = classInstance["CurrentPercentKernelModeTime"];
 			// A uint64 property arrives boxed as ulong. The exact unbox fails on any other boxed
-			// type, and GetData then returns an empty array for the whole query.
+			// type, and GetData then passes the exception on for the whole query.
 			if ( o != null ) _CurrentPercentKernelModeTime = (ulong)o;
 			o = classInstance["CurrentPercentProcessorTime"];
 			if ( o != null ) _CurrentPercentProcessorTime = (ulong)o;

@@ -544,12 +544,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return info;
             }
             catch (System.Exception e) {
-                // Every exception, including an unboxing failure in PopulateMembers, ends here.
-                // The method then returns an empty array, never null, so an empty result may mean
-                // either a failure or no instances.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_PerfProc_JobObjectDetails[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -567,8 +565,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Null properties are skipped, leaving the default or earlier value in place. Each cast is
         /// an unboxing, so the CIM type must map exactly to the unboxed type: uint32 to uint, uint64 to
-        /// ulong. Any mismatch throws InvalidCastException, which GetData turns into an empty
-        /// result.
+        /// ulong. Any mismatch throws InvalidCastException, which GetData logs and
+        /// rethrows.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance) {
             object value = null;

@@ -783,14 +783,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			}
 			catch (Exception e)
 			{
-                // Any failure, including connection, access, query or cast errors, is written to
-                // standard error and not rethrown. Callers therefore cannot tell a failed query
-                // from a machine with no matching processes, because both yield an empty array.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(e.ToString());
+                throw;
 			}
-			// This line is reached only through the catch above, and it returns an empty array
-			// rather than null.
-			return new PerfFormattedData_PerfProc_ProcessAddressSpace_Costly[] {};
 		}
         #endregion 	
 		
@@ -823,7 +819,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		/// Each WMI property is read by name. The names must match the class schema exactly, or the
 		/// indexer fails for that property. The casts assume WMI hands back UInt64 for counters and
 		/// string for text. A value boxed as any other type throws InvalidCastException, and
-		/// GetData then catches it and returns an empty array.
+		/// GetData then logs it and rethrows it.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

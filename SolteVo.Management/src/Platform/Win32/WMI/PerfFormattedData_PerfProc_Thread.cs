@@ -231,8 +231,8 @@ public class  PerfFormattedData_PerfProc_Thread {
       }
 
       /// <summary>
-      /// Returns an empty array both when nothing matches and when the query or a cast fails, so
-      /// callers cannot tell the two apart. The only trace is the exception text on stderr.
+      /// Returns an empty array when nothing matches. When the query or a cast fails, the
+      /// exception text is written to stderr and the exception is rethrown.
       /// </summary>
       protected static PerfFormattedData_PerfProc_Thread[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
       {
@@ -265,9 +265,8 @@ public class  PerfFormattedData_PerfProc_Thread {
          catch (Exception ex)
          {
             System.Console.Error.WriteLine(ex.ToString());
+            throw;
          }
-
-         return new PerfFormattedData_PerfProc_Thread[0];
       }
 
     #endregion
@@ -288,7 +287,7 @@ public class  PerfFormattedData_PerfProc_Thread {
       
       /// <summary>
       /// Each cast unboxes, so the stored WMI type must match exactly. A ulong read as uint throws
-      /// InvalidCastException, which GetData turns into an empty result. Null properties leave the
+      /// InvalidCastException, which GetData logs and rethrows. Null properties leave the
       /// field at 0 or null.
       /// </summary>
       private void PopulateMembers(ManagementObject classInstance)

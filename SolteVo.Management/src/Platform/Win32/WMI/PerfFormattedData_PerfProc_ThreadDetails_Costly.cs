@@ -154,7 +154,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		/// <summary>
 		/// Null Machine means the loopback address, and Filter is appended verbatim after a space.
-		/// On any exception the error is printed and an empty array is returned.
+		/// On any exception the error is printed and rethrown.
 		/// </summary>
 		protected static PerfFormattedData_PerfProc_ThreadDetails_Costly[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -180,8 +180,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return arrObjs;
 			} catch (Exception ex) {
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-			return new PerfFormattedData_PerfProc_ThreadDetails_Costly[0];
 		}
 		#endregion
 		
@@ -207,7 +207,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		private void PopulateMembers(ManagementObject classInstance)
 		{
 			// Null WMI properties are skipped and keep their defaults. A property boxed as a type
-			// other than the cast expects throws, and GetData then returns an empty array.
+			// other than the cast expects throws, and GetData then passes it on.
 			object value = null;
 			value = classInstance["Caption"];
 			if (null != value) {

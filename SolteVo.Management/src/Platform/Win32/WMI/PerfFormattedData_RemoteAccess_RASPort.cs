@@ -520,11 +520,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-
-            // Reached only after an exception was caught; the result is an empty array and never
-            // null.
-            return new SolteVo.Management.Platform.Win32.WMI.PerfFormattedData_RemoteAccess_RASPort[0];
         }
 		#endregion
 
@@ -563,7 +560,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// A null property leaves the field at its default, zero or null, and does not fail.
 			// The casts assume the property arrives boxed as exactly uint or ulong; a different
 			// boxed numeric type throws InvalidCastException, which the catch in GetData then
-			// hides.
+			// logs and rethrows.
 			oValue = classInstance["AlignmentErrors"]; if (oValue != null) this._AlignmentErrors = (uint)oValue;
 			oValue = classInstance["BufferOverrunErrors"]; if (oValue != null) this._BufferOverrunErrors = (uint)oValue;
 			oValue = classInstance["BytesReceived"]; if (oValue != null) this._BytesReceived = (uint)oValue;

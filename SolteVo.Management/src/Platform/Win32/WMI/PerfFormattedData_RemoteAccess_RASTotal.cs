@@ -408,7 +408,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception exception) {
                 System.Console.Error.WriteLine(exception.ToString());
-                return new PerfFormattedData_RemoteAccess_RASTotal[0];
+                throw;
             }
         }
         

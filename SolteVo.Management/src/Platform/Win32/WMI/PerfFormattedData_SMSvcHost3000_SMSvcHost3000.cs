@@ -284,12 +284,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception err)
 			{
-				// Any failure is only written to standard error. The caller then gets an empty
-				// array, the same as when no instance matches, so an empty result does not prove
-				// the counters are absent.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(err.ToString());
+				throw;
 			}
-			return new PerfFormattedData_SMSvcHost3000_SMSvcHost3000[0];
 		}
 		
 		// Function invocation

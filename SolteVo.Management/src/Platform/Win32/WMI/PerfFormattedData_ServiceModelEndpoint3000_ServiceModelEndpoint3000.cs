@@ -693,8 +693,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
     }
 
     /// <summary>
-    /// Any exception while connecting, querying or reading is written to standard error and turned
-    /// into an empty array, indistinguishable from a query with no matches.
+    /// Any exception while connecting, querying or reading is written to standard error and
+    /// rethrown to the caller.
     /// </summary>
     protected static PerfFormattedData_ServiceModelEndpoint3000_ServiceModelEndpoint3000[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
     {
@@ -735,10 +735,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
       }
       catch(System.Exception e)
       {
-        // Logging here is the only trace of a failed query.
+        // Logged to standard error and passed on, so a failure is not taken for no instances.
         System.Console.Error.WriteLine( e.ToString() );
+        throw;
       }
-      return( new PerfFormattedData_ServiceModelEndpoint3000_ServiceModelEndpoint3000[ 0 ] );
     }
 
     /// <summary>
@@ -776,8 +776,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
     {
       object data = null;
       // A null property is skipped and the field keeps its default. Each cast must match the exact
-      // boxed type from WMI, or InvalidCastException aborts the whole GetData call into an empty
-      // result.
+      // boxed type from WMI, or InvalidCastException aborts the whole GetData call, which rethrows
+      // it.
       data = classInstance["Calls"];
       if ((data != null))
       {

@@ -766,16 +766,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception ex)
 			{
-				// Every failure is written to standard error and then swallowed. These failures
+				// Every failure is written to standard error and then rethrown. These failures
 				// include connection, access, an invalid query or class, and a cast in
-				// PopulateMembers. Callers therefore cannot tell an error apart from a machine
+				// PopulateMembers. Callers therefore can tell an error apart from a machine
 				// with no matching instances.
 				string error = ex.ToString();
 				Console.Error.WriteLine(error);
+				throw;
 			}
-			// Reached only after an exception. It returns an empty array, not null, so callers can
-			// enumerate the result without a null check.
-			return new PerfFormattedData_ServiceModelService3000_ServiceModelService3000[0];
 		}
 
 //Method to invoke a specified method
@@ -802,8 +800,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// field at its current value, which is zero or null on a fresh object. Each cast is an
 		/// unboxing, so the WMI type must match exactly: uint32 maps to uint, uint64 to ulong, and
 		/// string to string. A mismatch throws InvalidCastException, and a property name absent
-		/// from the class throws ManagementException. Either exception ends in the catch block of
-		/// GetData.
+		/// from the class throws ManagementException. GetData logs either exception and rethrows
+		/// it.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -456,12 +456,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception e)
             {
-                // Any failure, whether connecting, authenticating, a bad filter or a cast in
-                // PopulateMembers, is written to stderr and swallowed. The caller only sees an
-                // empty array and cannot tell it apart from a query that matched nothing.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_Spooler_PrintQueue[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -491,7 +489,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // The casts are unboxing conversions and must match the CIM types exactly, uint32
                 // as uint and uint64 as ulong. A mismatch throws InvalidCastException, and GetData
-                // turns that into an empty result.
+                // logs and rethrows it.
                 this._AddNetworkPrinterCalls = (uint)value;
             }
             value = classInstance["BytesPrintedPersec"];

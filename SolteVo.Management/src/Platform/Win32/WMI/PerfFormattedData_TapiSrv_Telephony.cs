@@ -246,10 +246,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception ex) {
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-
-            return new PerfFormattedData_TapiSrv_Telephony[] {
-            };
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -274,8 +272,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             val = classInstance["ActiveLines"];
             if ((val != null)) {
                 // The unboxing casts need the exact CIM types, uint32 for uint and uint64 for
-                // ulong. Any other boxed type throws InvalidCastException, and GetData turns that
-                // into an empty result.
+                // ulong. Any other boxed type throws InvalidCastException, and GetData logs and
+                // rethrows it.
                 _ActiveLines = ((uint)(val));
             }
 

@@ -350,10 +350,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return arrObjs;
 			} catch (Exception ex) {
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-			// An empty array therefore means either that no instances matched or that the query
-			// failed; callers cannot tell the two apart.
-			return new PerfFormattedData_Tcpip_ICMP[0];
 		}
 		#endregion
 		

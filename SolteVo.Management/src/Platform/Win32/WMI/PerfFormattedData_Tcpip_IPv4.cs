@@ -672,8 +672,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
     /// <summary>
     /// Shared worker for every public overload. On any failure it writes the exception to standard
-    /// error and returns an empty array, so callers cannot tell a failed query from one that
-    /// matched no rows.
+    /// error and rethrows it to the caller.
     /// </summary>
     protected static PerfFormattedData_Tcpip_IPv4[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
     {
@@ -716,10 +715,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
       }
       catch(System.Exception e)
       {
-        // Swallowing the exception is what gives the empty-array result on failure.
+        // Logged to standard error and passed on, so a failure is not taken for no instances.
         System.Console.Error.WriteLine( e.ToString() );
+        throw;
       }
-      return( new PerfFormattedData_Tcpip_IPv4[ 0 ] );
     }
 
     /// <summary>
@@ -758,7 +757,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
       object data = null;
       // Each property is read by its exact WMI name, and a null result is skipped so the field
       // keeps its default. The casts assume WMI returns the exact CLR type; a property of another
-      // type throws InvalidCastException, caught in GetData, which then discards the whole result.
+      // type throws InvalidCastException, which GetData logs and rethrows.
       data = classInstance["Caption"];
       if ((data != null))
       {

@@ -494,8 +494,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Returns one record per instance. It never returns null: any failure, whether connecting,
-		/// querying or converting, is written to standard error and yields an empty array. Results
-		/// gathered before the failure are discarded.
+		/// querying or converting, is written to standard error and rethrown. Results gathered
+		/// before the failure are discarded.
 		/// </summary>
 		protected static PerfFormattedData_Tcpip_NetworkInterface[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -525,9 +525,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			return new PerfFormattedData_Tcpip_NetworkInterface[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -547,7 +546,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// Copies each property that WMI reports. A null property leaves the field at its default
 		/// of 0 or null. Each cast unboxes, so the field type must match the CIM type exactly:
 		/// uint64 needs ulong and a string needs string. Any other type throws
-		/// InvalidCastException, which GetData catches and turns into an empty result.
+		/// InvalidCastException, which GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -327,12 +327,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return info;
             }
             catch (System.Exception e) {
-                // Any failure is written to standard error and swallowed. This includes a cast
-                // error while populating members. Callers therefore see an empty array, never
-                // null, and cannot tell a failure from "no instances".
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_Tcpip_TCPv4[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams) {

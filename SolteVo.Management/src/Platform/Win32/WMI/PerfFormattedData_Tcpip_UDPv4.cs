@@ -220,10 +220,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception ex) {
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-
-            return new PerfFormattedData_Tcpip_UDPv4[] {
-            };
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -253,8 +251,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             val = classInstance["DatagramsNoPortPersec"];
             if ((val != null)) {
                 // The unboxing casts require WMI to return exactly uint32 and uint64 values. A
-                // different boxed type throws InvalidCastException, and GetData catches that and
-                // returns an empty array.
+                // different boxed type throws InvalidCastException, and GetData logs that and
+                // rethrows it.
                 _DatagramsNoPortPersec = ((uint)(val));
             }
 

@@ -356,7 +356,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
-                return new PerfFormattedData_Tcpip_TCPv6[0];
+                throw;
             }
         }
         
@@ -386,7 +386,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             if ((jotemp != null)) {
                 // Each unboxing cast must match the boxed type exactly. WMI uint32 arrives as uint
                 // and uint64 as ulong, and any other type throws InvalidCastException, which
-                // GetData turns into an empty result.
+                // GetData logs and rethrows.
                 this._Caption = ((string)(jotemp));
             }
             jotemp = classInstance["ConnectionFailures"];
@@ -1092,7 +1092,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
-                return new PerfFormattedData_Tcpip_ICMPv6[0];
+                throw;
             }
         }
         
@@ -1121,7 +1121,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             if ((jotemp != null)) {
                 // Each unboxing cast must match the boxed type exactly. WMI uint32 arrives as uint
                 // and uint64 as ulong, and any other type throws InvalidCastException, which
-                // GetData turns into an empty result.
+                // GetData logs and rethrows.
                 this._Caption = ((string)(jotemp));
             }
             jotemp = classInstance["Description"];

@@ -361,7 +361,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// A null machine means the local machine. Returns an empty array when the query fails.
+		/// A null machine means the local machine. Logs and rethrows when the query fails.
 		/// </summary>
 		public static PerfFormattedData_UGatherer_SearchGathererProjects[] GetData(string Machine, string Username, string Password)
 		{
@@ -387,8 +387,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_UGatherer_SearchGathererProjects[0];
 		}
 
 		/// <summary>

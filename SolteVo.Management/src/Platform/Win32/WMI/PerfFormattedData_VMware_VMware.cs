@@ -545,9 +545,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementScope scope = new ManagementScope("\\\\" + (Machine != null ? Machine : "127.0.0.1") + "\\root\\cimv2", options);
 			ObjectQuery query = new ObjectQuery("Select * from " + ClassName + (Filter != null ? " " + Filter : ""));
 			ManagementObjectSearcher search = new ManagementObjectSearcher(scope, query);
-			// Any failure inside this block, including a cast mismatch in PopulateMembers, makes
-			// the whole call return an empty array. An empty result therefore cannot tell failure
-			// apart from no rows.
+			// Any failure inside this block, including a cast mismatch in PopulateMembers, is
+			// logged and rethrown, so an empty result means no rows.
 			try
 			{
 				ManagementObjectCollection coll = search.Get();
@@ -567,9 +566,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(Exception e)
 			{
-				// The error goes only to standard error. Callers see nothing but an empty array.
+				// The error goes to standard error and is then rethrown to the caller.
 				Console.Error.WriteLine(e.ToString());
-				return new PerfFormattedData_VMware_VMware[0];
+				throw;
 			}
 		}
 

@@ -1266,8 +1266,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
  
 		/// <summary>
 		/// Runs the WQL query and returns one populated object per result. On any exception the
-		/// error text is written to standard error and an empty array is returned, so callers
-		/// cannot tell a failure apart from having no instances.
+		/// error text is written to standard error and the exception is rethrown, so callers
+		/// can tell a failure apart from having no instances.
 		/// </summary>
 		protected static PerfFormattedData_W3SVC_WebService[] GetData(
 				// Class Name
@@ -1295,8 +1295,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			ManagementObjectSearcher Searcher = new ManagementObjectSearcher(Scope, Query);
 			ManagementObjectCollection Services;
 			try {
-				// The query runs here, inside the try block, so connection or access failures also
-				// end in the empty-array return.
+				// The query runs here, inside the try block, so connection or access failures are
+				// also logged and rethrown.
 				Services = Searcher.Get();
 				// The array is sized from Count before the loop fills it, and each result takes
 				// the next slot in enumeration order.
@@ -1313,8 +1313,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			}
 			catch (System.Exception e) {
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfFormattedData_W3SVC_WebService[] {};
 		}
  
 		/// <summary>
@@ -1338,8 +1338,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		/// Copies each WMI property into its field through the public setter. A null property
 		/// leaves the field unchanged, which is zero or null on a fresh object. Each cast unboxes
 		/// to the exact CIM type, UInt32 or UInt64; if a property arrived as another boxed type,
-		/// the cast would throw InvalidCastException, and GetData would catch it and return an
-		/// empty array.
+		/// the cast would throw InvalidCastException, and GetData would log and rethrow it.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

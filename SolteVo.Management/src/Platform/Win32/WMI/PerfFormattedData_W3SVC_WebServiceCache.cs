@@ -705,7 +705,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 return arrList;
             } catch (Exception e) {
                 Console.Error.WriteLine(e.ToString());
-                return new PerfFormattedData_W3SVC_WebServiceCache[0];
+                throw;
             }
         }
 
@@ -740,10 +740,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
         {
             // The direct unboxing casts below need the exact CIM types: uint32 counters arrive as
             // UInt32 and uint64 as UInt64. An unboxing mismatch throws InvalidCastException, and
-            // GetData turns that into an empty result.
+            // GetData logs that and rethrows it.
             object t = null;
             // Properties is indexed by name, and a name missing from the class throws
-            // ManagementException. That would also end in GetData's catch and an empty array.
+            // ManagementException. That would also end in GetData's catch and be rethrown.
             t = classInstance.Properties["ActiveFlushedEntries"].Value;
             if ((t != null)) {
                 this._ActiveFlushedEntries = ((uint)(t));

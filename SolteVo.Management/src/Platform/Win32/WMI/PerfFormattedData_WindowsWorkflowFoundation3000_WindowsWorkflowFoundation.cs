@@ -342,10 +342,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception err)
 			{
 				Console.Error.WriteLine(err.ToString());
+				throw;
 			}
-
-			// Reached only after an error. It returns an empty array, never null.
-			return new PerfFormattedData_WindowsWorkflowFoundation3000_WindowsWorkflowFoundation[] {};
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -386,7 +384,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (tmpValue != null)
 			{
 				// Unboxing needs the exact boxed type. A property that arrives as another integer
-				// type throws here, and the whole GetData call returns empty.
+				// type throws here, and the whole GetData call passes it on.
 				this._Frequency_Object = (UInt64)tmpValue;
 			}
 

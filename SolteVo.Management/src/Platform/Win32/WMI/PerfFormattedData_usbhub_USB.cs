@@ -550,7 +550,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             value = classInstance["AvgBytesPerTransfer"];
             if ((value != null)) {
                 // The unboxing needs the exact boxed type, ulong here and uint for most other
-                // counters. A mismatch throws, and GetData returns an empty array for the whole
+                // counters. A mismatch throws, and GetData passes the exception on for the whole
                 // query.
                 _AvgBytesPerTransfer = ((ulong)(value));
             }
@@ -747,9 +747,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception e) {
                 // Any failure, whether connection, access, query or cast, is logged to standard
-                // error. It then yields an empty array, which looks the same as no matching hubs.
+                // error and rethrown, so it is not taken for no matching hubs.
                 System.Console.Error.WriteLine(e.ToString());
-                return new PerfFormattedData_usbhub_USB[0];
+                throw;
             }
         }
 

@@ -449,8 +449,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch(Exception ex){
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new PerfRawData_PerfOS_Objects[0];
         }
     }
 
@@ -827,8 +827,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         
         /// <summary>
         /// Same contract as the other class's worker: the local loopback address when Machine is
-        /// null, Filter as a full clause after a space, and errors reported on standard error with
-        /// an empty array returned.
+        /// null, Filter as a full clause after a space, and errors reported on standard error and
+        /// rethrown.
         /// </summary>
         protected static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -858,8 +858,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch(Exception ex){
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSExecStatistics[0];
         }
     }
 }

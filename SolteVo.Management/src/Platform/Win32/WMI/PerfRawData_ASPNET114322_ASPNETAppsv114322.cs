@@ -1149,14 +1149,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception ex)
             {
-                // Any failure (connection, access, query syntax, cast) is written to standard
-                // error and not rethrown.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-    
-            // Reached only after an exception. Callers get an empty array, the same as when no
-            // instances exist, so the two cases cannot be told apart from the return value.
-            return new PerfRawData_ASPNET114322_ASPNETAppsv114322[] {};
         }
 
         /// <summary>
@@ -1179,8 +1175,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// Copies one WMI instance into the fields. A property that comes back null is skipped, so
         /// its field keeps its current value (0 or null on a freshly built object). Each cast
         /// unboxes, so it needs the exact boxed type (uint, ulong or string). Any other type throws
-        /// InvalidCastException, and inside GetData that turns the whole result into an empty
-        /// array.
+        /// InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

@@ -426,8 +426,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Returns one record per instance found. On any exception, including a type mismatch while
-        /// filling the records, the error goes to standard error and an empty array is returned. An
-        /// empty result can therefore mean failure as well as no data.
+        /// filling the records, the error goes to standard error and is rethrown to the caller.
         /// </summary>
         protected static PerfRawData_ASPNET114322_ASPNETv114322[] GetData(
 	        string ClassName,
@@ -471,8 +470,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 	        catch(Exception exc)
 	        {
 		        Console.Error.WriteLine(exc.ToString());
+		        throw;
 	        }
-	        return new PerfRawData_ASPNET114322_ASPNETv114322[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams) 
@@ -491,7 +490,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// Fills fields from the object's properties. Properties that are null keep their default
         /// values. The casts must match the reported types exactly, or InvalidCastException ends
-        /// the surrounding GetData call with an empty result.
+        /// the surrounding GetData call, which logs and rethrows it.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

@@ -1157,11 +1157,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception e) {
                 // Any failure, such as an unreachable machine, rejected credentials or an invalid
-                // filter, is written to standard error and not rethrown, so callers get an empty
-                // array and cannot tell a failure from zero instances.
+                // filter, is written to standard error and rethrown, so callers can tell a failure
+                // from zero instances.
                 Console.Error.WriteLine((e).ToString());
+                throw;
             }
-            return new SolteVo.Management.Platform.Win32.WMI.PerfRawData_ASPNET2050727_ASPNETAppsv2050727[0];
         }
         
         /// <summary>
@@ -1190,7 +1190,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             if ((foundInstance != null)) {
                 // The unboxing cast needs the boxed value to be exactly uint. A property that WMI
                 // returns as another numeric type throws InvalidCastException, and GetData then
-                // returns an empty array.
+                // passes it on.
                 this._AnonymousRequests = ((uint)(foundInstance));
             }
             foundInstance = classInstance["AnonymousRequestsPerSec"];

@@ -541,15 +541,14 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         /// <summary>
-        /// Shared worker for all public overloads. On any failure it returns an empty array rather
-        /// than throwing, so an empty result can mean either no instances or an error. The error
-        /// text goes only to standard error.
+        /// Shared worker for all public overloads. On any failure the error text is written to
+        /// standard error and the exception is rethrown, so an empty result means no instances.
         /// </summary>
         protected static PerfRawData_ASPNET2050727_ASPNETv2050727[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions c = new System.Management.ConnectionOptions();
             // Null user name and password make WMI connect as the current identity. WMI rejects
             // explicit credentials on a local connection, so the loopback default only works with
-            // null credentials. Otherwise the error is caught below and the result is empty.
+            // null credentials. Otherwise the error is logged below and rethrown.
             c.Username = Username;
             c.Password = Password;
             // A null machine falls back to the loopback address, the same default the
@@ -584,11 +583,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return ba;
             }
             catch (System.Exception ex) {
-                // The full exception, including its stack, is written. Callers get no signal
-                // beyond the empty array.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new PerfRawData_ASPNET2050727_ASPNETv2050727[0];
         }
 
         /// <summary>
@@ -613,7 +611,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// Copies each known property from the WMI object. A property WMI reports as null keeps its
         /// current value, which on a fresh record is 0 or null. The casts unbox directly, so each
         /// CIM type must match exactly: uint32 to uint, uint64 to ulong, string to string. Any
-        /// other type throws InvalidCastException, which GetData turns into an empty result.
+        /// other type throws InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance) {
             object o = null;

@@ -661,7 +661,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ConnectionOptions Opts = new ConnectionOptions();
 			// Null username and password leave the connection to run under the caller's own
 			// identity. WMI refuses explicit credentials on a local connection. That failure lands
-			// in the catch below and yields an empty array.
+			// in the catch below and is logged and rethrown.
 			Opts.Username = Username;
 			Opts.Password = Password;
 			// A null machine falls back to the loopback address. With "srv" the scope path becomes
@@ -694,13 +694,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-				// Every failure is only written to standard error and then falls through to an
-				// empty array. Callers therefore cannot tell a connection or access failure from a
-				// query that matched no instances.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString()); 
+				throw;
 			}
-			// The result is never null, so callers may iterate without a null check.
-			return new PerfRawData_ASPNET642050727_ASPNETAppsv2050727[] {};
 		}
 		//---------------------------------------
 		// Helper method to invoke WMI methods

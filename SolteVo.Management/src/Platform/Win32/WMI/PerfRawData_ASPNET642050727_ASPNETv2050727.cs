@@ -506,8 +506,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// Returns one record per instance the query finds, in the order the searcher yields them.
         /// Any failure, whether connection, access, query syntax or a cast in PopulateMembers, is
-        /// written to standard error and gives an empty array. Callers therefore cannot tell a
-        /// failure apart from a class with no instances.
+        /// written to standard error and rethrown. Callers therefore can tell a failure apart
+        /// from a class with no instances.
         /// </summary>
         protected static PerfRawData_ASPNET642050727_ASPNETv2050727[] GetData(
 	        string ClassName,
@@ -557,8 +557,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 	        catch(Exception exc)
 	        {
 		        Console.Error.WriteLine(exc.ToString());
+		        throw;
 	        }
-	        return new PerfRawData_ASPNET642050727_ASPNETv2050727[0];
         }
 
         /// <summary>

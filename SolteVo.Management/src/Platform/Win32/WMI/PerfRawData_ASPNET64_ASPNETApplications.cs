@@ -1003,9 +1003,8 @@ public uint _SessionSQLServerconnectionstotal {
                 return classInstances;
             } catch (Exception exc) {
                 System.Console.Error.WriteLine(exc.ToString());
+                throw;
             }
-            // Only reached after the catch, because the try block returns on success.
-            return new PerfRawData_ASPNET64_ASPNETApplications[0];
         }
 
         /// <summary>
@@ -1055,7 +1054,7 @@ public uint _SessionSQLServerconnectionstotal {
             val = classInstance["Frequency_Object"];
             if (val!=null) {
                 // The 64-bit counter and timestamp properties are unboxed as ulong. An unbox to
-                // any other type throws InvalidCastException, which GetData catches.
+                // any other type throws InvalidCastException, which GetData logs and rethrows.
                 _Frequency_Object = (ulong)val;
             }
             // Frequency_PerfTime

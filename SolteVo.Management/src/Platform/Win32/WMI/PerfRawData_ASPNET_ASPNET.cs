@@ -565,7 +565,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             if ((value != null)) {
                 // The unboxing cast must match the exact boxed type. If the provider returns
                 // another numeric width for this property, an InvalidCastException is thrown and
-                // the caller's catch turns the whole query into an empty result.
+                // the caller's catch logs it and rethrows it.
                 _ApplicationRestarts = ((uint)(value));
             }
 			
@@ -775,11 +775,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return arrResult;
             }
             catch (System.Exception e) {
-                // Every exception is written to standard error and swallowed. A caller cannot tell
-                // a failed query apart from one that matched nothing, because both return an empty
-                // array.
+                // Every exception is written to standard error and rethrown, so a caller can tell
+                // a failed query apart from one that matched nothing.
                 System.Console.Error.WriteLine(e.ToString());
-                return new PerfRawData_ASPNET_ASPNET[0];
+                throw;
             }
         }
 

@@ -338,14 +338,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch( System.Exception e )
 			{
-				// Every failure is written to standard error and swallowed. This covers
-				// connection, access, query and cast errors. The caller cannot tell a failure from
-				// a machine with no instances, because both return an empty array.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// This line is reached only after an exception, and it gives a zero-length array, not
-			// null.
-			return new PerfRawData_ASPNET_ASPNETApplications[0];
 		}
 		#endregion
 		#region Instance Methods
@@ -380,8 +376,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			object index = null;
 			index = classInstance["AnonymousRequests"];
 			// Each WMI value is unboxed, so the boxed type must be exactly uint. Any other numeric
-			// type throws InvalidCastException, and GetData then catches it and returns an empty
-			// array. A null value leaves the field as it was, which is zero for a new instance.
+			// type throws InvalidCastException, and GetData then logs it and rethrows it. A null
+			// value leaves the field as it was, which is zero for a new instance.
 			if(index != null)_AnonymousRequests = (uint)index;
 			index = classInstance["AnonymousRequestsPerSec"];
 			if(index != null)_AnonymousRequestsPerSec = (uint)index;

@@ -527,10 +527,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return objectList;
 			} catch (System.Exception e) {
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-	
-			// Reached only after an exception, so callers always get an array and never null.
-			return new PerfRawData_ASP_ActiveServerPages[0];
 		}
 
 		/// <summary>

@@ -335,12 +335,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-				// Any query or connection failure is written to standard error and swallowed. The
-				// caller then gets an empty array, so "no instances" and "query failed" look the
-				// same.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfRawData_BITS_BITSNetUtilization[0];
 		}
 		protected object InvokeMethod(string strMethod, object[] inParams)
 		{ 

@@ -289,8 +289,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Failures go to standard error and return an empty array, so callers cannot tell them
-        /// from a machine with no request queues.
+        /// Failures go to standard error and are rethrown, so callers can tell them from a
+        /// machine with no request queues.
         /// </summary>
         protected static PerfRawData_Counters_HTTPServiceRequestQueues[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -319,9 +319,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception ex) {
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new PerfRawData_Counters_HTTPServiceRequestQueues[0] {
-            };
         }
         
         protected object InvokeMethod(string strMethod, object[] inParams)

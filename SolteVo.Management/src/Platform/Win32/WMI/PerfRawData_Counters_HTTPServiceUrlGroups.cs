@@ -416,8 +416,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception errMsg)
             {
                 System.Console.Error.WriteLine(errMsg.ToString());
+                throw;
             }
-            return new PerfRawData_Counters_HTTPServiceUrlGroups[0];
         }
         #endregion
 

@@ -592,13 +592,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return retVal;
             }
             catch (System.Exception E) {
-                // Any failure, such as an unreachable host, denied access, an invalid query or a
-                // bad cast in PopulateMembers, is written to standard error. Execution then falls
-                // through to the empty array. An empty result can therefore mean either no
-                // matching instances or a failed call.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(E.ToString());
+                throw;
             }
-            return new PerfRawData_Counters_IPsecAuthIPv4[0];
         }
 
         /// <summary>

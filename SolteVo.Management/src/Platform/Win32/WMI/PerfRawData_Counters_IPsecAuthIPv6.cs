@@ -665,11 +665,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 	            return arrClses;
 			} catch (System.Exception ex) {
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-            // Reached only after an exception. An empty array is returned rather than null, so
-            // callers can always enumerate the result.
-            return new PerfRawData_Counters_IPsecAuthIPv6[0];
         }
         
         /// <summary>
@@ -711,7 +708,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // Every property is read by its WMI name and cast with an unboxing cast. This requires
             // the boxed type to match exactly: uint32 counters as uint, uint64 frequencies and
             // timestamps as ulong, strings as string. A mismatch throws an InvalidCastException,
-            // which the catch in GetData then reports.
+            // which the catch in GetData then reports and rethrows.
             object tmpPropValue = null;
             tmpPropValue = classInstance["ActiveExtendedModeSAs"];
             // A null property, which WMI returns for an unset value, skips the assignment. The

@@ -507,11 +507,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             catch (System.Exception e)
             {
                 // Any failure, such as an unreachable machine, access denied, a malformed filter
-                // or an invalid cast while populating, is written to standard error and turned
-                // into an empty array. Callers therefore cannot tell "no instances" apart from
-                // "query failed".
+                // or an invalid cast while populating, is written to standard error and rethrown,
+                // so callers can tell "query failed" apart from "no instances".
                 System.Console.Error.WriteLine(e.ToString());
-                return new PerfRawData_Counters_IPsecDriver[0];
+                throw;
             }
         }
         #endregion

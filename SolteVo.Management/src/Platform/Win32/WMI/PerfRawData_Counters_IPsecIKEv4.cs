@@ -391,8 +391,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Runs the query against \\Machine\root\cimv2 and returns one populated object per
-        /// instance. On any failure the error is written to standard error and an empty array is
-        /// returned, so callers cannot tell "no instances" from "query failed".
+        /// instance. On any failure the error is written to standard error and rethrown to the
+        /// caller.
         /// </summary>
         protected static PerfRawData_Counters_IPsecIKEv4[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             ConnectionOptions conn = new ConnectionOptions();
@@ -426,8 +426,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (System.Exception ex) {
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new PerfRawData_Counters_IPsecIKEv4[0];
         }
 
         /// <summary>
@@ -455,7 +455,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// the field at its previous value: zero for numbers, null for strings on a fresh object.
         /// The casts assume the provider reports the 32-bit counters as uint and the frequency and
         /// timestamp values as ulong. Any other boxed type throws InvalidCastException, which
-        /// GetData catches.
+        /// GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

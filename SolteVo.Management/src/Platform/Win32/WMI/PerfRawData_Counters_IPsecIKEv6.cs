@@ -338,9 +338,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Shared worker for the public overloads. On any failure, such as a connection, access or
-        /// query error, the exception text goes to standard error and an empty array is returned,
-        /// never null. Callers therefore cannot tell a failed query apart from a class with no
-        /// instances.
+        /// query error, the exception text goes to standard error and is rethrown. It never
+        /// returns null.
         /// </summary>
         protected static PerfRawData_Counters_IPsecIKEv6[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -369,7 +368,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 ManagementObjectCollection result = searcher.Get();
                 // The array is sized from Count before enumerating. If enumeration yields more
                 // objects than Count reported, the index overruns, and the resulting exception is
-                // swallowed by the catch below.
+                // logged and rethrown by the catch below.
                 PerfRawData_Counters_IPsecIKEv6[] ResultArray = new PerfRawData_Counters_IPsecIKEv6[result.Count];
                 int ResultIndex = 0;
 
@@ -388,9 +387,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            
-            return new PerfRawData_Counters_IPsecIKEv6[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)

@@ -198,7 +198,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         // Retrieves the instances of Win32_PerfRawData_Counters_WFP class.
-        // Errors are written to the standard error stream and an empty array is returned.
+        // Errors are written to the standard error stream and rethrown.
         protected static PerfRawData_Counters_WFP[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions Options = new System.Management.ConnectionOptions();
             Options.Username = Username;
@@ -211,8 +211,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             System.Management.ManagementObjectSearcher MSearcher = new System.Management.ManagementObjectSearcher(ManagementScope, 
                             OQuery);
             try {
-                // Any failure from here on is reported to standard error and returns an empty
-                // array, which looks the same as having no instances.
+                // Any failure from here on is reported to standard error and rethrown, so it is
+                // not taken for having no instances.
                 System.Management.ManagementObjectCollection MObjectCollection = MSearcher.Get();
                 // The array length comes from Count, so each enumerated instance fills one slot in
                 // order.
@@ -227,7 +227,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception excep) {
                 System.Console.Error.WriteLine(excep.ToString());
-                return new PerfRawData_Counters_WFP[0];
+                throw;
             }
         }
 

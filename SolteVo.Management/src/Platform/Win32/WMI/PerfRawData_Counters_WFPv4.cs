@@ -464,13 +464,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception exc)
             {
-                // Any failure, such as connection, access, a bad query or a cast in
-                // PopulateMembers, is written to standard error and not rethrown.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(exc.ToString());
+                throw;
             }
-            // Callers get an empty array both on failure and when no instance exists, so the two
-            // cases cannot be told apart here.
-            return new PerfRawData_Counters_WFPv4[0];
         }
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -496,7 +493,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             value = classInstance["ActiveInboundConnections"];
             // The connection and packet counters unbox as uint, while the frequency and timestamp
             // values unbox as ulong. A type that does not match exactly throws
-            // InvalidCastException, and GetData then returns an empty array for the whole call.
+            // InvalidCastException, and GetData then logs and rethrows it, failing the whole call.
             if (value != null)
                 _ActiveInboundConnections = ((uint)value);
             value = classInstance["ActiveOutboundConnections"];

@@ -438,8 +438,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				ManagementObjectCollection ObjectCollection = Searcher.Get();
 				// The array is sized from Count before enumerating. If enumeration yields more
-				// items than Count, indexing past the end throws, and the catch turns that into an
-				// empty result.
+				// items than Count, indexing past the end throws, and the catch logs and
+				// rethrows it.
 				PerfRawData_Counters_WFPv6[] retData = new PerfRawData_Counters_WFPv6[ObjectCollection.Count];
 				int Counter = 0;
 				foreach (ManagementObject tmpObject in    ObjectCollection)
@@ -455,12 +455,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-				// supress exceptions from microsoft classes
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// This is reached only after an exception. It always returns a non-null, zero-length
-			// array.
-			return new PerfRawData_Counters_WFPv6[0];
 		}
 		#endregion
 		#region InvokeMethod

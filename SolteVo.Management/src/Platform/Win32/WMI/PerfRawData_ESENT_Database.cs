@@ -940,10 +940,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch(Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             } 
-            // An empty array is returned instead of null, so callers may enumerate the result
-            // without a null check.
-            return new PerfRawData_ESENT_Database[0];
         }
 
 
@@ -994,7 +992,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
             // The casts are unboxing conversions and need the exact boxed type. If the provider
             // reported a property as another integer width, this would throw InvalidCastException,
-            // which GetData catches and turns into an empty result.
+            // which GetData logs and rethrows.
             outValue = classInstance["DatabaseCachePercentHit"];
             if(outValue != null)
             {

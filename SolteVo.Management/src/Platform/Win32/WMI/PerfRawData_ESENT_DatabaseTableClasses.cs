@@ -231,8 +231,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch(Exception ex) {
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new PerfRawData_ESENT_DatabaseTableClasses[0];
         }
 
         // WMI Function handling       
@@ -257,7 +257,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// A property that comes back null leaves the field at its default, null for strings and 0
         /// for counters. A DatabaseCacheSizeMB of 0 therefore may mean either zero or absent. The
         /// casts assume the counters arrive boxed as ulong; any other boxed type throws
-        /// InvalidCastException, which GetData turns into an empty result.
+        /// InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
             System.Object tempObj = null;

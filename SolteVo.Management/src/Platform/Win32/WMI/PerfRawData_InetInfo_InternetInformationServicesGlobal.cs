@@ -743,7 +743,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         
         /// <summary>
-        /// Errors go to stderr and produce an empty array, so callers cannot tell a failure from no
+        /// Errors go to stderr and are rethrown, so callers can tell a failure from no
         /// instances.
         /// </summary>
         protected static PerfRawData_InetInfo_InternetInformationServicesGlobal[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
@@ -780,10 +780,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception except)
             {
                 Console.Error.WriteLine(except.ToString());
+                throw;
                 
             }
-            // This is reached only when the query or the population step threw.
-            return new PerfRawData_InetInfo_InternetInformationServicesGlobal[0];
         }
         
         /// <summary>
@@ -806,7 +805,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// Null properties keep their current values. Each cast needs the exact boxed type, uint
         /// for uint32 and ulong for uint64, or InvalidCastException is thrown, and the catch in
-        /// GetData then returns an empty array.
+        /// GetData then logs and rethrows it.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance)
         {

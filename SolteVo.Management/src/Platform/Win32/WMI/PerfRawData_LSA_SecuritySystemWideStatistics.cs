@@ -536,10 +536,8 @@ public class PerfRawData_Lsa_SecuritySystemWideStatistics {
 		}
 		catch (Exception e) {
 			Console.Error.WriteLine(e.ToString());
+			throw;
 		}
-
-		// An empty array rather than null, so callers can always iterate the result.
-		return new PerfRawData_Lsa_SecuritySystemWideStatistics[] { };
 	}
 
 	//

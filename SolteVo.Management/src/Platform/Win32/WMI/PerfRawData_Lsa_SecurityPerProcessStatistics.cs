@@ -303,8 +303,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         
         /// <summary>
-        /// The result is never null: any failure is written to stderr and an empty array is
-        /// returned. This makes an error look the same as zero matching instances.
+        /// The result is never null: any failure is written to stderr and rethrown, so an error
+        /// is not taken for zero matching instances.
         /// </summary>
         protected static PerfRawData_Lsa_SecurityPerProcessStatistics[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -341,10 +341,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception except)
             {
                 Console.Error.WriteLine(except.ToString());
+                throw;
                 
             }
-            // This is reached only after an exception.
-            return new PerfRawData_Lsa_SecurityPerProcessStatistics[0];
         }
 
         

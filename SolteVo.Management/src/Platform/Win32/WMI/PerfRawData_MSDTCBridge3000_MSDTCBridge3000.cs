@@ -271,8 +271,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return arrList;
 			} catch (System.Exception e) {
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfRawData_MSDTCBridge3000_MSDTCBridge3000[0];
 		}
 	
 	

@@ -324,9 +324,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-
-			return new PerfRawData_MSDTC_DistributedTransactionCoordinator[0];
 		}
 		#endregion
 
@@ -349,7 +348,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// A null property keeps its default. The counters are unboxed straight to uint and the
 		/// Timestamp and Frequency fields to ulong, so if the provider boxes a different type, the
-		/// cast throws and GetData returns an empty array.
+		/// cast throws and GetData passes the exception on.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -366,12 +366,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			}
 			catch (Exception e)
 			{
-				// Connection, permission and query errors are all logged to standard error and
-				// answered with an empty array, which callers cannot tell apart from zero
-				// instances.
-				Console.Error.WriteLine(e.ToString());			
-			}
-			return new PerfRawData_MSFTPSVC_FTPService[0];			
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
+				Console.Error.WriteLine(e.ToString());
+				throw;			
+			}			
 		}
 
         /// <summary>

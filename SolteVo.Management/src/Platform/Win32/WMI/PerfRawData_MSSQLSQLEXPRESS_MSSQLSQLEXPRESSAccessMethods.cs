@@ -886,9 +886,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         
         /// <summary>
-        /// Shared worker for all public overloads. It always returns an array and never null. An
-        /// empty array means either that no instances matched or that the query failed. A failure
-        /// is only visible on standard error.
+        /// Shared worker for all public overloads. It returns an array and never null. An empty
+        /// array means that no instances matched. A failure is written to standard error and
+        /// rethrown.
         /// </summary>
         protected static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -911,7 +911,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             try
             {
                 // The query runs here, and connection, access or query errors surface inside this
-                // try block. They are caught below instead of reaching the caller.
+                // try block. They are caught below, logged and rethrown to the caller.
                 Collection = ObjSearcher.Get();
                 // The array is sized from Count before enumeration, and the loop fills it slot by
                 // slot. The result therefore holds exactly one record per returned instance, in
@@ -922,8 +922,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods tmpThis = new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods();
                     // Each record is filled from its own ManagementObject. A cast failure inside
-                    // PopulateMembers aborts the whole call and yields the empty array, not a
-                    // partial one.
+                    // PopulateMembers aborts the whole call and is rethrown, not a partial
+                    // result.
                     tmpThis.PopulateMembers(MgmtObject);
                     MyThisArr[tmpInt] = tmpThis;
                     tmpInt = (tmpInt + 1);
@@ -932,13 +932,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception exception)
             {
-                // The full exception text, including the stack trace, goes to standard error.
-                // Callers get no exception object to inspect.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(exception.ToString());
+                throw;
             }
-            // Reached only after an exception, because the success path returns from inside the
-            // try block.
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSAccessMethods[0];
         }
         
         /// <summary>

@@ -269,12 +269,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			}
 			catch (Exception e)
 			{
-				// Any failure, whether connection, access or a bad query, is written to standard
-				// error and ends with an empty array. Callers therefore see the same result as
-				// when no instances exist.
-				Console.Error.WriteLine(e.ToString());			
-			}
-			return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerActivation[0];			
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
+				Console.Error.WriteLine(e.ToString());
+				throw;			
+			}			
 		}
 
         /// <summary>

@@ -630,9 +630,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception errMsg)
             {
                 System.Console.Error.WriteLine(errMsg.ToString());
+                throw;
             }
-            // Reached only after an exception. An empty array, never null, is returned.
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerStatistics[0];
         }
         #endregion
 
@@ -662,7 +661,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 						value = classInstance["BrokerTransactionRollbacks"];
 			// Unboxing needs the boxed type to be exactly ulong. A property of any other numeric
-			// type throws InvalidCastException, and GetData then returns an empty array for the
+			// type throws InvalidCastException, and GetData then logs and rethrows it, failing the
 			// whole query.
 			if (value!=null) m_BrokerTransactionRollbacks = (ulong)value;
 

@@ -489,8 +489,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Any failure in connecting, querying or converting is written to standard error and turns
-        /// into an empty array, so callers cannot tell a failure from a machine with no instances.
+        /// Any failure in connecting, querying or converting is written to standard error and
+        /// rethrown, so callers can tell a failure from a machine with no instances.
         /// </summary>
         protected static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferManager[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -524,9 +524,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception ex) {
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferManager[0] {
-            };
         }
         
         /// <summary>

@@ -201,7 +201,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
         /// <summary>
         /// Returns one snapshot per matching instance. Any exception is printed to stderr and
-        /// turned into an empty array, which looks the same as finding no instances.
+        /// rethrown, so it is not taken for finding no instances.
         /// </summary>
         protected static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -233,8 +233,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             catch (Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferNode[0];
         }
         #endregion
 

@@ -235,7 +235,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
 
         // Retrieves the instances of Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition class.
-        // Errors are written to the standard error stream and an empty array is returned.
+        // Errors are written to the standard error stream and rethrown.
         protected static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions Options = new System.Management.ConnectionOptions();
             Options.Username = Username;
@@ -265,7 +265,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception excep) {
                 System.Console.Error.WriteLine(excep.ToString());
-                return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBufferPartition[0];
+                throw;
             }
         }
 
@@ -294,8 +294,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         private void PopulateMembers(System.Management.ManagementObject classInstance) {
             object tmpPropVal = null;
             // Each value is cast straight to the field's type; a property of another CIM type
-            // would throw InvalidCastException, which GetData catches and turns into an empty
-            // result.
+            // would throw InvalidCastException, which GetData logs and rethrows.
             tmpPropVal = classInstance.Properties["Caption"].Value;
             if ((tmpPropVal != null)) {
                 this._Caption = ((string)(tmpPropVal));

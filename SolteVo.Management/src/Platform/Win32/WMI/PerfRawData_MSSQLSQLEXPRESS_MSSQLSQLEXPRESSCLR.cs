@@ -277,8 +277,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCLR[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)

@@ -342,7 +342,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType NewInstance = new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType();
 					// An unexpected property type throws here and sends the whole call to the
-					// catch, returning no rows.
+					// catch, which logs and rethrows it.
 					NewInstance.PopulateMembers(MObject);
 					RetValue[Index++] = NewInstance;
 				}
@@ -350,11 +350,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception exception)
 			{
-				// Failures are only written to standard error.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(exception.ToString());
+				throw;
 			}
-			// Callers always get an array, never null; empty also means failure.
-			return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType[0];
 		}
 
 		#endregion Static GetData methods

@@ -484,7 +484,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// on any computer for which you have the required permissions.
 			// You specify the target computer by passing the computer name or IP Address
 			// to the method in the Machine parameter.
-			// If the query fails an empty array is returned.
+			// If the query fails the error is rethrown.
 			// All other values are populated from the relevant properties of the MSSQL$SQLEXPRESS:MSSQL$SQLEXPRESS:Databases WMI object.
 			// Parameters:
 			// machine - The name or IP Address of the computer hosting the WMI object.
@@ -560,12 +560,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				}
 				catch(Exception e)
 				{
-					// Errors are only written to standard error and an empty array is returned, so
-					// a failure looks the same as having no databases.
+					// Logged to standard error and passed on, so a failure is not taken for no instances.
 					System.Console.Error.WriteLine(e.ToString());
+					throw;
 				}
-
-				return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabases[0];
 			}
 
 			// Method to invoke a method on the WMI class. The method is called
@@ -597,7 +595,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if(classProperty != null )
 				{
 					// Each counter must be boxed as ulong exactly; a value of another CIM type
-					// makes the cast throw, and GetData then returns an empty array.
+					// makes the cast throw, and GetData then passes the exception on.
 					_ActiveTransactions = (ulong)(classProperty);
 				}
 				classProperty = classInstance["BackupPerRestoreThroughputPersec"];

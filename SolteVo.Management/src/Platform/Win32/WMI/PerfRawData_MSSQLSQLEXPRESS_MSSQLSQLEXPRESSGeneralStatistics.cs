@@ -357,9 +357,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return arrList;
 			} catch (System.Exception e) {
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// Reached only after an exception; an empty array, never null.
-			return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSGeneralStatistics[0];
 		}
 	
 	
@@ -380,8 +379,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// Copies each property; a null property leaves the field at its default, 0 or null, so an
 		/// absent counter reads as 0. The casts expect uint64 counters and string text; any other
-		/// boxed type throws InvalidCastException, which GetData catches and turns into an empty
-		/// result for the whole query.
+		/// boxed type throws InvalidCastException, which GetData logs and rethrows, failing the
+		/// whole query.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance) {
 			object value = null;

@@ -287,7 +287,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// on any computer for which you have the required permissions.
 			// You specify the target computer by passing the computer name or IP Address
 			// to the method in the Machine parameter.
-			// If the query fails an empty array is returned.
+			// If the query fails the error is logged and rethrown.
 			// All other values are populated from the relevant properties of the MSSQL$SQLEXPRESS:MSSQL$SQLEXPRESS:Latches WMI object.
 			// Parameters:
 			// machine - The name or IP Address of the computer hosting the WMI object.
@@ -364,12 +364,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				}
 				catch(Exception e)
 				{
-					// Any failure is written to standard error and yields an empty array, so
-					// callers cannot tell a failed query from one that matched no instances.
+					// Logged to standard error and passed on, so a failure is not taken for no instances.
 					System.Console.Error.WriteLine(e.ToString());
+					throw;
 				}
-
-				return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLatches[0];
 			}
 
 			// Method to invoke a method on the WMI class. The method is called
@@ -402,8 +400,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if(classProperty != null )
 				{
 					// The unboxing cast needs the boxed value to be exactly ulong; a value of any
-					// other CIM type throws InvalidCastException, which GetData turns into an
-					// empty result.
+					// other CIM type throws InvalidCastException, which GetData logs and rethrows.
 					_AverageLatchWaitTimems = (ulong)(classProperty);
 				}
 				classProperty = classInstance["AverageLatchWaitTimems_Base"];

@@ -294,8 +294,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
         /// <summary>
         /// Query must be a WQL clause such as a WHERE condition, and it is appended after the class
-        /// name. If the SQL Server Express counters are not installed, the call returns an empty
-        /// array.
+        /// name. If the SQL Server Express counters are not installed, the call throws.
         /// </summary>
         public static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks[] GetData(string Machine, string Username, string Password, string Query) {
             return GetData("Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks", Machine, Username, Password, Query);
@@ -330,9 +329,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception ex) {
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -348,7 +346,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Copies only the properties that are present, so missing ones stay 0 or null. The uint
         /// cast on AverageWaitTimems_Base must match the CIM uint32 type. A mismatch throws
-        /// InvalidCastException, which is swallowed by GetData.
+        /// InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance) {
             object propVal;

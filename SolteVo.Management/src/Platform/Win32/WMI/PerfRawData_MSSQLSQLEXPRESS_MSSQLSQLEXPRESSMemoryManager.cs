@@ -394,13 +394,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(Exception x)
 			{
-				// Any failure, including a bad filter or a failed cast in PopulateMembers, is
-				// logged to standard error and swallowed, so it looks like a query with no
-				// matches.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(x.ToString());
+				throw;
 			}
-			// An empty array rather than null, so callers can iterate without a null check.
-			return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSMemoryManager[0];
 		}
 
 		#endregion
@@ -428,8 +425,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		private void PopulateMembers(ManagementObject classInstance)
 		{
 			// Null properties are skipped and leave 0 or null. Every numeric cast is to ulong; a
-			// property boxed as another type throws InvalidCastException, which GetData catches,
-			// discarding the whole result.
+			// property boxed as another type throws InvalidCastException, which GetData logs and
+			// rethrows.
 			object o = null; o = classInstance["Caption"]; if(o != null){ _Caption = (string)o;}
 			o = classInstance["ConnectionMemoryKB"]; if(o != null){ _ConnectionMemoryKB = (ulong)o;}
 			o = classInstance["Description"]; if(o != null){ _Description = (string)o;}

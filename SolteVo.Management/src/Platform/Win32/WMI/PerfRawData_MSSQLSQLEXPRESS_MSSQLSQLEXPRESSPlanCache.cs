@@ -239,10 +239,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception resultsEx)
 			{
-				// Any failure, including a bad cast while binding, is logged to stderr and returns
-				// an empty array, the same result as finding no instances.
+				// Any failure, including a bad cast while binding, is logged to stderr and
+				// rethrown, so it is not taken for finding no instances.
 				System.Console.Error.WriteLine(resultsEx.ToString());
-				return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache[0];
+				throw;
 			}
 			
 			return retCollection;

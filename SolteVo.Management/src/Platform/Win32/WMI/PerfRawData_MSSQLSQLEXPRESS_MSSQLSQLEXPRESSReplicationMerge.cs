@@ -283,11 +283,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception er)
             {
-                // Errors are only logged to stderr, and an empty array follows. An empty result
-                // may therefore hide a failed connection or query.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(er.ToString());
+                throw;
             }
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge[0];
         }
         
         // Helper method for invoking methods
@@ -305,8 +304,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         
         /// <summary>
         /// A null WMI value leaves the field at its default. The exact unbox casts throw
-        /// InvalidCastException if the provider returns a different boxed type, and GetData turns
-        /// that into an empty result.
+        /// InvalidCastException if the provider returns a different boxed type, and GetData logs
+        /// and rethrows it.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
             object val = null;

@@ -107,7 +107,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Any WMI failure, including a missing class when SQL Server Express is not installed, is
-		/// written to stderr and gives an empty array.
+		/// written to stderr and rethrown to the caller.
 		/// </summary>
 		protected static PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -139,7 +139,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				System.Console.Error.WriteLine(ex.ToString());
-				return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLErrors[0];
+				throw;
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Null properties leave their members unchanged; a CIM type that does not match its cast
-		/// throws, and GetData turns that into an empty result.
+		/// throws, and GetData logs and rethrows it.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

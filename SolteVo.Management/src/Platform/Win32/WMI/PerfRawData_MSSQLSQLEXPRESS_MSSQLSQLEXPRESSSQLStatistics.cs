@@ -341,7 +341,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLStatistics NewInstance = new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLStatistics();
 					// A failed cast inside PopulateMembers also lands in the catch below,
-					// discarding every result already read.
+					// which logs and rethrows it.
 					NewInstance.PopulateMembers(MObject);
 					RetValue[Index++] = NewInstance;
 				}
@@ -349,12 +349,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception exception)
 			{
-				// Errors go only to standard error; the caller cannot tell a failure from an empty
-				// result.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(exception.ToString());
+				throw;
 			}
-			// Reached only after an exception, and never returns null.
-			return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSSQLStatistics[0];
 		}
 
 		#endregion Static GetData methods

@@ -490,8 +490,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSTransactions[0];
         }
 
         /// <summary>
@@ -514,7 +514,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// Properties that come back null keep their current value, which for a new instance means
         /// null strings and zero counters. Each non-null value is unboxed to the exact declared
-        /// type, and a type mismatch throws InvalidCastException, which GetData then catches.
+        /// type, and a type mismatch throws InvalidCastException, which GetData then rethrows.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance)
         {

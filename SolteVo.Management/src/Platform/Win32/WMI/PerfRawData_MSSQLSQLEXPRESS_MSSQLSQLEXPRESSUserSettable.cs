@@ -270,10 +270,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
       }
       catch(System.Exception e)
       {
-        // Failures are only printed, and the caller gets the empty array below.
+        // Logged to standard error and passed on, so a failure is not taken for no instances.
         System.Console.Error.WriteLine(e.ToString());
+        throw;
       }
-      return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSettable[0];
     }
     #endregion
 

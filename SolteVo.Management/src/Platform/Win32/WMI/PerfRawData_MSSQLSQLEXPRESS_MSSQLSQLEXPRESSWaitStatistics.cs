@@ -451,13 +451,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception exc)
             {
-                // Any failure, such as connection, access, a bad query or a cast in
-                // PopulateMembers, is written to standard error and not rethrown.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(exc.ToString());
+                throw;
             }
-            // Callers get an empty array both on failure and when no instance exists, so the two
-            // cases cannot be told apart here.
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSWaitStatistics[0];
         }
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -488,8 +485,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if (value != null)
                 _Description = ((string)value);
             // Unboxing must use the exact type, ulong here, that WMI returns for the property. Any
-            // other type throws InvalidCastException, which GetData catches, and the whole call
-            // then returns an empty array.
+            // other type throws InvalidCastException, which GetData logs and rethrows, so the
+            // whole call then fails.
             value = classInstance["Frequency_Object"];
             if (value != null)
                 _Frequency_Object = ((ulong)value);

@@ -402,11 +402,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (System.Exception e)
             {
-                // Every failure, including a type mismatch while populating, is logged to standard
-                // error. An empty array is returned, the same as when there are no instances.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_NETCLRData_NETCLRData[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -423,7 +422,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// Missing or null properties keep their default values. The casts are unboxing and need an
         /// exact match, uint32 to uint and uint64 to ulong, or they throw InvalidCastException,
-        /// which GetData turns into an empty result.
+        /// which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

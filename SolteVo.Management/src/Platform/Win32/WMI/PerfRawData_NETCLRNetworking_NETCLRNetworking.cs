@@ -244,11 +244,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-				// Errors only go to standard error; callers see an empty array.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// A failed query or a failed cast both produce an empty array, never null.
-			return new Win32.WMI.PerfRawData_NETCLRNetworking_NETCLRNetworking[0];
 		}
 		/// <summary>Invokes a WMI method upon a managed object that was bound to an WMI instance.</summary>
 		/// <param name="strMethod">The name of the method to invoked.</param>

@@ -402,13 +402,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(Exception x)
 			{
-				// Any failure, whether connection, access, bad filter or a cast in
-				// PopulateMembers, is written to standard error and swallowed; callers cannot tell
-				// it apart from a query with no matches.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(x.ToString());
+				throw;
 			}
-			// An empty array rather than null, so callers can iterate without a null check.
-			return new PerfRawData_NETDataProviderforOracle_NETDataProviderforOracle[0];
 		}
 
 		#endregion
@@ -441,8 +438,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// Null properties are skipped, so value fields keep 0 and strings keep null. The casts
 			// assume WMI returns the CIM type boxed as exactly string, ulong or uint; a different
-			// boxed type throws InvalidCastException, which GetData catches, discarding the whole
-			// result.
+			// boxed type throws InvalidCastException, which GetData logs and rethrows.
 			object o = null; o = classInstance["Caption"]; if(o != null){ _Caption = (string)o;}
 			o = classInstance["Description"]; if(o != null){ _Description = (string)o;}
 			// Raw counters: a rate comes from two samples, e.g. (HardConnects2 - HardConnects1) /

@@ -348,13 +348,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-				// Errors are only written to standard error, so callers cannot tell a failure
-				// apart from zero instances.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// Both a failed query and a failed cast in PopulateMembers end here with an empty
-			// array rather than null.
-			return new Win32.WMI.PerfRawData_NETDataProviderforSqlServer_NETDataProviderforSqlServer[0];
 		}
 		/// <summary>Invokes a WMI method upon a managed object that was bound to an WMI instance.</summary>
 		/// <param name="strMethod">The name of the method to invoked.</param>

@@ -241,8 +241,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         /// <summary>
         /// Runs the query against root\cimv2 on the given machine and copies each instance into a
-        /// detached object. Any exception is written to standard error and an empty array is
-        /// returned, so an empty result may mean failure as well as no instances.
+        /// detached object. Any exception is written to standard error and rethrown, so an empty
+        /// result means no instances.
         /// </summary>
         protected static PerfRawData_NETFramework_NETCLRExceptions[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             ConnectionOptions opt = new ConnectionOptions();
@@ -267,8 +267,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_NETFramework_NETCLRExceptions[0];
         }
         
         /// <summary>
@@ -286,7 +286,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         /// <summary>
         /// Null or absent properties leave the field at its default (null or 0). The unbox casts
-        /// need the exact boxed type; a mismatch throws and GetData catches it.
+        /// need the exact boxed type; a mismatch throws and GetData logs and rethrows it.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
             object obj = null;

@@ -243,11 +243,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception err)
 			{
-				// All failures are reported only on standard error and come back as an empty
-				// array, the same as no matching instances.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(err.ToString());
+				throw;
 			}
-			return new PerfRawData_NETFramework_NETCLRInterop[0];
 		}
 
 		// InvokeMethod: Invokes a method on the WMI object

@@ -322,8 +322,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception excp) {
                 System.Console.Error.WriteLine(excp.ToString());
+                throw;
             }
-            return new PerfRawData_NETFramework_NETCLRJit[0];
         }
         
         //Call this function to invoke the method and get output values
@@ -343,7 +343,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Null WMI values leave the matching field at its default. Each cast must match the boxed
         /// type exactly, uint for the JIT counters and ulong for timing. A mismatch throws, and
-        /// GetData then returns an empty array.
+        /// GetData then logs and rethrows the exception.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance) {
             object field = null;

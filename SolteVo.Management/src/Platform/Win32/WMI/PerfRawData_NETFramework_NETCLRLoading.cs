@@ -470,12 +470,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception er)
             {
-                // Any failure, such as access denied, an unreachable host, a bad filter or a cast
-                // error, is written to stderr and ends as an empty array. Callers cannot tell "no
-                // instances" apart from "query failed".
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(er.ToString());
+                throw;
             }
-            return new PerfRawData_NETFramework_NETCLRLoading[0];
         }
         
         // Helper method for invoking methods
@@ -498,7 +496,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// A property that WMI reports as null keeps its field default, so 0 or null can mean
         /// either a real zero or a missing value. Each cast is an exact unbox, and a property of
-        /// any other boxed type throws InvalidCastException, which GetData catches.
+        /// any other boxed type throws InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
             object val = null;

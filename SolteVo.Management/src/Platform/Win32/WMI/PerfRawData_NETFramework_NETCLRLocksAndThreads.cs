@@ -286,11 +286,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception err)
             {
-                // Any failure is written to standard error and not rethrown, and an empty array is
-                // returned, so an empty result can mean no instances or an error.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(err.ToString());
+                throw;
             }
-            return new PerfRawData_NETFramework_NETCLRLocksAndThreads[] { };
         }
         #endregion
 
@@ -308,7 +307,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Only non-null properties are copied, each unboxed to its exact declared type; a
-        /// mismatched name or type throws, and GetData then returns an empty array.
+        /// mismatched name or type throws, and GetData then passes the exception on.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

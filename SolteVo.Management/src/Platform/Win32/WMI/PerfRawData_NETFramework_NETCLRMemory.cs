@@ -762,15 +762,14 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		/// <summary>
 		/// Every exception from connecting, querying or converting is caught, printed to standard
-		/// error, and turned into an empty array. Callers see failure and "no instances" the same
-		/// way.
+		/// error, and rethrown. Callers do not see failure and "no instances" the same way.
 		/// </summary>
 		protected static PerfRawData_NETFramework_NETCLRMemory[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) 
 		{
 			ConnectionOptions Conn= new  ConnectionOptions();
 			Conn.Username=Username;
 			// WMI refuses explicit credentials for a local connection, so a username with a local
-			// target ends in the empty-array result.
+			// target ends in a logged and rethrown exception.
 			Conn.Password=Password;
 			// Null Machine means loopback. Other values go into the \\machine\root\cimv2 path
 			// unchanged.
@@ -804,8 +803,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch( Exception otherE ) 
 			{
 				Console.Error.WriteLine(otherE.ToString());
+				throw;
 			}
-			return new PerfRawData_NETFramework_NETCLRMemory[0];
 		}
 	
 		#endregion
@@ -833,7 +832,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 			// Null values are skipped, so a missing counter reads as 0 and a missing string as
 			// null. Each cast unboxes and must match the boxed type exactly, or it throws
-			// InvalidCastException, which GetData catches.
+			// InvalidCastException, which GetData logs and rethrows.
 			val = (classInstance)["AllocatedBytesPersec"];
 			if (val != null)
 			{

@@ -265,12 +265,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception err)
 			{
-				// Any failure, such as access denied, an unreachable host or a bad filter, is
-				// written to standard error and turned into an empty array. Callers cannot tell
-				// failure from zero instances.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(err.ToString());
+				throw;
 			}
-			return new PerfRawData_NETFramework_NETCLRRemoting[0];
 		}
 
 		// InvokeMethod: Invokes a method on the WMI object

@@ -252,10 +252,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception resultsEx)
 			{
 				// Every failure, whether in connecting, in the query or in a cast during binding,
-				// is written to stderr and turns into an empty array. An empty result therefore
-				// cannot be told apart from an error.
+				// is written to stderr and rethrown to the caller.
 				System.Console.Error.WriteLine(resultsEx.ToString());
-				return new PerfRawData_NETFramework_NETCLRSecurity[0];
+				throw;
 			}
 			
 			return retCollection;
@@ -278,7 +277,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 		    // A property that comes back null leaves the field at its default, 0 or null, instead
 		    // of throwing. A value of a different boxed type makes its unboxing cast throw, and
-		    // GetData then catches that exception.
+		    // GetData then logs and rethrows that exception.
 		    object tmpValue = null;
 		    // The property names must match the provider's class exactly, because the indexer
 		    // fails on an unknown name.

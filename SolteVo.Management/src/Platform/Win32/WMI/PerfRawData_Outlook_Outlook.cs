@@ -338,7 +338,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// Runs the query against root\cimv2 on the given machine and copies every returned
         /// instance into a detached object. Any failure (connection, access, query syntax, or a
         /// property whose boxed type does not match its cast) is written to standard error and
-        /// yields an empty array, so callers cannot tell "no instances" from "query failed".
+        /// rethrown, so callers can tell "no instances" from "query failed".
         /// </summary>
         protected static PerfRawData_Outlook_Outlook[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             ConnectionOptions opt = new ConnectionOptions();
@@ -367,8 +367,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_Outlook_Outlook[0];
         }
         
         /// <summary>
@@ -388,7 +388,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// A property missing from the row or returned as null leaves the matching field at its
         /// default: null for strings, 0 for counters. The unbox casts need the exact boxed type; a
-        /// mismatch throws and is caught by GetData.
+        /// mismatch throws and is logged and rethrown by GetData.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
             object obj = null;

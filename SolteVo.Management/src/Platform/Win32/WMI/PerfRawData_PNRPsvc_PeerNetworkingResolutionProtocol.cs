@@ -239,8 +239,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			System.Management.ObjectQuery objectQuery = new System.Management.ObjectQuery("Select * from " + ClassName + (Filter!=null?" " + Filter:""));
 			ManagementObjectSearcher result = new ManagementObjectSearcher(ms, objectQuery);
 			// Any failure while connecting, querying or reading a property is written to standard
-			// error and yields an empty array. Callers therefore cannot tell a failure from a
-			// class with no instances.
+			// error and rethrown, so callers can tell a failure from a class with no instances.
 			try {
 				ManagementObjectCollection moc = result.Get();
 				 // The array is sized from Count before the loop fills it, so it holds exactly one
@@ -255,9 +254,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return arrObjList;
 			}
 			catch(Exception exc) { 
-				System.Console.Error.WriteLine(exc.ToString());
+				System.Console.Error.WriteLine(exc.ToString()); 
+				throw;
 			}
-			return new PerfRawData_PNRPsvc_PeerNetworkingResolutionProtocol[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams) {

@@ -224,7 +224,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     PerfRawData_PSched_PacerPipe  c = new PerfRawData_PSched_PacerPipe();
 
                     // A counter returned with a different WMI type than the cast expects throws.
-                    // The catch below then turns the whole call into an empty result.
+                    // The catch below then logs it and rethrows, failing the whole call.
                     c.PopulateMembers(classInstance);
                     retValue[idx++] = c;
                 }
@@ -232,11 +232,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch(Exception e)
             {
-                // Errors are only logged. The caller receives an empty array and cannot tell it
-                // apart from a machine with no pipe instances.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return      new PerfRawData_PSched_PacerPipe[0];
         }
         /// <remarks>
         /// Invoke a named method with specified params.  Refer to @MSDN@ for

@@ -834,13 +834,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (System.Exception e)
             {
-                // Any failure, including a cast error from PopulateMembers, is written to standard
-                // error instead of being thrown. The whole result is then dropped in favour of an
-                // empty array.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            // An empty array means either no instances or a failure; callers cannot tell which.
-            return new PerfRawData_PerfDisk_LogicalDisk[0];
         }
 
         /// <summary>

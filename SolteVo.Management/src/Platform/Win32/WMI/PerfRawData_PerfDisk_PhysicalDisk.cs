@@ -357,8 +357,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Opens a scope on root\cimv2 of Machine and returns one populated snapshot per matching
         /// instance. Null credentials leave ConnectionOptions at its defaults. On any failure the
-        /// exception is written to stderr and an empty array is returned, so callers cannot tell an
-        /// error from zero matches.
+        /// exception is written to stderr and rethrown to the caller.
         /// </summary>
         protected static PerfRawData_PerfDisk_PhysicalDisk[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -392,8 +391,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             catch (Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_PerfDisk_PhysicalDisk[0];
         }
         #endregion
 

@@ -474,15 +474,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 return arrList;
             }
             catch (Exception e) {
-                // Every failure (bad machine name, access denied, malformed filter, a cast in
-                // PopulateMembers) is only written to standard error. The caller cannot tell a
-                // failed query from a machine with no instances, because both yield an empty
-                // array.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            // Reached only after an exception; a successful search returns from inside the try,
-            // even when nothing matches.
-            return new PerfRawData_PerfNet_Browser[0];
         }
         
         protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -507,7 +502,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // Each property is copied only when WMI returns a non-null value, so a missing value
             // leaves the field at its default: 0 for the numbers, null for the strings. The casts
             // assume the CIM types are uint64 and uint32 exactly as declared here; any other boxed
-            // type throws InvalidCastException, and GetData catches it.
+            // type throws InvalidCastException, and GetData logs and rethrows it.
             o = classInstance["AnnouncementsDomainPersec"];
             if ((o != null)) {
                 // The figures are raw counter values, not per-second rates. A rate needs two

@@ -547,13 +547,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				}
 				catch (Exception ex)
 				{
-					// Any failure, whether in connecting, in the query or in a cast, is written to
-					// standard error and swallowed, so callers cannot tell it apart from an empty
-					// result.
+					// Logged to standard error and passed on, so a failure is not taken for no instances.
 					Console.Error.WriteLine(ex.ToString());
+					throw;
 				}
-
-				return new PerfRawData_PerfNet_Redirector[]{};
 			}
 		#endregion
 
@@ -573,8 +570,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// Each cast unboxes and needs the exact CLR type WMI returns for that property: ulong for
 		/// the 64-bit counters and uint for the 32-bit ones. A different type throws
-		/// InvalidCastException, which GetData catches, and then the whole call returns an empty
-		/// array.
+		/// InvalidCastException, which GetData logs and rethrows, so the whole call fails.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

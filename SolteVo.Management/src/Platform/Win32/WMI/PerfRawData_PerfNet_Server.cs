@@ -655,8 +655,8 @@ public static PerfRawData_PerfNet_Server[] GetData(string Machine, string Userna
 
 		#region Private methods
         /// <summary>
-        /// Returns one wrapper per instance. Any exception is written to standard error and yields
-        /// an empty array, the same result as when there are no instances.
+        /// Returns one wrapper per instance. Any exception is written to standard error and
+        /// rethrown, so it is not taken for the case when there are no instances.
         /// </summary>
         protected static PerfRawData_PerfNet_Server[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -698,8 +698,8 @@ public static PerfRawData_PerfNet_Server[] GetData(string Machine, string Userna
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex.ToString());
-            } 
-            return new PerfRawData_PerfNet_Server[]{};
+                throw;
+            }
         }
         #endregion
         
@@ -732,7 +732,7 @@ public static PerfRawData_PerfNet_Server[] GetData(string Machine, string Userna
             object o = null;
 
             // Each cast unboxes, so the CIM type must map exactly: uint32 to uint and uint64 to
-            // ulong. A mismatch throws, and in GetData that empties the whole result.
+            // ulong. A mismatch throws, and GetData logs and rethrows it, failing the whole call.
             o = classInstance["BlockingRequestsRejected"];
             if (o != null)
             {

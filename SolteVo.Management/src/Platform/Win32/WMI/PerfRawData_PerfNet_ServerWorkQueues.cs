@@ -626,15 +626,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		/// <summary>
 		/// Returns one record per WMI instance. Any failure in the query or in reading members is
-		/// written to standard error, and an empty array is returned. An empty result therefore
-		/// cannot tell a failure apart from no matches.
+		/// written to standard error and rethrown, so a failure is not taken for no matches.
 		/// </summary>
 		protected static PerfRawData_PerfNet_ServerWorkQueues[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) 
 		{
 			ConnectionOptions Conn= new  ConnectionOptions();
 			// Null Username and Password mean the caller's own identity is used. WMI rejects
-			// explicit credentials on a local connection, and that error ends in the empty-array
-			// path.
+			// explicit credentials on a local connection, and that error is rethrown.
 			Conn.Username=Username;
 			Conn.Password=Password;
 			// A null Machine falls back to the loopback address. Any other value is inserted into
@@ -668,8 +666,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch( Exception otherE ) 
 			{
 				Console.Error.WriteLine(otherE.ToString());
+				throw;
 			}
-			return new PerfRawData_PerfNet_ServerWorkQueues[0];
 		}
 	
 		#endregion

@@ -553,12 +553,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
       }
       catch(System.Exception e)
       {
-        // Errors are only written to standard error; callers see an empty array and cannot tell a
-        // failure from a query that matched nothing.
+        // Logged to standard error and passed on, so a failure is not taken for no instances.
         System.Console.Error.WriteLine(e.ToString());
+        throw;
       }
-      // Reached only after an exception, and it returns an empty array rather than null.
-      return new PerfRawData_PerfOS_Cache[0];
     }
     #endregion
 

@@ -152,8 +152,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Returns one element per WMI instance; any failure, including access denied or an
-		/// unreachable host, is written to stderr and gives an empty array, so callers cannot tell
-		/// an error from zero instances.
+		/// unreachable host, is written to stderr and rethrown to the caller.
 		/// </summary>
 		protected static PerfRawData_PerfOS_Memory[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -187,7 +186,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				System.Console.Error.WriteLine(ex.ToString());
-				return new PerfRawData_PerfOS_Memory[0];
+				throw;
 			}
 		}
 
@@ -220,7 +219,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// Populate value member
 			value = classInstance["AvailableBytes"];
 			// Each unboxing must match the CIM type exactly, ulong for uint64 and uint for uint32;
-			// a mismatch throws InvalidCastException, which GetData turns into an empty result.
+			// a mismatch throws InvalidCastException, which GetData logs and rethrows.
 			if (value != null)
 			{
 				// Copy value into member

@@ -287,13 +287,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				}
 				catch (Exception ex)
 				{
-					// Any failure, whether in connecting, in the query or in a cast, is written to
-					// standard error and swallowed, so callers cannot tell it apart from an empty
-					// result.
+					// Logged to standard error and passed on, so a failure is not taken for no instances.
 					Console.Error.WriteLine(ex.ToString());
+					throw;
 				}
-
-				return new PerfRawData_PerfOS_PagingFile[]{};
 			}
 		#endregion
 
@@ -312,8 +309,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Each cast unboxes and needs the exact CLR type WMI returns for that property; a
-		/// different type throws InvalidCastException, which GetData catches, and then the whole
-		/// call returns an empty array.
+		/// different type throws InvalidCastException, which GetData logs and rethrows, so the
+		/// whole call fails.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -564,11 +564,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (System.Exception exception)
             {
-                // All failures, from connection, query or casts, are logged to stderr and end in
-                // an empty array, never null.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(exception.ToString());
+                throw;
             }
-            return new PerfRawData_PerfOS_Processor[0];
         }
 
         //  InvokeMethod(string strMethod, object[] inParams):
@@ -599,7 +598,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if ((value != null))
             {
                 // The boxed value must be exactly ulong for this unbox. A mismatch throws
-                // InvalidCastException, which GetData catches.
+                // InvalidCastException, which GetData logs and rethrows.
                 this._C1TransitionsPersec = ((ulong)(value));
             }
             value = classInstance["C2TransitionsPersec"];

@@ -355,7 +355,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			System.Management.ObjectQuery objectQuery = new System.Management.ObjectQuery("Select * from " + ClassName + (Filter!=null?" " + Filter:""));
 			ManagementObjectSearcher result = new ManagementObjectSearcher(ms, objectQuery);
 			// Any failure while connecting, querying or casting a property is written to standard
-			// error and yields an empty array. Callers cannot tell a failure from an empty result.
+			// error and rethrown, so callers can tell a failure from an empty result.
 			try {
 				ManagementObjectCollection moc = result.Get();
 				 // The array is sized from Count before the loop fills it, so it holds exactly one
@@ -370,9 +370,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return arrObjList;
 			}
 			catch(Exception exc) { 
-				System.Console.Error.WriteLine(exc.ToString());
+				System.Console.Error.WriteLine(exc.ToString()); 
+				throw;
 			}
-			return new PerfRawData_PerfOS_System[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams) {

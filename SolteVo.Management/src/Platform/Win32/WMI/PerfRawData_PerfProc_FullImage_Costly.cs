@@ -333,8 +333,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception excp) {
                 System.Console.Error.WriteLine(excp.ToString());
+                throw;
             }
-            return new PerfRawData_PerfProc_FullImage_Costly[0];
         }
         
         //Call this function to invoke the method and get output values
@@ -354,7 +354,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Fields whose WMI value is null are left untouched, so they stay zero or null. The casts
         /// unbox and need exactly ulong or string. Any other boxed type throws
-        /// InvalidCastException, which GetData turns into an empty result.
+        /// InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance) {
             object field = null;

@@ -209,7 +209,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Fetches all matching instances. Any failure during the query or the conversion is
-        /// written to stderr and produces an empty array, never null.
+        /// written to stderr and rethrown; the result is never null.
         /// </summary>
         protected static PerfRawData_PerfProc_Heap_Costly[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -250,8 +250,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     NewObj.PopulateMembers(mgntObj);
 
                     // If the enumeration yields more items than Count reported, the index
-                    // overflows and the resulting exception is caught, so the whole result becomes
-                    // empty.
+                    // overflows and the resulting exception is logged and rethrown.
                     arrColl[iTmp++] = NewObj;
                 }
 
@@ -260,9 +259,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception ex)
             {
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-
-            return new PerfRawData_PerfProc_Heap_Costly[0];
         }
 
         /// <summary>
@@ -284,7 +282,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// Copies each property that is present. A null value leaves the field at its default of 0
         /// or null. The casts assume the WMI types are uint32, uint64 and string, and a type
-        /// mismatch throws InvalidCastException, which GetData catches.
+        /// mismatch throws InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance)
         {

@@ -435,11 +435,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return Results;
             }
             catch (Exception e) {
-                // Errors are written to stderr and swallowed, so callers see an empty array both
-                // on failure and when there are no images.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_PerfProc_Image_Costly[0];
         }
         
         /// <summary>
@@ -478,7 +477,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             o = classInstance["ExecReadOnly"];
             if ((o != null)) {
                 // Memory counters are unboxed as ulong and must arrive as that exact boxed type,
-                // or the cast throws and GetData returns empty.
+                // or the cast throws and GetData rethrows.
                 this._ExecReadOnly = ((ulong)(o));
             }
 

@@ -395,7 +395,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             ManagementObjectSearcher Seacher = new System.Management.ManagementObjectSearcher(Scope, ObjectQuery);
 
             // Any failure, such as access denied, an unknown class or a bad filter, is written to
-            // stderr. The caller then receives an empty array rather than an exception.
+            // stderr and rethrown. The caller then receives the exception, not an empty array.
             try {
                 System.Management.ManagementObjectCollection List = Seacher.Get();
                 // Sized from Count, which enumerates the result once. The foreach below enumerates
@@ -413,9 +413,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception ex) {
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-
-            return new PerfRawData_PerfProc_JobObject[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -436,7 +435,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// Copies each property that is present. A null property leaves the field at its default,
         /// so 0 and null cannot be told apart from missing values. Each cast must match the CIM
         /// type exactly: uint64 maps to ulong and uint32 maps to uint. A mismatched unbox throws
-        /// InvalidCastException, which GetData catches, so the whole call returns empty.
+        /// InvalidCastException, which GetData logs and rethrows, so the whole call fails.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance) {
             object propVal;

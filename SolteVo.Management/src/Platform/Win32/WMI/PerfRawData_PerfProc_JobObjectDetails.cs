@@ -827,8 +827,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return c; }
             catch(Exception e) {
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_PerfProc_JobObjectDetails[0];
 		}
 
 		/// <summary>

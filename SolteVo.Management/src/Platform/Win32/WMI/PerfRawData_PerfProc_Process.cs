@@ -619,8 +619,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// A null Machine means loopback. Null Username and Password keep the ConnectionOptions
         /// defaults, which use the current identity. Every exception, including a bad cast in
-        /// PopulateMembers, is written to standard error and turned into an empty array. So an
-        /// empty result may mean a failure rather than no matching processes. All rows come from
+        /// PopulateMembers, is written to standard error and rethrown. All rows come from
         /// one query, so their counters belong to the same enumeration, although each row carries
         /// its own timestamps.
         /// </summary>
@@ -656,8 +655,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_PerfProc_Process[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -676,8 +675,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// A null WMI property leaves its field unchanged, which is 0 or null on a fresh instance,
         /// so 0 can also mean the value was absent. Each unboxing cast must match the CIM type
-        /// exactly: uint32 to uint and uint64 to ulong. Any mismatch throws and makes GetData
-        /// return an empty array.
+        /// exactly: uint32 to uint and uint64 to ulong. Any mismatch throws, and GetData logs
+        /// and rethrows it.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance)
         {

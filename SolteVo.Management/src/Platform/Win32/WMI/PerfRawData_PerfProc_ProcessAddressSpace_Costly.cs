@@ -466,10 +466,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			catch(Exception exc)
 			{
 				Console.Error.WriteLine(exc.ToString());
+				throw;
 			}
-			
-			// This is reached only after an exception. The returned value is never null.
-			return new PerfRawData_PerfProc_ProcessAddressSpace_Costly[0];
 		}
 
 		/// <summary>

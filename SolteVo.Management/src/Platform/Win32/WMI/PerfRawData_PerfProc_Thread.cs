@@ -527,8 +527,8 @@ public System.UInt64 _Timestamp_Sys100NS {
             return data;
         }catch(System.Exception e){
             System.Console.Error.WriteLine(e.ToString());
+            throw;
         }
-        return new PerfRawData_PerfProc_Thread[0];
     }
 	#endregion
 

@@ -197,11 +197,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			}
 			catch (System.Exception e)
 			{
-				// Errors are reported on standard error and an empty array is returned, the same
-				// as when nothing matches.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfRawData_PerfProc_ThreadDetails_Costly[0];
 		}
 		
 		

@@ -425,12 +425,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             return arr;
          }
          catch(Exception E) {
-            // Query, enumeration and cast failures are only written to standard error, so a
-            // failure looks the same as finding no ports.
+            // Logged to standard error and passed on, so a failure is not taken for no instances.
             Console.Error.WriteLine(E.ToString());
+            throw;
          }
-         // This is reached only after an exception and always returns an empty array, never null.
-         return new PerfRawData_RemoteAccess_RASPort[0];
       }
       
       protected object InvokeMethod(String strMethod, object[] inParams) {
@@ -449,7 +447,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
       /// <summary>
       /// Null properties are skipped. Non-null values are unboxed with exact casts, uint for the
       /// port counters and ulong for the frequency and timestamp fields. A value boxed as any other
-      /// type throws, and GetData turns that into an empty result.
+      /// type throws, and GetData logs and rethrows it.
       /// </summary>
       private void PopulateMembers(ManagementObject classInstance) {
          object o=null;

@@ -623,12 +623,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return Results;
             }
             catch (Exception e) {
-                // Any failure, whether connection, access or a bad cast in PopulateMembers, is
-                // written to stderr and the caller gets an empty array, so an error looks the same
-                // as no instances.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_RemoteAccess_RASTotal[0];
         }
         
         /// <summary>
@@ -660,7 +658,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             o = classInstance["AlignmentErrors"];
             if ((o != null)) {
                 // The unboxing cast requires the boxed value to be exactly uint; any other CIM
-                // type throws InvalidCastException, which GetData turns into an empty result.
+                // type throws InvalidCastException, which GetData logs and rethrows.
                 this._AlignmentErrors = ((uint)(o));
             }
 

@@ -396,11 +396,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception ex) {
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-			
-			// On failure the result is always a non-null, empty array, so callers can iterate
-			// without a null check.
-			return new PerfRawData_SMSvcHost3000_SMSvcHost3000[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -420,7 +417,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// A property that comes back null leaves its field unchanged: 0 for counters, null for
 		/// strings. Each unboxing cast needs the exact boxed type, uint or ulong. Any other type
-		/// throws InvalidCastException, which GetData catches and turns into an empty result.
+		/// throws InvalidCastException, which GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance) {
 			object val = null;

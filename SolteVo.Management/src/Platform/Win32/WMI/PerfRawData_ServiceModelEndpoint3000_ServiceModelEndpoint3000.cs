@@ -646,13 +646,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (System.Exception exception)
             {
-                // Every exception is written to stderr and swallowed. The caller cannot tell "no
-                // instances" apart from "query failed", because both return an empty array.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(exception.ToString());
+                throw;
             }
-            // The method never returns null, so callers can iterate the result without a null
-            // check.
-            return new PerfRawData_ServiceModelEndpoint3000_ServiceModelEndpoint3000[0];
         }
 
         //  InvokeMethod(string strMethod, object[] inParams):

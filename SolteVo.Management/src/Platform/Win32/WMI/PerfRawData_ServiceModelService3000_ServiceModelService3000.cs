@@ -482,12 +482,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			}
 			catch (System.Exception e)
 			{
-				// Any failure, including connection and access errors, is written to standard
-				// error and swallowed; callers cannot tell a failure from an empty result.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// An empty array is returned rather than null on failure.
-			return new PerfRawData_ServiceModelService3000_ServiceModelService3000[0];
 		}
 		
 		
@@ -506,7 +504,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		/// <summary>
 		/// Properties that come back null keep their current value, so a fresh item keeps zero or
 		/// null. Each non-null value is unboxed to the exact field type, and a provider type that
-		/// differs makes the cast throw, which GetData turns into an empty result.
+		/// differs makes the cast throw, which GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers(System.Management.ManagementObject classInstance)
 		{

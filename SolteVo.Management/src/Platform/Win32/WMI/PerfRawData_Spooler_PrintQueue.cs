@@ -198,10 +198,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			//If an exception occured
-			return new PerfRawData_Spooler_PrintQueue[0];
 		}
 
 		/// <summary>

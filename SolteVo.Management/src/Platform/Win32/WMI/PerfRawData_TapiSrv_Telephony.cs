@@ -411,8 +411,8 @@ public System.UInt64 _Timestamp_Sys100NS {
             return data;
         }catch(System.Exception e){
             System.Console.Error.WriteLine(e.ToString());
+            throw;
         }
-        return new PerfRawData_TapiSrv_Telephony[0];
     }
 	#endregion
 
@@ -450,7 +450,7 @@ public System.UInt64 _Timestamp_Sys100NS {
     private void PopulateMembers(ManagementObject classInstance) {
         // A property that WMI returns as null leaves its field untouched, i.e. 0 or null on a
         // freshly constructed instance. Each cast needs the exact boxed type; a different numeric
-        // type throws InvalidCastException, which ends up in the catch in GetData.
+        // type throws InvalidCastException, which the catch in GetData logs and rethrows.
         object __object = null;
         __object = classInstance["ActiveLines"];
         if (!(__object == null)) {

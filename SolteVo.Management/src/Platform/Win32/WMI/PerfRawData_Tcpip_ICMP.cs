@@ -619,14 +619,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return ReturnData;
             }
             catch (Exception Error) {
-                // Any failure is written to standard error and swallowed, and the method then
-                // falls through to the empty array below. This covers an unreachable host, refused
-                // credentials, a malformed filter, or an invalid cast in PopulateMembers. An empty
-                // result therefore means either "no instances" or "the query failed", and callers
-                // cannot tell which.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(Error.ToString());
+                throw;
             }
-            return new PerfRawData_Tcpip_ICMP[0];
         }
 
         // This member is reserved for internal use

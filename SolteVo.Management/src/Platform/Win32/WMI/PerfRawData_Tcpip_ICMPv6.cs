@@ -644,9 +644,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception err)
             {
                 System.Console.Error.WriteLine(err.ToString());
-                // A zero-length array, not null, lets callers loop over the result without a null
-                // check.
-                return new PerfRawData_Tcpip_ICMPv6[0];
+                throw;
             }
         }
 
@@ -682,7 +680,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             {
                 // The unboxing casts below need the exact boxed type: uint32 properties must
                 // arrive as uint and uint64 as ulong. Any other boxed type throws
-                // InvalidCastException, which GetData catches and turns into an empty result.
+                // InvalidCastException, which GetData logs and rethrows.
                 this._Caption = ((string)(value));
             }
             value = classInstance["Description"];

@@ -344,10 +344,8 @@ using System.Xml.Serialization;
 			{
 				// May be unable to connect to machine. Client should handle this
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// Errors are logged to standard error and an empty array is returned, so an empty
-			// result may mean the query failed.
-			return new PerfRawData_Tcpip_IPv4[] {};
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)

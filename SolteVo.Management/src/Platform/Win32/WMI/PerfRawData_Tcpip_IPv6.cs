@@ -338,13 +338,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception err)
             {
-                // Any failure, such as an unreachable machine, bad credentials or an invalid
-                // filter, is written to standard error and not rethrown.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(err.ToString());
+                throw;
             }
-            // After a failure the caller gets an empty array, so an empty result can mean either
-            // no instances or an error.
-            return new PerfRawData_Tcpip_IPv6[] { };
         }
         #endregion
 
@@ -368,7 +365,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// Each property is read by its provider name and unboxed to the exact declared type, so a
         /// name or type that does not match the provider makes the indexer or the cast throw, and
-        /// GetData then returns an empty array.
+        /// GetData then logs and rethrows the exception.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

@@ -272,8 +272,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (System.Exception excp) {
                 System.Console.Error.WriteLine(excp.ToString());
+                throw;
             }
-            return new PerfRawData_Tcpip_NBTConnection[0];
         }
         
         //Call this function to invoke the method and get output values
@@ -293,7 +293,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// A property that WMI reports as null keeps its current value, which is zero or null on a
         /// fresh object. Each cast unboxes, so a boxed type other than ulong or string throws
-        /// InvalidCastException, and GetData then returns an empty array.
+        /// InvalidCastException, and GetData then passes it on.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance) {
             object field = null;

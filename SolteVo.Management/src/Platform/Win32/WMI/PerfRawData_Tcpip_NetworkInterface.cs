@@ -427,14 +427,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             return arr;
          }
          catch(Exception E) {
-            // Any failure in the query, the enumeration or a property cast is written to standard
-            // error rather than thrown. The caller therefore cannot tell a failure from an empty
-            // result.
+            // Logged to standard error and passed on, so a failure is not taken for no instances.
             Console.Error.WriteLine(E.ToString());
+            throw;
          }
-         // This path is reached only after an exception. It always returns an empty array, never
-         // null, so callers can iterate without a null check.
-         return new PerfRawData_Tcpip_NetworkInterface[0];
       }
       
       protected object InvokeMethod(String strMethod, object[] inParams) {
@@ -454,7 +450,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
       /// <summary>
       /// Null properties are skipped and leave their defaults. Each non-null value is unboxed with
       /// an exact cast, so a value boxed as any other type throws InvalidCastException, which
-      /// GetData turns into an empty result.
+      /// GetData logs and rethrows.
       /// </summary>
       private void PopulateMembers(ManagementObject classInstance) {
          object o=null;

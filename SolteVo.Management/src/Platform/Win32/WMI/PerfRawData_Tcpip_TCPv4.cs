@@ -421,15 +421,15 @@ namespace SolteVo.Management.Platform.Win32.WMI
         protected static PerfRawData_Tcpip_TCPv4[] GetData(string ClassName, string Machine, string Username, 
                 string Password, string Filter)
         {
-            // On any failure the exception text goes to standard error and an empty array is
-            // returned, so an empty result does not prove there are no instances.
+            // On any failure the exception text goes to standard error and the exception is
+            // rethrown, so an empty result means there are no instances.
             ConnectionOptions options = new ConnectionOptions();
             options.Username = Username;
             options.Password = Password;
             ManagementScope Scope = new ManagementScope(("\\\\" 
                             + ((Machine != null ? Machine : "127.0.0.1") + "\\root\\cimv2")), options);
             // The filter is inserted verbatim after one space. Malformed WQL surfaces inside the
-            // try block as the empty result.
+            // try block and is logged and rethrown.
             ObjectQuery ObjQuery = new ObjectQuery(("Select * from " 
                             + (ClassName + (Filter != null ?  " " + Filter : ""))));
             ManagementObjectSearcher ClassSearcher = new ManagementObjectSearcher(Scope, ObjQuery);
@@ -449,8 +449,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch(Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_Tcpip_TCPv4[0];
         }
 
         /// <summary>

@@ -336,9 +336,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (System.Exception ex) {
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-			
-			return new PerfRawData_Tcpip_TCPv6[0];
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams) {

@@ -210,9 +210,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             return GetData("Win32_PerfRawData_Tcpip_UDPv6", Machine, Username, Password, Query);
         }
         /// <summary>
-        /// Any failure while connecting, querying or reading is written to standard error and turns
-        /// into an empty array, so callers never see an exception from here and cannot tell an
-        /// error from zero instances.
+        /// Any failure while connecting, querying or reading is written to standard error and
+        /// rethrown to the caller.
         /// </summary>
         protected static PerfRawData_Tcpip_UDPv6[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             var conn = new ConnectionOptions();
@@ -241,8 +240,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return colllen;
             } catch (Exception ex) {
                 System.Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new PerfRawData_Tcpip_UDPv6[0];
         }
         /// <summary>
         /// Goes through classInstance, so on an instance built by the public constructor this
@@ -267,8 +266,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         private void PopulateMembers(ManagementObject classInstance) {
             object val = null;
             // The casts assume the provider reports the counters as uint32 and uint64. A different
-            // boxed type throws InvalidCastException, and GetData catches that and returns an
-            // empty array.
+            // boxed type throws InvalidCastException, and GetData logs and rethrows it.
             val = classInstance["Caption"];
             if ((val != null)) {
                 this._Caption = ((string)(val));

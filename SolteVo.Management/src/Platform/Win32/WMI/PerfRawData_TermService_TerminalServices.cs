@@ -272,8 +272,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// A null Machine means loopback, and null credentials use the current identity. On any
-        /// exception the details go to standard error and an empty array is returned, so callers
-        /// cannot tell a failure from having no instances.
+        /// exception the details go to standard error and it is rethrown, so callers can tell a
+        /// failure from having no instances.
         /// </summary>
         protected static PerfRawData_TermService_TerminalServices[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -307,8 +307,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_TermService_TerminalServices[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -328,7 +328,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// A null WMI property leaves its field unchanged, which is 0 or null on a fresh instance.
         /// So a 0 session count may also mean the value was absent. Each cast must match the CIM
         /// type: uint32 properties unbox only to uint, and uint64 properties only to ulong. A
-        /// mismatch throws and makes GetData return an empty array.
+        /// mismatch throws, and GetData passes the exception on.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance)
         {

@@ -599,7 +599,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// A null machine means the local machine. Returns an empty array when the query fails.
+		/// A null machine means the local machine. Rethrows when the query fails.
 		/// </summary>
 		public static PerfRawData_TermService_TerminalServicesSession[] GetData(string Machine, string Username, string Password)
 		{
@@ -625,8 +625,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfRawData_TermService_TerminalServicesSession[0];
 		}
 
 		/// <summary>

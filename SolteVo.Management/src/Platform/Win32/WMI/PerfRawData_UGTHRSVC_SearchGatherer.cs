@@ -819,7 +819,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (System.Exception ex)
 			{
 				System.Console.Error.WriteLine(ex.ToString());
-				return new PerfRawData_UGTHRSVC_SearchGatherer[0];
+				throw;
 			}
 		}
 

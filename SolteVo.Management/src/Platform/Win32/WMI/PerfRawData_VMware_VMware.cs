@@ -562,9 +562,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 string Password, string Filter)
         {
             // Shared worker for all public overloads. Any exception thrown while querying or
-            // reading properties is written to standard error and an empty array is returned.
-            // Callers therefore cannot tell "no instances" apart from a connection or cast
-            // failure.
+            // reading properties is written to standard error and rethrown to the caller.
             ConnectionOptions options = new ConnectionOptions();
             options.Username = Username;
             options.Password = Password;
@@ -572,8 +570,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                             + ((Machine != null ? Machine : "127.0.0.1") + "\\root\\cimv2")), options);
             // The filter is joined with a single space and no validation. A filter of "WHERE
             // Name='vm1'" produces "Select * from Win32_PerfRawData_VMware_VMware WHERE
-            // Name='vm1'". Invalid WQL fails inside the try block and ends in the empty-array
-            // result.
+            // Name='vm1'". Invalid WQL fails inside the try block and is logged and rethrown.
             ObjectQuery ObjQuery = new ObjectQuery(("Select * from " 
                             + (ClassName + (Filter != null ?  " " + Filter : ""))));
             ManagementObjectSearcher ClassSearcher = new ManagementObjectSearcher(Scope, ObjQuery);
@@ -595,8 +592,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch(Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_VMware_VMware[0];
         }
 
         /// <summary>

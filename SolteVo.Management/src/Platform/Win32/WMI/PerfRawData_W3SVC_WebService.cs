@@ -1580,11 +1580,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			// An empty array is returned both when the query fails and when no instances match, so
-			// callers cannot tell the two apart from the result alone.
-			return new PerfRawData_W3SVC_WebService[0];
 		}
 
 		/// <summary>
@@ -1616,7 +1613,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 			// The unboxing casts need the boxed type to match exactly: uint32 properties must
 			// arrive as uint and uint64 properties as ulong. Any other type throws
-			// InvalidCastException, which GetData catches.
+			// InvalidCastException, which GetData logs and rethrows.
 			tempPropValue = classInstance["AnonymousUsersPersec"];
 			if ((tempPropValue != null))
 			{

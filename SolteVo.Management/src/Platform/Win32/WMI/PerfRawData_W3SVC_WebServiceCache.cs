@@ -260,9 +260,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				}
 				return arrObjs;
 			}
-			catch ( Exception ex ) { Console.Error.WriteLine( ex.ToString() ); }
-			//we will only reach the line below if an exception is throw above.
-			return new PerfRawData_W3SVC_WebServiceCache[] { };
+			catch ( Exception ex ) { Console.Error.WriteLine( ex.ToString() ); throw; }
 		}
 		
 		/// <summary>
@@ -283,7 +281,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// Each property is copied only when WMI returns a non-null value. Otherwise the member
 		/// keeps its default of zero or null. The unboxing casts require the exact CIM type (uint32
 		/// to UInt32, uint64 to UInt64). A different type throws InvalidCastException, which
-		/// GetData turns into an empty result.
+		/// GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers( ManagementObject classInstance )
 		{

@@ -515,7 +515,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// A null machine means the local machine. Returns an empty array when the query fails.
+		/// A null machine means the local machine. Logs and rethrows when the query fails.
 		/// </summary>
 		public static PerfRawData_WSearchIdxPi_SearchIndexer[] GetData(string Machine, string Username, string Password)
 		{
@@ -541,8 +541,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfRawData_WSearchIdxPi_SearchIndexer[0];
 		}
 
 		/// <summary>

@@ -772,12 +772,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         catch (System.Exception e)
         {
-          // On any failure the exception text goes to standard error and the method returns an
-          // empty array. Callers therefore get the same result for a failed query as for a machine
-          // with no instances.
+          // Logged to standard error and passed on, so a failure is not taken for no instances.
           System.Console.Error.WriteLine(e.ToString());
+          throw;
         }
-        return new PerfRawData_WindowsWorkflowFoundation3000_WindowsWorkflowFoundation[0];
       }
 
     // **********************************************************************
@@ -805,7 +803,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
            object tempPropValue = null;
           // The casts below require the exact boxed type. Strings come back as string, 64-bit
           // counters as UInt64 and 32-bit counters as UInt32. Any other type throws
-          // InvalidCastException, which GetData catches, so the whole call returns an empty array.
+          // InvalidCastException, which GetData logs and rethrows, so the whole call fails.
           tempPropValue = classInstance["Caption"];
           if ((tempPropValue != null))
           {

@@ -472,10 +472,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Debug
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// Returned only after a caught exception, so callers see an empty array both on error
-			// and when no instances exist.
-			return new PerfRawData_usbhub_USB[0];
 		}
 		#endregion
 

@@ -279,8 +279,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementObjectCollection oReturnCollection = null;
 			PhysicalMedia[] arrStuff = null;
 			
-			// Any failure in querying or mapping is written to standard error and swallowed;
-			// callers get an empty array and cannot tell an error from a machine with no media.
+			// Any failure in querying or mapping is written to standard error and rethrown, so
+			// callers can tell an error from a machine with no media.
 			try{
 				// Get the results of the query
 				oReturnCollection = oSearcher.Get();
@@ -299,10 +299,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 				// Return the resuts
 				return arrStuff;
-			}catch(Exception e){Console.Error.WriteLine(e.ToString());}
-
-			// If we encounter an exception return an empty collection
-			return new PhysicalMedia[0];
+			}catch(Exception e){Console.Error.WriteLine(e.ToString());throw;}
 		}
 
 		// Helper method to invoke a method
@@ -319,7 +316,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			// Each property is assigned only when WMI returns a value; a missing or null property
 			// leaves the field at its default (0, false, null or DateTime.MinValue). The casts
 			// assume the WMI types match: uint64, boolean and uint16 here, and a mismatch throws
-			// InvalidCastException, which GetData turns into an empty result.
+			// InvalidCastException, which GetData logs and rethrows.
 			objectValue=classInstance["Capacity"]; if(objectValue!=null){_Capacity=(UInt64) objectValue;}
 			objectValue=classInstance["Caption"]; if(objectValue!=null){_Caption=(string) objectValue;}
 			objectValue=classInstance["CleanerMedia"]; if(objectValue!=null){_CleanerMedia=(bool) objectValue;}

@@ -379,8 +379,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch ( System.Exception e )
 			{
 				Console.Error.WriteLine (e.ToString ());
+				throw;
 			}
-			return new PhysicalMemory[0];
 		}
 		
 		protected object InvokeMethod ( string strMethod, object[] inParams )

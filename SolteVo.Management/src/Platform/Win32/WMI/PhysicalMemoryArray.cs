@@ -357,8 +357,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch ( System.Exception e )
 			{
 				Console.Error.WriteLine (e.ToString ());
+				throw;
 			}
-			return new PhysicalMemoryArray[0];
 		}
 		
 		protected object InvokeMethod ( string strMethod, object[] inParams )
@@ -382,8 +382,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// WMI returns null for properties that are not set. Each guard keeps the default value
 		/// (null, 0, false, DateTime.MinValue) in that case. The casts expect the CIM types to map
 		/// directly: uint16 to UInt16, uint32 to UInt32, real32 to Single, boolean to bool. Any
-		/// other runtime type throws InvalidCastException, which GetData catches, so the whole
-		/// result comes back empty.
+		/// other runtime type throws InvalidCastException, which GetData logs and rethrows, so
+		/// the whole call fails.
 		/// </summary>
 		private void PopulateMembers ( ManagementObject classInstance )
 		{

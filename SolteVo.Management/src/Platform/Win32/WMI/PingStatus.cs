@@ -375,12 +375,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-				// Any failure in connecting, querying or casting is written to standard error, and
-				// an empty array is returned. Callers see the same result for an error as for no
-				// matches.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PingStatus[0];
 		}
 
 		// Escapes backslashes and double quotes for use inside a quoted WQL value.

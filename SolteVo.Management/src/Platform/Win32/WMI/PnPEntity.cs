@@ -474,9 +474,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-
-			return new PnPEntity[0];
 
 		}
 

@@ -413,11 +413,8 @@ using System.Xml.Serialization;
 			{
 				// May be unable to connect to machine. Client should handle this
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// Any failure, including an unreachable host or bad credentials, is written to
-			// standard error and yields an empty array rather than an exception, so callers cannot
-			// tell failure from no devices.
-			return new PointingDevice[] {};
 		}
 		
 		protected object InvokeMethod(string strMethod, object[] inParams)

@@ -298,8 +298,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		}
 
 		/// <summary>
-		/// Same flow as the serial-port query: one snapshot per instance, and an empty array on any
-		/// exception after the message is written to standard error.
+		/// Same flow as the serial-port query: one snapshot per instance, and any exception is
+		/// rethrown after the message is written to standard error.
 		/// </summary>
 		protected static PortConnector[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -332,9 +332,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception exp)
 			{
 				System.Console.Error.WriteLine(exp.ToString());
+				throw;
 			}
-
-			return new PortConnector[0]; /* empty array */
 		}
 
 		#endregion

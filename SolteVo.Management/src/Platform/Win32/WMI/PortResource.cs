@@ -296,18 +296,17 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 foreach (ManagementObject Item in itemCol) {
                     PortResource NewItem = new PortResource();
                     // A property whose runtime type differs from its cast throws
-                    // InvalidCastException. The catch below then replaces the whole result with an
-                    // empty array.
+                    // InvalidCastException. The catch below then logs and rethrows it.
                     NewItem.PopulateMembers(Item);
                     ItemList[Counter++] = NewItem;
                 }
                 return ItemList;
             } catch (Exception ex) {
-                // Errors are only logged, so a failed query and one with no matches look the same
-                // to the caller.
+                // Errors are logged and rethrown, so a failed query and one with no matches do
+                // not look the same to the caller.
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new PortResource[0];                     //return empty list.
         }
         protected object InvokeMethod(string strMethod, object[] inParams) {
             return classInstance.InvokeMethod(strMethod, inParams);

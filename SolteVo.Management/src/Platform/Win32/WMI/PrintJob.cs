@@ -511,10 +511,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Debug
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// Reached only after a caught exception. An error therefore returns an empty array,
-			// just as a queue with no jobs does, and the details go only to standard error.
-			return new PrintJob[0];
 		}
 		#endregion
 
@@ -638,7 +636,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (val != null)
 			{
 				// Unboxing requires the boxed value to be exactly a UInt32. Any other type throws,
-				// and GetData then returns an empty array for all jobs.
+				// and GetData then logs and rethrows it, failing the call for all jobs.
 				_JobId = (uint)val;
 			}
 

@@ -1095,8 +1095,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch ( Exception ex ) {
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new Printer[0];
         }
         
         /// <summary>
@@ -1117,7 +1117,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// Copies WMI properties into the fields. A property that comes back null leaves its field
         /// at the current value, which is the type default for a new object. Each cast assumes the
         /// WMI value already has exactly that CLR type; a mismatch throws InvalidCastException,
-        /// which GetData catches.
+        /// which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
             object value = null;

@@ -442,12 +442,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-				// Errors are only printed to standard error, and an empty array is returned. An
-				// unreachable machine and a machine with no printers give the same result.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-
-			return new PrinterConfiguration[0];
 		}
 
 		/// <summary>Invokes method(s) on the Win32_PrinterConfiguration instance.</summary>

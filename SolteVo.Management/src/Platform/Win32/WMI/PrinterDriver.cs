@@ -242,11 +242,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch(Exception e)
             {
-                // Every failure is only written to standard error. Callers get an empty array, the
-                // same as when there are no instances, and cannot tell the two apart.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return      new PrinterDriver[0];
         }
         /// <remarks>
         /// Invoke a named method with specified params.  Refer to @MSDN@ for

@@ -859,12 +859,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(Exception e)
 			{
-			// Any failure here, such as connection, access or query errors, is written to standard
-			// error and swallowed. The caller then gets an empty array and cannot tell it apart
-			// from a query that matched nothing.
+			// Logged to standard error and passed on, so a failure is not taken for no instances.
 			Console.Error.WriteLine(e.ToString());
+			throw;
 			}
-			return new Process[0];
 		}
 		/// <summary>
 		/// <para>Invokes a method on the underlying WMI instance and returns its result</para>

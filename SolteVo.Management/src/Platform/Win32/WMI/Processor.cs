@@ -504,7 +504,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (System.Exception e)
 			{
 				System.Console.Error.WriteLine(e.ToString());
-				return new Processor[0];
+				throw;
 			}
 		}
 

@@ -615,8 +615,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e) {
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new Product[0];
 		}
 		
 		/// <summary>

@@ -194,8 +194,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// A null Machine falls back to the loopback address. Null Username and Password leave
         /// ConnectionOptions at its defaults, which use the current identity. Any failure, whether
-        /// connecting, running the query or casting, is written to standard error and yields an
-        /// empty array. An empty result therefore means either no rows or an error.
+        /// connecting, running the query or casting, is written to standard error and rethrown.
+        /// An empty result therefore means no rows.
         /// </summary>
         protected static Property[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -229,8 +229,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception e)
             {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new Property[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -249,7 +249,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// A property that WMI reports as null leaves its field unchanged, so it stays null on a
         /// fresh instance. Each cast assumes the WMI property is a string; any other type throws,
-        /// and GetData turns that into an empty result.
+        /// and GetData logs and rethrows it.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance)
         {

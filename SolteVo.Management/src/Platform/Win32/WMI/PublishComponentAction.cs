@@ -186,11 +186,10 @@ public class PublishComponentAction
 		}
 		catch(Exception e)
 		{
-		// Errors are reported only on standard error; callers get an empty array, the same as for
-		// no results.
+		// Logged to standard error and passed on, so a failure is not taken for no instances.
 		System.Console.Error.WriteLine(e.ToString());
+		throw;
 		}
-		return new PublishComponentAction[0];
 	
 	}
 	

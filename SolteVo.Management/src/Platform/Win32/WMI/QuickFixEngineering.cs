@@ -149,10 +149,10 @@ _Status = value._Status;
 			}
 			catch (Exception exception)
 			{
-				// Failures appear only on stderr, and the caller gets an empty array.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(exception.ToString());
+				throw;
 			}
-			return new QuickFixEngineering[0];
 		}
 
 		/// <summary>

@@ -238,7 +238,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		
 		/// <summary>
 		/// A null Machine means 127.0.0.1. Filter follows the class name after one space, and
-		/// failures are printed to standard error, with an empty array returned.
+		/// failures are printed to standard error and rethrown.
 		/// </summary>
 		protected static QuotaSetting[] GetData(string ClassName, 
 			string Machine, string Username, string Password, string Filter)
@@ -276,8 +276,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e)
 			{
 					System.Console.Error.WriteLine(e.ToString());
+					throw;
 			}
-			return new QuotaSetting[]{};
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)

@@ -433,8 +433,8 @@ public static Refrigeration[] GetData(string Machine, string Username, string Pa
 		#region Private methods
         /// <summary>
         /// Returns one wrapper per instance found. Any failure, including connection, access or a
-        /// cast in PopulateMembers, is written to standard error and turns into an empty array.
-        /// Callers therefore cannot tell a failure from a machine with no instances.
+        /// cast in PopulateMembers, is written to standard error and rethrown, so callers can tell
+        /// a failure from a machine with no instances.
         /// </summary>
         protected static Refrigeration[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -478,8 +478,8 @@ public static Refrigeration[] GetData(string Machine, string Username, string Pa
             catch (Exception ex)
             {
                 Console.Error.WriteLine(ex.ToString());
-            } 
-            return new Refrigeration[]{};
+                throw;
+            }
         }
         #endregion
         

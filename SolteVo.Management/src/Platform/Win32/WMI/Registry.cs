@@ -296,14 +296,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch ( System.Exception Ex )
 			{
-				// Any failure, whether connection, login or query, is only written to standard
-				// error and is not thrown to the caller.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine( Ex.ToString() );
+				throw;
 			}
-			
-			// The empty array is returned only after a failure, so callers cannot tell a failure
-			// apart from a class with no instances.
-			return new Registry[ 0 ];
 		}
 		/// <summary>Method InvokeMethod</summary>
 		/*FOLD00*/

@@ -359,7 +359,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				Console.Error.WriteLine(ex.ToString());
-				return new RegistryAction[0];
+				throw;
 			}
 
 		}

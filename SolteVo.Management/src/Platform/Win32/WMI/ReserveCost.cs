@@ -234,8 +234,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             System.Management.ObjectQuery q = new System.Management.ObjectQuery("Select * from " + ClassName + ((Filter != null) ? " " + Filter : ""));
             System.Management.ManagementObjectSearcher s = new System.Management.ManagementObjectSearcher(m, q);
 
-            // Every exception is logged to standard error and reported as an empty array, the same
-            // result as a query with no matches.
+            // Every exception is logged to standard error and rethrown, so it is not taken for a
+            // query with no matches.
             try {
 
                 ManagementObjectCollection moc = s.Get();
@@ -254,9 +254,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-
-            return new ReserveCost[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams) 

@@ -704,8 +704,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e)
 			{
 					System.Console.Error.WriteLine(e.ToString());
+					throw;
 			}
-			return new SCSIController[]{};
 		}
 
 		/// <summary>
@@ -742,7 +742,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// <summary>
         /// Each property keeps its default value when WMI reports null for it. Every cast requires
         /// the boxed value to be of exactly that type; for example, "Index" must box a uint, or an
-        /// InvalidCastException is thrown and caught by GetData.
+        /// InvalidCastException is thrown, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance)
 		{

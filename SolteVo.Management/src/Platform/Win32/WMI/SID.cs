@@ -207,7 +207,7 @@ System.Management.ObjectQuery query = new System.Management.ObjectQuery("Select 
         System.Management.ManagementObjectSearcher searcher = new System.Management.ManagementObjectSearcher(scope,query);
         
         // Errors, including cast failures while copying properties, are logged to standard error
-        // and yield an empty array, never null.
+        // and rethrown.
         try
         {
             ManagementObjectCollection classInstances = searcher.Get();
@@ -226,9 +226,8 @@ System.Management.ObjectQuery query = new System.Management.ObjectQuery("Select 
         catch(Exception e)
         {
             System.Console.Error.WriteLine(e.ToString());
+            throw;
         }
-        
-        return new SID[0];
     }
 
 
@@ -285,7 +284,7 @@ protected object InvokeMethod(string strMethod, object[] inParams)
             if ( inValue != null )
             {
                 // SidLength is a CIM uint32 and must unbox to uint exactly. A differently typed
-                // value throws InvalidCastException, which GetData catches.
+                // value throws InvalidCastException, which GetData logs and rethrows.
                 _SidLength = (uint)inValue;
             }
     }

@@ -279,8 +279,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ObjectQuery query = new ObjectQuery("Select * from " + ClassName + ((Filter != null) ? (" " + Filter) : ""));
 			ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher(scope, query);
 			// Any failure, whether connecting, querying or casting a property, is written to
-			// stderr and the method returns an empty array. Callers therefore cannot tell an error
-			// from having no instances. Items already collected before the failure are discarded.
+			// stderr and rethrown, so callers can tell an error from having no instances. Items
+			// already collected before the failure are discarded.
 			try
 			{
 				ManagementObjectCollection managementObjectCollection = managementObjectSearcher.Get();
@@ -298,8 +298,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCatalogMetadata[0];
 		}
 		/// <summary>
 		/// This goes through classInstance, so on a copy built by GetData it first builds the
@@ -964,8 +964,8 @@ public class PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport
 		ObjectQuery query = new ObjectQuery("Select * from " + ClassName + ((Filter != null) ? (" " + Filter) : ""));
 		ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher(scope, query);
 		// Any failure, whether connecting, querying or casting a property, is written to stderr
-		// and the method returns an empty array. Callers therefore cannot tell an error from
-		// having no instances. Items already collected before the failure are discarded.
+		// and rethrown, so callers can tell an error from having no instances. Items already
+		// collected before the failure are discarded.
 		try
 		{
 			ManagementObjectCollection managementObjectCollection = managementObjectSearcher.Get();
@@ -983,8 +983,8 @@ public class PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport
 		catch (Exception e)
 		{
 			Console.Error.WriteLine(e.ToString());
+			throw;
 		}
-		return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBrokerDBMTransport[0];
 	}
 	protected object InvokeMethod(string strMethod, object[] inParams)
 	{

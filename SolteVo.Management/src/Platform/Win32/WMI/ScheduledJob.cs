@@ -184,8 +184,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception exception)
             {
                 Console.Error.WriteLine(exception.ToString());
+                throw;
             }
-            return new SolteVo.Management.Platform.Win32.WMI.ScheduledJob[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)

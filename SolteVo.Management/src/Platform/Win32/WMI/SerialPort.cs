@@ -789,14 +789,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 return ResultClasses;
             }
             catch (System.Exception Ex) {
-                // Any failure is written to standard error and not rethrown. This covers a bad
-                // machine name, access denial, a malformed filter, or a cast mismatch in
-                // PopulateMembers.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(Ex.ToString());
+                throw;
             }
-            // Callers get an empty array on failure, never null. They cannot tell a failure apart
-            // from a machine that has no serial ports.
-            return new SerialPort[0];
 		}
 
         /// <summary>
@@ -844,8 +840,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             obj = classInstance["Availability"];
             if ((obj != null)) {
                 // The unboxing cast must match the exact WMI type (uint16 to ushort). A different
-                // boxed type throws InvalidCastException, which GetData catches and turns into an
-                // empty result.
+                // boxed type throws InvalidCastException, which GetData logs and rethrows.
                 _Availability = ((ushort)(obj));
             }
             obj = classInstance["Binary"];

@@ -371,8 +371,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Connects to root\cimv2 on Machine and returns one populated snapshot per matching
-		/// instance. Any exception is written to standard error and an empty array is returned, so
-		/// a failure looks the same to the caller as no matches.
+		/// instance. Any exception is written to standard error and rethrown, so a failure is not
+		/// taken for no matches.
 		/// </summary>
 		protected static SerialPortConfiguration[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
 		{
@@ -408,9 +408,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception exp)
 			{
 				System.Console.Error.WriteLine(exp.ToString());
+				throw;
 			}
-
-			return new SerialPortConfiguration[0]; /* empty array */
 		}
 
 		#endregion
@@ -442,7 +441,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// Copies each WMI property when it is non-null. Each cast must match the CIM type exactly:
 		/// uint32 unboxes only as uint and boolean only as bool. A mismatch throws
-		/// InvalidCastException, which the catch in GetData turns into an empty result.
+		/// InvalidCastException, which the catch in GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

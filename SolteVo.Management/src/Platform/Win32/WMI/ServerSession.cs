@@ -261,13 +261,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception e)
 			{
-				// Any failure during connection or enumeration is written to standard error and
-				// swallowed. Callers therefore cannot tell a failure apart from a machine with no
-				// sessions.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-
-			return new ServerSession[0];
 		}
 
 		/// <summary>Invokes method(s) on the Win32_ServerSession instance.</summary>

@@ -179,10 +179,10 @@ _Version = value._Version;
 			}
 			catch (Exception exception)
 			{
-				// Errors are reported only on stderr, and the caller receives an empty array.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(exception.ToString());
+				throw;
 			}
-			return new ServiceSpecification[0];
 		}
 
 		/// <summary>
@@ -236,7 +236,7 @@ _Version = value._Version;
 			}
 			
 			// The int casts fail with InvalidCastException if WMI supplies another integer type.
-			// That exception is swallowed by GetData, which then returns an empty array.
+			// GetData logs that exception to standard error and rethrows it.
 			retValue = classInstance["ErrorControl"];
 			if (retValue != null) {
 			    _ErrorControl = (int)retValue;

@@ -582,9 +582,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Reads every instance of ClassName from root\cimv2 on Machine and returns one snapshot
-        /// per instance. Any exception is written to standard error and an empty array is returned.
-        /// Callers therefore cannot tell a failed connection, a bad query or a type mismatch from a
-        /// machine with no instances.
+        /// per instance. Any exception is written to standard error and rethrown, so callers can
+        /// tell a failed connection, a bad query or a type mismatch from a machine with no
+        /// instances.
         /// </summary>
         protected static PerfFormattedData_UGTHRSVC_SearchGatherer[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -612,8 +612,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 return arrColl;
             } catch (System.Exception PropException) {
                 Console.Error.WriteLine(PropException.ToString());
+                throw;
             }
-            return new PerfFormattedData_UGTHRSVC_SearchGatherer[] {};
         }
 
         /// <summary>
@@ -635,8 +635,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// Copies each WMI property into the matching member. A null property leaves the member at
         /// its default (0 for numbers, null for strings). Each unboxing cast needs the exact boxed
         /// type: a uint counter must arrive as uint, and a ulong one as ulong. Any other type
-        /// throws InvalidCastException, and GetData turns that into an empty result for the whole
-        /// query.
+        /// throws InvalidCastException, and GetData logs it and rethrows it to the caller.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {
@@ -1098,8 +1097,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// Reads every instance of ClassName from root\cimv2 on Machine. Any exception is written
-        /// to standard error and an empty array is returned, so a failure looks the same as no
-        /// instances.
+        /// to standard error and rethrown, so a failure is not taken for no instances.
         /// </summary>
         protected static PerfFormattedData_Tcpip_NBTConnection[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -1107,7 +1105,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             ConnectionOptions.Username = Username;
             ConnectionOptions.Password = Password;
             // A null Machine falls back to the loopback address. Credentials given for a local
-            // connection are refused by WMI, which yields the empty array.
+            // connection are refused by WMI, and that error is rethrown.
             ManagementScope ManagementScope = new ManagementScope(@"\\" + (Machine != null ? Machine : @"127.0.0.1") + @"\root\cimv2", ConnectionOptions);
             ObjectQuery ObjectQuery = new ObjectQuery("Select * from " + ClassName + (Filter != null ? " " + Filter : ""));
             ManagementObjectSearcher ManagementObjectSearcher = new ManagementObjectSearcher(ManagementScope, ObjectQuery);
@@ -1124,8 +1122,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 return arrColl;
             } catch (System.Exception PropException) {
                 Console.Error.WriteLine(PropException.ToString());
+                throw;
             }
-            return new PerfFormattedData_Tcpip_NBTConnection[] {};
         }
 
         /// <summary>
@@ -1146,7 +1144,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// A null property leaves the member at its default. Each cast needs the exact boxed type,
-        /// and a mismatch throws InvalidCastException, which GetData turns into an empty result.
+        /// and a mismatch throws InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance)
         {

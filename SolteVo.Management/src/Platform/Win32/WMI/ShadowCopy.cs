@@ -585,11 +585,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return ItemList;
             } catch (Exception ex) {
                 // Any failure, including a bad cast in PopulateMembers, is logged to standard
-                // error and turned into an empty result. It never reaches the caller as an
-                // exception.
+                // error and then rethrown to the caller.
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new ShadowCopy[0];                       //return empty list.
         }
         protected object InvokeMethod(string strMethod, object[] inParams) {
             // Invokes on the attached object, or on the one resolved by ID if none was attached.

@@ -250,8 +250,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			//Execute the query
 			ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope, query);
 
-			// Any failure, including connection or access errors, is written to stderr and yields
-			// an empty array. An empty result therefore cannot be told apart from a failed query.
+			// Any failure, including connection or access errors, is written to stderr and
+			// rethrown. An empty result therefore can be told apart from a failed query.
 			try
 			{
 				ManagementObjectCollection objectCollection = searcher.Get();
@@ -270,8 +270,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new ShadowProvider[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)

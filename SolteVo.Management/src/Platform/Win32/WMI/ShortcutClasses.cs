@@ -608,7 +608,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 
 				// The array is sized from Count before the loop, so every slot is filled by the
 				// loop that follows. Any failure, including a connection or access error, is
-				// caught below and shows only as an empty array.
+				// logged below and rethrown to the caller.
 				ShortcutFile [] arrObjects = new ShortcutFile[oItems.Count];
 	           	int i = 0;
 	            foreach ( ManagementObject oItem in oItems )
@@ -624,8 +624,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
            	catch( Exception e )
            	{
            		System.Console.Error.WriteLine( e.ToString() );
-
-           		return new ShortcutFile[0];
+           		throw;
            	}
    	 }
 		#endregion
@@ -1186,7 +1185,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
            		oItems = oSearcher.Get();
 
 				// The array is sized from Count before the loop, so every slot is filled by the
-				// loop that follows. Failures are caught below and yield an empty array.
+				// loop that follows. Failures are logged below and rethrown.
 				ShortcutAction [] arrObjects = new ShortcutAction[oItems.Count];
 	           	int i = 0;
 	            foreach ( ManagementObject oItem in oItems )
@@ -1201,8 +1200,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
            	catch( Exception e )
            	{
            		System.Console.Error.WriteLine( e.ToString() );
-
-           		return new ShortcutAction[0];
+           		throw;
            	}
    	 }
 		#endregion

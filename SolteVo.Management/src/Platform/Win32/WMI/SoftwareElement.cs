@@ -232,11 +232,10 @@ public class SoftwareElement
 		}
 		catch(Exception e)
 		{
-		// Any failure is written to standard error and turned into an empty array, so callers
-		// cannot tell a failed query from zero results.
+		// Logged to standard error and passed on, so a failure is not taken for no instances.
 		System.Console.Error.WriteLine(e.ToString());
+		throw;
 		}
-		return new SoftwareElement[0];
 	
 	}
 	

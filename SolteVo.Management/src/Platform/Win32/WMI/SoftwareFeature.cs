@@ -253,8 +253,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Filter must be a complete WQL clause. On any exception, stderr gets the error and an
-        /// empty array is returned.
+        /// Filter must be a complete WQL clause. On any exception, stderr gets the error and it
+        /// is rethrown.
         /// </summary>
         protected static SoftwareFeature[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions connectOptions = new System.Management.ConnectionOptions();
@@ -281,7 +281,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception ee) {
                 Console.Error.WriteLine(ee.ToString());
-                return new SoftwareFeature[0];
+                throw;
             }
 		}
 		#endregion

@@ -162,8 +162,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-			return new Binary[0];
 		}
 
 		/// <summary>
@@ -192,7 +192,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 			value = classInstance["Caption"];
 			// The casts assume the provider's type matches the field type exactly. A mismatch
-			// throws InvalidCastException, which the GetData catch turns into an empty result.
+			// throws InvalidCastException, which the GetData catch logs and rethrows.
 			if (value != null) _Caption = (string)value;
 
 			value = classInstance["Data"];
@@ -548,8 +548,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-			return new BaseBoard[0];
 		}
 
 		/// <summary>

@@ -244,8 +244,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				ObjectQuery Query = new ObjectQuery("Select * from " + ClassName + ((Filter != null) ? " " + Filter : ""));
 				ManagementObjectSearcher Searcher = new ManagementObjectSearcher(Scope,Query);
 				// Any failure, including connection, access or query errors, is written to
-				// standard error and yields an empty array. Callers cannot tell a failure from a
-				// query with no matches.
+				// standard error and rethrown, so callers can tell a failure from a query with
+				// no matches.
 				try {
 					ManagementObjectCollection MOC = Searcher.Get();
 					// The array is sized from the collection's Count, and each enumerated object
@@ -260,8 +260,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 					return cs;
 				} catch (Exception e) {
 					System.Console.Error.WriteLine(e.ToString());
+					throw;
 				}
-				return new RemoveIniAction[0];
 		}
 
         protected object InvokeMethod(string strMethod, object[] inParams) { 
@@ -612,8 +612,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				ManagementScope Scope = new ManagementScope(@"\\"+((Machine != null) ? Machine : "127.0.0.1")+ @"\root\cimv2", options);
 				ObjectQuery Query = new ObjectQuery("Select * from " + ClassName + ((Filter != null) ? " " + Filter : ""));
 				ManagementObjectSearcher Searcher = new ManagementObjectSearcher(Scope,Query);
-				// Every exception is reported on standard error and turned into an empty array,
-				// the same result as no matches.
+				// Every exception is reported on standard error and rethrown, so it is not taken
+				// for no matches.
 				try {
 					ManagementObjectCollection MOC = Searcher.Get();
 					RemoveFileAction[] cs = new RemoveFileAction[MOC.Count];
@@ -626,8 +626,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 					return cs;
 				} catch (Exception e) {
 					System.Console.Error.WriteLine(e.ToString());
+					throw;
 				}
-				return new RemoveFileAction[0];
 		}
 
         protected object InvokeMethod(string strMethod, object[] inParams) { 
@@ -1151,7 +1151,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				ManagementScope Scope = new ManagementScope(@"\\"+((Machine != null) ? Machine : "127.0.0.1")+ @"\root\cimv2", options);
 				ObjectQuery Query = new ObjectQuery("Select * from " + ClassName + ((Filter != null) ? " " + Filter : ""));
 				ManagementObjectSearcher Searcher = new ManagementObjectSearcher(Scope,Query);
-				// Errors are printed to standard error and give an empty array, the same as a
+				// Errors are printed to standard error and rethrown, so they are not taken for a
 				// query with no matches.
 				try {
 					ManagementObjectCollection MOC = Searcher.Get();
@@ -1165,8 +1165,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 					return cs;
 				} catch (Exception e) {
 					System.Console.Error.WriteLine(e.ToString());
+					throw;
 				}
-				return new PnPSignedDriver[0];
 		}
 
         protected object InvokeMethod(string strMethod, object[] inParams) { 
@@ -1242,7 +1242,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				// WMI usually hands datetime properties over as DMTF strings such as
 				// "20200131000000.000000+000", and the converter turns these into a DateTime. A
 				// value already boxed as DateTime is used as is. A string in any other format
-				// throws, and that failure reaches GetData's handler and yields an empty result.
+				// throws, and that failure reaches GetData's handler, which logs and rethrows it.
 				this._DriverDate = (val is System.DateTime) ? (System.DateTime)val : ManagementDateTimeConverter.ToDateTime((string)val);
 				
 			}

@@ -334,9 +334,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception ex) {
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			return new Thread[0];
 		}
 
 		/// <summary>
@@ -675,9 +674,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception ex) {
 				System.Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			return new ServerConnection[0];
 		}
 
 		/// <summary>

@@ -263,8 +263,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception error)
             {
                 System.Console.Error.WriteLine(error.ToString());
+                throw;
             }
-            return new SoftwareElementCondition[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -571,8 +571,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception error)
             {
                 System.Console.Error.WriteLine(error.ToString());
+                throw;
             }
-            return new ServiceControl[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -1245,10 +1245,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (System.Exception error)
             {
-                // Errors are only logged; the method then returns an empty array.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(error.ToString());
+                throw;
             }
-            return new PortableBattery[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -1324,8 +1324,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 this._FullChargeCapacity = (uint)value;
             value = classInstance["InstallDate"];
             // The cast requires a DateTime in the boxed value; if the provider returns the date as
-            // a string, the cast throws and the whole GetData call falls into its catch and
-            // returns an empty array.
+            // a string, the cast throws and the whole GetData call falls into its catch, which
+            // logs and rethrows it.
             if (value != null)
                 this._InstallDate = System.Management.ManagementDateTimeConverter.ToDateTime((string)value);
             value = classInstance["LastErrorCode"];

@@ -186,8 +186,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         }
         
         /// <summary>
-        /// Filter is appended as raw WQL. Failures are logged to stderr and come back as an empty
-        /// array.
+        /// Filter is appended as raw WQL. Failures are logged to stderr and rethrown.
         /// </summary>
         protected static StartupCommand[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions connectOptions = new System.Management.ConnectionOptions();
@@ -214,7 +213,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception ee) {
                 Console.Error.WriteLine(ee.ToString());
-                return new StartupCommand[0];
+                throw;
             }
 		}
         #endregion

@@ -326,7 +326,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             System.Management.ManagementObjectSearcher s = new System.Management.ManagementObjectSearcher(m, q);
 
             // Any failure, including connection, access or query syntax errors, is written to
-            // standard error and turns into an empty array. Callers therefore cannot tell a
+            // standard error and rethrown. Callers therefore can tell a
             // failure apart from a query with no matches.
             try {
 
@@ -348,9 +348,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-
-            return new SystemDriver[0];
         }
 
         /// <summary>

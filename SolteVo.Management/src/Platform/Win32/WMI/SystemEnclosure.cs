@@ -550,8 +550,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Filter is appended after a single space without being checked, so it must be a complete
         /// WQL clause such as "WHERE Tag = 'x'". Any failure while querying or reading is written
-        /// to stderr and yields an empty array, so a connection error cannot be told apart from
-        /// having no instances.
+        /// to stderr and rethrown, so a connection error is not taken for having no instances.
         /// </summary>
         protected static SystemEnclosure[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions connectOptions = new System.Management.ConnectionOptions();
@@ -581,7 +580,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception ee) {
                 Console.Error.WriteLine(ee.ToString());
-                return new SystemEnclosure[0];
+                throw;
             }
 		}
         #endregion
@@ -615,7 +614,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 		/// <summary>
 		/// Only non-null WMI values overwrite fields, so absent properties keep their defaults,
 		/// such as false, 0 or DateTime.MinValue. Each cast must match the CIM type exactly,
-		/// because an unboxing mismatch throws and GetData then returns an empty array.
+		/// because an unboxing mismatch throws and GetData then logs and rethrows it.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
         {

@@ -514,8 +514,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         /// <summary>
         /// Any failure while running the query or filling the records is written to standard error
-        /// and reported to the caller as an empty array. A caller therefore cannot tell a failure
-        /// apart from a machine with no slots.
+        /// and rethrown to the caller.
         /// </summary>
         protected static SystemSlot[] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -552,8 +551,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (System.Exception BdomEx)
             {
                 System.Console.Error.WriteLine(BdomEx.ToString());
+                throw;
             }
-            return new SystemSlot[0];
         }
         /// <summary>
         /// Runs the WMI method on the bound instance. For records returned by GetData, that is the
@@ -576,7 +575,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         /// <summary>
         /// Every property read here must exist on the WMI class; a name that is absent makes the
-        /// indexer throw, which GetData turns into an empty result. Null values are skipped, so
+        /// indexer throw, which GetData logs and rethrows. Null values are skipped, so
         /// strings stay null, value types keep their defaults, and arrays stay null rather than
         /// becoming empty.
         /// </summary>

@@ -406,18 +406,18 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 foreach (ManagementObject Item in itemCol) {
                     TCPIPPrinterPort NewItem = new TCPIPPrinterPort();
                     // A property whose runtime type does not match its cast throws
-                    // InvalidCastException. The catch below then discards every item read so far.
+                    // InvalidCastException. The catch below then logs it and rethrows it.
                     NewItem.PopulateMembers(Item);
                     NewItem.classInstance = Item;
                     ItemList[Counter++] = NewItem;
                 }
                 return ItemList;
             } catch (Exception ex) {
-                // Connection, access and query failures are only written to standard error. The
-                // caller then gets the same empty array as for a query with no matches.
+                // Connection, access and query failures are written to standard error and
+                // rethrown, so they are not taken for a query with no matches.
                 Console.Error.WriteLine(ex.ToString());
+                throw;
             }
-            return new TCPIPPrinterPort[0];                 //return empty list.
         }
         protected object InvokeMethod(string strMethod, object[] inParams) {
             // Uses the instance stored by GetData, or else the one resolved lazily by Name on

@@ -365,8 +365,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new TerminalService[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)

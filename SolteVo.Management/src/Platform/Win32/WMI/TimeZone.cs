@@ -264,7 +264,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				ManagementObjectCollection queryCollection = searcher.Get();              
 				// Count runs the enumeration once to size the array, and the foreach below runs it
 				// again. If the result set changes between the two passes, the array index can go
-				// out of range. That exception is caught below, and an empty array is returned.
+				// out of range. That exception is caught below, logged and rethrown.
 				TimeZone[] arrList = new TimeZone[ queryCollection.Count ];
 
 				int i = 0;
@@ -281,11 +281,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch( Exception e )
 			{
-				// All failures, including access denied, a bad query or an unreachable host, are
-				// only written to stderr. Callers cannot tell a failure from an empty result.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine( e.ToString() );
+				throw;
 			}
-			return new TimeZone[0];
 		}
 		#endregion Collection population methods
 
@@ -312,7 +311,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// Copies each WMI property that is present. Null properties keep their defaults, such as 0
 		/// or null. Each cast unboxes, so the WMI CIM type must match the field type exactly:
 		/// sint32 to int, uint32 to uint and uint8 to byte. Any mismatch throws
-		/// InvalidCastException, which GetData catches.
+		/// InvalidCastException, which GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers( ManagementObject classInstance )
 		{

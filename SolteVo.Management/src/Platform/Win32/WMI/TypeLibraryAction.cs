@@ -298,8 +298,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception Err)
 			{
 				System.Console.Error.WriteLine(Err);
+				throw;
 			}
-			return new TypeLibraryAction[0];
 		}
 		protected object InvokeMethod(string strMethod, object[] inParams)
 		{

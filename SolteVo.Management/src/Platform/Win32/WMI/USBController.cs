@@ -428,8 +428,7 @@ System.Management.ObjectQuery query = new System.Management.ObjectQuery("Select 
         System.Management.ManagementObjectSearcher searcher = new System.Management.ManagementObjectSearcher(scope,query);
         
         // Any failure, from connection and query errors to a property cast in PopulateMembers, is
-        // written to standard error and turns into an empty array. An empty result therefore does
-        // not tell a failure apart from a machine with no controllers.
+        // written to standard error and rethrown to the caller.
         try
         {
             ManagementObjectCollection classInstances = searcher.Get();
@@ -449,10 +448,8 @@ System.Management.ObjectQuery query = new System.Management.ObjectQuery("Select 
         catch(Exception e)
         {
             System.Console.Error.WriteLine(e.ToString());
+            throw;
         }
-        
-        // Reached only after an exception. It returns an empty array rather than null.
-        return new USBController[0];
     }
 
 
@@ -488,7 +485,7 @@ protected object InvokeMethod(string strMethod, object[] inParams)
             {
                 // Each unboxing cast must match the CIM type exactly, for example uint16 to ushort
                 // and uint32 to uint. Any mismatch throws InvalidCastException, which GetData
-                // catches.
+                // logs and rethrows.
                 _Availability = (ushort)inValue;
             }
                 

@@ -230,11 +230,10 @@ _USBVersion = value._USBVersion;
 			}
 			catch (Exception exception)
 			{
-				// Any failure, from connecting to a bad cast, is written to stderr and ends as an
-				// empty array, so a caller cannot tell an error from no hubs.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(exception.ToString());
+				throw;
 			}
-			return new USBHub[0];
 		}
 
 		/// <summary>

@@ -325,11 +325,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				return Entries;
 
 			} catch (Exception e) {
-				// Errors are logged and turned into an empty array, so an empty result may mean
-				// failure.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new UserAccount[] {};
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams) {

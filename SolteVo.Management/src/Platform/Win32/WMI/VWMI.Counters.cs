@@ -344,9 +344,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Shared worker for all public GetData overloads. Every failure inside the try block,
         /// including a failed connection, bad credentials, an invalid filter or a cast error while
-        /// populating, is written to standard error, and the caller gets an empty array instead of
-        /// an exception. An empty result therefore does not tell "no instances" apart from "query
-        /// failed".
+        /// populating, is written to standard error and rethrown to the caller. An empty result
+        /// therefore means "no instances", not "query failed".
         /// </summary>
         protected static PerfRawData_Counters_GenericIKEandAuthIP[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions options = new System.Management.ConnectionOptions() ;
@@ -382,10 +381,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            // Reached only after an exception. A zero-length array keeps callers that loop over
-            // the result from needing a null check.
-            return new PerfRawData_Counters_GenericIKEandAuthIP[0];
         }
         
         /// <summary>
@@ -407,8 +404,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// Copies each WMI property into the matching field. A property that is missing or null
         /// leaves the field at its current value, which is 0 or null on a new instance. The casts
         /// unbox, so they need the exact CIM type: uint32 to uint and uint64 to ulong. Any other
-        /// boxed type throws InvalidCastException, which GetData catches, and that whole call then
-        /// returns an empty array.
+        /// boxed type throws InvalidCastException, which GetData logs and rethrows, so that whole
+        /// call then fails.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance) {
             object tmpObject = null;
@@ -1017,7 +1014,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         
         /// <summary>
         /// Same behaviour as the IKE worker. Any exception inside the try block, connection and
-        /// casts included, goes to standard error and yields an empty array, never null.
+        /// casts included, goes to standard error and is rethrown. The result is never null.
         /// </summary>
         protected static PerfFormattedData_PerfOS_Cache[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             System.Management.ConnectionOptions options = new System.Management.ConnectionOptions() ;
@@ -1045,8 +1042,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             }
             catch (Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfFormattedData_PerfOS_Cache[0];
         }
         
         /// <summary>
@@ -1066,7 +1063,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         /// <summary>
         /// Null or missing properties keep the field's current value. The unboxing casts need
         /// uint32 to become uint and uint64 to become ulong. A mismatched boxed type throws, and
-        /// GetData turns that into an empty result for the whole call.
+        /// GetData logs and rethrows it, failing the whole call.
         /// </summary>
         private void PopulateMembers(System.Management.ManagementObject classInstance) {
             object tmpObject = null;

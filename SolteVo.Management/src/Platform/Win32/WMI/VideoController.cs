@@ -810,9 +810,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         
         /// <summary>
-        /// Exceptions from running or enumerating the query are written to standard error and turn
-        /// into an empty array. An empty result therefore means either no adapters matched or the
-        /// query failed.
+        /// Exceptions from running or enumerating the query are written to standard error and
+        /// rethrown. An empty result therefore means only that no adapters matched.
         /// </summary>
         protected static VideoController[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             ConnectionOptions ConnectOption = new ConnectionOptions();
@@ -843,8 +842,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
           } catch(Exception e)
           {
           Console.Error.WriteLine(e.ToString());
+          throw;
           }
-          return new VideoController[0];
         }
         
         /// <summary>
@@ -905,8 +904,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // false, DateTime.MinValue or null.
             if ((tmpValue != null)) {
                 // Unboxing needs the exact boxed type, here ushort[]. Any property of another type
-                // throws InvalidCastException, and GetData catches it and returns an empty array
-                // for the whole query rather than a partial one.
+                // throws InvalidCastException, and GetData logs and rethrows it for the whole
+                // query rather than returning a partial one.
                 _AcceleratorCapabilities = ((ushort[]) (tmpValue));
             }
             tmpValue = classInstance["AdapterCompatibility"];

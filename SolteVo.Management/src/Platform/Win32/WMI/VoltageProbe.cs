@@ -579,12 +579,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 				return Entries;
 
 			} catch (Exception e) {
-				// Any failure in connecting, querying or populating is written to standard error
-				// and swallowed. Callers get an empty array, never null and never an exception, so
-				// no results and failure look the same.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new VoltageProbe[] {};
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -613,7 +611,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			this.classInstance=classInstance;
 			// Each cast unboxes and must match the CIM type exactly, for example sint32 to int and
 			// uint16 to ushort. A different boxed type throws InvalidCastException, which the
-			// GetData catch then swallows.
+			// GetData catch then logs and rethrows.
 			value=classInstance["Accuracy"];
 			if(value != null) {
 				_Accuracy = (int)value;

@@ -479,8 +479,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{
 			// Null Username and Password leave the connection on the caller's own credentials. WMI
 			// rejects explicit credentials for a local connection, so supplying a user and
-			// password together with the local address fails inside the try block and yields an
-			// empty array.
+			// password together with the local address fails inside the try block and the error
+			// is rethrown.
 			ConnectionOptions oConn = new ConnectionOptions();
 			oConn.Username=Username;
 			oConn.Password=Password;
@@ -521,7 +521,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception oEx)
 			{
                 Console.Error.WriteLine(oEx.ToString());
-                return new Volume[0];
+                throw;
 			}
 		}
 		

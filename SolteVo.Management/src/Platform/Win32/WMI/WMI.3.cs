@@ -636,13 +636,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception c)
             {
                 // Any failure, including a bad cast in PopulateMembers, is written to standard
-                // error rather than thrown.
+                // error and then rethrown.
                 System.Console.Error.WriteLine(c.ToString());
+                throw;
             }
-
-            // Reached only after an exception. Callers cannot tell a failure from a machine with
-            // no matching devices, since both give an empty array.
-            return new TapeDrive[0];
         }
         
         /// <summary>
@@ -1378,13 +1375,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (Exception c)
             {
-                // Failures are logged to standard error, not rethrown.
+                // Failures are logged to standard error and rethrown.
                 System.Console.Error.WriteLine(c.ToString());
+                throw;
             }
-
-            // An empty result here also means an error occurred, which callers cannot distinguish
-            // from no devices.
-            return new SoundDevice[0];
         }
         
         protected object InvokeMethod(string strMethod, object[] inParams)

@@ -221,8 +221,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 }
                 return arrList;
             }
-            catch(Exception exception) { System.Console.Error.WriteLine(exception.ToString()); }
-            return new NamedJobObjectLimitSetting[0];
+            catch(Exception exception) { System.Console.Error.WriteLine(exception.ToString()); throw; }
         }
     
         /// <summary>
@@ -239,7 +238,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// A property left null in WMI leaves the field at its previous value, which is zero or
         /// null for a new object. So 0 can mean either "not reported" or a real zero. The casts
         /// assume the CIM types noted on the fields: uint32 maps to uint and uint64 to ulong. Any
-        /// other boxed type throws InvalidCastException, which GetData catches.
+        /// other boxed type throws InvalidCastException, which GetData logs and rethrows.
         /// </summary>
         private void PopulateMembers(ManagementObject classInstance) {
             object tmpValue = null;
@@ -482,7 +481,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
         /// <summary>
         /// The Machine, credential and Filter rules match the other wrapper. Errors go to stderr
-        /// and give an empty array rather than null.
+        /// and are rethrown to the caller.
         /// </summary>
         protected static LaunchCondition [] GetData(string ClassName, string Machine, string Username, string Password, string Filter)
         {
@@ -505,8 +504,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 }
                 return arrList;
             }
-            catch(Exception exception) { System.Console.Error.WriteLine(exception.ToString()); }
-            return new LaunchCondition[0];
+            catch(Exception exception) { System.Console.Error.WriteLine(exception.ToString()); throw; }
         }
     
         protected object InvokeMethod(string strMethod, object[] inParams) { return classInstance.InvokeMethod(strMethod, inParams); }

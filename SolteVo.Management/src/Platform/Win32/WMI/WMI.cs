@@ -415,8 +415,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return array;
             } catch (System.Exception Exception) {
                 System.Console.Error.WriteLine(Exception.ToString());
+                throw;
 			}
-			return new PerfFormattedData_ASPNET_ASPNET[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -699,8 +699,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return array;
             } catch (System.Exception Exception) {
                 System.Console.Error.WriteLine(Exception.ToString());
+                throw;
             }
-            return new ODBCAttribute[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams) {

@@ -304,8 +304,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			ManagementObjectSearcher Search = new ManagementObjectSearcher(Scope, Query);
 
 			// Any failure, such as an unreachable machine, access denied or a bad filter, is
-			// written to standard error and turned into an empty array, so callers cannot tell a
-			// failure from no matches.
+			// written to standard error and rethrown to the caller.
 			try {
 				ManagementObjectCollection Data = Search.Get();
 
@@ -324,9 +323,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return ResultArray;
 			} catch (Exception e) {
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-
-			return new WMISetting[0];
 		}
 
 		/// <summary>

@@ -357,7 +357,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         foreach (System.Management.ManagementObject classInstance in oObjectCollection) {
           var iv = new PerfFormattedData_ServiceModelOperation3000_ServiceModelOperation3000();
           // A property whose WMI value has another boxed type than the one cast to throws here.
-          // That error also lands in the catch, and the partly filled array is dropped.
+          // That error also lands in the catch, which logs it and rethrows it.
           iv.PopulateMembers(classInstance);
           result[counter++] = iv;
         }
@@ -365,9 +365,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
       }
       catch (System.Exception e) {
         System.Console.Error.WriteLine(e.ToString());
+        throw;
       }
-      // Every failure path returns a fresh empty array, never null.
-      return new PerfFormattedData_ServiceModelOperation3000_ServiceModelOperation3000[0];
     }
 
     /// <summary>
@@ -976,8 +975,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         int counter = 0;
         foreach (System.Management.ManagementObject classInstance in oObjectCollection) {
           var iv = new PerfFormattedData_PerfProc_Process();
-          // A property with an unexpected boxed type throws here, and the whole call then returns
-          // an empty array.
+          // A property with an unexpected boxed type throws here, and the whole call then
+          // passes the exception on.
           iv.PopulateMembers(classInstance);
           result[counter++] = iv;
         }
@@ -985,9 +984,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
       }
       catch (System.Exception e) {
         System.Console.Error.WriteLine(e.ToString());
+        throw;
       }
-      // Failures yield a new empty array, never null.
-      return new PerfFormattedData_PerfProc_Process[0];
     }
 
     /// <summary>

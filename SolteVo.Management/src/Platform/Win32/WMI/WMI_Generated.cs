@@ -277,8 +277,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception E)
 			{
 				Console.Error.WriteLine(E.ToString());
+				throw;
 			}
-			return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationLogreader[0];
 		}
 
 		/// <summary>
@@ -662,8 +662,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception E)
 			{
 				Console.Error.WriteLine(E.ToString());
+				throw;
 			}
-			return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerTotal[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)
@@ -1016,8 +1016,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception E)
 			{
 				Console.Error.WriteLine(E.ToString());
+				throw;
 			}
-			return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSBackupDevice[0];
 		}
 
 		protected object InvokeMethod(string strMethod, object[] inParams)

@@ -323,9 +323,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			// Reached only after an exception. The returned array is never null.
-			return new PCMCIAController[0];
 		}
 		//provide hidden access to undocumented methods
 		protected object InvokeMethod(string strMethod , object [] inParams)
@@ -657,8 +656,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new OSRecoveryConfiguration[0];
 		}
 		//provide hidden access to undocumented methods
 		protected object InvokeMethod(string strMethod , object [] inParams)
@@ -872,8 +871,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(Exception e)
 			{
 				Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-			return new LoadOrderGroup[0];
 		}
 		//provide hidden access to undocumented methods
 		protected object InvokeMethod(string strMethod , object [] inParams)

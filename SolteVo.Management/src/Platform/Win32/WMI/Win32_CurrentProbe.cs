@@ -545,10 +545,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                 return resultsArray;
             }
             catch (Exception exception) {
-                // Any failure is written to stderr and turned into an empty array. An empty result
-                // can therefore mean either no probes or a failed query.
+                // Any failure is written to stderr and rethrown. An empty result can therefore
+                // only mean no probes, not a failed query.
                 Console.Error.WriteLine(exception.ToString());
-                return new CurrentProbe[0];
+                throw;
             }
         }
         // Worker method for executing a method supported by this class.

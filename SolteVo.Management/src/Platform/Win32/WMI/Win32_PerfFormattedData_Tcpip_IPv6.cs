@@ -433,7 +433,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             try
             {
                 // Connection, permission, query and cast failures from this point are all caught
-                // below. They then look the same to the caller as an empty result.
+                // below, logged and rethrown to the caller.
                 ManagementObjectCollection AllManagementObjects = Searcher.Get();
                 // Sized from Count before filling, so each returned instance gets one slot in
                 // enumeration order.
@@ -451,12 +451,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch(Exception exception)
             {
-                // The exception is reported on standard error only and not rethrown.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(exception.ToString());
+                throw;
             }
-            
-            // Reached only after an exception. Callers always get an array, never null.
-            return new PerfFormattedData_Tcpip_IPv6[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -494,7 +492,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if ((tempValue != null))
             {
                  // The boxed value must be exactly UInt32. A different numeric type throws
-                 // InvalidCastException and makes GetData return an empty array for the whole
+                 // InvalidCastException, which GetData logs and rethrows, failing the whole
                  // query.
                  this._DatagramsForwardedPersec = ((UInt32)(tempValue));
             }

@@ -462,8 +462,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             try
             {
                 // Any failure from here on, including connection, access, bad query or cast errors
-                // in PopulateMembers, is caught below. The caller then sees the same empty array
-                // as when no instances exist.
+                // in PopulateMembers, is logged below and rethrown to the caller.
                 ManagementObjectCollection AllManagementObjects = Searcher.Get();
                 // The array is sized from Count before the loop, so it holds exactly one element
                 // per returned instance in enumeration order.
@@ -481,12 +480,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch(Exception exception)
             {
-                // The error is written to standard error and not rethrown.
+                // Logged to standard error and passed on, so a failure is not taken for no instances.
                 System.Console.Error.WriteLine(exception.ToString());
+                throw;
             }
-            
-            // Reached only after an exception. An empty array is returned, never null.
-            return new PerfRawData_ASPNET64_ASPNET[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams)
@@ -518,7 +515,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             if ((tempValue != null))
             {
                  // Unboxing requires the boxed value to be exactly UInt32. Any other type throws
-                 // InvalidCastException, and GetData then discards the whole result set.
+                 // InvalidCastException, and GetData then passes it on.
                  this._ApplicationRestarts = ((UInt32)(tempValue));
             }
             

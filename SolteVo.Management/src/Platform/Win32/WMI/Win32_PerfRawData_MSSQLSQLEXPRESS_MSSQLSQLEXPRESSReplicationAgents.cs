@@ -194,7 +194,7 @@ ConnectionOptions options = new ConnectionOptions();
         catch(Exception e)
         {
             System.Console.Error.WriteLine(e.ToString());
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationAgents[0];
+            throw;
         }
     }
 

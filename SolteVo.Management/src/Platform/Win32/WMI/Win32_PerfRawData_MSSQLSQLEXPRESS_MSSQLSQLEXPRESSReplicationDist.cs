@@ -212,7 +212,7 @@ ConnectionOptions options = new ConnectionOptions();
         catch(Exception e)
         {
             System.Console.Error.WriteLine(e.ToString());
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationDist[0];
+            throw;
         }
     }
 

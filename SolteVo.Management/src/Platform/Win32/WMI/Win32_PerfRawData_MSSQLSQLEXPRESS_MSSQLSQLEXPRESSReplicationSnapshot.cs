@@ -203,7 +203,7 @@ ConnectionOptions options = new ConnectionOptions();
         catch(Exception e)
         {
             System.Console.Error.WriteLine(e.ToString());
-            return new PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationSnapshot[0];
+            throw;
         }
     }
 

@@ -400,10 +400,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception ex)
 			{
-				// Any exception is logged to standard error and turned into an empty array. The
-				// caller cannot tell a failure from a computer without shares.
+				// Any exception is logged to standard error and rethrown to the caller.
 				Console.Error.WriteLine(ex);
-				return new Share[0];
+				throw;
 			}
 		}
 

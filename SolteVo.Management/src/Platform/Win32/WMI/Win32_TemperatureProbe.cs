@@ -874,10 +874,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch (Exception ex)
 			{
 				// Every exception, including a cast failure on one probe, is logged to standard
-				// error. The whole call then yields an empty array, which cannot be told apart
-				// from a computer with no probes.
+				// error and rethrown, so it is not taken for a computer with no probes.
 				Console.Error.WriteLine(ex);
-				return new TemperatureProbe[0];
+				throw;
 			}
 		}
 
@@ -967,7 +966,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			if (null != objValue)
 			{
 				// The unbox requires the value to already be a DateTime. Any other type throws,
-				// and GetData turns that into an empty result.
+				// and GetData passes that on.
 				_InstallDate = ManagementDateTimeConverter.ToDateTime((string)objValue);
 			}
 			objValue = classInstance["IsLinear"];

@@ -405,11 +405,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch (Exception ex)
 			{
-				// Any failure is written to standard error and turned into an empty array. An
-				// empty result therefore looks the same whether there are no instances or the
-				// connection or query failed.
+				// Any failure is written to standard error and rethrown, so an empty result means
+				// there are no instances, not that the connection or query failed.
 				Console.Error.WriteLine(ex);
-				return new UTCTime[0];
+				throw;
 			}
 		}
 
@@ -429,7 +428,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 
 		/// <summary>
 		/// Each value is unboxed to the exact CLR type of its property. A value of another type
-		/// throws InvalidCastException, which the catch in GetData turns into an empty result.
+		/// throws InvalidCastException, which the catch in GetData logs and rethrows.
 		/// </summary>
 		private void PopulateMembers(ManagementObject classInstance)
 		{

@@ -174,8 +174,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
         }
         
         /// <summary>
-        /// Exceptions from running or enumerating the query are written to standard error and turn
-        /// into an empty array. Callers cannot tell a failure from a query that matched nothing.
+        /// Exceptions from running or enumerating the query are written to standard error and
+        /// rethrown. Callers can tell a failure from a query that matched nothing.
         /// </summary>
         protected static WinSAT[] GetData(string ClassName, string Machine, string Username, string Password, string Filter) {
             ConnectionOptions ConnectOption = new ConnectionOptions();
@@ -206,8 +206,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             catch (Exception e)
             {
                 Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new WinSAT[0];
         }
 
         protected object InvokeMethod(string strMethod, object[] inParams) {
@@ -232,7 +232,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // or null.
             if ((tmpValue != null)) {
                 // Unboxing needs the exact boxed type. A value of another type throws
-                // InvalidCastException, and GetData catches it and returns an empty array for the
+                // InvalidCastException, and GetData logs and rethrows it, failing the
                 // whole query.
                 _CPUScore = ((float) (tmpValue));
             }

@@ -500,13 +500,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			catch(Exception ex)
 			{
-				// Any failure (connection, access, bad filter or a cast in PopulateMembers) is
-				// written to standard error and swallowed. Callers get an empty array, the same as
-				// when there are no instances.
+				// Logged to standard error and passed on, so a failure is not taken for no instances.
 				Console.Error.WriteLine(ex.ToString());
+				throw;
 			}
-
-			return new _1394Controller[0];
 		}
 		// GetData
 		

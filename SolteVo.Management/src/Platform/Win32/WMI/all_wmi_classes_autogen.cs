@@ -267,8 +267,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             System.Management.ObjectQuery query = new System.Management.ObjectQuery(("Select * from " + (ClassName + ((Filter != null) ? " " + Filter : ""))));
             System.Management.ManagementObjectSearcher ObjectSearcher = new System.Management.ManagementObjectSearcher(scope, query);
             // Any failure in connecting, querying or reading members is written to standard error
-            // and turns into an empty array. Callers cannot tell a failed query from one with no
-            // matches.
+            // and rethrown to the caller.
             try {
                 System.Management.ManagementObjectCollection collection = ObjectSearcher.Get();
                 // The array is sized from collection.Count before enumerating, and i fills it in
@@ -284,8 +283,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (System.Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_Tcpip_UDPv4[0];
         }
         
         /// <summary>
@@ -810,8 +809,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             System.Management.ObjectQuery query = new System.Management.ObjectQuery(("Select * from " + (ClassName + ((Filter != null) ? " " + Filter : ""))));
             System.Management.ManagementObjectSearcher ObjectSearcher = new System.Management.ManagementObjectSearcher(scope, query);
             // Any failure in connecting, querying or reading members is written to standard error
-            // and turns into an empty array. Callers cannot tell a failed query from one with no
-            // matches.
+            // and rethrown to the caller.
             try {
                 System.Management.ManagementObjectCollection collection = ObjectSearcher.Get();
                 // The array is sized from collection.Count before enumerating, and i fills it in
@@ -827,8 +825,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
             }
             catch (System.Exception e) {
                 System.Console.Error.WriteLine(e.ToString());
+                throw;
             }
-            return new PerfRawData_PSched_PacerFlow[0];
         }
         
         /// <summary>

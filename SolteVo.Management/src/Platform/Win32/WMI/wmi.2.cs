@@ -190,9 +190,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(System.Exception e)
 			{
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-
-			return new Patch[0];
 		}
 		protected object InvokeMethod(string strMethod, object[] inParams)
 		{
@@ -211,7 +210,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				
 			valueAfterCast = classInstance["Attributes"];
 			// Unboxing needs the exact boxed type. A property boxed as any other type throws
-			// InvalidCastException, which GetData catches, so the whole result is empty.
+			// InvalidCastException, which GetData logs and rethrows.
 			if( valueAfterCast != null )
 				this._Attributes = (ushort)valueAfterCast;
 
@@ -407,9 +406,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(System.Exception e)
 			{
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-
-			return new ODBCSourceAttribute[0];
 		}
 		protected object InvokeMethod(string strMethod, object[] inParams)
 		{
@@ -804,9 +802,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			catch(System.Exception e)
 			{
 				System.Console.Error.WriteLine(e.ToString());
+				throw;
 			}
-
-			return new NetworkLoginProfile[0];
 		}
 		protected object InvokeMethod(string strMethod, object[] inParams)
 		{
@@ -824,7 +821,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			object valueAfterCast = null;
 				
 			// The DateTime fields are filled only when the boxed value is already a DateTime. Any
-			// other boxed type throws and empties the whole GetData result.
+			// other boxed type throws, and GetData passes the exception on.
 			valueAfterCast = classInstance["AccountExpires"];
 			if( valueAfterCast != null )
 				this._AccountExpires = System.Management.ManagementDateTimeConverter.ToDateTime((string)valueAfterCast);
