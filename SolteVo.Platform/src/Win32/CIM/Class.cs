@@ -127,13 +127,19 @@ namespace SolteVo.Platform.Win32.CIM {
 					// A member is set only when exactly one member has the name. Otherwise the
 					// value is skipped.
 					if (info.Length == 1) {
+						// WMI delivers a datetime as a DMTF string, which a DateTime member takes only
+						// once it is converted.
+						object value = cimProperty.Value;
+						System.Type type = (info[0] is System.Reflection.FieldInfo) ? ((System.Reflection.FieldInfo)info[0]).FieldType : (info[0] is System.Reflection.PropertyInfo) ? ((System.Reflection.PropertyInfo)info[0]).PropertyType : null;
+						if (type == typeof(System.DateTime) && value is string)
+							value = ManagementDateTimeConverter.ToDateTime((string)value);
 						// GetType() returns the runtime reflection type, which derives from
 						// FieldInfo or PropertyInfo, so IsSubclassOf distinguishes the two cases.
 						if (info[0].GetType().IsSubclassOf(typeof(System.Reflection.FieldInfo))) {
-							((System.Reflection.FieldInfo)info[0]).SetValue(this, cimProperty.Value);
+							((System.Reflection.FieldInfo)info[0]).SetValue(this, value);
 						} 
 						if (info[0].GetType().IsSubclassOf(typeof(System.Reflection.PropertyInfo))) {
-							((System.Reflection.PropertyInfo)info[0]).SetValue(this, cimProperty.Value, null);
+							((System.Reflection.PropertyInfo)info[0]).SetValue(this, value, null);
 						} 
 					}
 				} 
