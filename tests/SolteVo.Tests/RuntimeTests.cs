@@ -164,8 +164,17 @@ namespace SolteVo.Tests
             {
                 var Software = Installer.GetInstalledSoftware();
                 Assert.Equal(RuntimeHost.InstallationDir, Software["SolteVo"].InstallLocation);
+
+                // With no version key the install location is unknown, and the list stays.
+                Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\SolteVo Technologies\SolteVo");
+                Assert.True(string.IsNullOrEmpty(Installer.GetInstalledSoftware()["SolteVo"].InstallLocation));
             }
-            finally { Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(Uninstall); }
+            finally
+            {
+                Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(Uninstall);
+                using (RegistryKey Key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\SolteVo Technologies\SolteVo\3.0"))
+                    Key.SetValue("InstallationDir", RuntimeHost.InstallationDir);
+            }
         }
 
         [Fact]

@@ -174,7 +174,8 @@ namespace SolteVo.Runtime.Admin
 						}
 						catch(Exception)
 						{
-							return null;
+							// The list is kept; only the install location stays empty.
+							return Softwares;
 						}
 						finally
 						{
