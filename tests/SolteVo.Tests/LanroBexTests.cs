@@ -196,7 +196,8 @@ namespace SolteVo.Tests
             Directory.CreateDirectory(Folder);
             var Msg = Sample();
 
-            Assert.True(Message.Save(Folder, Msg));
+            // The folder is named without its trailing separator, and the message is saved into it.
+            Assert.True(Message.Save(Folder.TrimEnd(Path.DirectorySeparatorChar), Msg));
             var Loaded = Message.Load(Folder + Msg.Header.MessageId + ".ExML");
 
             Assert.Equal(Msg.Header.MessageId, Loaded.Header.MessageId);

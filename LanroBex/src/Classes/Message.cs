@@ -281,7 +281,7 @@ namespace LanroBex.Classes
 						// Msg.Header.Segment.
 						m.Header.Segment = Msg.Header.Segment;
 						m.Header.Segment.Part = 0;
-						Success = Serialize.SaveAsXml(m, Location + Msg.Header.Segment.MessageId.ToString() + ".ExMS");
+						Success = Serialize.SaveAsXml(m, Location + Path.DirectorySeparatorChar + Msg.Header.Segment.MessageId.ToString() + ".ExMS");
 					}
 					else
 					{
@@ -292,7 +292,7 @@ namespace LanroBex.Classes
 				{
 					// Unsegmented messages, or segmented ones not starting with a SegmentBlock,
 					// are saved whole as <MessageId>.ExML.
-					Success = Serialize.SaveAsXml(Msg, Location + Msg.Header.MessageId.ToString() + ".ExML");
+					Success = Serialize.SaveAsXml(Msg, Location + Path.DirectorySeparatorChar + Msg.Header.MessageId.ToString() + ".ExML");
 				}
 			}
 			catch( Exception e )
