@@ -240,6 +240,14 @@ namespace SolteVo.Tests
 
                 Assert.Empty(new LanroBex.Library.Dns().LookupMX("nowhere.example"));
             }
+
+            // A query that no server answers ends instead of waiting for ever.
+            using (var Silent = new System.Net.Sockets.UdpClient(new System.Net.IPEndPoint(System.Net.IPAddress.Loopback, 0)))
+            {
+                var Client = new DnsLib.DnsClient("127.0.0.1", ((System.Net.IPEndPoint)Silent.Client.LocalEndPoint).Port);
+                Client.Send(new byte[] { 0 });
+                Assert.Throws<System.Net.Sockets.SocketException>(() => Client.Receive());
+            }
         }
 
         [Fact]

@@ -20,6 +20,8 @@ namespace DnsLib
 			this.Port   = Port;
 			// Fixes Server:Port as the default remote host, so Send needs no endpoint.
 			Client		= new UdpClient(Server, Port);
+			// A lost query or reply ends Receive with a SocketException after five seconds.
+			Client.Client.ReceiveTimeout = 5000;
 		}
 
 		/* on receiving response from dns server */
@@ -27,7 +29,7 @@ namespace DnsLib
 		{	
 			/* get bytes */
 			IPEndPoint ep = null;
-			// Blocks until a datagram arrives; the sender filled into ep is discarded.
+			// Waits for a datagram until the receive timeout; the sender filled into ep is discarded.
 			return Client.Receive(ref ep);
 		}
 
