@@ -364,7 +364,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				Console.Error.WriteLine(e.ToString());
 				throw;
-			}
+			}	
 		}
 		protected object InvokeMethod(string strMethod, object[] inParams)
 		{

@@ -250,8 +250,8 @@ set{m_TotalNonAnonymousUsers = value;} }
 			catch (Exception e)
 			{ 
 				// Logged to standard error and passed on, so a failure is not taken for no instances.
-				Console.Error.WriteLine( e.ToString() );
-				throw; 
+				Console.Error.WriteLine( e.ToString() ); 
+				throw;
 			}
 		}
 

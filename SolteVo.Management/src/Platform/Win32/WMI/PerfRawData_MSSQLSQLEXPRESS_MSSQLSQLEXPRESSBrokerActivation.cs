@@ -270,9 +270,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			catch (Exception e)
 			{
 				// Logged to standard error and passed on, so a failure is not taken for no instances.
-				Console.Error.WriteLine(e.ToString());
-				throw;			
-			}			
+				Console.Error.WriteLine(e.ToString());			
+				throw;
+			}
 		}
 
         /// <summary>

@@ -699,7 +699,7 @@ public static PerfRawData_PerfNet_Server[] GetData(string Machine, string Userna
             {
                 Console.Error.WriteLine(ex.ToString());
                 throw;
-            }
+            } 
         }
         #endregion
         

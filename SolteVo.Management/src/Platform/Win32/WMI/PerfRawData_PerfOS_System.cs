@@ -370,7 +370,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				return arrObjList;
 			}
 			catch(Exception exc) { 
-				System.Console.Error.WriteLine(exc.ToString()); 
+				System.Console.Error.WriteLine(exc.ToString());
 				throw;
 			}
 		}

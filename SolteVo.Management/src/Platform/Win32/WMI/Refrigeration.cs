@@ -479,7 +479,7 @@ public static Refrigeration[] GetData(string Machine, string Username, string Pa
             {
                 Console.Error.WriteLine(ex.ToString());
                 throw;
-            }
+            } 
         }
         #endregion
         
