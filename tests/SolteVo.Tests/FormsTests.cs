@@ -347,6 +347,11 @@ namespace SolteVo.Tests
             public void Draw(Graphics G) { OnPaint(new PaintEventArgs(G, ClientRectangle)); }
         }
 
+        class PaintedGroup : SWF.Controls.GroupBox
+        {
+            public void Draw(Graphics G) { OnPaint(new PaintEventArgs(G, ClientRectangle)); }
+        }
+
         [Fact]
         public void ControlsKeepClipboardKeysSortedRowsAndPaintHandlers()
         {
@@ -375,6 +380,10 @@ namespace SolteVo.Tests
                 Panel.Draw(G);
                 Assert.True(Handled);
             }
+            using (var Group = new PaintedGroup { Text = "Title&" })
+            using (var Image = new Bitmap(100, 30))
+            using (var G = Graphics.FromImage(Image))
+                Group.Draw(G);
         }
 
         class Matrix : SWF.Controls.ButtonMatrix

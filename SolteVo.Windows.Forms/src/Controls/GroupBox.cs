@@ -297,9 +297,9 @@ namespace SolteVo.Windows.Forms.Controls
 			
             // Draw our title
             int symbolPos = Text.IndexOf('&');
-            // Only the first '&' is treated as a mnemonic. The title is drawn without it, and the
+            // Only the first '&' is treated as a mnemonic, when a character follows it. The title is drawn without it, and the
             // next character is underlined by hand 2 px above the bottom of the text.
-            if (symbolPos != -1)
+            if (symbolPos != -1 && symbolPos < Text.Length - 1)
             {
                 string passThroughKey = Text.Substring(0, symbolPos);
                 float shortcutStart = checkRect.Right + 4 + e.Graphics.MeasureString(passThroughKey, this.Font).Width + 1;
