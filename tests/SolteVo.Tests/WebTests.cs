@@ -198,6 +198,14 @@ namespace SolteVo.Tests
             string Body, Head = Send("POST", "/form/page.echo?q=a%20b", "Content-Type: application/x-www-form-urlencoded\r\n", "name=J%C3%BCrgen+X", out Body);
             Assert.StartsWith("HTTP/1.1 200", Head);
             Assert.Equal("J\u00fcrgen X|a b", Body);
+
+            var Context = new Context { Request = new Request("GET", "/a/b.aspx?q=1", new Hashtable(), new byte[0], "http", null, null) };
+            var Output = new MemoryStream();
+            var Worker = new SolteVo.Web.Http.Server.PageFilters.AspxWorker(Context, Output);
+            Assert.Equal("q=1", Worker.GetQueryString());
+            Assert.Equal("/a/b.aspx", Worker.GetUriPath());
+            Worker.SendResponseFromMemory(Encoding.ASCII.GetBytes("ok"), 2);
+            Assert.Equal("ok", Encoding.ASCII.GetString(Output.ToArray()));
         }
 
         [Fact]

@@ -194,7 +194,7 @@ namespace SolteVo.Web.Http.Server.PageFilters
 		private Stream outStream;
 
 		public AspxWorker(Context Context, Stream outStream)
-			: base(string.Empty, string.Empty, null)
+			: base(Context.Request.Resource.TrimStart('/'), Context.Request.QueryString, new StreamWriter(outStream) { AutoFlush = true })
 		{
 			this.Context = Context;
 			this.outStream = outStream;
