@@ -414,7 +414,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// <summary>
 		/// Each property is copied only when it is not null. Otherwise the field keeps its default:
 		/// 0 for attributes and sizes, DateTime.MinValue for the times. The casts require uint
-		/// attributes, long sizes and DMTF datetime strings for times; a property delivered in another form throws
+		/// attributes, ulong (uint64) sizes and DMTF datetime strings for times; a property delivered in another form throws
 		/// InvalidCastException.
 		/// </summary>
 		private void PopulateMembers(System.Management.ManagementObject classInstance)
@@ -448,7 +448,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			val = classInstance["LocalSize"];
 			if ((val != null))
 			{
-				this._LocalSize = ((long)(val));
+				this._LocalSize = ((long)((ulong)(val)));
 			}
 			val = classInstance["OriginalAttributes"];
 			if ((val != null))
@@ -478,7 +478,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			val = classInstance["OriginalSize"];
 			if ((val != null))
 			{
-				this._OriginalSize = ((long)(val));
+				this._OriginalSize = ((long)((ulong)(val)));
 			}
 			val = classInstance["RemoteAttributes"];
 			if ((val != null))
@@ -508,7 +508,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			val = classInstance["RemoteSize"];
 			if ((val != null))
 			{
-				this._RemoteSize = ((long)(val));
+				this._RemoteSize = ((long)((ulong)(val)));
 			}
 		}
 	}
