@@ -56,14 +56,14 @@ namespace SolteVo.Management.Platform.Win32.CIM {
         protected ManagementObject classInstance {
 			// Built lazily only when no object has been bound yet, which is the case after the
 			// public parameterless or copy constructor. The instance is then located from the
-			// current field values, so set them before the first access. Values are inserted
-			// between double quotes without escaping.
+			// current field values, so set them before the first access. String values are
+			// escaped (backslashes doubled, quotes escaped) before they go between double quotes.
 			get {
 				if ((this.m_classInstance == null)) {
 					// HostProcessIdentifier and the operation counters are not part of this
 					// lookup. Only the hosting, locale, namespace, provider, transaction and user
 					// fields identify the record.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", ("CIM_Providers.HostingGroup=\"" + this.m_HostingGroup + "\",HostingSpecification=" + this.m_HostingSpecification + ",Locale=\"" + this.m_Locale + "\",Namespace=\"" + this.m_Namespace + "\",provider=\"" + this.m_provider + "\",TransactionIdentifier=\"" + this.m_TransactionIdentifier + "\",User=\"" + this.m_User + "\""), null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", ("CIM_Providers.HostingGroup=\"" + (this.m_HostingGroup == null ? null : this.m_HostingGroup.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",HostingSpecification=" + this.m_HostingSpecification + ",Locale=\"" + (this.m_Locale == null ? null : this.m_Locale.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",Namespace=\"" + (this.m_Namespace == null ? null : this.m_Namespace.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",provider=\"" + (this.m_provider == null ? null : this.m_provider.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",TransactionIdentifier=\"" + (this.m_TransactionIdentifier == null ? null : this.m_TransactionIdentifier.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",User=\"" + (this.m_User == null ? null : this.m_User.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""), null);
 				}
 				return this.m_classInstance;
 			}

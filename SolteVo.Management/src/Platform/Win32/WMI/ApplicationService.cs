@@ -82,12 +82,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (m_classInstance == null)
                 {
                     // Created lazily from m_Name on first use, and only when no instance was set
-                    // by PopulateMembers or the scope constructor. A name containing a double
-                    // quote would end the quoted key value early. This path uses the default local
+                    // by PopulateMembers or the scope constructor. The name is escaped before it
+                    // goes between double quotes. This path uses the default local
                     // namespace, not any remote scope.
                     m_classInstance = new ManagementObject("root\\CIMV2"
                         , "Win32_ApplicationService." +
-                            "Name=\"" + m_Name + "\""
+                            "Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""
                         , null);
                 }
                 return m_classInstance;

@@ -56,12 +56,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
             get
             {
                 // Lazy fallback keyed only on m_SettingID, so _SettingID must be set before first
-                // use. The value is quoted without escaping, as in SettingID = "X".
+                // use. The value is escaped (backslashes doubled, quotes escaped) and then quoted,
+                // as in SettingID = "X".
                 if (this.m_classInstance == null)
                 {
                     this.m_classInstance = new ManagementObject("root\\CIMV2", 
                                                                 "Win32_AutochkSetting.SettingID=\"" + 
-                                                                this.m_SettingID + 
+                                                                (this.m_SettingID == null ? null : this.m_SettingID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + 
                                                                 "\"", 
                                                                 null);
                 }

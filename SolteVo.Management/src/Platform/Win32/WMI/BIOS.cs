@@ -379,7 +379,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Built lazily from the key fields now held, so those fields must be set before
 				// first use; later changes to them do not rebuild the instance.
 				if (this.m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_BIOS" + ".Name=\"" + m_Name + "\",SoftwareElementID=\"" + m_SoftwareElementID + "\",SoftwareElementState=\"" + m_SoftwareElementState + "\",TargetOperatingSystem=\"" + m_TargetOperatingSystem + "\",Version=\"" + m_Version + "\"", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_BIOS" + ".Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",SoftwareElementID=\"" + (m_SoftwareElementID == null ? null : m_SoftwareElementID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",SoftwareElementState=\"" + m_SoftwareElementState + "\",TargetOperatingSystem=\"" + m_TargetOperatingSystem + "\",Version=\"" + (m_Version == null ? null : m_Version.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			set

@@ -252,7 +252,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Built lazily from the cached device ID, so a copied or deserialized bus can
                     // still call methods after reconnecting to the local default namespace by
                     // DeviceID.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", String.Concat("Win32_Bus.DeviceID=\"", this.m_DeviceID, "\""), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", String.Concat("Win32_Bus.DeviceID=\"", (this.m_DeviceID == null ? null : this.m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")), "\""), null);
                 }
                 return this.m_classInstance;
             }

@@ -331,9 +331,9 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			// before first access; with a null DeviceID the quoted key is empty.
 			get {
 				if (m_classInstance == null) {
-					// DeviceID is placed inside double quotes without escaping, so an ID that
-					// contains a quote or backslash changes the path text.
-					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_CDROMDrive.DeviceID=\"" + m_DeviceID + "\"", null);			
+					// DeviceID is escaped (backslashes doubled, quotes escaped) before it is placed
+					// inside double quotes.
+					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_CDROMDrive.DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);			
 				}
 				return m_classInstance;
 			}

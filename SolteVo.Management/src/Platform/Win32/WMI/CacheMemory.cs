@@ -77,11 +77,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if (m_classInstance == null)
 				{
 					// Built lazily from m_DeviceID, so the DeviceID must already be set before any
-					// method call on an instance made with the default constructor. A DeviceID
-					// holding a double quote ends the quoted literal early and changes the key.
+					// method call on an instance made with the default constructor. The DeviceID
+					// is escaped (backslashes doubled, quotes escaped) before it goes between the quotes.
 					// If m_DeviceID is null, string concatenation yields an empty literal
 					// and the lookup matches nothing.
-					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_CacheMemory.DeviceID=\"" + m_DeviceID + "\"", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_CacheMemory.DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				}
 				return m_classInstance;
 			} // get

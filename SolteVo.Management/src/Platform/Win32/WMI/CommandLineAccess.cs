@@ -132,7 +132,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Built lazily from the cached name, so a copy made by the copy constructor or
                     // by deserialization reattaches on first use, here without an explicit scope;
                     // a null name joins into the path as empty text.
-                    this.m_classInstance = new ManagementObject("root\\CIMV2", String.Concat("Win32_CommandLineAccess.Name=\"", this.m_Name, "\""), null);
+                    this.m_classInstance = new ManagementObject("root\\CIMV2", String.Concat("Win32_CommandLineAccess.Name=\"", (this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")), "\""), null);
                 }
                 return this.m_classInstance;
             }

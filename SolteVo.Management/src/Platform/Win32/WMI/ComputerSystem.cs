@@ -442,11 +442,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // the object is cached, later changes to _Name do not rebind it.
                 if (this.m_classInstance == null)
                 {
-                    // The name is placed between double quotes with no escaping. For example,
+                    // The name is escaped (backslashes doubled, quotes escaped) and placed between
+                    // double quotes. For example,
                     // m_Name "PC01" gives Win32_ComputerSystem.Name="PC01".
                     this.m_classInstance = new ManagementObject("root\\CIMV2", 
                                                                 "Win32_ComputerSystem.Name=\"" + 
-                                                                this.m_Name + 
+                                                                (this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + 
                                                                 "\"", 
                                                                 null);
                 }

@@ -90,7 +90,7 @@ public class Condition {
             // root\CIMV2 namespace.
             if (m_classInstance == null)
                 m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Condition." +
- "CheckID=\"" + m_CheckID + "\"", null);
+ "CheckID=\"" + (m_CheckID == null ? null : m_CheckID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
             return m_classInstance;
         }
 

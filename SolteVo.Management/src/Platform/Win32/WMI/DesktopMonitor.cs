@@ -389,13 +389,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			}
 			get 
 			{
-				// The fallback handle is found by m_DeviceID on the local root\CIMV2. A device ID
-				// containing a double quote breaks the query, and an unset ID asks for an empty
-				// DeviceID.
+				// The fallback handle is found by m_DeviceID on the local root\CIMV2. The device ID
+				// is escaped (backslashes doubled, quotes escaped) before it goes between double
+				// quotes, and an unset ID asks for an empty DeviceID.
 				if (m_classInstance == null)
 					m_classInstance = new System.Management.ManagementObject(
 						@"root\CIMV2", 
-						@"Win32_DesktopMonitor.DeviceID=""" + m_DeviceID + @"""", 
+						@"Win32_DesktopMonitor.DeviceID=""" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + @"""", 
 						null);
 					
 				return m_classInstance;

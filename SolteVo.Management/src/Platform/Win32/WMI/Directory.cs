@@ -430,12 +430,13 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get 
 			{
 				// The handle is rebuilt from m_Name alone when missing, for example after
-				// deserialization or the copy constructor. A name containing a double quote breaks
-				// the query text, and an unset name yields a query for an empty Name.
+				// deserialization or the copy constructor. The name is escaped (backslashes doubled,
+				// quotes escaped) before it goes between double quotes, and an unset name yields a
+				// query for an empty Name.
 				if (m_classInstance == null)
 					m_classInstance = new System.Management.ManagementObject(
 						@"root\CIMV2", 
-						@"Win32_Directory.Name=""" + m_Name + @"""", 
+						@"Win32_Directory.Name=""" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + @"""", 
 						null);
 					
 				return m_classInstance;

@@ -553,7 +553,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // The object is constructed with the local root\CIMV2 namespace. Any machine
                     // or credentials used by GetData are not carried over to this lookup.
                     m_classInstance = new ManagementObject("root\\CIMV2", "Win32_DiskDrive." +
-                            "DeviceID=\"" + m_DeviceID + "\"", null);
+                            "DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }

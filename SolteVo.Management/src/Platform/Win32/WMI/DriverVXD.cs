@@ -50,11 +50,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // string key becomes an empty string.
                 if (m_classInstance == null)
                     m_classInstance = new ManagementObject("root\\CIMV2", "Win32_DriverVXD." +
-                    "Name=\"" + m_Name + "\"," +
-                    "SoftwareElementID=\"" + m_SoftwareElementID + "\"," +
+                    "Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"," +
+                    "SoftwareElementID=\"" + (m_SoftwareElementID == null ? null : m_SoftwareElementID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"," +
                     "SoftwareElementState=\"" + m_SoftwareElementState + "\"," +
                     "TargetOperatingSystem=\"" + m_TargetOperatingSystem + "\"," +
-                    "Version=\"" + m_Version + "\"", null);
+                    "Version=\"" + (m_Version == null ? null : m_Version.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 return m_classInstance;
             }
             set

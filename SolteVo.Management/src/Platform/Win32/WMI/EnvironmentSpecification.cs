@@ -180,7 +180,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Built on first use from CheckID only, always in the local root\CIMV2. A
 					// handle stored by PopulateMembers overrides it.
 					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_EnvironmentSpecification.CheckID=\"" +
-							this.m_CheckID + "\""), null);
+							(this.m_CheckID == null ? null : this.m_CheckID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""), null);
 				}
 				return this.m_classInstance;
 			}

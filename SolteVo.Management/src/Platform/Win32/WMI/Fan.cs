@@ -50,7 +50,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // only; if m_DeviceID is null the key value is an empty string.
                 if (m_classInstance == null)
                     m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Fan." +
-                    "DeviceID=\"" + m_DeviceID + "\"", null);
+                    "DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 return m_classInstance;
             }
             set

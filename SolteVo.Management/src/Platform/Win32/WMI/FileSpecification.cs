@@ -266,7 +266,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				if(m_classInstance == null)
 				{
-					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_FileSpecification.CheckID=\"" + m_CheckID + "\"", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_FileSpecification.CheckID=\"" + (m_CheckID == null ? null : m_CheckID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				}
 				return m_classInstance;
 			}

@@ -84,7 +84,7 @@ public class FontInfoAction {
             // local root\CIMV2 namespace.
             if (m_classInstance == null)
                 m_classInstance = new ManagementObject("root\\CIMV2", "Win32_FontInfoAction." +
- "ActionID=\"" + m_ActionID + "\"", null);
+ "ActionID=\"" + (m_ActionID == null ? null : m_ActionID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
             return m_classInstance;
         }
 

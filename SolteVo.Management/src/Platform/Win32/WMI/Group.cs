@@ -150,7 +150,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // The lookup is built from m_Domain and m_Name, so both must be set before
                     // first use. Once built, the instance is cached and later changes to Domain or
                     // Name do not rebuild it.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Group.Domain=\"" + m_Domain + "\",Name=\"" + m_Name + "\"", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Group.Domain=\"" + (m_Domain == null ? null : m_Domain.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }

@@ -77,8 +77,8 @@ public class IP4PersistedRouteTable {
             // GetData always resolve through this path.
             if (m_classInstance == null)
                 m_classInstance = new ManagementObject("root\\CIMV2", "Win32_IP4PersistedRouteTable." +
- "Destination=\"" + m_Destination + "\",Mask=\"" + m_Mask +
- "\",Metric1=\"" + m_Metric1 + "\",NextHop=\"" + m_NextHop + "\"", null);
+ "Destination=\"" + (m_Destination == null ? null : m_Destination.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",Mask=\"" + (m_Mask == null ? null : m_Mask.Replace("\\", "\\\\").Replace("\"", "\\\"")) +
+ "\",Metric1=\"" + m_Metric1 + "\",NextHop=\"" + (m_NextHop == null ? null : m_NextHop.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
             return m_classInstance;
         }
 

@@ -280,10 +280,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// A handle built here is bound to the local root\CIMV2 namespace.
 					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_IP4RouteTable.Destination=\"" 
-									+ this.m_Destination + "\",InterfaceIndex=" 
+									+ (this.m_Destination == null ? null : this.m_Destination.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",InterfaceIndex=" 
 									+ this.m_InterfaceIndex + ",Mask=\"" 
-									+ this.m_Mask + "\",NextHop=\"" 
-									+ this.m_NextHop + "\""), null);
+									+ (this.m_Mask == null ? null : this.m_Mask.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",NextHop=\"" 
+									+ (this.m_NextHop == null ? null : this.m_NextHop.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""), null);
 				}
 				return this.m_classInstance;
 			}

@@ -307,7 +307,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// must be set before then. A handle assigned in PopulateMembers takes
 					// precedence over this one.
 					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_IniFileSpecification.CheckID=\"" +
-							this.m_CheckID + "\""), null);
+							(this.m_CheckID == null ? null : this.m_CheckID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""), null);
 				}
 				return this.m_classInstance;
 			}

@@ -239,10 +239,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (m_classInstance == null)
                 {
                     // This fallback always targets the local root\CIMV2 namespace. The DeviceID is
-                    // inserted between double quotes as it stands.
+                    // escaped and placed between double quotes.
                     m_classInstance = new ManagementObject("root\\CIMV2",
                         "Win32_Keyboard." +
-                        "DeviceID=\"" + m_DeviceID + "\"", null);
+                        "DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
 
                 return m_classInstance;

@@ -245,7 +245,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Built lazily from the local root\CIMV2 namespace and the Name key, with the
 				// value placed between double quotes.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_LogicalProgramGroup.Name=\"" + m_Name + "\"", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_LogicalProgramGroup.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 
 				return m_classInstance;
 			}

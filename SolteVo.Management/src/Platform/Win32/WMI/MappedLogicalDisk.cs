@@ -513,7 +513,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				if(m_classInstance == null)
 				{
-					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_MappedLogicalDisk.DeviceID=\"" + m_DeviceID + "\",SessionID=\"" + m_SessionID + "\"", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_MappedLogicalDisk.DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",SessionID=\"" + (m_SessionID == null ? null : m_SessionID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				}
 				return m_classInstance;
 			}

@@ -831,7 +831,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// value placed between double quotes. This path is taken only when no instance was
 				// stored by PopulateMembers or the internal constructor.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_MemoryArray.DeviceID=\"" + m_DeviceID + "\"", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_MemoryArray.DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 
 				return m_classInstance;
 			}

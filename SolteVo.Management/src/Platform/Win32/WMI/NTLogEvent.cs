@@ -234,7 +234,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					m_classInstance = new ManagementObject("root\\CIMV2", 
 						"Win32_NTLogEvent." +
-						"Logfile=\"" + m_Logfile + "\",RecordNumber=\"" + m_RecordNumber + "\"" 
+						"Logfile=\"" + (m_Logfile == null ? null : m_Logfile.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",RecordNumber=\"" + m_RecordNumber + "\"" 
 					,null);
 				}
 				return m_classInstance;

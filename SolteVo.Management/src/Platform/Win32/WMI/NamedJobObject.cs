@@ -215,7 +215,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Built lazily from the local root\CIMV2 namespace and the CollectionID key, with
 				// the value placed between double quotes.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_NamedJobObject.CollectionID=\"" + m_CollectionID + "\"", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_NamedJobObject.CollectionID=\"" + (m_CollectionID == null ? null : m_CollectionID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 
 				return m_classInstance;
 			}

@@ -396,11 +396,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (m_classInstance == null)
                 {
                     // This fallback always targets the local root\CIMV2 namespace, whatever
-                    // machine the record originally came from. The DeviceID value is pasted into
-                    // the string as it stands, between double quotes.
+                    // machine the record originally came from. The DeviceID value is escaped
+                    // (backslashes doubled, quotes escaped) before it is placed between double quotes.
                     m_classInstance = new ManagementObject("root\\CIMV2",
                         "Win32_NetworkAdapter." +
-                        "DeviceID=\"" + m_DeviceID + "\"", null);
+                        "DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
 
                 return m_classInstance;

@@ -195,9 +195,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Built lazily from m_CheckID on first access and cached afterwards. Instances
 				// from GetData already hold their searched object, set in PopulateMembers, so this
 				// path is used only for instances made by the default or copy constructor. CheckID
-				// is inserted between double quotes exactly as stored.
+				// is escaped (backslashes doubled, quotes escaped) before it is inserted between
+				// double quotes.
 				if(this.m_classInstance == null)
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ODBCDataSourceSpecification.CheckID=\""+ this.m_CheckID+"\"", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ODBCDataSourceSpecification.CheckID=\""+ (this.m_CheckID == null ? null : this.m_CheckID.Replace("\\", "\\\\").Replace("\"", "\\\""))+"\"", null);
 
 				return this.m_classInstance;
 			}

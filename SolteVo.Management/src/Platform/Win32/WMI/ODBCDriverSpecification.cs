@@ -42,7 +42,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // whatever machine its values came from.
                 if (m_classInstance == null)
                     m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ODBCDriverSpecification.CheckID=\"" +
-                    m_CheckID + "\"", null);
+                    (m_CheckID == null ? null : m_CheckID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 return m_classInstance;
             }
             set

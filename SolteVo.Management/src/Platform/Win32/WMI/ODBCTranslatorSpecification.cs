@@ -160,8 +160,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             get {
                 if ((m_classInstance == null)) {
                     // The lazy path is keyed on m_CheckID. It is only usable once _CheckID is
-                    // known, and a double quote in the ID breaks the path.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ODBCTranslatorSpecification.CheckID=\"" + m_CheckID + "\"", null);
+                    // known. The ID is escaped (backslashes doubled, quotes escaped) before it is quoted.
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ODBCTranslatorSpecification.CheckID=\"" + (m_CheckID == null ? null : m_CheckID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }

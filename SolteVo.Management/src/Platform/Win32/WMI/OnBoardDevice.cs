@@ -256,8 +256,8 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             get {
                 if ((m_classInstance == null)) {
                     // The lazy path is built from m_Tag. It is only meaningful after _Tag is set,
-                    // and it breaks if the tag contains a double quote.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_OnBoardDevice.Tag=\"" + m_Tag + "\"", null);
+                    // and the tag is escaped (backslashes doubled, quotes escaped) before it is quoted.
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_OnBoardDevice.Tag=\"" + (m_Tag == null ? null : m_Tag.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }

@@ -152,9 +152,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Built lazily from the current m_Name on first access and then cached. A later
 				// change to _Name does not rebuild it unless the property is set back to null
-				// first. The name is inserted between double quotes exactly as stored.
+				// first. The name goes between double quotes with backslashes doubled and quotes escaped.
 				if(this.m_classInstance == null)
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PageFileUsage.Name=\""+ this.m_Name+"\"", null);
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PageFileUsage.Name=\""+ (this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\""))+"\"", null);
 
 				return this.m_classInstance;
 			}

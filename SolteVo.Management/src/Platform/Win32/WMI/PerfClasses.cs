@@ -409,11 +409,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
       {
         // The object is built lazily from the current m_Name the first time it is read. Changing
         // _Name afterwards does not rebuild it unless classInstance is first set back to null. The
-        // name is pasted between double quotes with no escaping.
+        // name is placed between double quotes with backslashes doubled and quotes escaped.
         if (m_classInstance == null)
           m_classInstance = new System.Management.ManagementObject("root\\CIMV2",
                                                   "Win32_PerfRawData_ESENT_DatabaseInstances" +
-                                                   ".Name=\"" +m_Name + "\"", null);
+                                                   ".Name=\"" +(m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
         return m_classInstance;
       }
       set

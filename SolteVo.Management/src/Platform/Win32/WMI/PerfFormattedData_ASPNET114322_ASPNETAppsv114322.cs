@@ -1159,7 +1159,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // local root\CIMV2 namespace with no scope. Later changes to _Name do not
                     // rebuild an instance that already exists.
                     this.m_classInstance = new ManagementObject(("root\\CIMV2"), ("Win32_PerfFormattedData_ASPNET114322_ASPNETAppsv114322." +
-                                "Name=\"" + this.m_Name + "\""), null);
+                                "Name=\"" + (this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""), null);
                 }
                 return this.m_classInstance;
             }

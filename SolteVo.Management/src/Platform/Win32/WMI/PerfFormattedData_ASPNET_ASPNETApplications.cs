@@ -437,7 +437,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
 			get
 			{
 				if (m_classInstance == null)
-					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_ASPNET_ASPNETApplications.Name=\"" + m_Name + "\"", null);
+					m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_ASPNET_ASPNETApplications.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			// Setting null forces the next read to rebuild the object from the current name.

@@ -312,7 +312,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Lazily binds to the local instance that matches the current name, evaluated only
 				// on first access.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_PerfFormattedData_ESENT_DatabaseTableClasses.Name=\"" + m_Name +  "\"", null);
+					m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_PerfFormattedData_ESENT_DatabaseTableClasses.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) +  "\"", null);
 				return m_classInstance;
 			}
 			set

@@ -203,10 +203,10 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             get {
                 if ((this.m_classInstance == null)) {
                     // Built lazily from m_Name, so set _Name first. The name is inserted
-                    // unescaped, and a null name gives an empty name in the path.
+                    // with backslashes doubled and quotes escaped, and a null name gives an empty name in the path.
                     this.m_classInstance = new System.Management.ManagementObject((((("root" + "\\")) + "CIMV2")), ("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCursorManagerbyType" +
                                 ".Name=\"" +
-                            this.m_Name +
+                            (this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) +
                             "\""), null);
                 }
                 return this.m_classInstance;

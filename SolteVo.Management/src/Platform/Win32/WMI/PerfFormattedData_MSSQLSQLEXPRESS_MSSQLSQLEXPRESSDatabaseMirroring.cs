@@ -250,7 +250,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // an empty string and gives a path with an empty name.
                     this.m_classInstance = new System.Management.ManagementObject((((("root" + "\\")) + "CIMV2")), ("Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabaseMirroring" +
                                 ".Name=\"" +
-                            this.m_Name +
+                            (this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) +
                             "\""), null);
                 }
                 return this.m_classInstance;

@@ -455,7 +455,7 @@ using System.Xml.Serialization;
                 // set after that first access does not change the object already cached.
                 if (m_classInstance == null)				
 	            {
-                    m_classInstance = new ManagementObject("root\\CIMV2","Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabases.Name=\"" + m_Name + "\"", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2","Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSDatabases.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 	            }
                 return m_classInstance;
             }

@@ -238,7 +238,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// be set before classInstance or InvokeMethod is first used, because a later
 				// change to Name does not rebuild the cached object.
 				if (this.m_classInstance == null)
-					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks.Name=\"" +m_Name +"\"", null);
+					this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSLocks.Name=\"" +(m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) +"\"", null);
 				return this.m_classInstance;
 			}
 

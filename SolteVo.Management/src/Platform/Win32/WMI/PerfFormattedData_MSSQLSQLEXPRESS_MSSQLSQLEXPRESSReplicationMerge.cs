@@ -175,7 +175,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				if(m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2","Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge.Name=\"" + m_Name + "\"",null);
+					m_classInstance = new ManagementObject("root\\CIMV2","Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"",null);
 				return m_classInstance;
 			}
 			set

@@ -108,10 +108,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			protected ManagementObject classInstance {
 				get {
 					if ((m_classInstance == null)) {
-						// The object path is built by inserting m_Name into double quotes without
-						// escaping. If m_Name is null, it becomes "Name=""".
+						// The object path is built by inserting m_Name into double quotes, with
+						// backslashes doubled and quotes escaped. If m_Name is null, it becomes "Name=""".
 						m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSUserSet" +
-							"table" + ".Name=\"" + m_Name + "\"", null);
+							"table" + ".Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 					}
 					return m_classInstance;
 				}

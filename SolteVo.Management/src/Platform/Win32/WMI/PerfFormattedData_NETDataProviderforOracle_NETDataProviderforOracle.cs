@@ -408,11 +408,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get
 			{
 				// Built lazily from m_Name in local root\CIMV2, so _Name must be set first. The
-				// name is quoted but not escaped.
+				// name is escaped (backslashes doubled, quotes escaped) and then quoted.
 				if (m_classInstance == null)
 					m_classInstance = new ManagementObject("root\\CIMV2",
 							"Win32_PerfFormattedData_NETDataProviderforOracle_NETDataProviderforOracle" +
-							".Name=\"" + m_Name + "\""
+							".Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""
 							, null);
 				return m_classInstance;
 			}

@@ -273,9 +273,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (this.m_classInstance == null)
                 {
 					// Built only when no instance was supplied, using the process name as the key,
-					// so the name must be set before this getter is first read. A name holding a
-					// double quote ends the quoted key value early and changes the path.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRLocksAndThreads.Name=\"" + this.m_Name + "\"", null);
+					// so the name must be set before this getter is first read. The name is escaped
+					// (backslashes doubled, quotes escaped) before it goes between the double quotes.
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRLocksAndThreads.Name=\"" + (this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				}
 
 				return this.m_classInstance;

@@ -394,7 +394,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // This always binds to the local root\CIMV2 namespace, even when the snapshot
                     // came from a remote machine.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRMemory.Name=\"" + m_Name + "\"", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRMemory.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance; 
             }

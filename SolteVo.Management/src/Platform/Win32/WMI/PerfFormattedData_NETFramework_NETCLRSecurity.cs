@@ -384,7 +384,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Binds on first use to the local instance selected by the current name; the name
 				// is read only at that point, so later changes to _Name do not rebind.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRSecurity.Name=\"" + m_Name + "\"", null);
+					m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_PerfFormattedData_NETFramework_NETCLRSecurity.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			set

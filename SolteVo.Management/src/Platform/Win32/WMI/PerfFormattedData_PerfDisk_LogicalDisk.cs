@@ -545,11 +545,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			{
 				// Created lazily from m_Name in the local root\CIMV2 namespace. _Name must already
 				// hold the instance name; if it is null, the key reads Name="". The value
-				// is quoted but not escaped, so a name holding '"' alters the path.
+				// is escaped (backslashes doubled, quotes escaped) before it is placed between the quotes.
 				if (m_classInstance == null)
 					m_classInstance = new ManagementObject("root\\CIMV2",
 							"Win32_PerfFormattedData_PerfDisk_LogicalDisk" +
-							".Name=\"" + m_Name + "\""
+							".Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""
 							, null);
 				return m_classInstance;
 			}

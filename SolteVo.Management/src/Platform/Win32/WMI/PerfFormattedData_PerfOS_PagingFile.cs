@@ -137,7 +137,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected ManagementObject classInstance {
             get {
                 if ((m_classInstance == null)) {
-                    m_classInstance = new ManagementObject(@"root\CIMV2", ("Win32_PerfFormattedData_PerfOS_PagingFile.Name=\"" + m_Name + "\""), null);
+                    m_classInstance = new ManagementObject(@"root\CIMV2", ("Win32_PerfFormattedData_PerfOS_PagingFile.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""), null);
                 }
                 return m_classInstance;
             }

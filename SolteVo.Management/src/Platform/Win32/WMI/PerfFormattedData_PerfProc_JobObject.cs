@@ -290,7 +290,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // This path always targets the local root\CIMV2 namespace with default
                     // options, whatever machine the snapshot came from.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PerfProc_JobObject.Name=\"" + m_Name + "\"", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfFormattedData_PerfProc_JobObject.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance; 
             }

@@ -603,9 +603,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					// Built lazily from m_Name, so the name must be set before this property is
 					// first read. Later changes to the name have no effect once the object exists.
-					// The name is inserted between double quotes with no escaping, so a quote
-					// inside it changes the text that WMI receives.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_ServiceModelService3000_ServiceModelService3000" + (".Name=\"" + this.m_Name + "\"")), null);
+					// The name is escaped (backslashes doubled, quotes escaped) before it is
+					// inserted between the double quotes.
+					this.m_classInstance = new ManagementObject("root\\CIMV2", ("Win32_PerfFormattedData_ServiceModelService3000_ServiceModelService3000" + (".Name=\"" + (this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"")), null);
 				}
 				return this.m_classInstance;
 			}

@@ -1062,7 +1062,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // set before this getter is first read. Once created, the object is kept and
                     // later Name changes do not affect it.
                     this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_ASPNET114322_ASPNETAppsv114322." +
-                            "Name=\"" + m_Name + "\""), null);
+                            "Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""), null);
                 }
                 return this.m_classInstance;
             }

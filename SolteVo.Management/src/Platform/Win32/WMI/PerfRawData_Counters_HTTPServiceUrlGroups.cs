@@ -286,7 +286,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if ((this.m_classInstance == null))
                 {
                     this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_Counters_HTTPServiceUrlGroups.Name=" +
-                                "\"" + (this.m_Name + "\"")), null);
+                                "\"" + ((this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"")), null);
                 }
                 return this.m_classInstance;
             }

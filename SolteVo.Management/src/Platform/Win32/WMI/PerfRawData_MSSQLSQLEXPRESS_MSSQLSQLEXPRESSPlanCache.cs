@@ -108,10 +108,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
             get
             {
                 // The instance is created lazily from m_Name on first access. An unset name gives
-                // an empty comparison. The name is quoted without escaping.
+                // an empty comparison. The name is escaped (backslashes doubled, quotes escaped)
+                // before it is placed between the double quotes.
                 if (this.m_classInstance == null)
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                        "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache.Name=\"" + m_Name + "\"", null);
+                        "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSPlanCache.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 return this.m_classInstance;
             }
             set

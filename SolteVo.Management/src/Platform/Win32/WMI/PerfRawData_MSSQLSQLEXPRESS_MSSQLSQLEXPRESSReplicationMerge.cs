@@ -171,8 +171,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 if (m_classInstance == null)
                 {
                     // Binds by Name only, to local root\CIMV2, whatever machine the data came
-                    // from. Name is inserted between double quotes without escaping.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge.Name=\"" + m_Name + "\"", null);
+                    // from. Name is escaped (backslashes doubled, quotes escaped) before it is
+                    // inserted between double quotes.
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSReplicationMerge.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }

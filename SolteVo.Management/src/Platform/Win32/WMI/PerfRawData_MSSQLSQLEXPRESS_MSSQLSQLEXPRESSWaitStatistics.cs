@@ -381,7 +381,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// the path is fixed once built.
 				if ((this.m_classInstance == null))
 					this.m_classInstance = new ManagementObject(@"root\CIMV2", ("Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSWaitStatistics.Name=\"" +
-							m_Name + "\""), null);
+							(m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""), null);
 				return this.m_classInstance;
 			}
 			set

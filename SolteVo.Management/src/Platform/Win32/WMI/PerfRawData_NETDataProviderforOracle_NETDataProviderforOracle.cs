@@ -293,12 +293,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// stands.
 				if (m_classInstance == null)
 				{
-					// m_Name is spliced into the object path inside double quotes unescaped, so a name
-					// containing a quote changes the path text.
+					// m_Name is escaped (backslashes doubled, quotes escaped) before it is spliced into
+					// the object path inside double quotes.
 					m_classInstance = new ManagementObject(
                         "root\\CIMV2",
 						"Win32_PerfRawData_NETDataProviderforOracle_NETDataProviderforOracle.Name=\"" +
-						m_Name + "\"",null);
+						(m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"",null);
 				}
 				return m_classInstance;
 			} 

@@ -338,9 +338,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // The lazy instance is bound by Name alone, so it refers to the local
                     // root\CIMV2 namespace even when the data came from a remote machine. Name is
-                    // pasted inside double quotes without escaping, so a name holding a quote
-                    // changes the path text.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_NETFramework_NETCLRLoading.Name=\"" + m_Name + "\"", null);
+                    // escaped (backslashes doubled, quotes escaped) before it is pasted inside
+                    // double quotes.
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_NETFramework_NETCLRLoading.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }

@@ -142,7 +142,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // before first use; the resulting instance is then cached and later name changes
                 // do not change it.
                 if (m_classInstance == null)
-                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_NETFramework_NETCLRLocksAndThreads.Name=\"" + m_Name + "\"", null);
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_NETFramework_NETCLRLocksAndThreads.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 return m_classInstance;
             }
             set{ m_classInstance = value;}

@@ -113,11 +113,11 @@ namespace SolteVo.Management.Platform.Win32.WMI
             get
             {
                 // The instance is created lazily from m_Name when first used. If the name has not
-                // been set yet, the path key is an empty name. The name is put
-                // between the quotes without escaping.
+                // been set yet, the path key is an empty name. The name is escaped
+                // (backslashes doubled, quotes escaped) before it is put between the quotes.
                 if (this.m_classInstance == null)
                     m_classInstance = new ManagementObject("root\\CIMV2",
-                        "Win32_PerfRawData_NETFramework_NETCLRSecurity.Name=\"" + m_Name + "\"", null);
+                        "Win32_PerfRawData_NETFramework_NETCLRSecurity.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 return this.m_classInstance;
             }
             set

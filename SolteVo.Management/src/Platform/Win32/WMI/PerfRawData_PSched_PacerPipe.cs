@@ -91,7 +91,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// </summary>
         [XmlIgnore()]
         [SoapIgnore()]
-        protected    ManagementObject  classInstance                       { get { if(m_classInstance == null) m_classInstance = new  ManagementObject("root\\CIMV2", "Win32_PerfRawData_PSched_PacerPipe.Name=\"" + m_Name + "\"", null); return m_classInstance; } set { m_classInstance = value; } }
+        protected    ManagementObject  classInstance                       { get { if(m_classInstance == null) m_classInstance = new  ManagementObject("root\\CIMV2", "Win32_PerfRawData_PSched_PacerPipe.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null); return m_classInstance; } set { m_classInstance = value; } }
 
 	    /// <remarks>
 	    /// Default constructor

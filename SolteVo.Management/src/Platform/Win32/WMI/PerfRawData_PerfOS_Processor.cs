@@ -421,7 +421,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // This binding always targets local root\CIMV2, even for data read from a
                     // remote machine. For example, _Name = "0" gives Name="0".
                     this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_PerfOS_Processor.Name=\"" 
-                                    + (m_Name + "\"")), null);
+                                    + ((m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"")), null);
                 }
                 return this.m_classInstance;
             }

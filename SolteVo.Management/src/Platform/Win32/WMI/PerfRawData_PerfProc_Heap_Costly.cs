@@ -110,9 +110,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 // When there is no handle, one is built from the current m_Name on the local
                 // root\CIMV2 namespace. That means _Name must be set before the first use.
                 if (m_classInstance == null) {
-                    // m_Name is inserted between double quotes without escaping, so a name
-                    // containing a quote changes the path text.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfProc_Heap_Costly." + "Name" + "=\"" + m_Name + "\"", null);
+                    // m_Name is escaped (backslashes doubled, quotes escaped) before it is
+                    // inserted between double quotes.
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfProc_Heap_Costly." + "Name" + "=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }

@@ -293,11 +293,11 @@ namespace SolteVo.Management.Platform.Win32.WMI {
         protected  System.Management.ManagementObject  classInstance {
             get {
                 if ((this.m_classInstance == null)) {
-                    // Builds the object path from m_Name at first use, with the name inserted between
-                    // double quotes without escaping, so a name containing a quote changes the
+                    // Builds the object path from m_Name at first use, with the name escaped
+                    // (backslashes doubled, quotes escaped) and placed between double quotes in the
                     // path. The path is also fixed once cached, so setting _Name later does not
                     // rebind it. Like the other class, this always reaches the local namespace.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfProc_Image_Costly.Name=\"" + m_Name + "\"", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfProc_Image_Costly.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return this.m_classInstance;
             }

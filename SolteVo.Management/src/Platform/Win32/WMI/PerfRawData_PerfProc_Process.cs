@@ -496,7 +496,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // name, so the key is not guaranteed to pick a single process.
                     m_classInstance =
                         new ManagementObject("root\\CIMV2", "Win32_PerfRawData_PerfProc_Process." +
-                        "Name=\"" + m_Name + "\"", null);
+                        "Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
 
                 return m_classInstance;

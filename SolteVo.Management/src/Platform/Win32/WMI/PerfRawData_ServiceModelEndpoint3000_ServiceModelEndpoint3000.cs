@@ -486,7 +486,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // The name goes between double quotes, so _Name = "ep1" gives ....Name="ep1". This binding always targets root\CIMV2 on the local default scope,
                     // whatever machine the data came from.
                     this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", ("Win32_PerfRawData_ServiceModelEndpoint3000_ServiceModelEndpoint3000.Name=\"" 
-                                    + (m_Name + "\"")), null);
+                                    + ((m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"")), null);
                 }
                 return this.m_classInstance;
             }

@@ -182,9 +182,10 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// Records from GetData keep the object that was read. Otherwise it is built lazily
 				// from m_Tag, so the tag must be set before first use; a null tag yields an empty
 				// string in the condition. That object is bound to root\CIMV2 on the local
-				// machine, and a tag containing a double quote ends the quoted value early.
+				// machine, and the tag is escaped (backslashes doubled, quotes escaped) before it
+				// is placed between the double quotes.
 				if (m_classInstance == null) 
-				   m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PhysicalMedia.Tag=\"" + m_Tag + "\"", null);
+				   m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PhysicalMedia.Tag=\"" + (m_Tag == null ? null : m_Tag.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			set{ m_classInstance = value; }

@@ -79,7 +79,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
         /// </summary>
         [SoapIgnore()]
         [XmlIgnore()]
-        protected   ManagementObject  classInstance               { get { if(m_classInstance == null) m_classInstance = new  ManagementObject("root\\CIMV2", "Win32_PrinterDriver.Name=\"" + m_Name + "\"", null); return m_classInstance; } set { m_classInstance = value; } }
+        protected   ManagementObject  classInstance               { get { if(m_classInstance == null) m_classInstance = new  ManagementObject("root\\CIMV2", "Win32_PrinterDriver.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null); return m_classInstance; } set { m_classInstance = value; } }
 
         /// <remarks>
         /// Default constructor

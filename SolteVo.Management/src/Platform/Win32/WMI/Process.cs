@@ -676,7 +676,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// does not rebuild the object. PopulateMembers and the internal constructor fill
 				// this field directly, so no lookup by handle happens for objects made that way.
 				if (m_classInstance == null)
-					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Process.Handle=\"" + m_Handle + "\"", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Process.Handle=\"" + (m_Handle == null ? null : m_Handle.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			set{ m_classInstance = value;}

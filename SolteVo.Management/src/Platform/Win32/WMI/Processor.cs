@@ -526,7 +526,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 					// Lazy binding is used when no object was attached: always on the local
 					// root\CIMV2 namespace and keyed on m_DeviceID. A null DeviceID puts an empty
 					// string between the quotes.
-					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Processor.DeviceID=\"" + this.m_DeviceID + "\"", null);
+					m_classInstance = new ManagementObject("root\\CIMV2", "Win32_Processor.DeviceID=\"" + (this.m_DeviceID == null ? null : this.m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 
 				}
 				return m_classInstance;

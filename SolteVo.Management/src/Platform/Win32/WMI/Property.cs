@@ -102,8 +102,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // access. Once the object is cached, changing either value does not rebuild
                     // it.
                     m_classInstance =
-                        new ManagementObject("root\\CIMV2", "Win32_Property.ProductCode=\"" + m_ProductCode +
-                        "\",Property=\"" + m_Property + "\"", null);
+                        new ManagementObject("root\\CIMV2", "Win32_Property.ProductCode=\"" + (m_ProductCode == null ? null : m_ProductCode.Replace("\\", "\\\\").Replace("\"", "\\\"")) +
+                        "\",Property=\"" + (m_Property == null ? null : m_Property.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
 
                 return m_classInstance;

@@ -74,7 +74,7 @@ public class PublishComponentAction
 	{
 	// Lazily rebuilt from ActionID alone; a null ActionID yields the text ActionID = "".
 	if(m_classInstance == null)
-	m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PublishComponentAction.ActionID=\"" + m_ActionID + "\"", null);
+	m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PublishComponentAction.ActionID=\"" + (m_ActionID == null ? null : m_ActionID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 	return m_classInstance;	
 	}
 	set

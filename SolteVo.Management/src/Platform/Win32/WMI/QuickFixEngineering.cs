@@ -52,7 +52,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get {
 				// Lazily bound by HotFixID and ServicePackInEffect together. Either value left
 				// null becomes an empty string between the quotes.
-				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "Win32_QuickFixEngineering.HotFixID=\"" + m_HotFixID + "\",ServicePackInEffect=\"" + m_ServicePackInEffect + "\"", null);
+				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "Win32_QuickFixEngineering.HotFixID=\"" + (m_HotFixID == null ? null : m_HotFixID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",ServicePackInEffect=\"" + (m_ServicePackInEffect == null ? null : m_ServicePackInEffect.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }

@@ -309,7 +309,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				if (m_classInstance == null)
 				{
 					m_classInstance = new ManagementObject("root\\CIMV2", 
-                        "Win32_Refrigeration.DeviceID=\"" + m_DeviceID + "\"", null);
+                        "Win32_Refrigeration.DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				}
                 return m_classInstance;
             }

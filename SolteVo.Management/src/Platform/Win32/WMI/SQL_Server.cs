@@ -193,9 +193,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// quotes.
 				if (this.m_classInstance == null)
 				{
-					// The name is placed between double quotes without escaping, so a quote inside
-					// the name changes the query text.
-					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCatalogMetadata.Name=\"" + this.m_Name + "\"", null);
+					// The name is escaped (backslashes doubled, quotes escaped) before it is placed
+					// between double quotes.
+					this.m_classInstance = new ManagementObject("root\\CIMV2", "Win32_PerfRawData_MSSQLSQLEXPRESS_MSSQLSQLEXPRESSCatalogMetadata.Name=\"" + (this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				}
 				return this.m_classInstance;
 			}

@@ -590,7 +590,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // applies to copies made with the copy constructor and to objects built with
                     // the default constructor. Once set, it is reused, so a later change to
                     // _DeviceID does not redirect it.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_SerialPort.DeviceID=\"" + m_DeviceID + "\"", null);
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_SerialPort.DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }

@@ -71,9 +71,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		protected ManagementObject classInstance
 		{
 			get {
-				// Built only when no instance is attached, keyed by CheckID quoted as is. A
-				// CheckID holding a quote or backslash changes the path text.
-				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ServiceSpecification.CheckID=\"" + m_CheckID + "\"", null);
+				// Built only when no instance is attached, keyed by CheckID, which is escaped
+				// (backslashes doubled, quotes escaped) before it is placed between double quotes.
+				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ServiceSpecification.CheckID=\"" + (m_CheckID == null ? null : m_CheckID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }

@@ -442,7 +442,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Used only when no object has been attached. It looks up the copy by m_ID in
                     // the local root\CIMV2 namespace. On a default-constructed ShadowCopy, m_ID is
                     // still null and the key compares ID with an empty quoted value.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ShadowCopy.ID=\"" + m_ID + "\""
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_ShadowCopy.ID=\"" + (m_ID == null ? null : m_ID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""
 								, null);
                 }
                 return m_classInstance;

@@ -149,7 +149,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				{
 					m_classInstance = new ManagementObject(
 						"root\\CIMV2",
-						"Win32_ShadowProvider.ID=\"" + m_ID + "\"", null);
+						"Win32_ShadowProvider.ID=\"" + (m_ID == null ? null : m_ID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				}
 			return m_classInstance;
 			}

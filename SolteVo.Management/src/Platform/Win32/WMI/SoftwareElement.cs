@@ -100,10 +100,11 @@ public class SoftwareElement
 	{
 	get
 	{
-	// Built lazily from the five copied key fields. Each value is spliced between double quotes as
-	// it stands, so a Name or Version that holds a quote changes the text that is passed.
+	// Built lazily from the five copied key fields. Each value is spliced between double quotes;
+	// the string keys Name, SoftwareElementID and Version are escaped first (backslashes
+	// doubled, quotes escaped).
 	if(m_classInstance == null)
-	m_classInstance = new ManagementObject("root\\CIMV2", "Win32_SoftwareElement.Name=\"" + m_Name + "\",SoftwareElementID=\"" + m_SoftwareElementID + "\",SoftwareElementState=\"" + m_SoftwareElementState + "\",TargetOperatingSystem=\"" + m_TargetOperatingSystem + "\",Version=\"" + m_Version + "\"", null);
+	m_classInstance = new ManagementObject("root\\CIMV2", "Win32_SoftwareElement.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",SoftwareElementID=\"" + (m_SoftwareElementID == null ? null : m_SoftwareElementID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",SoftwareElementState=\"" + m_SoftwareElementState + "\",TargetOperatingSystem=\"" + m_TargetOperatingSystem + "\",Version=\"" + (m_Version == null ? null : m_Version.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 	return m_classInstance;	
 	}
 	set

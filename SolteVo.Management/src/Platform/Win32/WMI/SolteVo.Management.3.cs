@@ -64,7 +64,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		[System.Xml.Serialization.SoapIgnore]
 		[System.Xml.Serialization.XmlIgnore]
-		protected ManagementObject classInstance { get { if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", @"Win32_Binary.Name=""" + m_Name + @""",ProductCode=""" + m_ProductCode + @"""", null); return m_classInstance; } set { m_classInstance = value; } }
+		protected ManagementObject classInstance { get { if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", @"Win32_Binary.Name=""" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + @""",ProductCode=""" + (m_ProductCode == null ? null : m_ProductCode.Replace("\\", "\\\\").Replace("\"", "\\\"")) + @"""", null); return m_classInstance; } set { m_classInstance = value; } }
 
 		public Binary()
 		{
@@ -429,7 +429,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnore]
 		[System.Xml.Serialization.SoapIgnore]
-		protected ManagementObject classInstance { get { if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", @"Win32_BaseBoard.Tag=""" + m_Tag + @"""", null); return m_classInstance; } set { m_classInstance = value; } }
+		protected ManagementObject classInstance { get { if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", @"Win32_BaseBoard.Tag=""" + (m_Tag == null ? null : m_Tag.Replace("\\", "\\\\").Replace("\"", "\\\"")) + @"""", null); return m_classInstance; } set { m_classInstance = value; } }
 
 		public BaseBoard()
 		{

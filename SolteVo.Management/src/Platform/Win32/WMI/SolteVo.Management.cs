@@ -153,9 +153,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // Built lazily from m_CheckID, so a copy made with the copy constructor, which
                     // does not carry m_classInstance, binds to its record on first use. The key
-                    // value is placed between double quotes as is, so a CheckID containing a quote
-                    // changes the query text. A null CheckID becomes an empty string here.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_SoftwareElementCondition.CheckID=\"" + m_CheckID + "\"", null);
+                    // value is escaped (backslashes doubled, quotes escaped) before it is placed
+                    // between double quotes. A null CheckID becomes an empty string here.
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_SoftwareElementCondition.CheckID=\"" + (m_CheckID == null ? null : m_CheckID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -470,7 +470,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                 {
                     // The lookup needs both ID and ProductCode; both must be set before first use,
                     // since a null one becomes an empty value inside the quotes.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_ServiceControl.ID=\"" + m_ID + "\",ProductCode=\"" + m_ProductCode + "\"", null);
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_ServiceControl.ID=\"" + (m_ID == null ? null : m_ID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",ProductCode=\"" + (m_ProductCode == null ? null : m_ProductCode.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }
@@ -1111,7 +1111,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // Rebuilt from DeviceID on first use, so Reset and SetPowerState on a copied
                     // or hand-built object act on whatever record matches that DeviceID in the
                     // local root\CIMV2 namespace, not on the machine the data was read from.
-                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PortableBattery.DeviceID=\"" + m_DeviceID + "\"", null);
+                    m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PortableBattery.DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return m_classInstance;
             }

@@ -278,7 +278,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
                     // Built lazily from m_Name against the local root\CIMV2 namespace only.
                     // GetData stores the object it read, so this runs only for instances built in
                     // other ways.
-                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_TCPIPPrinterPort.Name=\"" + m_Name + "\""
+                    m_classInstance = new ManagementObject("root\\CIMV2", "Win32_TCPIPPrinterPort.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\""
 								, null);
                 }
                 return m_classInstance;

@@ -124,12 +124,12 @@ namespace SolteVo.Management.Platform.Win32.WMI
 		{ 
 			get 
 			{	
-				// Built lazily from the current standard name on the local default namespace. A
-				// name containing a double quote would break the path text, and changing the name
-				// after first access does not rebind the object.
+				// Built lazily from the current standard name on the local default namespace. The
+				// name is escaped (backslashes doubled, quotes escaped) before it is placed between
+				// double quotes, and changing the name after first access does not rebind the object.
 				if ( m_classInstance == null )
 				{
-					m_classInstance = new ManagementObject( "root\\CIMV2", "Win32_TimeZone.StandardName=\"" + m_StandardName + "\"", null );
+					m_classInstance = new ManagementObject( "root\\CIMV2", "Win32_TimeZone.StandardName=\"" + (m_StandardName == null ? null : m_StandardName.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null );
 				}
 					return m_classInstance;
 			}

@@ -104,9 +104,9 @@ namespace SolteVo.Management.Platform.Win32.WMI
 			get {
 				// Built only when no instance was attached by PopulateMembers or the internal
 				// constructor, so a record filled by hand or deserialized binds lazily through its
-				// DeviceID. The ID is pasted between quotes unescaped, so a DeviceID holding a
-				// quote or backslash changes the path text.
-				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "Win32_USBHub.DeviceID=\"" + m_DeviceID + "\"", null);
+				// DeviceID. The ID is escaped (backslashes doubled, quotes escaped) before it is
+				// placed between the quotes.
+				if (m_classInstance == null) m_classInstance = new ManagementObject("root\\CIMV2", "Win32_USBHub.DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			set { m_classInstance = value; }

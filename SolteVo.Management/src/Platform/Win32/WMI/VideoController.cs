@@ -669,7 +669,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // built from its current value.
             get {
                 if ((m_classInstance == null)) {
-                    m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_VideoController.DeviceID=\"" + m_DeviceID + "\"", null);
+                    m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_VideoController.DeviceID=\"" + (m_DeviceID == null ? null : m_DeviceID.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 };
                 return m_classInstance;
             }

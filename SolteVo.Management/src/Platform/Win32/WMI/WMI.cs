@@ -622,7 +622,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
             get {
 				if ((this.m_classInstance == null)) {
 					m_classInstance = new System.Management.ManagementObject("root\\CIMV2",
-								"Win32_ODBCAttribute.Attribute=\"" + m_Attribute + "\",Driver=\"" + m_Driver + "\"", null);
+								"Win32_ODBCAttribute.Attribute=\"" + (m_Attribute == null ? null : m_Attribute.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\",Driver=\"" + (m_Driver == null ? null : m_Driver.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				}
                 return this.m_classInstance;
             }

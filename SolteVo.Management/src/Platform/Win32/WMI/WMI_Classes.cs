@@ -194,7 +194,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
           // This path always targets the local root\CIMV2 namespace with default options, whatever
           // machine the data was read from.
           this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2",
-              "Win32_PerfFormattedData_ServiceModelOperation3000_ServiceModelOperation3000.Name=\"" + m_Name + "\"", null);
+              "Win32_PerfFormattedData_ServiceModelOperation3000_ServiceModelOperation3000.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
         }
         return this.m_classInstance;
       }
@@ -807,7 +807,7 @@ namespace SolteVo.Management.Platform.Win32.WMI {
           // Always the local root\CIMV2 namespace with no credentials, even for data read from a
           // remote machine.
           this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2",
-              "Win32_PerfFormattedData_PerfProc_Process.Name=\"" + m_Name + "\"", null);
+              "Win32_PerfFormattedData_PerfProc_Process.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
         }
         return this.m_classInstance;
       }

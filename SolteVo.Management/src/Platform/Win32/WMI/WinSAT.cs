@@ -120,7 +120,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
             // is first read.
             get {
                 if ((m_classInstance == null)) {
-                    m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_WinSAT.TimeTaken=\"" + m_TimeTaken + "\"", null);
+                    m_classInstance = new ManagementObject(@"root\CIMV2", "Win32_WinSAT.TimeTaken=\"" + (m_TimeTaken == null ? null : m_TimeTaken.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 };
                 return m_classInstance;
             }

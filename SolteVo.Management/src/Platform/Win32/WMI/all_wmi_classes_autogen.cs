@@ -705,7 +705,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
                     // The instance is keyed on Name as it stands when the getter first runs.
                     // Setting _Name later does not rebuild a cached instance, and a null Name
                     // gives an empty string between the quotes.
-                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_PSched_PacerFlow.Name=\"" + this.m_Name + "\"", null);
+                    this.m_classInstance = new System.Management.ManagementObject("root\\CIMV2", "Win32_PerfRawData_PSched_PacerFlow.Name=\"" + (this.m_Name == null ? null : this.m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
                 }
                 return this.m_classInstance;
             }

@@ -84,8 +84,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// source instance.
 				if(m_classInstance == null)
 					m_classInstance =
-						new System.Management.ManagementObject("root\\CIMV2", "Win32_Patch.File=\"" + m_File +
-							"\",ProductCode=\"" + m_ProductCode +
+						new System.Management.ManagementObject("root\\CIMV2", "Win32_Patch.File=\"" + (m_File == null ? null : m_File.Replace("\\", "\\\\").Replace("\"", "\\\"")) +
+							"\",ProductCode=\"" + (m_ProductCode == null ? null : m_ProductCode.Replace("\\", "\\\\").Replace("\"", "\\\"")) +
 							"\",Sequence=\"" + m_Sequence + "\"", null);
 				return m_classInstance;
 			}
@@ -311,8 +311,8 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// this path.
 				if(m_classInstance == null)
 					m_classInstance =
-						new System.Management.ManagementObject("root\\CIMV2", "Win32_ODBCSourceAttribute.Attribute=\"" + m_Attribute +
-							"\",DataSource=\"" + m_DataSource + "\"", null);
+						new System.Management.ManagementObject("root\\CIMV2", "Win32_ODBCSourceAttribute.Attribute=\"" + (m_Attribute == null ? null : m_Attribute.Replace("\\", "\\\\").Replace("\"", "\\\"")) +
+							"\",DataSource=\"" + (m_DataSource == null ? null : m_DataSource.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			set {m_classInstance = value; }
@@ -672,7 +672,7 @@ namespace SolteVo.Management.Platform.Win32.WMI
 				// InvokeMethod call.
 				if(m_classInstance == null)
 					m_classInstance =
-						new System.Management.ManagementObject("root\\CIMV2", "Win32_NetworkLoginProfile.Name=\"" + m_Name + "\"", null);
+						new System.Management.ManagementObject("root\\CIMV2", "Win32_NetworkLoginProfile.Name=\"" + (m_Name == null ? null : m_Name.Replace("\\", "\\\\").Replace("\"", "\\\"")) + "\"", null);
 				return m_classInstance;
 			}
 			set {m_classInstance = value; }
